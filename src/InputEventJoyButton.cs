@@ -1,0 +1,7 @@
+#pragma warning disable 1591
+
+namespace Dravorix {
+	public partial class InputEventJoyButton {
+
+	}
+}
