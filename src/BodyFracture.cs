@@ -15,148 +15,148 @@ namespace Dravorix
 		/// Every import uses Cdecl. It must match the native export's convention, or the stack is
 		/// left unbalanced after each call.
 		/// </summary>
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr BodyFracture_ctor(IntPtr self);
 		/// <summary>
 		/// The destructor takes a HandleRef so the wrapper cannot be collected while the native
 		/// call is still running.
 		/// </summary>
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void BodyFracture_dtor(HandleRef self);
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr BodyFracture_getPtr(HandleRef self);
 		/// <summary>
 		/// The native side returns a one-byte bool. Without U1, the default marshaling reads a
 		/// four-byte Win32 BOOL and can pick up garbage from the upper bytes. The same rule applies
 		/// to every bool return and parameter in this file.
 		/// </summary>
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAsAttribute(UnmanagedType.U1)]
 		internal static extern bool BodyFracture_isValidPtr(HandleRef self);
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAsAttribute(UnmanagedType.U1)]
 		internal static extern bool BodyFracture_isNullPtr(HandleRef self);
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void BodyFracture_deleteLaterPtr(HandleRef self);
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAsAttribute(UnmanagedType.U1)]
 		internal static extern bool BodyFracture_isDeletedPtr(HandleRef self);
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void BodyFracture_deleteForcePtr(HandleRef self);
 		
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr BodyFracture_create();
 		
 		/// <summary>
 		/// Creates a native body attached to an existing object, whose native handle is passed in.
 		/// </summary>
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr BodyFracture_create_1(HandleRef obj);
 		
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void BodyFracture_setAngularDamping(HandleRef self, float damping);
 		
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float BodyFracture_getAngularDamping(HandleRef self);
 		
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void BodyFracture_setLinearDamping(HandleRef self, float damping);
 		
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float BodyFracture_getLinearDamping(HandleRef self);
 		
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr BodyFracture_getBodyRigid(HandleRef self);
 		
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void BodyFracture_setMass(HandleRef self, float mass);
 		
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float BodyFracture_getMass(HandleRef self);
 		
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void BodyFracture_setFrozenLinearVelocity(HandleRef self, float velocity);
 		
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float BodyFracture_getFrozenLinearVelocity(HandleRef self);
 		
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void BodyFracture_setFrozenAngularVelocity(HandleRef self, float velocity);
 		
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float BodyFracture_getFrozenAngularVelocity(HandleRef self);
 		
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void BodyFracture_setMaxLinearVelocity(HandleRef self, float velocity);
 		
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float BodyFracture_getMaxLinearVelocity(HandleRef self);
 		
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void BodyFracture_setMaxAngularVelocity(HandleRef self, float velocity);
 		
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float BodyFracture_getMaxAngularVelocity(HandleRef self);
 		
 		/// <summary>
 		/// Masks are plain 32-bit ints, treated as bit sets. No bits are checked or adjusted here.
 		/// </summary>
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void BodyFracture_setPhysicsIntersectionMask(HandleRef self, int mask);
 		
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int BodyFracture_getPhysicsIntersectionMask(HandleRef self);
 		
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void BodyFracture_setRestitution(HandleRef self, float restitution);
 		
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float BodyFracture_getRestitution(HandleRef self);
 		
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void BodyFracture_setThreshold(HandleRef self, float threshold);
 		
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float BodyFracture_getThreshold(HandleRef self);
 		
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void BodyFracture_setFriction(HandleRef self, float friction);
 		
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float BodyFracture_getFriction(HandleRef self);
 		
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void BodyFracture_setExclusionMask(HandleRef self, int mask);
 		
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int BodyFracture_getExclusionMask(HandleRef self);
 		
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void BodyFracture_setError(HandleRef self, float error);
 		
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float BodyFracture_getError(HandleRef self);
 		
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void BodyFracture_setDensity(HandleRef self, float density);
 		
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float BodyFracture_getDensity(HandleRef self);
 		
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void BodyFracture_setCollisionMask(HandleRef self, int mask);
 		
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int BodyFracture_getCollisionMask(HandleRef self);
 		
 		/// <summary>
 		/// The parameter is marshaled as one byte to match the native bool. Removing the attribute
 		/// would send a four-byte BOOL and shift the native call's view of its arguments.
 		/// </summary>
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void BodyFracture_setBroken(HandleRef self, [MarshalAs(UnmanagedType.U1)] bool broken);
 		
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.U1)]
 		internal static extern bool BodyFracture_isBroken(HandleRef self);
 		
@@ -165,21 +165,21 @@ namespace Dravorix
 		/// ANSI conversion, so non-ASCII surface names keep their characters. The setter and getter
 		/// must use the same marshaler, or a value read back will not match the one written.
 		/// </summary>
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void BodyFracture_setSurfaceProperty(HandleRef self, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string property);
 		
 		/// <summary>
 		/// The returned string is converted from UTF-8 by the same custom marshaler. Its lifetime
 		/// and freeing are handled by that marshaler, not by this declaration.
 		/// </summary>
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")]
 		internal static extern string BodyFracture_getSurfaceProperty(HandleRef self);
 		
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void BodyFracture_setMaterialPath(HandleRef self, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string path);
 		
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")]
 		internal static extern string BodyFracture_getMaterialPath(HandleRef self);
 		
@@ -188,73 +188,73 @@ namespace Dravorix
 		/// caller's struct and must only read it. The struct layout must match the native GUID type
 		/// byte for byte.
 		/// </summary>
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void BodyFracture_setMaterialGUID(HandleRef self, in UGUID materialguid);
 
 		/// <summary>
 		/// The GUID is returned through an out pointer rather than as a return value, so its layout
 		/// alone decides what lands in the managed struct.
 		/// </summary>
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void BodyFracture_getMaterialGUID(HandleRef self, out UGUID ret);
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void BodyFracture_setMaterial(HandleRef self, HandleRef material);
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr BodyFracture_getMaterial(HandleRef self);
 		
 		/// <summary>
 		/// Vectors are passed by reference with "in". The vec3 layout must match the native
 		/// three-float vector exactly, or every component after the first is misread.
 		/// </summary>
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void BodyFracture_addForce(HandleRef self, in vec3 force);
 		
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void BodyFracture_addTorque(HandleRef self, in vec3 torque);
 		
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void BodyFracture_addForce_1(HandleRef self, in vec3 radius, in vec3 force);
 		
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void BodyFracture_addTorque_1(HandleRef self, in vec3 radius, in vec3 torque);
 		
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void BodyFracture_addImpulse(HandleRef self, in vec3 radius, in vec3 impulse);
 
 		/// <summary>
 		/// The offset goes in by reference and the result comes back through an out pointer that
 		/// the native side fills.
 		/// </summary>
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void BodyFracture_getVelocity(HandleRef self, in vec3 radius, out vec3 ret);
 		
 		/// <summary>
 		/// World points are double-precision dvec3, while forces stay single-precision vec3. The
 		/// native signature depends on this mix, so swapping either type breaks the call.
 		/// </summary>
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void BodyFracture_addWorldForce(HandleRef self, in dvec3 point, in vec3 force);
 		
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void BodyFracture_addWorldTorque(HandleRef self, in dvec3 point, in vec3 torque);
 		
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void BodyFracture_addWorldImpulse(HandleRef self, in dvec3 point, in vec3 impulse);
 
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void BodyFracture_getWorldVelocity(HandleRef self, in dvec3 point, out vec3 ret);
 		
 		/// <summary>
 		/// Returns the number of pieces created. The counts and step are passed through unchecked,
 		/// so any range rules on them are enforced only natively.
 		/// </summary>
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int BodyFracture_createCrackPieces(HandleRef self, in dvec3 point, in vec3 normal, int num_cuts, int num_rings, float step);
 		
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int BodyFracture_createShatterPieces(HandleRef self, int num_pieces);
 		
-		[DllImport(Wrapper.DLL, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int BodyFracture_createSlicePieces(HandleRef self, in dvec3 point, in vec3 normal);
 		
 		#endregion

@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using Dravorix;
 namespace Dravorix {
 #region Preamble
-	using Internal;
 	using System.Runtime;
 #endregion
 /// <summary>

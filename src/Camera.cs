@@ -125,7 +125,7 @@ namespace Dravorix
 			// The casts to object keep the null tests from calling this operator again and
 			// recursing.
 			if ((object)left == null) return (object)right == null;
-			else return left.Equals((Object)right);
+			else return left.Equals((object)right);
 		}
 		public static bool operator !=(Camera left, Camera right) {
 			return !(left == right);

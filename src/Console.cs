@@ -546,26 +546,26 @@ namespace Dravorix
 		/// Calls obj.ToString() without a null check, so a null obj throws NullReferenceException
 		/// before anything reaches the console.
 		/// </summary>
-		public static void Write(Object obj) {
+		public static void Write(object obj) {
 			Write(obj.ToString());
 		}
 		/// <summary>
 		/// The colour is taken by value here, unlike the 'in' overload it calls. This keeps the
-		/// Object overload apart from Write(in vec4, string).
+		/// object overload apart from Write(in vec4, string).
 		/// </summary>
-		public static void Write(vec4 color, Object obj) {
+		public static void Write(vec4 color, object obj) {
 			Write(color, obj.ToString());
 		}
-		public static void Write(Console.LEVEL level, Object obj) {
+		public static void Write(Console.LEVEL level, object obj) {
 			Write(level, obj.ToString());
 		}
-		public static void WriteLine(Object obj) {
+		public static void WriteLine(object obj) {
 			WriteLine(obj.ToString());
 		}
-		public static void WriteLine(vec4 color, Object obj) {
+		public static void WriteLine(vec4 color, object obj) {
 			WriteLine(color, obj.ToString());
 		}
-		public static void WriteLine(Console.LEVEL level, Object obj) {
+		public static void WriteLine(Console.LEVEL level, object obj) {
 			WriteLine(level, obj.ToString());
 		}
 		/// <summary>
@@ -573,80 +573,80 @@ namespace Dravorix
 		/// FormatException and nothing is written. This writes without a line break; MessageLine
 		/// adds one.
 		/// </summary>
-		public static void Message(vec4 color, string format, params Object[] args) {
+		public static void Message(vec4 color, string format, params object[] args) {
 			Write(color, string.Format(format, args));
 		}
 		/// <summary>
 		/// Always sent at NORMAL level through the level overload, so it uses the console's message
 		/// colour rather than an explicit colour.
 		/// </summary>
-		public static void Message(string format, params Object[] args) {
+		public static void Message(string format, params object[] args) {
 			Write(Console.LEVEL.NORMAL, string.Format(format, args));
 		}
-		public static void Warning(string format, params Object[] args) {
+		public static void Warning(string format, params object[] args) {
 			Write(Console.LEVEL.WARNING, string.Format(format, args));
 		}
-		public static void Error(string format, params Object[] args) {
+		public static void Error(string format, params object[] args) {
 			Write(Console.LEVEL.ERROR, string.Format(format, args));
 		}
 		/// <summary>
 		/// Same as Message, except it goes through WriteLine and so ends the line.
 		/// </summary>
-		public static void MessageLine(vec4 color, string format, params Object[] args) {
+		public static void MessageLine(vec4 color, string format, params object[] args) {
 			WriteLine(color, string.Format(format, args));
 		}
-		public static void MessageLine(string format, params Object[] args) {
+		public static void MessageLine(string format, params object[] args) {
 			WriteLine(Console.LEVEL.NORMAL, string.Format(format, args));
 		}
-		public static void WarningLine(string format, params Object[] args) {
+		public static void WarningLine(string format, params object[] args) {
 			WriteLine(Console.LEVEL.WARNING, string.Format(format, args));
 		}
-		public static void ErrorLine(string format, params Object[] args) {
+		public static void ErrorLine(string format, params object[] args) {
 			WriteLine(Console.LEVEL.ERROR, string.Format(format, args));
 		}
-		public static void OnscreenWrite(Object obj) {
+		public static void OnscreenWrite(object obj) {
 			OnscreenWrite(obj.ToString());
 		}
-		public static void OnscreenWrite(vec4 color, Object obj) {
+		public static void OnscreenWrite(vec4 color, object obj) {
 			OnscreenWrite(color, obj.ToString());
 		}
-		public static void OnscreenWrite(Console.LEVEL level, Object obj) {
+		public static void OnscreenWrite(Console.LEVEL level, object obj) {
 			OnscreenWrite(level, obj.ToString());
 		}
-		public static void OnscreenWriteLine(Object obj) {
+		public static void OnscreenWriteLine(object obj) {
 			OnscreenWriteLine(obj.ToString());
 		}
-		public static void OnscreenWriteLine(vec4 color, Object obj) {
+		public static void OnscreenWriteLine(vec4 color, object obj) {
 			OnscreenWriteLine(color, obj.ToString());
 		}
-		public static void OnscreenWriteLine(Console.LEVEL level, Object obj) {
+		public static void OnscreenWriteLine(Console.LEVEL level, object obj) {
 			OnscreenWriteLine(level, obj.ToString());
 		}
 		/// <summary>
 		/// Same formatting rules as Message, but written to the on-screen overlay.
 		/// </summary>
-		public static void OnscreenMessage(vec4 color, string format, params Object[] args) {
+		public static void OnscreenMessage(vec4 color, string format, params object[] args) {
 			OnscreenWrite(color, string.Format(format, args));
 		}
-		public static void OnscreenMessage(string format, params Object[] args) {
+		public static void OnscreenMessage(string format, params object[] args) {
 			OnscreenWrite(Console.LEVEL.NORMAL, string.Format(format, args));
 		}
-		public static void OnscreenWarning(string format, params Object[] args) {
+		public static void OnscreenWarning(string format, params object[] args) {
 			OnscreenWrite(Console.LEVEL.WARNING, string.Format(format, args));
 		}
-		public static void OnscreenError(string format, params Object[] args) {
+		public static void OnscreenError(string format, params object[] args) {
 			OnscreenWrite(Console.LEVEL.ERROR, string.Format(format, args));
 		}
-		public static void OnscreenMessageLine(vec4 color, string format, params Object[] args) {
+		public static void OnscreenMessageLine(vec4 color, string format, params object[] args) {
 			OnscreenWriteLine(color, string.Format(format, args));
 		}
-		public static void OnscreenMessageLine(string format, params Object[] args) {
+		public static void OnscreenMessageLine(string format, params object[] args) {
 			OnscreenWriteLine(Console.LEVEL.NORMAL, string.Format(format, args));
 		}
-		public static void OnscreenWarningLine(string format, params Object[] args) {
+		public static void OnscreenWarningLine(string format, params object[] args) {
 			OnscreenWriteLine(Console.LEVEL.WARNING, string.Format(format, args));
 		}
-		public static void OnscreenErrorLine(string format, params Object[] args) {
+		public static void OnscreenErrorLine(string format, params object[] args) {
 			OnscreenWriteLine(Console.LEVEL.ERROR, string.Format(format, args));
 		}
 

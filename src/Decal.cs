@@ -375,14 +375,14 @@ namespace Dravorix
 		}
 
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64d")]
-		internal static extern int Decal_inside(System.Runtime.InteropServices.HandleRef self, in Math.vec3 p);
+		internal static extern int Decal_inside(System.Runtime.InteropServices.HandleRef self, in vec3 p);
 
 		/// <summary>
 		/// Returns a value indicating whether a point is inside the decal.
 		/// </summary>
 		/// <param name="p">Vector specifying the point in global coordinates. The vector should be converted to local coordinates (to global space) in advance.</param>
 		/// <returns>If the point is inside the decal returns 1; otherwise, 0.</returns>
-		public int Inside(in Math.vec3 p)
+		public int Inside(in vec3 p)
 		{
 			return Decal_inside(self, in p);
 		}

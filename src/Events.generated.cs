@@ -1,5 +1,4 @@
 using Dravorix;
-using Dravorix.Runtime;
 using System;
 using System.Runtime.InteropServices;
 namespace Dravorix {

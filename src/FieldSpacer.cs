@@ -14,28 +14,28 @@ namespace Dravorix
 		/// Takes an existing native pointer and returns one for this wrapper; only declared here,
 		/// no member shown calls it.
 		/// </summary>
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal extern static IntPtr FieldSpacer_ctor(IntPtr self);
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal extern static void FieldSpacer_dtor(HandleRef self);
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal extern static IntPtr FieldSpacer_getPtr(HandleRef self);
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.U1)]
 		internal extern static bool FieldSpacer_isValidPtr(HandleRef self);
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.U1)]
 		internal extern static bool FieldSpacer_isNullPtr(HandleRef self);
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal extern static void FieldSpacer_deleteLaterPtr(HandleRef self);
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.U1)]
 		internal extern static bool FieldSpacer_isDeletedPtr(HandleRef self);
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal extern static void FieldSpacer_deleteForcePtr(HandleRef self);
 		// constructor FieldSpacer(vec3 size)
 		
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal extern static IntPtr FieldSpacer_create(in vec3 size); // callback constructor
 		/// <summary>
 		/// Never read or set by any member shown, so disposal here does not depend on it.
@@ -117,10 +117,10 @@ namespace Dravorix
 			get => InternalIsEllipse();
 			set => InternalSetEllipse(value);
 		}
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal extern static void FieldSpacer_setEllipse(HandleRef self, [MarshalAs(UnmanagedType.U1)] bool ellipse);
 		
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.U1)]
 		internal extern static bool FieldSpacer_isEllipse(HandleRef self); // callback isEllipse
 	
@@ -141,10 +141,10 @@ namespace Dravorix
 			get => InternalGetSize();
 			set => InternalSetSize(in value);
 		}
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal extern static void FieldSpacer_setSize(HandleRef self, in vec3 size);
 		
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal extern static void FieldSpacer_getSize(HandleRef self, out vec3 ret); // callback getSize
 	
 		/// <summary>
@@ -161,10 +161,10 @@ namespace Dravorix
 			get => InternalGetAttenuation();
 			set => InternalSetAttenuation(value);
 		}
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal extern static void FieldSpacer_setAttenuation(HandleRef self, float attenuation);
 		
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal extern static float FieldSpacer_getAttenuation(HandleRef self); // callback getAttenuation
 	
 	}

@@ -190,7 +190,7 @@ namespace Dravorix {
 		///-->
 		///</exclude>
 		/// <returns><b>true</b> if specified <see cref="Importer"/> is the same as the current <see cref="Importer"/>; <b>false</b> if it's not.</returns>
-		public override bool Equals(Object obj) {
+		public override bool Equals(object obj) {
 			return Equals(obj as Importer);
 		}
 

@@ -20,7 +20,7 @@ namespace Dravorix {
 		public InputEventJoyDevice() : this(InputEventJoyDevice_create()) {
 
 		}
-		[DllImport("DravorixWrapper"+ Wrapper.dll_suffix, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr InputEventJoyDevice_create();
 
 		// constructor 2
@@ -31,7 +31,7 @@ namespace Dravorix {
 		/// The in modifier passes mouse_pos by reference without letting the callee change the
 		/// caller's copy.
 		/// </summary>
-		[DllImport("DravorixWrapper"+ Wrapper.dll_suffix, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr InputEventJoyDevice_create_1(UInt64 timestamp, in ivec2 mouse_pos);
 
 		// constructor 3
@@ -42,16 +42,16 @@ namespace Dravorix {
 		/// The model GUID string is converted to UTF-8 by a custom marshaler before the native side
 		/// receives it.
 		/// </summary>
-		[DllImport("DravorixWrapper"+ Wrapper.dll_suffix, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr InputEventJoyDevice_create_2(UInt64 timestamp, in ivec2 mouse_pos, ACTION action, int connection_id, int player_index, [MarshalAs (UnmanagedType.CustomMarshaler,MarshalType = "Dravorix.Wrapper+UTF8Marshaler")]string model_guid);
 
 		// set/get action
-		[DllImport("DravorixWrapper"+ Wrapper.dll_suffix, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void InputEventJoyDevice_setAction(HandleRef self, ACTION action);
 		protected void InternalSetAction(ACTION action) {
 			InputEventJoyDevice_setAction(self, action);
 		}
-		[DllImport("DravorixWrapper"+ Wrapper.dll_suffix, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern ACTION InputEventJoyDevice_getAction(HandleRef self);
 		protected ACTION InternalGetAction() {
 			return InputEventJoyDevice_getAction(self);
@@ -63,12 +63,12 @@ namespace Dravorix {
 		public ACTION Action {get => InternalGetAction(); set => InternalSetAction(value);}
 
 		// set/get connectionID
-		[DllImport("DravorixWrapper"+ Wrapper.dll_suffix, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void InputEventJoyDevice_setConnectionID(HandleRef self, int connectionid);
 		protected void InternalSetConnectionID(int connectionid) {
 			InputEventJoyDevice_setConnectionID(self, connectionid);
 		}
-		[DllImport("DravorixWrapper"+ Wrapper.dll_suffix, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int InputEventJoyDevice_getConnectionID(HandleRef self);
 		protected int InternalGetConnectionID() {
 			return InputEventJoyDevice_getConnectionID(self);
@@ -76,12 +76,12 @@ namespace Dravorix {
 		public int ConnectionID {get => InternalGetConnectionID(); set => InternalSetConnectionID(value);}
 
 		// set/get PlayerIndex
-		[DllImport("DravorixWrapper"+ Wrapper.dll_suffix, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void InputEventJoyDevice_setPlayerIndex(HandleRef self, int index);
 		protected void InternalSetPlayerIndex(int index) {
 			InputEventJoyDevice_setPlayerIndex(self, index);
 		}
-		[DllImport("DravorixWrapper"+ Wrapper.dll_suffix, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int InputEventJoyDevice_getPlayerIndex(HandleRef self);
 		protected int InternalGetPlayerIndex() {
 			return InputEventJoyDevice_getPlayerIndex(self);
@@ -89,12 +89,12 @@ namespace Dravorix {
 		public int PlayerIndex {get => InternalGetPlayerIndex(); set => InternalSetPlayerIndex(value);}
 
 		// set/get ModelGUID
-		[DllImport("DravorixWrapper"+ Wrapper.dll_suffix, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void InputEventJoyDevice_setModelGUID(HandleRef self, [MarshalAs (UnmanagedType.CustomMarshaler,MarshalType = "Dravorix.Wrapper+UTF8Marshaler")]string modelguid);
 		protected void InternalSetModelGUID(string modelguid) {
 			InputEventJoyDevice_setModelGUID(self, modelguid);
 		}
-		[DllImport("DravorixWrapper"+ Wrapper.dll_suffix, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return : MarshalAs (UnmanagedType.CustomMarshaler,MarshalType = "Dravorix.Wrapper+UTF8Marshaler")]
 		internal static extern string InputEventJoyDevice_getModelGUID(HandleRef self);
 		protected string InternalGetModelGUID() {

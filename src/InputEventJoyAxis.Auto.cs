@@ -11,7 +11,7 @@ namespace Dravorix {
 		public InputEventJoyAxisMotion() : this(InputEventJoyAxisMotion_create()) {
 
 		}
-		[DllImport("DravorixWrapper"+ Wrapper.dll_suffix, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr InputEventJoyAxisMotion_create();
 
 		// constructor 2
@@ -22,7 +22,7 @@ namespace Dravorix {
 		/// The in modifier passes mouse_pos by reference without letting the callee change the
 		/// caller's copy.
 		/// </summary>
-		[DllImport("DravorixWrapper"+ Wrapper.dll_suffix, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr InputEventJoyAxisMotion_create_1(UInt64 timestamp, in ivec2 mouse_pos);
 
 		// constructor 3
@@ -33,16 +33,16 @@ namespace Dravorix {
 		/// The argument order here must match the native function exactly, since connection_id and
 		/// axis are both int and could be swapped silently.
 		/// </summary>
-		[DllImport("DravorixWrapper"+ Wrapper.dll_suffix, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr InputEventJoyAxisMotion_create_2(UInt64 timestamp, in ivec2 mouse_pos, int connection_id, int axis, float val);
 
 		// set/get connectionID
-		[DllImport("DravorixWrapper"+ Wrapper.dll_suffix, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void InputEventJoyAxisMotion_setConnectionID(HandleRef self, int connectionid);
 		protected void InternalSetConnectionID(int connectionid) {
 			InputEventJoyAxisMotion_setConnectionID(self, connectionid);
 		}
-		[DllImport("DravorixWrapper"+ Wrapper.dll_suffix, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int InputEventJoyAxisMotion_getConnectionID(HandleRef self);
 		protected int InternalGetConnectionID() {
 			return InputEventJoyAxisMotion_getConnectionID(self);
@@ -54,12 +54,12 @@ namespace Dravorix {
 		public int ConnectionID {get => InternalGetConnectionID(); set => InternalSetConnectionID(value);}
 
 		// set/get axis
-		[DllImport("DravorixWrapper"+ Wrapper.dll_suffix, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void InputEventJoyAxisMotion_setAxis(HandleRef self, int axis);
 		protected void InternalSetAxis(int axis) {
 			InputEventJoyAxisMotion_setAxis(self, axis);
 		}
-		[DllImport("DravorixWrapper"+ Wrapper.dll_suffix, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int InputEventJoyAxisMotion_getAxis(HandleRef self);
 		protected int InternalGetAxis() {
 			return InputEventJoyAxisMotion_getAxis(self);
@@ -70,12 +70,12 @@ namespace Dravorix {
 		public int Axis {get => InternalGetAxis(); set => InternalSetAxis(value);}
 
 		// set/get value
-		[DllImport("DravorixWrapper"+ Wrapper.dll_suffix, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void InputEventJoyAxisMotion_setValue(HandleRef self, float val);
 		protected void InternalSetValue(float val) {
 			InputEventJoyAxisMotion_setValue(self, val);
 		}
-		[DllImport("DravorixWrapper"+ Wrapper.dll_suffix, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float InputEventJoyAxisMotion_getValue(HandleRef self);
 		protected float InternalGetValue() {
 			return InputEventJoyAxisMotion_getValue(self);

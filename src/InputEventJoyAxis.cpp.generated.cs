@@ -8,32 +8,32 @@ namespace Dravorix
 {
 	public partial class InputEventJoyAxisMotion : InputEvent {
 
-		[DllImport("DravorixWrapper" + Wrapper.dll_suffix, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr InputEventJoyAxisMotion_ctor(IntPtr self);
-		[DllImport("DravorixWrapper" + Wrapper.dll_suffix, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void InputEventJoyAxisMotion_dtor(HandleRef self);
-		[DllImport("DravorixWrapper" + Wrapper.dll_suffix, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr InputEventJoyAxisMotion_getPtr(HandleRef self);
-		[DllImport("DravorixWrapper" + Wrapper.dll_suffix, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return : MarshalAsAttribute(UnmanagedType.U1)]
 		internal static extern bool InputEventJoyAxisMotion_isValidPtr(HandleRef self);
-		[DllImport("DravorixWrapper" + Wrapper.dll_suffix, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return : MarshalAsAttribute(UnmanagedType.U1)]
 		internal static extern bool InputEventJoyAxisMotion_isNullPtr(HandleRef self);
 		/// <summary>
 		/// DeleteLater and DeleteForce both act on the same native object; the managed wrapper
 		/// stays reachable after either call.
 		/// </summary>
-		[DllImport("DravorixWrapper" + Wrapper.dll_suffix, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void InputEventJoyAxisMotion_deleteLaterPtr(HandleRef self);
-		[DllImport("DravorixWrapper" + Wrapper.dll_suffix, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return : MarshalAsAttribute(UnmanagedType.U1)]
 		internal static extern bool InputEventJoyAxisMotion_isDeletedPtr(HandleRef self);
-		[DllImport("DravorixWrapper" + Wrapper.dll_suffix, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void InputEventJoyAxisMotion_deleteForcePtr(HandleRef self);
-		[DllImport("DravorixWrapper" + Wrapper.dll_suffix, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void InputEventJoyAxisMotion_setOwner(HandleRef self, [MarshalAsAttribute(UnmanagedType.U1)]bool owner);
-		[DllImport("DravorixWrapper" + Wrapper.dll_suffix, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int InputEventJoyAxisMotion_isOwner(HandleRef self);
 
 		/// <summary>

@@ -19,7 +19,7 @@ namespace Dravorix {
 		public InputEventJoyButton() : this(InputEventJoyButton_create()) {
 
 		}
-		[DllImport("DravorixWrapper"+ Wrapper.dll_suffix, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr InputEventJoyButton_create();
 
 		// constructor 2
@@ -30,7 +30,7 @@ namespace Dravorix {
 		/// The in modifier passes mouse_pos by reference without letting the callee change the
 		/// caller's copy.
 		/// </summary>
-		[DllImport("DravorixWrapper"+ Wrapper.dll_suffix, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr InputEventJoyButton_create_1(UInt64 timestamp, in ivec2 mouse_pos);
 
 		// constructor 3
@@ -41,16 +41,16 @@ namespace Dravorix {
 		/// The argument order here must match the native function exactly, since the two int
 		/// parameters connection_id and button could be swapped without any compile error.
 		/// </summary>
-		[DllImport("DravorixWrapper"+ Wrapper.dll_suffix, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr InputEventJoyButton_create_2(UInt64 timestamp, in ivec2 mouse_pos, ACTION action, int connection_id, int button);
 
 		// set/get action
-		[DllImport("DravorixWrapper"+ Wrapper.dll_suffix, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void InputEventJoyButton_setAction(HandleRef self, ACTION action);
 		protected void InternalSetAction(ACTION action) {
 			InputEventJoyButton_setAction(self, action);
 		}
-		[DllImport("DravorixWrapper"+ Wrapper.dll_suffix, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern ACTION InputEventJoyButton_getAction(HandleRef self);
 		protected ACTION InternalGetAction() {
 			return InputEventJoyButton_getAction(self);
@@ -61,12 +61,12 @@ namespace Dravorix {
 		public ACTION Action {get => InternalGetAction(); set => InternalSetAction(value);}
 
 		// set/get connectionID
-		[DllImport("DravorixWrapper"+ Wrapper.dll_suffix, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void InputEventJoyButton_setConnectionID(HandleRef self, int connectionid);
 		protected void InternalSetConnectionID(int connectionid) {
 			InputEventJoyButton_setConnectionID(self, connectionid);
 		}
-		[DllImport("DravorixWrapper"+ Wrapper.dll_suffix, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int InputEventJoyButton_getConnectionID(HandleRef self);
 		protected int InternalGetConnectionID() {
 			return InputEventJoyButton_getConnectionID(self);
@@ -78,12 +78,12 @@ namespace Dravorix {
 		public int ConnectionID {get => InternalGetConnectionID(); set => InternalSetConnectionID(value);}
 
 		// set/get button
-		[DllImport("DravorixWrapper"+ Wrapper.dll_suffix, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void InputEventJoyButton_setButton(HandleRef self, int button);
 		protected void InternalSetButton(int button) {
 			InputEventJoyButton_setButton(self, button);
 		}
-		[DllImport("DravorixWrapper"+ Wrapper.dll_suffix, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int InputEventJoyButton_getButton(HandleRef self);
 		protected int InternalGetButton() {
 			return InputEventJoyButton_getButton(self);

@@ -24,31 +24,31 @@ public partial class Joint {
 
 	private bool disposed = false;
 	
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_createEmptyPtr")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_createEmptyPtr")]
 	internal static extern IntPtr Joint_createEmptyPtr();
 	
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getPtr")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getPtr")]
 	internal static extern IntPtr Joint_getPtr(HandleRef self);
 	
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_isValidPtr")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_isValidPtr")]
 	[return: MarshalAsAttribute(UnmanagedType.I1)]
 	internal static extern bool Joint_isValidPtr(HandleRef self);
 	
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_isNullPtr")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_isNullPtr")]
 	[return: MarshalAsAttribute(UnmanagedType.I1)]
 	internal static extern bool Joint_isNullPtr(HandleRef self);
 	
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_deleteLaterPtr")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_deleteLaterPtr")]
 	internal static extern void Joint_deleteLaterPtr(HandleRef self);
 	
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_isDeletedPtr")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_isDeletedPtr")]
 	[return: MarshalAsAttribute(UnmanagedType.I1)]
 	internal static extern bool Joint_isDeletedPtr(HandleRef self);
 	
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_deleteForcePtr")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_deleteForcePtr")]
 	internal static extern void Joint_deleteForcePtr(HandleRef self);
 	
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_dtor")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_dtor")]
 	internal static extern void Joint_dtor(HandleRef self);
 
 	/// <summary>
@@ -195,7 +195,7 @@ public partial class Joint {
 		// native object behind each handle.
 		return Joint_getPtr(self) == Joint_getPtr(other.self);
 	}
-	public override bool Equals(Object obj) {
+	public override bool Equals(object obj) {
 		return Equals(obj as Joint);
 	}
 	/// <summary>
@@ -207,7 +207,7 @@ public partial class Joint {
 	}
 #endregion
 
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_createJoint")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_createJoint")]
 	static extern IntPtr Joint_createJoint(int type);
 	/// <summary>
 	/// Creates a joint of the given type.
@@ -220,7 +220,7 @@ public partial class Joint {
 		return Dravorix.CreateUtils.GetJointFromPtr(Joint_createJoint(type));
 	}
 
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_createJoint_1")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_createJoint_1")]
 	static extern IntPtr Joint_createJoint_1([MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Wrapper.UTF8Marshaler))]string type_name);
 	/// <summary>
 	/// Creates a joint of the given type.
@@ -233,7 +233,7 @@ public partial class Joint {
 		return Dravorix.CreateUtils.GetJointFromPtr(Joint_createJoint_1(type_name));
 	}
 	
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_setID")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_setID")]
 	static extern int Joint_setID(HandleRef self, int id);
 	/// <summary>
 	/// Sets an integer ID for this joint.
@@ -245,7 +245,7 @@ public partial class Joint {
 		return Joint_setID(self, id);
 	}
 
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getID")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getID")]
 	static extern int Joint_getID(HandleRef self);
 	/// <summary>
 	/// Returns the ID of the given joint.
@@ -255,7 +255,7 @@ public partial class Joint {
 		return Joint_getID(self);
 	}
 
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getType")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getType")]
 	static extern Dravorix.Joint.TYPE Joint_getType(HandleRef self);
 	/// <summary>
 	/// Returns the type of the joint.
@@ -271,7 +271,7 @@ public partial class Joint {
 		get => InternalGetType();
 	}
 
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getTypeName")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getTypeName")]
 	[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Dravorix.Wrapper.UTF8Marshaler))]
 	static extern string Joint_getTypeName(int type);
 	/// <summary>
@@ -284,7 +284,7 @@ public partial class Joint {
 		return Joint_getTypeName(type);
 	}
 
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getTypeName_1")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getTypeName_1")]
 	[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Dravorix.Wrapper.UTF8Marshaler))]
 	static extern string Joint_getTypeName_1(HandleRef self);
 	/// <summary>
@@ -299,7 +299,7 @@ public partial class Joint {
 		get => InternalGetTypeName();
 	}
 
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_setNode0")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_setNode0")]
 	static extern void Joint_setNode0(HandleRef self, HandleRef node0);
 	/// <summary>
 	/// Sets a node on the first joint body.
@@ -310,7 +310,7 @@ public partial class Joint {
 		// A null node is passed as the shared empty object, not as a zero pointer.
 		Joint_setNode0(self, Dravorix.Node.GetSelf(node0));
 	}
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getNode0")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getNode0")]
 	static extern IntPtr Joint_getNode0(HandleRef self);
 	/// <summary>
 	/// Returns the first joint node.
@@ -327,7 +327,7 @@ public partial class Joint {
 		set => InternalSetNode0(value);
 	}
 
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_setNode1")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_setNode1")]
 	static extern void Joint_setNode1(HandleRef self, HandleRef node1);
 	/// <summary>
 	/// Sets a node on the second joint body.
@@ -338,7 +338,7 @@ public partial class Joint {
 		// A null node is passed as the shared empty object, not as a zero pointer.
 		Joint_setNode1(self, Dravorix.Node.GetSelf(node1));
 	}
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getNode1")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getNode1")]
 	static extern IntPtr Joint_getNode1(HandleRef self);
 	/// <summary>
 	/// Returns the second joint node.
@@ -353,7 +353,7 @@ public partial class Joint {
 		set => InternalSetNode1(value);
 	}
 
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_setBody0")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_setBody0")]
 	static extern void Joint_setBody0(HandleRef self, HandleRef body);
 	/// <summary>
 	/// Sets a body of the first joint node. If this node is not a body or a skinned mesh, this parameter can be null.
@@ -365,7 +365,7 @@ public partial class Joint {
 		// produces.
 		Joint_setBody0(self, Dravorix.Body.GetSelf(body));
 	}
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getBody0")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getBody0")]
 	static extern IntPtr Joint_getBody0(HandleRef self);
 	/// <summary>
 	/// Returns a body of the first joint node.
@@ -380,7 +380,7 @@ public partial class Joint {
 		set => InternalSetBody0(value);
 	}
 
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_setBody1")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_setBody1")]
 	static extern void Joint_setBody1(HandleRef self, HandleRef body);
 	/// <summary>
 	/// Sets a body of the second joint node. If this node is not a body or a skinned mesh, this parameter can be null.
@@ -392,7 +392,7 @@ public partial class Joint {
 		// produces.
 		Joint_setBody1(self, Dravorix.Body.GetSelf(body));
 	}
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getBody1")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getBody1")]
 	static extern IntPtr Joint_getBody1(HandleRef self);
 	/// <summary>
 	/// Returns a body of the second joint node.
@@ -410,13 +410,13 @@ public partial class Joint {
 	/// <summary>
 	/// Declared import with no managed wrapper in this class.
 	/// </summary>
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getBodyRigid0")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getBodyRigid0")]
 	static extern IntPtr Joint_getBodyRigid0(HandleRef self);
 
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getBodyRigid1")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getBodyRigid1")]
 	static extern IntPtr Joint_getBodyRigid1(HandleRef self);
 
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_setEnabled")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_setEnabled")]
 	static extern void Joint_setEnabled(HandleRef self, [MarshalAs(UnmanagedType.U1)] bool enable);
 	/// <summary>
 	/// Enables or disables the joint.
@@ -431,7 +431,7 @@ public partial class Joint {
 	/// The result is marshaled as a one-byte bool (I1). Without this, the default four-byte Win32
 	/// BOOL would read the wrong width.
 	/// </summary>
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_isEnabled")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_isEnabled")]
 	[return: MarshalAsAttribute(UnmanagedType.I1)]
 	static extern bool Joint_isEnabled(HandleRef self);
 	/// <summary>
@@ -451,7 +451,7 @@ public partial class Joint {
 	/// Unlike Enabled, this reports only the joint's own flag; per the summary, the parent node's
 	/// state is ignored.
 	/// </summary>
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_isEnabledSelf")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_isEnabledSelf")]
 	[return: MarshalAsAttribute(UnmanagedType.I1)]
 	static extern bool Joint_isEnabledSelf(HandleRef self);
 	/// <summary>
@@ -470,7 +470,7 @@ public partial class Joint {
 	/// Collision is an int flag, where 1 enables it and 0 disables it, not a bool. Other values are
 	/// passed through unchanged.
 	/// </summary>
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_setCollision")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_setCollision")]
 	static extern void Joint_setCollision(HandleRef self, int c);
 	/// <summary>
 	/// Sets a flag whether to enable a collision between linked bodies.
@@ -480,7 +480,7 @@ public partial class Joint {
 	protected void InternalSetCollision(int c) {
 		Joint_setCollision(self, c);
 	}
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getCollision")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getCollision")]
 	static extern int Joint_getCollision(HandleRef self);
 	/// <summary>
 	/// Returns the flag that specifies whether a collision between linked bodies is enabled.
@@ -498,7 +498,7 @@ public partial class Joint {
 	/// <summary>
 	/// Per the parameter notes, breaking is one-way. Passing false does not restore a broken joint.
 	/// </summary>
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_setBroken")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_setBroken")]
 	static extern void Joint_setBroken(HandleRef self, [MarshalAs(UnmanagedType.U1)] bool broken);
 	/// <summary>
 	/// Breaks the joint so that the bodies are no longer held together.
@@ -508,7 +508,7 @@ public partial class Joint {
 	protected void InternalSetBroken(bool broken) {
 		Joint_setBroken(self, broken);
 	}
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_isBroken")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_isBroken")]
 	[return: MarshalAsAttribute(UnmanagedType.I1)]
 	static extern bool Joint_isBroken(HandleRef self);
 	/// <summary>
@@ -527,7 +527,7 @@ public partial class Joint {
 	/// <summary>
 	/// Frozen is a separate flag from Enabled and Broken, and each has its own native setter.
 	/// </summary>
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_setFrozen")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_setFrozen")]
 	static extern void Joint_setFrozen(HandleRef self, [MarshalAs(UnmanagedType.U1)] bool f);
 	/// <summary>
 	/// Sets a flag that specifies whether the joint is frozen.
@@ -537,7 +537,7 @@ public partial class Joint {
 	protected void InternalSetFrozen(bool f) {
 		Joint_setFrozen(self, f);
 	}
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_isFrozen")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_isFrozen")]
 	[return: MarshalAsAttribute(UnmanagedType.I1)]
 	static extern bool Joint_isFrozen(HandleRef self);
 	/// <summary>
@@ -556,7 +556,7 @@ public partial class Joint {
 	/// <summary>
 	/// The name is converted to UTF-8 by the custom marshaler on the way in.
 	/// </summary>
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_setName")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_setName")]
 	static extern void Joint_setName(HandleRef self, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Dravorix.Wrapper.UTF8Marshaler))]string name);
 	/// <summary>
 	/// Sets a name to the joint.
@@ -570,7 +570,7 @@ public partial class Joint {
 	/// The returned native string is converted from UTF-8 by the custom marshaler into a new
 	/// managed string.
 	/// </summary>
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getName")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getName")]
 	[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Dravorix.Wrapper.UTF8Marshaler))]
 	static extern string Joint_getName(HandleRef self);
 	/// <summary>
@@ -589,7 +589,7 @@ public partial class Joint {
 	/// <summary>
 	/// The count is passed unchecked. Zero or negative values are left to the native side.
 	/// </summary>
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_setNumIterations")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_setNumIterations")]
 	static extern void Joint_setNumIterations(HandleRef self, int num_iterations);
 	/// <summary>
 	/// Sets the number of solver iterations for this joint.
@@ -599,7 +599,7 @@ public partial class Joint {
 	protected void InternalSetNumIterations(int num_iterations) {
 		Joint_setNumIterations(self, num_iterations);
 	}
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getNumIterations")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getNumIterations")]
 	static extern int Joint_getNumIterations(HandleRef self);
 	/// <summary>
 	/// Returns the number of solver iterations for this joint.
@@ -618,7 +618,7 @@ public partial class Joint {
 	/// The value is passed unchecked. Range limits such as negative force are left to the native
 	/// side.
 	/// </summary>
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_setMaxForce")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_setMaxForce")]
 	static extern void Joint_setMaxForce(HandleRef self, float force);
 	/// <summary>
 	/// Sets the maximal magnitude of a linear force the joint can apply.
@@ -628,7 +628,7 @@ public partial class Joint {
 	protected void InternalSetMaxForce(float force) {
 		Joint_setMaxForce(self, force);
 	}
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getMaxForce")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getMaxForce")]
 	static extern float Joint_getMaxForce(HandleRef self);
 	/// <summary>
 	/// Returns the maximal magnitude of a linear force the joint can apply.
@@ -647,7 +647,7 @@ public partial class Joint {
 	/// The value is passed unchecked. Range limits such as negative torque are left to the native
 	/// side.
 	/// </summary>
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_setMaxTorque")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_setMaxTorque")]
 	static extern void Joint_setMaxTorque(HandleRef self, float torque);
 	/// <summary>
 	/// Sets the maximal magnitude of a angular torque the joint can apply.
@@ -657,7 +657,7 @@ public partial class Joint {
 	protected void InternalSetMaxTorque(float torque) {
 		Joint_setMaxTorque(self, torque);
 	}
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getMaxTorque")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getMaxTorque")]
 	static extern float Joint_getMaxTorque(HandleRef self);
 	/// <summary>
 	/// Returns the maximal magnitude of a angular torque the joint can apply.
@@ -675,7 +675,7 @@ public partial class Joint {
 	/// <summary>
 	/// Restitution is stored per joint. The linear and angular values are independent.
 	/// </summary>
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_setLinearRestitution")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_setLinearRestitution")]
 	static extern void Joint_setLinearRestitution(HandleRef self, float restitution);
 	/// <summary>
 	/// Sets the linear restitution parameter to determine the amount of "bounce" the joint would apply when being pulled apart.
@@ -685,7 +685,7 @@ public partial class Joint {
 	protected void InternalSetLinearRestitution(float restitution) {
 		Joint_setLinearRestitution(self, restitution);
 	}
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getLinearRestitution")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getLinearRestitution")]
 	static extern float Joint_getLinearRestitution(HandleRef self);
 	/// <summary>
 	/// Returns linear restitution parameter of the joint.
@@ -700,7 +700,7 @@ public partial class Joint {
 		set => InternalSetLinearRestitution(value);
 	}
 
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_setAngularRestitution")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_setAngularRestitution")]
 	static extern void Joint_setAngularRestitution(HandleRef self, float restitution);
 	/// <summary>
 	/// Sets the angular restitution parameter to determine the amount of "bounce" the joint would apply when being torn apart.
@@ -710,7 +710,7 @@ public partial class Joint {
 	protected void InternalSetAngularRestitution(float restitution) {
 		Joint_setAngularRestitution(self, restitution);
 	}
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getAngularRestitution")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getAngularRestitution")]
 	static extern float Joint_getAngularRestitution(HandleRef self);
 	/// <summary>
 	/// Returns angular restitution parameter of the joint.
@@ -728,7 +728,7 @@ public partial class Joint {
 	/// <summary>
 	/// Softness is stored per joint. The linear and angular values are independent.
 	/// </summary>
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_setLinearSoftness")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_setLinearSoftness")]
 	static extern void Joint_setLinearSoftness(HandleRef self, float softness);
 	/// <summary>
 	/// Sets the linear softness parameter that defines how much the joint is softened during the joint error correction.
@@ -738,7 +738,7 @@ public partial class Joint {
 	protected void InternalSetLinearSoftness(float softness) {
 		Joint_setLinearSoftness(self, softness);
 	}
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getLinearSoftness")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getLinearSoftness")]
 	static extern float Joint_getLinearSoftness(HandleRef self);
 	/// <summary>
 	/// Returns linear softness parameter of the joint.
@@ -753,7 +753,7 @@ public partial class Joint {
 		set => InternalSetLinearSoftness(value);
 	}
 
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_setAngularSoftness")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_setAngularSoftness")]
 	static extern void Joint_setAngularSoftness(HandleRef self, float softness);
 	/// <summary>
 	/// Sets the angular softness parameter that defines how much the joint is softened during the joint error correction.
@@ -763,7 +763,7 @@ public partial class Joint {
 	protected void InternalSetAngularSoftness(float softness) {
 		Joint_setAngularSoftness(self, softness);
 	}
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getAngularSoftness")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getAngularSoftness")]
 	static extern float Joint_getAngularSoftness(HandleRef self);
 	/// <summary>
 	/// Returns angular softness parameter of the joint.
@@ -782,7 +782,7 @@ public partial class Joint {
 	/// The anchor is passed by readonly reference ("in"), so the dvec3 struct is not copied for the
 	/// call.
 	/// </summary>
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_setAnchor0")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_setAnchor0")]
 	static extern void Joint_setAnchor0(HandleRef self, in Dravorix.dvec3 anchor);
 	/// <summary>
 	/// Sets a local anchor of the first joint node.
@@ -795,7 +795,7 @@ public partial class Joint {
 	/// <summary>
 	/// The native side fills the struct through the out parameter instead of returning it by value.
 	/// </summary>
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getAnchor0")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getAnchor0")]
 	static extern void Joint_getAnchor0(HandleRef self, out Dravorix.dvec3 ret);
 	/// <summary>
 	/// Returns a local anchor of the first joint node.
@@ -817,7 +817,7 @@ public partial class Joint {
 	/// <summary>
 	/// The anchor is passed by readonly reference, like Anchor0.
 	/// </summary>
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_setAnchor1")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_setAnchor1")]
 	static extern void Joint_setAnchor1(HandleRef self, in Dravorix.dvec3 anchor);
 	/// <summary>
 	/// Sets a local anchor of the second joint node.
@@ -827,7 +827,7 @@ public partial class Joint {
 	protected void InternalSetAnchor1(in Dravorix.dvec3 anchor) {
 		Joint_setAnchor1(self, anchor);
 	}
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getAnchor1")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getAnchor1")]
 	static extern void Joint_getAnchor1(HandleRef self, out Dravorix.dvec3 ret);
 	/// <summary>
 	/// Returns a local anchor of the second joint node.
@@ -849,7 +849,7 @@ public partial class Joint {
 	/// A world anchor is given in world coordinates, while Anchor0 and Anchor1 are local to each
 	/// node.
 	/// </summary>
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_setWorldAnchor")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_setWorldAnchor")]
 	static extern void Joint_setWorldAnchor(HandleRef self, in Dravorix.dvec3 anchor);
 	/// <summary>
 	/// Sets a world joint anchor.
@@ -858,7 +858,7 @@ public partial class Joint {
 	protected void InternalSetWorldAnchor(in Dravorix.dvec3 anchor) {
 		Joint_setWorldAnchor(self, anchor);
 	}
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getWorldAnchor")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_getWorldAnchor")]
 	static extern void Joint_getWorldAnchor(HandleRef self, out Dravorix.dvec3 ret);
 	/// <summary>
 	/// Returns a world joint anchor.
@@ -884,7 +884,7 @@ public partial class Joint {
 	public delegate void BrokenDelegate([MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Dravorix.Wrapper.JointMarshaler))]Dravorix.Joint joint);
 
 	
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_addBrokenCallback")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_addBrokenCallback")]
 	static extern IntPtr Joint_addBrokenCallback(HandleRef self, IntPtr func, IntPtr handle);
 	/// <summary>
 	/// Adds the function to be called when the joint is destroyed because of tears.
@@ -908,7 +908,7 @@ public partial class Joint {
 		return result;
 	}
 
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_removeBrokenCallback")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_removeBrokenCallback")]
 	[return: MarshalAsAttribute(UnmanagedType.I1)]
 	static extern bool Joint_removeBrokenCallback(HandleRef self, IntPtr id);
 	/// <summary>
@@ -922,7 +922,7 @@ public partial class Joint {
 		return Joint_removeBrokenCallback(self, id);
 	}
 
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_clearBrokenCallbacks")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_clearBrokenCallbacks")]
 	static extern void Joint_clearBrokenCallbacks(HandleRef self);
 	/// <summary>
 	/// Removes all callback functions from the list of functions that are called when the joint is destroyed because of tears.
@@ -932,7 +932,7 @@ public partial class Joint {
 		Joint_clearBrokenCallbacks(self);
 	}
 
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_renderVisualizer")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_renderVisualizer")]
 	static extern void Joint_renderVisualizer(HandleRef self, in Dravorix.vec4 color);
 	/// <summary>
 	/// Renders joint visualizer.
@@ -944,7 +944,7 @@ public partial class Joint {
 		Joint_renderVisualizer(self, color);
 	}
 
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_clone")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_clone")]
 	static extern IntPtr Joint_clone(HandleRef self);
 	/// <summary>
 	/// Clones a joint instance.
@@ -955,7 +955,7 @@ public partial class Joint {
 		return Dravorix.CreateUtils.GetJointFromPtr(Joint_clone(self));
 	}
 
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_swap")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_swap")]
 	static extern void Joint_swap(HandleRef self, HandleRef joint);
 	/// <summary>
 	/// Swaps joints between each other.
@@ -967,7 +967,7 @@ public partial class Joint {
 		Joint_swap(self, Dravorix.Joint.GetSelf(joint));
 	}
 
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_saveState")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_saveState")]
 	static extern int Joint_saveState(HandleRef self, HandleRef stream);
 	/// <summary>
 	///  Saves the state of a joint to the stream.
@@ -980,7 +980,7 @@ public partial class Joint {
 		return Joint_saveState(self, Dravorix.Stream.GetSelf(stream));
 	}
 
-	[DllImport(Dravorix.Wrapper.WRAPPER, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_restoreState")]
+	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_restoreState")]
 	static extern int Joint_restoreState(HandleRef self, HandleRef stream);
 	/// <summary>
 	///  Restores the state of a joint from the stream.

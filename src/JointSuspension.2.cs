@@ -1,8 +1,6 @@
 using System;
 using System.Numerics;
 using System.Runtime.InteropServices;
-using Dravorix.VectorExtensions;
-using Dravorix.Attributes;
 
 
 using Dravorix;

@@ -15,40 +15,40 @@ namespace Dravorix {
 	[SuppressUnmanagedCodeSecurity]
 	public class JointWheel : Joint {
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		internal static extern IntPtr JointWheel_ctor(IntPtr @self);
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		internal static extern void JointWheel_dtor(HandleRef @self);
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		internal static extern IntPtr JointWheel_getPtr(HandleRef @self);
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		[return:MarshalAsAttribute(UnmanagedType.U1)]
 		internal static extern bool JointWheel_isValidPtr(HandleRef @self);
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		[return:MarshalAsAttribute(UnmanagedType.U1)]
 		internal static extern bool JointWheel_isNullPtr(HandleRef @self);
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		internal static extern void JointWheel_deleteLaterPtr(HandleRef @self);
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		[return:MarshalAsAttribute(UnmanagedType.U1)]
 		internal static extern bool JointWheel_isDeletedPtr(HandleRef @self);
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		internal static extern void JointWheel_deleteForcePtr(HandleRef @self);
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		internal static extern IntPtr JointWheel_create();
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		internal static extern IntPtr JointWheel_create_1(HandleRef @body0,HandleRef @body1);
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		internal static extern IntPtr JointWheel_create_2(HandleRef @body0,HandleRef @body1,in dvec3 @anchor,in vec3 @axis0,in vec3 @axis1);
 			private bool disposed = false;
 		
@@ -97,12 +97,12 @@ namespace Dravorix {
 		// object constructor
 		public JointWheel(Body @body0,Body @body1,dvec3 @anchor,vec3 @axis0,vec3 @axis1) : this(JointWheel_create_2(Body.GetSelf(@body0),Body.GetSelf(@body1),in @anchor,in @axis0,in @axis1)) {  }
 		#region Properties
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_setAxis00", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_setAxis00", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static void internal_setAxis00(HandleRef @self, in vec3 @axis00);
 		protected void InternalSetAxis00(in vec3 @axis00) {
 			internal_setAxis00(@self, @axis00);			
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_getAxis00", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_getAxis00", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static void internal_getAxis00(HandleRef @self, out vec3 ret);
 		protected vec3 InternalGetAxis00() {
 			// Declared without initialization because the out parameter guarantees the native call
@@ -115,12 +115,12 @@ namespace Dravorix {
 			get { return InternalGetAxis00(); }
 			set { InternalSetAxis00(value); }
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_setAxis10", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_setAxis10", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static void internal_setAxis10(HandleRef @self, in vec3 @axis10);
 		protected void InternalSetAxis10(in vec3 @axis10) {
 			internal_setAxis10(@self, @axis10);			
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_getAxis10", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_getAxis10", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static void internal_getAxis10(HandleRef @self, out vec3 ret);
 		protected vec3 InternalGetAxis10() {
 			vec3 ret;
@@ -131,12 +131,12 @@ namespace Dravorix {
 			get { return InternalGetAxis10(); }
 			set { InternalSetAxis10(value); }
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_setAxis11", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_setAxis11", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static void internal_setAxis11(HandleRef @self, in vec3 @axis11);
 		protected void InternalSetAxis11(in vec3 @axis11) {
 			internal_setAxis11(@self, @axis11);			
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_getAxis11", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_getAxis11", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static void internal_getAxis11(HandleRef @self, out vec3 ret);
 		protected vec3 InternalGetAxis11() {
 			vec3 ret;
@@ -147,12 +147,12 @@ namespace Dravorix {
 			get { return InternalGetAxis11(); }
 			set { InternalSetAxis11(value); }
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_setWorldAxis0", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_setWorldAxis0", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static void internal_setWorldAxis0(HandleRef @self, in vec3 @axis0);
 		protected void InternalSetWorldAxis0(in vec3 @axis0) {
 			internal_setWorldAxis0(@self, @axis0);			
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_getWorldAxis0", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_getWorldAxis0", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static void internal_getWorldAxis0(HandleRef @self, out vec3 ret);
 		protected vec3 InternalGetWorldAxis0() {
 			vec3 ret;
@@ -163,12 +163,12 @@ namespace Dravorix {
 			get { return InternalGetWorldAxis0(); }
 			set { InternalSetWorldAxis0(value); }
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_setWorldAxis1", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_setWorldAxis1", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static void internal_setWorldAxis1(HandleRef @self, in vec3 @axis1);
 		protected void InternalSetWorldAxis1(in vec3 @axis1) {
 			internal_setWorldAxis1(@self, @axis1);			
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_getWorldAxis1", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_getWorldAxis1", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static void internal_getWorldAxis1(HandleRef @self, out vec3 ret);
 		protected vec3 InternalGetWorldAxis1() {
 			vec3 ret;
@@ -179,12 +179,12 @@ namespace Dravorix {
 			get { return InternalGetWorldAxis1(); }
 			set { InternalSetWorldAxis1(value); }
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_setPhysicsIntersectionMask", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_setPhysicsIntersectionMask", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static void internal_setPhysicsIntersectionMask(HandleRef @self, int @mask);
 		protected void InternalSetPhysicsIntersectionMask(int @mask) {
 			internal_setPhysicsIntersectionMask(@self, @mask);			
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_getPhysicsIntersectionMask", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_getPhysicsIntersectionMask", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static int internal_getPhysicsIntersectionMask(HandleRef @self);
 		protected int InternalGetPhysicsIntersectionMask() {
 			int ret = internal_getPhysicsIntersectionMask(@self);
@@ -197,12 +197,12 @@ namespace Dravorix {
 			get { return InternalGetPhysicsIntersectionMask(); }
 			set { InternalSetPhysicsIntersectionMask(value); }
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_setLinearDamping", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_setLinearDamping", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static void internal_setLinearDamping(HandleRef @self, float @damping);
 		protected void InternalSetLinearDamping(float @damping) {
 			internal_setLinearDamping(@self, @damping);			
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_getLinearDamping", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_getLinearDamping", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static float internal_getLinearDamping(HandleRef @self);
 		protected float InternalGetLinearDamping() {
 			float ret = internal_getLinearDamping(@self);
@@ -212,12 +212,12 @@ namespace Dravorix {
 			get { return InternalGetLinearDamping(); }
 			set { InternalSetLinearDamping(value); }
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_setLinearDistance", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_setLinearDistance", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static void internal_setLinearDistance(HandleRef @self, float @distance);
 		protected void InternalSetLinearDistance(float @distance) {
 			internal_setLinearDistance(@self, @distance);			
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_getLinearDistance", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_getLinearDistance", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static float internal_getLinearDistance(HandleRef @self);
 		protected float InternalGetLinearDistance() {
 			float ret = internal_getLinearDistance(@self);
@@ -227,12 +227,12 @@ namespace Dravorix {
 			get { return InternalGetLinearDistance(); }
 			set { InternalSetLinearDistance(value); }
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_setLinearLimitFrom", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_setLinearLimitFrom", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static void internal_setLinearLimitFrom(HandleRef @self, float @from);
 		protected void InternalSetLinearLimitFrom(float @from) {
 			internal_setLinearLimitFrom(@self, @from);			
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_getLinearLimitFrom", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_getLinearLimitFrom", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static float internal_getLinearLimitFrom(HandleRef @self);
 		protected float InternalGetLinearLimitFrom() {
 			float ret = internal_getLinearLimitFrom(@self);
@@ -246,12 +246,12 @@ namespace Dravorix {
 			get { return InternalGetLinearLimitFrom(); }
 			set { InternalSetLinearLimitFrom(value); }
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_setLinearLimitTo", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_setLinearLimitTo", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static void internal_setLinearLimitTo(HandleRef @self, float @to);
 		protected void InternalSetLinearLimitTo(float @to) {
 			internal_setLinearLimitTo(@self, @to);			
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_getLinearLimitTo", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_getLinearLimitTo", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static float internal_getLinearLimitTo(HandleRef @self);
 		protected float InternalGetLinearLimitTo() {
 			float ret = internal_getLinearLimitTo(@self);
@@ -261,12 +261,12 @@ namespace Dravorix {
 			get { return InternalGetLinearLimitTo(); }
 			set { InternalSetLinearLimitTo(value); }
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_setLinearSpring", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_setLinearSpring", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static void internal_setLinearSpring(HandleRef @self, float @spring);
 		protected void InternalSetLinearSpring(float @spring) {
 			internal_setLinearSpring(@self, @spring);			
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_getLinearSpring", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_getLinearSpring", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static float internal_getLinearSpring(HandleRef @self);
 		protected float InternalGetLinearSpring() {
 			float ret = internal_getLinearSpring(@self);
@@ -276,12 +276,12 @@ namespace Dravorix {
 			get { return InternalGetLinearSpring(); }
 			set { InternalSetLinearSpring(value); }
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_setCurrentLinearDistance", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_setCurrentLinearDistance", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static void internal_setCurrentLinearDistance(HandleRef @self, float @distance);
 		protected void InternalSetCurrentLinearDistance(float @distance) {
 			internal_setCurrentLinearDistance(@self, @distance);			
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_getCurrentLinearDistance", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_getCurrentLinearDistance", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static float internal_getCurrentLinearDistance(HandleRef @self);
 		protected float InternalGetCurrentLinearDistance() {
 			float ret = internal_getCurrentLinearDistance(@self);
@@ -295,12 +295,12 @@ namespace Dravorix {
 			get { return InternalGetCurrentLinearDistance(); }
 			set { InternalSetCurrentLinearDistance(value); }
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_setAngularDamping", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_setAngularDamping", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static void internal_setAngularDamping(HandleRef @self, float @damping);
 		protected void InternalSetAngularDamping(float @damping) {
 			internal_setAngularDamping(@self, @damping);			
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_getAngularDamping", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_getAngularDamping", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static float internal_getAngularDamping(HandleRef @self);
 		protected float InternalGetAngularDamping() {
 			float ret = internal_getAngularDamping(@self);
@@ -310,12 +310,12 @@ namespace Dravorix {
 			get { return InternalGetAngularDamping(); }
 			set { InternalSetAngularDamping(value); }
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_setAngularTorque", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_setAngularTorque", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static void internal_setAngularTorque(HandleRef @self, float @torque);
 		protected void InternalSetAngularTorque(float @torque) {
 			internal_setAngularTorque(@self, @torque);			
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_getAngularTorque", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_getAngularTorque", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static float internal_getAngularTorque(HandleRef @self);
 		protected float InternalGetAngularTorque() {
 			float ret = internal_getAngularTorque(@self);
@@ -325,12 +325,12 @@ namespace Dravorix {
 			get { return InternalGetAngularTorque(); }
 			set { InternalSetAngularTorque(value); }
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_setAngularVelocity", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_setAngularVelocity", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static void internal_setAngularVelocity(HandleRef @self, float @velocity);
 		protected void InternalSetAngularVelocity(float @velocity) {
 			internal_setAngularVelocity(@self, @velocity);			
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_getAngularVelocity", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_getAngularVelocity", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static float internal_getAngularVelocity(HandleRef @self);
 		protected float InternalGetAngularVelocity() {
 			float ret = internal_getAngularVelocity(@self);
@@ -340,12 +340,12 @@ namespace Dravorix {
 			get { return InternalGetAngularVelocity(); }
 			set { InternalSetAngularVelocity(value); }
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_setCurrentAngularVelocity", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_setCurrentAngularVelocity", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static void internal_setCurrentAngularVelocity(HandleRef @self, float @velocity);
 		protected void InternalSetCurrentAngularVelocity(float @velocity) {
 			internal_setCurrentAngularVelocity(@self, @velocity);			
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_getCurrentAngularVelocity", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_getCurrentAngularVelocity", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static float internal_getCurrentAngularVelocity(HandleRef @self);
 		protected float InternalGetCurrentAngularVelocity() {
 			float ret = internal_getCurrentAngularVelocity(@self);
@@ -358,12 +358,12 @@ namespace Dravorix {
 			get { return InternalGetCurrentAngularVelocity(); }
 			set { InternalSetCurrentAngularVelocity(value); }
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_setBinormalAngle", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_setBinormalAngle", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static void internal_setBinormalAngle(HandleRef @self, float @angle);
 		protected void InternalSetBinormalAngle(float @angle) {
 			internal_setBinormalAngle(@self, @angle);			
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_getBinormalAngle", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_getBinormalAngle", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static float internal_getBinormalAngle(HandleRef @self);
 		protected float InternalGetBinormalAngle() {
 			float ret = internal_getBinormalAngle(@self);
@@ -373,12 +373,12 @@ namespace Dravorix {
 			get { return InternalGetBinormalAngle(); }
 			set { InternalSetBinormalAngle(value); }
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_setBinormalFriction", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_setBinormalFriction", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static void internal_setBinormalFriction(HandleRef @self, float @friction);
 		protected void InternalSetBinormalFriction(float @friction) {
 			internal_setBinormalFriction(@self, @friction);			
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_getBinormalFriction", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_getBinormalFriction", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static float internal_getBinormalFriction(HandleRef @self);
 		protected float InternalGetBinormalFriction() {
 			float ret = internal_getBinormalFriction(@self);
@@ -388,12 +388,12 @@ namespace Dravorix {
 			get { return InternalGetBinormalFriction(); }
 			set { InternalSetBinormalFriction(value); }
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_setTangentAngle", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_setTangentAngle", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static void internal_setTangentAngle(HandleRef @self, float @angle);
 		protected void InternalSetTangentAngle(float @angle) {
 			internal_setTangentAngle(@self, @angle);			
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_getTangentAngle", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_getTangentAngle", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static float internal_getTangentAngle(HandleRef @self);
 		protected float InternalGetTangentAngle() {
 			float ret = internal_getTangentAngle(@self);
@@ -403,12 +403,12 @@ namespace Dravorix {
 			get { return InternalGetTangentAngle(); }
 			set { InternalSetTangentAngle(value); }
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_setTangentFriction", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_setTangentFriction", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static void internal_setTangentFriction(HandleRef @self, float @friction);
 		protected void InternalSetTangentFriction(float @friction) {
 			internal_setTangentFriction(@self, @friction);			
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_getTangentFriction", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_getTangentFriction", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static float internal_getTangentFriction(HandleRef @self);
 		protected float InternalGetTangentFriction() {
 			float ret = internal_getTangentFriction(@self);
@@ -418,12 +418,12 @@ namespace Dravorix {
 			get { return InternalGetTangentFriction(); }
 			set { InternalSetTangentFriction(value); }
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_setWheelMass", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_setWheelMass", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static void internal_setWheelMass(HandleRef @self, float @mass);
 		protected void InternalSetWheelMass(float @mass) {
 			internal_setWheelMass(@self, @mass);			
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_getWheelMass", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_getWheelMass", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static float internal_getWheelMass(HandleRef @self);
 		protected float InternalGetWheelMass() {
 			float ret = internal_getWheelMass(@self);
@@ -436,12 +436,12 @@ namespace Dravorix {
 			get { return InternalGetWheelMass(); }
 			set { InternalSetWheelMass(value); }
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_setWheelRadius", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_setWheelRadius", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static void internal_setWheelRadius(HandleRef @self, float @radius);
 		protected void InternalSetWheelRadius(float @radius) {
 			internal_setWheelRadius(@self, @radius);			
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_getWheelRadius", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_getWheelRadius", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static float internal_getWheelRadius(HandleRef @self);
 		protected float InternalGetWheelRadius() {
 			float ret = internal_getWheelRadius(@self);
@@ -454,12 +454,12 @@ namespace Dravorix {
 			get { return InternalGetWheelRadius(); }
 			set { InternalSetWheelRadius(value); }
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_setWheelThreshold", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_setWheelThreshold", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static void internal_setWheelThreshold(HandleRef @self, float @threshold);
 		protected void InternalSetWheelThreshold(float @threshold) {
 			internal_setWheelThreshold(@self, @threshold);			
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_getWheelThreshold", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_getWheelThreshold", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static float internal_getWheelThreshold(HandleRef @self);
 		protected float InternalGetWheelThreshold() {
 			float ret = internal_getWheelThreshold(@self);
@@ -469,13 +469,13 @@ namespace Dravorix {
 			get { return InternalGetWheelThreshold(); }
 			set { InternalSetWheelThreshold(value); }
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_getContactNormal", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_getContactNormal", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static void internal_getContactNormal(HandleRef @self, out vec3 ret);
 		public vec3 GetContactNormal() {
 			internal_getContactNormal(@self, out vec3 ret);
 			return ret;
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_getContactObject", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_getContactObject", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static IntPtr internal_getContactObject(HandleRef @self);
 		public Dravorix.Object GetContactObject() {
 			var result = internal_getContactObject(@self);
@@ -483,13 +483,13 @@ namespace Dravorix {
 			// Dravorix.Object comes back as null rather than throwing.
 			return CreateUtils.GetNodeFromPtr(result) as Dravorix.Object;
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_getContactPoint", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_getContactPoint", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static void internal_getContactPoint(HandleRef @self, out dvec3 ret);
 		public dvec3 GetContactPoint() {
 			internal_getContactPoint(@self, out dvec3 ret);
 			return ret;
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_getContactShape", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_getContactShape", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static IntPtr internal_getContactShape(HandleRef @self);
 		public Shape GetContactShape() {
 			var result = internal_getContactShape(@self);
@@ -497,7 +497,7 @@ namespace Dravorix {
 			// constructing a new Shape wrapper directly.
 			return CreateUtils.GetShapeFromPtr(result);
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_getContactSurface", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_getContactSurface", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static int internal_getContactSurface(HandleRef @self);
 		/// <summary>
 		/// Returns the raw integer the native side reports; no mapping or range check is applied
@@ -507,7 +507,7 @@ namespace Dravorix {
 			int ret = internal_getContactSurface(@self);
 			return ret;
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_getCurrentSlipAngle", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_getCurrentSlipAngle", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static float internal_getCurrentSlipAngle(HandleRef @self);
 		protected float InternalGetCurrentSlipAngle() {
 			float ret = internal_getCurrentSlipAngle(@self);
@@ -519,7 +519,7 @@ namespace Dravorix {
 		public float CurrentSlipAngle {
 			get { return InternalGetCurrentSlipAngle(); }
 		}
-		[SuppressUnmanagedCodeSecurity, DllImport("DravorixWrapper" + ApiNames.DllLibWithApi, EntryPoint = "JointWheel_getCurrentSlipRatio", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
+		[SuppressUnmanagedCodeSecurity, DllImport(Wrapper.DllName, EntryPoint = "JointWheel_getCurrentSlipRatio", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false)]
 		extern protected static float internal_getCurrentSlipRatio(HandleRef @self);
 		protected float InternalGetCurrentSlipRatio() {
 			float ret = internal_getCurrentSlipRatio(@self);

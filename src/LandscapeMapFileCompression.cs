@@ -23,109 +23,109 @@ namespace Dravorix
 		/// </summary>
 		static LandscapeMapFileCompression empty_class;
 		
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr LandscapeMapFileCompression_createEmptyPtr();
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr LandscapeMapFileCompression_getPtr(HandleRef self);
 		/// <summary>
 		/// The native side returns a one-byte bool. U1 stops the marshaler from reading the default
 		/// four-byte Win32 BOOL. The same applies to every U1 attribute below.
 		/// </summary>
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)][return : MarshalAsAttribute(UnmanagedType.U1)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)][return : MarshalAsAttribute(UnmanagedType.U1)]
 		internal static extern bool LandscapeMapFileCompression_isValidPtr(HandleRef self);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)][return : MarshalAsAttribute(UnmanagedType.U1)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)][return : MarshalAsAttribute(UnmanagedType.U1)]
 		internal static extern bool LandscapeMapFileCompression_isNullPtr(HandleRef self);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void LandscapeMapFileCompression_deleteLaterPtr(HandleRef self);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)][return : MarshalAsAttribute(UnmanagedType.U1)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)][return : MarshalAsAttribute(UnmanagedType.U1)]
 		internal static extern bool LandscapeMapFileCompression_isDeletedPtr(HandleRef self);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void LandscapeMapFileCompression_deleteForcePtr(HandleRef self);
 		#region Constructors
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void LandscapeMapFileCompression_dtor(HandleRef self);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void LandscapeMapFileCompression_setOwner(HandleRef self, [MarshalAs(UnmanagedType.U1)] bool owner);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int LandscapeMapFileCompression_isOwner(HandleRef self);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr LandscapeMapFileCompression_create();
 		#endregion
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)][return : MarshalAsAttribute(UnmanagedType.U1)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)][return : MarshalAsAttribute(UnmanagedType.U1)]
 		internal static extern bool LandscapeMapFileCompression_isCompressing(HandleRef self);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)][return : MarshalAsAttribute(UnmanagedType.U1)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)][return : MarshalAsAttribute(UnmanagedType.U1)]
 		internal static extern bool LandscapeMapFileCompression_isDecompressing(HandleRef self);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int LandscapeMapFileCompression_getProgress(HandleRef self);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)][return : MarshalAsAttribute(UnmanagedType.U1)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)][return : MarshalAsAttribute(UnmanagedType.U1)]
 		internal static extern bool LandscapeMapFileCompression_compress(HandleRef self, [MarshalAs(UnmanagedType.U1)] bool is_safe);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)][return : MarshalAsAttribute(UnmanagedType.U1)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)][return : MarshalAsAttribute(UnmanagedType.U1)]
 		internal static extern bool LandscapeMapFileCompression_decompress(HandleRef self, [MarshalAs(UnmanagedType.U1)] bool is_safe);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void LandscapeMapFileCompression_stop(HandleRef self);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void LandscapeMapFileCompression_setHeightCompressor(HandleRef self, Landscape.COMPRESSOR_TYPE compressor);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern Landscape.COMPRESSOR_TYPE LandscapeMapFileCompression_getHeightCompressor(HandleRef self);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void LandscapeMapFileCompression_setAlbedoCompressor(HandleRef self, Landscape.COMPRESSOR_TYPE compressor);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern Landscape.COMPRESSOR_TYPE LandscapeMapFileCompression_getAlbedoCompressor(HandleRef self);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void LandscapeMapFileCompression_setOpacityHeightCompressor(HandleRef self, Landscape.COMPRESSOR_TYPE compressor);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern Landscape.COMPRESSOR_TYPE LandscapeMapFileCompression_getOpacityHeightCompressor(HandleRef self);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void LandscapeMapFileCompression_setMaskCompressor(HandleRef self, int mask, Landscape.COMPRESSOR_TYPE compressor_type);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void LandscapeMapFileCompression_setMaskOpacityCompressor(HandleRef self, int mask, Landscape.COMPRESSOR_TYPE compressor_type);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int LandscapeMapFileCompression_getMaskCompressor(HandleRef self, int mask);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int LandscapeMapFileCompression_getMaskOpacityCompressor(HandleRef self, int mask);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void LandscapeMapFileCompression_setEnabledAlbedoTextureCompression(HandleRef self, [MarshalAs(UnmanagedType.U1)] bool compression);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)][return : MarshalAsAttribute(UnmanagedType.U1)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)][return : MarshalAsAttribute(UnmanagedType.U1)]
 		internal static extern bool LandscapeMapFileCompression_isEnabledAlbedoTextureCompression(HandleRef self);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void LandscapeMapFileCompression_setEnabledOpacityHeightTextureCompression(HandleRef self, [MarshalAs(UnmanagedType.U1)] bool compression);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)][return : MarshalAsAttribute(UnmanagedType.U1)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)][return : MarshalAsAttribute(UnmanagedType.U1)]
 		internal static extern bool LandscapeMapFileCompression_isEnabledOpacityHeightTextureCompression(HandleRef self);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void LandscapeMapFileCompression_setEnabledMaskTextureCompression(HandleRef self, int mask, [MarshalAs(UnmanagedType.U1)] bool enable);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void LandscapeMapFileCompression_setEnabledMaskOpacityTextureCompression(HandleRef self, int mask, [MarshalAs(UnmanagedType.U1)] bool enable);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)][return : MarshalAsAttribute(UnmanagedType.U1)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)][return : MarshalAsAttribute(UnmanagedType.U1)]
 		internal static extern bool LandscapeMapFileCompression_isEnabledMaskTextureCompression(HandleRef self, int mask);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)][return : MarshalAsAttribute(UnmanagedType.U1)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)][return : MarshalAsAttribute(UnmanagedType.U1)]
 		internal static extern bool LandscapeMapFileCompression_isEnabledMaskOpacityTextureCompression(HandleRef self, int mask);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void LandscapeMapFileCompression_setCompressorAll(HandleRef self, Landscape.COMPRESSOR_TYPE compressor_type);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void LandscapeMapFileCompression_setCacheDirectory(HandleRef self, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string directory);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)][return : MarshalAsAttribute(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)][return : MarshalAsAttribute(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")]
 		internal static extern string LandscapeMapFileCompression_getCacheDirectory(HandleRef self);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void LandscapeMapFileCompression_setGUID(HandleRef self, in UGUID guid);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void LandscapeMapFileCompression_getGUID(HandleRef self, out UGUID ret);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr LandscapeMapFileCompression_addBeginCallback(HandleRef self, IntPtr func, IntPtr handle);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)][return : MarshalAsAttribute(UnmanagedType.U1)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)][return : MarshalAsAttribute(UnmanagedType.U1)]
 		internal static extern bool LandscapeMapFileCompression_removeBeginCallback(HandleRef self, IntPtr id);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void LandscapeMapFileCompression_clearBeginCallbacks(HandleRef self);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr LandscapeMapFileCompression_addProgressCallback(HandleRef self, IntPtr func, IntPtr handle);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)][return : MarshalAsAttribute(UnmanagedType.U1)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)][return : MarshalAsAttribute(UnmanagedType.U1)]
 		internal static extern bool LandscapeMapFileCompression_removeProgressCallback(HandleRef self, IntPtr id);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void LandscapeMapFileCompression_clearProgressCallbacks(HandleRef self);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr LandscapeMapFileCompression_addEndCallback(HandleRef self, IntPtr func, IntPtr handle);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)][return : MarshalAsAttribute(UnmanagedType.U1)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)][return : MarshalAsAttribute(UnmanagedType.U1)]
 		internal static extern bool LandscapeMapFileCompression_removeEndCallback(HandleRef self, IntPtr id);
-		[DllImport(Wrapper.Lib, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void LandscapeMapFileCompression_clearEndCallbacks(HandleRef self);
 		
 		bool disposed = false;

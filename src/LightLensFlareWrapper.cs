@@ -13,31 +13,31 @@ namespace Dravorix
 		/// Entry points for native lifetime handling; every instance call passes the HandleRef so
 		/// the managed wrapper stays reachable until the native call returns.
 		/// </summary>
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr LightLensFlare_createEmptyPtr();
 		
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr LightLensFlare_getPtr(HandleRef self);
 		
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return : MarshalAs(UnmanagedType.U1)]
 		internal static extern bool LightLensFlare_isValidPtr(HandleRef self);
 		
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return : MarshalAs(UnmanagedType.U1)]
 		internal static extern bool LightLensFlare_isNullPtr(HandleRef self);
 		
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void LightLensFlare_deleteLaterPtr(HandleRef self);
 		
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return : MarshalAs(UnmanagedType.U1)]
 		internal static extern bool LightLensFlare_isDeletedPtr(HandleRef self);
 		
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void LightLensFlare_deleteForcePtr(HandleRef self);
 
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void LightLensFlare_dtor(HandleRef self);
 		/// <summary>
 		/// Wraps the native pointer; the HandleRef also keeps this object alive for the duration of
@@ -54,78 +54,78 @@ namespace Dravorix
 		
 		
 		//void LightLensFlare::setName(System::StringPtr name)
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void LightLensFlare_setName(HandleRef self,
 			[MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string name);
 		
 		//System::String LightLensFlare::getName()
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return : MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dravorix.Wrapper+UTF8Marshaler")]
 		internal static extern string LightLensFlare_getName(HandleRef self);
 		
 		//void LightLensFlare::setSize(float size)
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void LightLensFlare_setSize(HandleRef self, float size);
 		
 		//float LightLensFlare::getSize()
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float LightLensFlare_getSize(HandleRef self);
 		
 		//void LightLensFlare::setOffset(float offset)
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void LightLensFlare_setOffset(HandleRef self, float offset);
 		
 		//float LightLensFlare::getOffset()
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float LightLensFlare_getOffset(HandleRef self);
 		
 		//void LightLensFlare::setOffsetScale(float scale)
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void LightLensFlare_setOffsetScale(HandleRef self, float scale);
 		
 		//float LightLensFlare::getOffsetScale()
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float LightLensFlare_getOffsetScale(HandleRef self);
 		
 		//void LightLensFlare::setUVLowerLeft(const vec2 & left)
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void LightLensFlare_setUVLowerLeft(HandleRef self, in vec2 left);
 		
 		//vec2 LightLensFlare::getUVLowerLeft()
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void LightLensFlare_getUVLowerLeft(HandleRef self, out vec2 ret);
 		
 		//void LightLensFlare::setUVUpperRight(const vec2 & right)
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void LightLensFlare_setUVUpperRight(HandleRef self, in vec2 right);
 		
 		//vec2 LightLensFlare::getUVUpperRight()
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void LightLensFlare_getUVUpperRight(HandleRef self, out vec2 ret);
 		
 		//void LightLensFlare::setRotate(bool rotate)
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void LightLensFlare_setRotate(HandleRef self, [MarshalAs(UnmanagedType.U1)] bool rotate);
 		
 		//bool LightLensFlare::isRotate()
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return : MarshalAs(UnmanagedType.U1)]
 		internal static extern bool LightLensFlare_isRotate(HandleRef self);
 		
 		//void LightLensFlare::setColor(const vec4 & color)
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void LightLensFlare_setColor(HandleRef self, in vec4 color);
 		
 		//vec4 LightLensFlare::getColor()
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void LightLensFlare_getColor(HandleRef self, out vec4 ret);
 		
 		//void LightLensFlare::setIntensity(float intensity)
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void LightLensFlare_setIntensity(HandleRef self, float intensity);
 		
 		//float LightLensFlare::getIntensity()
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float LightLensFlare_getIntensity(HandleRef self);
 		/// <summary>
 		/// Takes the native pointer as given; nothing here checks it, so validity is learned later

@@ -244,24 +244,24 @@ namespace Dravorix
 		{}
 
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64d")]
-		internal static extern void PathRouteIntersection_setPoint(System.Runtime.InteropServices.HandleRef self, in Math.dvec3 point);
-		protected void InternalSetPoint(in Math.dvec3 point)
+		internal static extern void PathRouteIntersection_setPoint(System.Runtime.InteropServices.HandleRef self, in dvec3 point);
+		protected void InternalSetPoint(in dvec3 point)
 		{
 			PathRouteIntersection_setPoint(self, in point);
 		}
 
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64d")]
-		internal static extern void PathRouteIntersection_getPoint(System.Runtime.InteropServices.HandleRef self, out Math.dvec3 ret);
-		protected Math.dvec3 InternalGetPoint()
+		internal static extern void PathRouteIntersection_getPoint(System.Runtime.InteropServices.HandleRef self, out dvec3 ret);
+		protected dvec3 InternalGetPoint()
 		{
-			Math.dvec3 ret;
+			dvec3 ret;
 			// The native side fills the out parameter, so ret needs no initializer before the
 			// call.
 			PathRouteIntersection_getPoint(self, out ret);
 			return ret;
 		}
 
-		public Math.dvec3 Point
+		public dvec3 Point
 		{
 			get { return InternalGetPoint(); }
 			set { InternalSetPoint(value); }

@@ -18,37 +18,37 @@ namespace Dravorix
 		/// </summary>
 		static PhysicsIntersection empty_class = null;
 
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal extern static IntPtr PhysicsIntersection_createEmptyPtr();
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal extern static IntPtr PhysicsIntersection_getPtr(HandleRef self);
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.U1)]
 		internal extern static bool PhysicsIntersection_isValidPtr(HandleRef self);
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.U1)]
 		internal extern static bool PhysicsIntersection_isNullPtr(HandleRef self);
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal extern static void PhysicsIntersection_deleteLaterPtr(HandleRef self);
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.U1)]
 		internal extern static bool PhysicsIntersection_isDeletedPtr(HandleRef self);
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal extern static void PhysicsIntersection_deleteForcePtr(HandleRef self);
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal extern static void PhysicsIntersection_dtor(HandleRef self);
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal extern static void PhysicsIntersection_setOwner(HandleRef self, [MarshalAs(UnmanagedType.U1)] bool owner);
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal extern static int PhysicsIntersection_isOwner(HandleRef self);
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal extern static TYPE PhysicsIntersection_getType(HandleRef self);
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Wrapper.UTF8Marshaler))]
 		internal extern static string PhysicsIntersection_getTypeName(HandleRef self);
 		// constructor PhysicsIntersection()
 		
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal extern static IntPtr PhysicsIntersection_create(); // callback constructor
 		/// <summary>
 		/// Never read or set here, so repeated Dispose or finalizer calls are not guarded by it.
@@ -223,10 +223,10 @@ namespace Dravorix
 			get => InternalGetPoint();
 			set => InternalSetPoint(in value);
 		}
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal extern static void PhysicsIntersection_setPoint(HandleRef self, in dvec3 point);
 		
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal extern static void PhysicsIntersection_getPoint(HandleRef self, out dvec3 ret); // callback getPoint
 	
 		/// <summary>
@@ -243,10 +243,10 @@ namespace Dravorix
 			get => InternalGetSurface();
 			set => InternalSetSurface(value);
 		}
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal extern static void PhysicsIntersection_setSurface(HandleRef self, int surface);
 		
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal extern static int PhysicsIntersection_getSurface(HandleRef self); // callback getSurface
 	
 		protected void InternalSetShape(Shape shape) {
@@ -264,10 +264,10 @@ namespace Dravorix
 			get => InternalGetShape();
 			set => InternalSetShape(value);
 		}
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal extern static void PhysicsIntersection_setShape(HandleRef self, HandleRef shape);
 		
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal extern static IntPtr PhysicsIntersection_getShape(HandleRef self); // callback getShape
 	
 	}

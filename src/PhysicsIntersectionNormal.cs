@@ -10,32 +10,32 @@ namespace Dravorix
 	/// Intersection normal.
 	public class PhysicsIntersectionNormal : PhysicsIntersection
 	{
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal extern static IntPtr PhysicsIntersectionNormal_ctor(IntPtr self);
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal extern static void PhysicsIntersectionNormal_dtor(HandleRef self);
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal extern static IntPtr PhysicsIntersectionNormal_getPtr(HandleRef self);
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.U1)]
 		internal extern static bool PhysicsIntersectionNormal_isValidPtr(HandleRef self);
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.U1)]
 		internal extern static bool PhysicsIntersectionNormal_isNullPtr(HandleRef self);
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal extern static void PhysicsIntersectionNormal_deleteLaterPtr(HandleRef self);
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.U1)]
 		internal extern static bool PhysicsIntersectionNormal_isDeletedPtr(HandleRef self);
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal extern static void PhysicsIntersectionNormal_deleteForcePtr(HandleRef self);
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal extern static void PhysicsIntersectionNormal_setOwner(HandleRef self, [MarshalAs(UnmanagedType.U1)] bool owner);
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal extern static int PhysicsIntersectionNormal_isOwner(HandleRef self);
 		// constructor PhysicsIntersectionNormal()
 		
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal extern static IntPtr PhysicsIntersectionNormal_create(); // callback constructor
 		/// <summary>
 		/// Never read or set by any member shown; disposal goes through the base class.
@@ -126,10 +126,10 @@ namespace Dravorix
 			get => InternalGetNormal();
 			set => InternalSetNormal(in value);
 		}
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal extern static void PhysicsIntersectionNormal_setNormal(HandleRef self, in vec3 normal);
 		
-		[DllImport(Wrapper.WNAME, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal extern static void PhysicsIntersectionNormal_getNormal(HandleRef self, out vec3 ret); // callback getNormal
 	
 	}

@@ -7,7 +7,6 @@ using Scalar = System.Double;
 using Vec2 = Dravorix.dvec2;
 using Vec3 = Dravorix.dvec3;
 using Vec4 = Dravorix.dvec4;
-using Quat = Dravorix.dquat;
 using Mat4 = Dravorix.dmat4;
 using Bound = Dravorix.BoundBox;
 #else

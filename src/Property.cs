@@ -2,13 +2,11 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 #if DRAVORIX_DOUBLE
-using Math = Dravorix.mathd;
 using vec2 = Dravorix.dvec2;
 using vec3 = Dravorix.dvec3;
 using vec4 = Dravorix.dvec4;
 using mat4 = Dravorix.dmat4;
 #else
-using Math = Dravorix.mathf;
 using vec2 = Dravorix.vec2;
 using vec3 = Dravorix.vec3;
 using vec4 = Dravorix.vec4;

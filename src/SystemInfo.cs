@@ -22,115 +22,115 @@ namespace Dravorix
 
 
 		//string SystemInfo_getBinaryInfo()
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return : MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dravorix.Wrapper+UTF8Marshaler")]
 		internal static extern string SystemInfo_getBinaryInfo();
 		
 		//string SystemInfo_getRevisionInfo()
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return : MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dravorix.Wrapper+UTF8Marshaler")]
 		internal static extern string SystemInfo_getRevisionInfo();
 		
 		//string SystemInfo_getSystemInfo()
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return : MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dravorix.Wrapper+UTF8Marshaler")]
 		internal static extern string SystemInfo_getSystemInfo();
 		
 		//string SystemInfo_getCPUInfo()
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return : MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dravorix.Wrapper+UTF8Marshaler")]
 		internal static extern string SystemInfo_getCPUInfo();
 		
 		//int SystemInfo_getSystemMemory()
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int SystemInfo_getSystemMemory();
 		
 		//int SystemInfo_getCPUFrequency()
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int SystemInfo_getCPUFrequency();
 		
 		//int SystemInfo_getCPUCount()
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int SystemInfo_getCPUCount();
 		
 		//int SystemInfo_getCPUThreads()
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int SystemInfo_getCPUThreads();
 		
 		//bool SystemInfo_hasMMX()
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return : MarshalAs(UnmanagedType.U1)]
 		internal static extern bool SystemInfo_hasMMX();
 		
 		//bool SystemInfo_hasSSE()
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return : MarshalAs(UnmanagedType.U1)]
 		internal static extern bool SystemInfo_hasSSE();
 		
 		//bool SystemInfo_hasSSE2()
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return : MarshalAs(UnmanagedType.U1)]
 		internal static extern bool SystemInfo_hasSSE2();
 		
 		//bool SystemInfo_hasSSE3()
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return : MarshalAs(UnmanagedType.U1)]
 		internal static extern bool SystemInfo_hasSSE3();
 		
 		//bool SystemInfo_hasSSE4()
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return : MarshalAs(UnmanagedType.U1)]
 		internal static extern bool SystemInfo_hasSSE4();
 		
 		//bool SystemInfo_hasSSE5()
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return : MarshalAs(UnmanagedType.U1)]
 		internal static extern bool SystemInfo_hasSSE5();
 		
 		//bool SystemInfo_hasAVX()
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return : MarshalAs(UnmanagedType.U1)]
 		internal static extern bool SystemInfo_hasAVX();
 		
 		//bool SystemInfo_hasAVX2()
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return : MarshalAs(UnmanagedType.U1)]
 		internal static extern bool SystemInfo_hasAVX2();
 		
 		//bool SystemInfo_hasNeon()
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return : MarshalAs(UnmanagedType.U1)]
 		internal static extern bool SystemInfo_hasNeon();
 		
 		//bool SystemInfo_hasHyperThreading()
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return : MarshalAs(UnmanagedType.U1)]
 		internal static extern bool SystemInfo_hasHyperThreading();
 		
 		//int SystemInfo_getGPUCount()
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int SystemInfo_getGPUCount();
 		
 		//string SystemInfo_getGPUInfo(int video_adapter_num = 0)
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return : MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dravorix.Wrapper+UTF8Marshaler")]
 		internal static extern string SystemInfo_getGPUInfo(int video_adapter_num);
 		
 		//int SystemInfo_getGPUID(int video_adapter_num = 0)
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int SystemInfo_getGPUID(int video_adapter_num);
 		
 		//int SystemInfo_getGPUMemory(int video_adapter_num = 0)
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int SystemInfo_getGPUMemory(int video_adapter_num);
 		
 		//int SystemInfo_getGPUName(string str)
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int SystemInfo_getGPUName(
 			[MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string str);
 		
 		//int SystemInfo_getGPUName(int video_adapter_num = 0)
-		[DllImport (dllName: Wrapper.dll, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport (dllName: Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int SystemInfo_getGPUName_1(int video_adapter_num);
 		/// <summary>
 		/// Returned strings are converted from native UTF-8 by the wrapper's custom marshaler.

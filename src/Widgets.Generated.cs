@@ -11,54 +11,54 @@ public class WidgetSpriteViewport : WidgetSprite
 	/// which keeps the managed wrapper alive until the native call returns. Only the constructor
 	/// uses a plain IntPtr.
 	/// </summary>
-	[DllImport(DLL.Name, CallingConvention = DLL.CC)] internal static extern IntPtr WidgetSpriteViewport_ctor(IntPtr self);
-	[DllImport(DLL.Name, CallingConvention = DLL.CC)] internal static extern void WidgetSpriteViewport_dtor(HandleRef self);
-	[DllImport(DLL.Name, CallingConvention = DLL.CC)] internal static extern IntPtr WidgetSpriteViewport_getPtr(HandleRef self);
-	[DllImport(DLL.Name, CallingConvention = DLL.CC)] [return : MarshalAsAttribute(UnmanagedType.I1)] internal static extern bool WidgetSpriteViewport_isValidPtr(HandleRef self);
-	[DllImport(DLL.Name, CallingConvention = DLL.CC)] [return : MarshalAsAttribute(UnmanagedType.I1)] internal static extern bool WidgetSpriteViewport_isNullPtr(HandleRef self);
-	[DllImport(DLL.Name, CallingConvention = DLL.CC)] internal static extern void WidgetSpriteViewport_deleteLaterPtr(HandleRef self);
-	[DllImport(DLL.Name, CallingConvention = DLL.CC)] [return : MarshalAsAttribute(UnmanagedType.I1)] internal static extern bool WidgetSpriteViewport_isDeletedPtr(HandleRef self);
-	[DllImport(DLL.Name, CallingConvention = DLL.CC)] internal static extern void WidgetSpriteViewport_deleteForcePtr(HandleRef self);
-	[DllImport(DLL.Name, CallingConvention = DLL.CC)] internal static extern IntPtr WidgetSpriteViewport_create(HandleRef gui,int width,int height);
-	[DllImport(DLL.Name, CallingConvention = DLL.CC)] internal static extern IntPtr WidgetSpriteViewport_create_1(int width,int height);
-	[DllImport(DLL.Name, CallingConvention = DLL.CC)] internal static extern void WidgetSpriteViewport_setCamera(HandleRef self,HandleRef camera);
-	[DllImport(DLL.Name, CallingConvention = DLL.CC)] internal static extern IntPtr WidgetSpriteViewport_getCamera(HandleRef self);
+	[DllImport(Wrapper.DllName, CallingConvention = Wrapper.DllCall)] internal static extern IntPtr WidgetSpriteViewport_ctor(IntPtr self);
+	[DllImport(Wrapper.DllName, CallingConvention = Wrapper.DllCall)] internal static extern void WidgetSpriteViewport_dtor(HandleRef self);
+	[DllImport(Wrapper.DllName, CallingConvention = Wrapper.DllCall)] internal static extern IntPtr WidgetSpriteViewport_getPtr(HandleRef self);
+	[DllImport(Wrapper.DllName, CallingConvention = Wrapper.DllCall)] [return : MarshalAsAttribute(UnmanagedType.I1)] internal static extern bool WidgetSpriteViewport_isValidPtr(HandleRef self);
+	[DllImport(Wrapper.DllName, CallingConvention = Wrapper.DllCall)] [return : MarshalAsAttribute(UnmanagedType.I1)] internal static extern bool WidgetSpriteViewport_isNullPtr(HandleRef self);
+	[DllImport(Wrapper.DllName, CallingConvention = Wrapper.DllCall)] internal static extern void WidgetSpriteViewport_deleteLaterPtr(HandleRef self);
+	[DllImport(Wrapper.DllName, CallingConvention = Wrapper.DllCall)] [return : MarshalAsAttribute(UnmanagedType.I1)] internal static extern bool WidgetSpriteViewport_isDeletedPtr(HandleRef self);
+	[DllImport(Wrapper.DllName, CallingConvention = Wrapper.DllCall)] internal static extern void WidgetSpriteViewport_deleteForcePtr(HandleRef self);
+	[DllImport(Wrapper.DllName, CallingConvention = Wrapper.DllCall)] internal static extern IntPtr WidgetSpriteViewport_create(HandleRef gui,int width,int height);
+	[DllImport(Wrapper.DllName, CallingConvention = Wrapper.DllCall)] internal static extern IntPtr WidgetSpriteViewport_create_1(int width,int height);
+	[DllImport(Wrapper.DllName, CallingConvention = Wrapper.DllCall)] internal static extern void WidgetSpriteViewport_setCamera(HandleRef self,HandleRef camera);
+	[DllImport(Wrapper.DllName, CallingConvention = Wrapper.DllCall)] internal static extern IntPtr WidgetSpriteViewport_getCamera(HandleRef self);
 	/// <summary>
 	/// Booleans are marshalled as a single byte (I1) in both directions, to match a one-byte native
 	/// bool rather than the four-byte default.
 	/// </summary>
-	[DllImport(DLL.Name, CallingConvention = DLL.CC)] internal static extern void WidgetSpriteViewport_setAspectCorrection(HandleRef self,[MarshalAs(UnmanagedType.I1)]  bool correction);
-	[DllImport(DLL.Name, CallingConvention = DLL.CC)] [return : MarshalAsAttribute(UnmanagedType.I1)] internal static extern bool WidgetSpriteViewport_isAspectCorrection(HandleRef self);
-	[DllImport(DLL.Name, CallingConvention = DLL.CC)] internal static extern void WidgetSpriteViewport_setUseTAAOffset(HandleRef self,[MarshalAs(UnmanagedType.I1)]  bool offset);
-	[DllImport(DLL.Name, CallingConvention = DLL.CC)] [return : MarshalAsAttribute(UnmanagedType.I1)] internal static extern bool WidgetSpriteViewport_isUseTAAOffset(HandleRef self);
-	[DllImport(DLL.Name, CallingConvention = DLL.CC)] internal static extern void WidgetSpriteViewport_setTextureWidth(HandleRef self,int width);
-	[DllImport(DLL.Name, CallingConvention = DLL.CC)] internal static extern int WidgetSpriteViewport_getTextureWidth(HandleRef self);
-	[DllImport(DLL.Name, CallingConvention = DLL.CC)] internal static extern void WidgetSpriteViewport_setTextureHeight(HandleRef self,int height);
-	[DllImport(DLL.Name, CallingConvention = DLL.CC)] internal static extern int WidgetSpriteViewport_getTextureHeight(HandleRef self);
-	[DllImport(DLL.Name, CallingConvention = DLL.CC)] internal static extern void WidgetSpriteViewport_setViewportMask(HandleRef self,int mask);
-	[DllImport(DLL.Name, CallingConvention = DLL.CC)] internal static extern int WidgetSpriteViewport_getViewportMask(HandleRef self);
-	[DllImport(DLL.Name, CallingConvention = DLL.CC)] internal static extern void WidgetSpriteViewport_setReflectionViewportMask(HandleRef self,int mask);
-	[DllImport(DLL.Name, CallingConvention = DLL.CC)] internal static extern int WidgetSpriteViewport_getReflectionViewportMask(HandleRef self);
+	[DllImport(Wrapper.DllName, CallingConvention = Wrapper.DllCall)] internal static extern void WidgetSpriteViewport_setAspectCorrection(HandleRef self,[MarshalAs(UnmanagedType.I1)]  bool correction);
+	[DllImport(Wrapper.DllName, CallingConvention = Wrapper.DllCall)] [return : MarshalAsAttribute(UnmanagedType.I1)] internal static extern bool WidgetSpriteViewport_isAspectCorrection(HandleRef self);
+	[DllImport(Wrapper.DllName, CallingConvention = Wrapper.DllCall)] internal static extern void WidgetSpriteViewport_setUseTAAOffset(HandleRef self,[MarshalAs(UnmanagedType.I1)]  bool offset);
+	[DllImport(Wrapper.DllName, CallingConvention = Wrapper.DllCall)] [return : MarshalAsAttribute(UnmanagedType.I1)] internal static extern bool WidgetSpriteViewport_isUseTAAOffset(HandleRef self);
+	[DllImport(Wrapper.DllName, CallingConvention = Wrapper.DllCall)] internal static extern void WidgetSpriteViewport_setTextureWidth(HandleRef self,int width);
+	[DllImport(Wrapper.DllName, CallingConvention = Wrapper.DllCall)] internal static extern int WidgetSpriteViewport_getTextureWidth(HandleRef self);
+	[DllImport(Wrapper.DllName, CallingConvention = Wrapper.DllCall)] internal static extern void WidgetSpriteViewport_setTextureHeight(HandleRef self,int height);
+	[DllImport(Wrapper.DllName, CallingConvention = Wrapper.DllCall)] internal static extern int WidgetSpriteViewport_getTextureHeight(HandleRef self);
+	[DllImport(Wrapper.DllName, CallingConvention = Wrapper.DllCall)] internal static extern void WidgetSpriteViewport_setViewportMask(HandleRef self,int mask);
+	[DllImport(Wrapper.DllName, CallingConvention = Wrapper.DllCall)] internal static extern int WidgetSpriteViewport_getViewportMask(HandleRef self);
+	[DllImport(Wrapper.DllName, CallingConvention = Wrapper.DllCall)] internal static extern void WidgetSpriteViewport_setReflectionViewportMask(HandleRef self,int mask);
+	[DllImport(Wrapper.DllName, CallingConvention = Wrapper.DllCall)] internal static extern int WidgetSpriteViewport_getReflectionViewportMask(HandleRef self);
 	/// <summary>
 	/// The matrices pass with in and out, so each struct goes by reference without a copy on the
 	/// managed side. The mat4 and dmat4 layouts must match the native types field for field.
 	/// </summary>
-	[DllImport(DLL.Name, CallingConvention = DLL.CC)] internal static extern void WidgetSpriteViewport_setProjection(HandleRef self,in mat4 projection);
-	[DllImport(DLL.Name, CallingConvention = DLL.CC)] internal static extern void WidgetSpriteViewport_getProjection(HandleRef self,out mat4 ret);
-	[DllImport(DLL.Name, CallingConvention = DLL.CC)] internal static extern void WidgetSpriteViewport_setModelview(HandleRef self,in dmat4 modelview);
-	[DllImport(DLL.Name, CallingConvention = DLL.CC)] internal static extern void WidgetSpriteViewport_getModelview(HandleRef self,out dmat4 ret);
-	[DllImport(DLL.Name, CallingConvention = DLL.CC)] internal static extern void WidgetSpriteViewport_setSkipFlags(HandleRef self,int flags);
-	[DllImport(DLL.Name, CallingConvention = DLL.CC)] internal static extern int WidgetSpriteViewport_getSkipFlags(HandleRef self);
+	[DllImport(Wrapper.DllName, CallingConvention = Wrapper.DllCall)] internal static extern void WidgetSpriteViewport_setProjection(HandleRef self,in mat4 projection);
+	[DllImport(Wrapper.DllName, CallingConvention = Wrapper.DllCall)] internal static extern void WidgetSpriteViewport_getProjection(HandleRef self,out mat4 ret);
+	[DllImport(Wrapper.DllName, CallingConvention = Wrapper.DllCall)] internal static extern void WidgetSpriteViewport_setModelview(HandleRef self,in dmat4 modelview);
+	[DllImport(Wrapper.DllName, CallingConvention = Wrapper.DllCall)] internal static extern void WidgetSpriteViewport_getModelview(HandleRef self,out dmat4 ret);
+	[DllImport(Wrapper.DllName, CallingConvention = Wrapper.DllCall)] internal static extern void WidgetSpriteViewport_setSkipFlags(HandleRef self,int flags);
+	[DllImport(Wrapper.DllName, CallingConvention = Wrapper.DllCall)] internal static extern int WidgetSpriteViewport_getSkipFlags(HandleRef self);
 	/// <summary>
 	/// The result is an int rather than a bool. Per the summary on CheckSkipFlags it is 1 only when
 	/// every passed bit is set, so a mix of set and unset bits gives 0.
 	/// </summary>
-	[DllImport(DLL.Name, CallingConvention = DLL.CC)] internal static extern int WidgetSpriteViewport_checkSkipFlags(HandleRef self,int flags);
-	[DllImport(DLL.Name, CallingConvention = DLL.CC)] internal static extern void WidgetSpriteViewport_appendSkipFlags(HandleRef self,int flags);
-	[DllImport(DLL.Name, CallingConvention = DLL.CC)] internal static extern void WidgetSpriteViewport_removeSkipFlags(HandleRef self,int flags);
-	[DllImport(DLL.Name, CallingConvention = DLL.CC)] internal static extern void WidgetSpriteViewport_setIFps(HandleRef self,float ifps);
-	[DllImport(DLL.Name, CallingConvention = DLL.CC)] internal static extern float WidgetSpriteViewport_getIFps(HandleRef self);
-	[DllImport(DLL.Name, CallingConvention = DLL.CC)] internal static extern void WidgetSpriteViewport_renderImage(HandleRef self,HandleRef image);
+	[DllImport(Wrapper.DllName, CallingConvention = Wrapper.DllCall)] internal static extern int WidgetSpriteViewport_checkSkipFlags(HandleRef self,int flags);
+	[DllImport(Wrapper.DllName, CallingConvention = Wrapper.DllCall)] internal static extern void WidgetSpriteViewport_appendSkipFlags(HandleRef self,int flags);
+	[DllImport(Wrapper.DllName, CallingConvention = Wrapper.DllCall)] internal static extern void WidgetSpriteViewport_removeSkipFlags(HandleRef self,int flags);
+	[DllImport(Wrapper.DllName, CallingConvention = Wrapper.DllCall)] internal static extern void WidgetSpriteViewport_setIFps(HandleRef self,float ifps);
+	[DllImport(Wrapper.DllName, CallingConvention = Wrapper.DllCall)] internal static extern float WidgetSpriteViewport_getIFps(HandleRef self);
+	[DllImport(Wrapper.DllName, CallingConvention = Wrapper.DllCall)] internal static extern void WidgetSpriteViewport_renderImage(HandleRef self,HandleRef image);
 	bool disposed = false;
 	
 	/// <summary>
