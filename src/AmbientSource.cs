@@ -126,6 +126,14 @@ namespace Dravorix
 		internal static extern void AmbientSource_stop(HandleRef self);
 		
 		private bool disposed = false;
+
+		protected virtual void DeleteNativeObject() {
+			if (!disposed) {
+				AmbientSource_dtor(self);
+				disposed = true;
+			}
+		}
+
 		internal HandleRef self;
 		internal AmbientSource(IntPtr ptr) {
 			// HandleRef ties the pointer to this wrapper, so the wrapper stays reachable until a

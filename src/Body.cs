@@ -87,6 +87,13 @@ namespace Dravorix
 		#endregion
 
 		private bool disposed = false;
+
+		protected virtual void DeleteNativeObject() {
+			if (!disposed) {
+				Body_dtor(self);
+				disposed = true;
+			}
+		}
 	}
 }
 namespace Dravorix

@@ -388,6 +388,12 @@ namespace Dravorix
 
 		#region BodyRigid
 
+		protected BodyRigid InternalGetBodyRigid()
+		{
+			IntPtr ptr = BodyFracture_getBodyRigid(this.self);
+			return ptr == IntPtr.Zero ? null : new BodyRigid(ptr);
+		}
+
 		public BodyRigid BodyRigid { get => InternalGetBodyRigid(); }
 
 		#endregion
@@ -703,6 +709,12 @@ namespace Dravorix
 			// GetSelf turns the material wrapper into a HandleRef, which keeps that wrapper alive
 			// until the native call returns.
 			BodyFracture_setMaterial(this.self, Dravorix.Material.GetSelf(material));
+		}
+		
+		protected Dravorix.Material InternalGetMaterial()
+		{
+			IntPtr ptr = BodyFracture_getMaterial(this.self);
+			return ptr == IntPtr.Zero ? null : new Dravorix.Material(ptr);
 		}
 		
 		public Dravorix.Material Material { get => InternalGetMaterial(); set => InternalSetMaterial(value); }

@@ -61,6 +61,7 @@ namespace Dravorix {
 		///<summary>
 		/// Path property.
 		///</summary>
+		protected Path InternalGetPath() { IntPtr ptr = BodyPath_getPath(self); return ptr == IntPtr.Zero ? null : new Path(ptr); }
 		public Path Path { get => InternalGetPath(); }
 		
 		#region Instance Life Cycle

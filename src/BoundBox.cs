@@ -265,6 +265,42 @@ namespace Dravorix
 		}
 
 		/// <summary>
+		/// Multiplies bounding box and a single precision 4x4 matrix.
+		/// </summary>
+		/// <param name="transform"></param>
+		public void SetTransform(in mat4 transform)
+		{
+			// The center moves with the matrix, and each new half size sums the old ones weighted
+			// by the absolute matrix entries, so the box holds all eight moved corners. The
+			// inverted sizes of an empty box stay inverted.
+			vec3 center = (minimum + maximum) * 0.5f;
+			vec3 axis = maximum - center;
+			center = MathLib.Mul(in transform, in center);
+			axis.Set(MathLib.Abs(transform.m00) * axis.x + MathLib.Abs(transform.m01) * axis.y + MathLib.Abs(transform.m02) * axis.z,
+				MathLib.Abs(transform.m10) * axis.x + MathLib.Abs(transform.m11) * axis.y + MathLib.Abs(transform.m12) * axis.z,
+				MathLib.Abs(transform.m20) * axis.x + MathLib.Abs(transform.m21) * axis.y + MathLib.Abs(transform.m22) * axis.z);
+			minimum = center - axis;
+			maximum = center + axis;
+		}
+
+		/// <summary>
+		/// Sets bounding box around a sphere multiplied by a single precision 4x4 matrix.
+		/// </summary>
+		/// <param name="bs"></param>
+		/// <param name="transform"></param>
+		public void SetTransform(in BoundSphere bs, in mat4 transform)
+		{
+			// The sphere turns into an ellipsoid whose half size along each axis is the radius times
+			// the length of that matrix row.
+			vec3 center = MathLib.Mul(in transform, bs.Center);
+			vec3 axis = new vec3(new vec3(transform.m00, transform.m01, transform.m02).Length,
+				new vec3(transform.m10, transform.m11, transform.m12).Length,
+				new vec3(transform.m20, transform.m21, transform.m22).Length) * bs.Radius;
+			minimum = center - axis;
+			maximum = center + axis;
+		}
+
+		/// <summary>
 		/// Multiplies bounding box and a double precision 4x4 matrix, double version.
 		/// </summary>
 		/// <param name="transform"></param>
@@ -309,6 +345,25 @@ namespace Dravorix
 				if (maximum.y < point.y) maximum.y = point.y;
 				if (minimum.z > point.z) minimum.z = point.z;
 				if (maximum.z < point.z) maximum.z = point.z;
+			}
+		}
+
+		/// <summary>
+		/// Expands bounding box to contain the specified point.
+		/// </summary>
+		/// <param name="point"></param>
+		public void Expand(in vec3 point)
+		{
+			// An empty box becomes the single point, as in Expand(BoundBox).
+			if (Valid)
+			{
+				minimum = MathLib.Min(in minimum, in point);
+				maximum = MathLib.Max(in maximum, in point);
+			}
+			else
+			{
+				minimum = point;
+				maximum = point;
 			}
 		}
 
@@ -562,6 +617,14 @@ namespace Dravorix
 		/// <param name="idirection">Length of the ray direction inreversele proportion.</param>
 		/// <returns></returns>
 		public bool IRayIntersectionValid(in vec3 point, in vec3 idirection) => MathLib.IRayBoundBoxIntersection(in point, in idirection, in minimum, in maximum);
+
+		/// <summary>
+		/// Method checking if a valid segment intersects with the bounding box.
+		/// </summary>
+		/// <param name="p0">Segment start point.</param>
+		/// <param name="p1">Segment end point</param>
+		/// <returns></returns>
+		public bool GetIntersectionValid(in vec3 p0, in vec3 p1) => RayIntersectionValid(in p0, p1 - p0) && RayIntersectionValid(in p1, p0 - p1);
 
 		/// <summary>
 		/// Method calculating the distance from zero point to the bouding box.

@@ -198,6 +198,33 @@ public partial struct BoundFrustum : IEquatable<BoundFrustum> {
 
 	///////////////////////////////////////////////////////////////////////////////////////////////////
 
+	/// <summary>
+	/// Moves the camera and the corner points by transform and the planes by its inverse, so every
+	/// inside test answers for the moved volume.
+	/// </summary>
+	public void SetTransform(in mat4 transform) {
+		mat4 itransform = MathLib.Inverse(transform);
+		camera = MathLib.Mul(in transform, in camera);
+		plane_0 = MathLib.Mul(in plane_0, in itransform);
+		plane_1 = MathLib.Mul(in plane_1, in itransform);
+		plane_2 = MathLib.Mul(in plane_2, in itransform);
+		plane_3 = MathLib.Mul(in plane_3, in itransform);
+		plane_4 = MathLib.Mul(in plane_4, in itransform);
+		plane_5 = MathLib.Mul(in plane_5, in itransform);
+		point_0 = MathLib.Mul(in transform, in point_0);
+		point_1 = MathLib.Mul(in transform, in point_1);
+		point_2 = MathLib.Mul(in transform, in point_2);
+		point_3 = MathLib.Mul(in transform, in point_3);
+		point_4 = MathLib.Mul(in transform, in point_4);
+		point_5 = MathLib.Mul(in transform, in point_5);
+		point_6 = MathLib.Mul(in transform, in point_6);
+		point_7 = MathLib.Mul(in transform, in point_7);
+		update_bounds();
+	}
+	/// <summary>
+	/// Takes the inverse of the transform to apply.
+	/// </summary>
+	public void SetITransform(in mat4 itransform) => SetTransform(MathLib.Inverse(itransform));
 	public void SetITransform(in dmat4 itransform) => SetITransform((mat4)itransform);
 	/// <summary>
 	/// The double matrix is narrowed to float before it is applied.
@@ -366,14 +393,14 @@ public partial struct BoundFrustum : IEquatable<BoundFrustum> {
 	/// convex, this check is sufficient.
 	/// </summary>
 	public bool InsideAllValid(in BoundBox bb) => bound_box.InsideAllValid(in bb) &&
-	                                              Inside(new vec3(in bb.minimum.x, in bb.minimum.y, in bb.minimum.z)) &&
-	                                              Inside(new vec3(in bb.maximum.x, in bb.minimum.y, in bb.minimum.z)) &&
-	                                              Inside(new vec3(in bb.minimum.x, in bb.maximum.y, in bb.minimum.z)) &&
-	                                              Inside(new vec3(in bb.maximum.x, in bb.maximum.y, in bb.minimum.z)) &&
-	                                              Inside(new vec3(in bb.minimum.x, in bb.minimum.y, in bb.maximum.z)) &&
-	                                              Inside(new vec3(in bb.maximum.x, in bb.minimum.y, in bb.maximum.z)) &&
-	                                              Inside(new vec3(in bb.minimum.x, in bb.maximum.y, in bb.maximum.z)) &&
-	                                              Inside(new vec3(in bb.maximum.x, in bb.maximum.y, in bb.maximum.z));
+	                                              Inside(new vec3(bb.minimum.x, bb.minimum.y, bb.minimum.z)) &&
+	                                              Inside(new vec3(bb.maximum.x, bb.minimum.y, bb.minimum.z)) &&
+	                                              Inside(new vec3(bb.minimum.x, bb.maximum.y, bb.minimum.z)) &&
+	                                              Inside(new vec3(bb.maximum.x, bb.maximum.y, bb.minimum.z)) &&
+	                                              Inside(new vec3(bb.minimum.x, bb.minimum.y, bb.maximum.z)) &&
+	                                              Inside(new vec3(bb.maximum.x, bb.minimum.y, bb.maximum.z)) &&
+	                                              Inside(new vec3(bb.minimum.x, bb.maximum.y, bb.maximum.z)) &&
+	                                              Inside(new vec3(bb.maximum.x, bb.maximum.y, bb.maximum.z));
 	public bool InsideAllValid(in BoundFrustum bf) => bound_box.InsideValid(in bf.bound_box) &&
 	                                                  Inside(in bf.point_0) &&
 	                                                  Inside(in bf.point_1) &&
@@ -386,14 +413,14 @@ public partial struct BoundFrustum : IEquatable<BoundFrustum> {
 
 	public bool InsideAllValidFast(in BoundSphere bs) => InsideFast(bs.Center, -bs.Radius);
 	public bool InsideAllValidFast(in BoundBox bb) => bound_box.InsideAllValid(in bb) &&
-	                                                  InsideFast(new vec3(in bb.minimum.x, in bb.minimum.y, in bb.minimum.z)) &&
-	                                                  InsideFast(new vec3(in bb.maximum.x, in bb.minimum.y, in bb.minimum.z)) &&
-	                                                  InsideFast(new vec3(in bb.minimum.x, in bb.maximum.y, in bb.minimum.z)) &&
-	                                                  InsideFast(new vec3(in bb.maximum.x, in bb.maximum.y, in bb.minimum.z)) &&
-	                                                  InsideFast(new vec3(in bb.minimum.x, in bb.minimum.y, in bb.maximum.z)) &&
-	                                                  InsideFast(new vec3(in bb.maximum.x, in bb.minimum.y, in bb.maximum.z)) &&
-	                                                  InsideFast(new vec3(in bb.minimum.x, in bb.maximum.y, in bb.maximum.z)) &&
-	                                                  InsideFast(new vec3(in bb.maximum.x, in bb.maximum.y, in bb.maximum.z));
+	                                                  InsideFast(new vec3(bb.minimum.x, bb.minimum.y, bb.minimum.z)) &&
+	                                                  InsideFast(new vec3(bb.maximum.x, bb.minimum.y, bb.minimum.z)) &&
+	                                                  InsideFast(new vec3(bb.minimum.x, bb.maximum.y, bb.minimum.z)) &&
+	                                                  InsideFast(new vec3(bb.maximum.x, bb.maximum.y, bb.minimum.z)) &&
+	                                                  InsideFast(new vec3(bb.minimum.x, bb.minimum.y, bb.maximum.z)) &&
+	                                                  InsideFast(new vec3(bb.maximum.x, bb.minimum.y, bb.maximum.z)) &&
+	                                                  InsideFast(new vec3(bb.minimum.x, bb.maximum.y, bb.maximum.z)) &&
+	                                                  InsideFast(new vec3(bb.maximum.x, bb.maximum.y, bb.maximum.z));
 	public bool InsideAllValidFast(in BoundFrustum bf) => bound_box.InsideValid(in bf.bound_box) &&
 	                                                      InsideFast(in bf.point_0) &&
 	                                                      InsideFast(in bf.point_1) &&
@@ -428,6 +455,13 @@ public partial struct BoundFrustum : IEquatable<BoundFrustum> {
 			if(MathLib.Dot(plane, points[i]) > 0.0f) return true;
 		}
 		return false;
+	}
+
+	/// <summary>
+	/// The box corner furthest along the plane normal is in front of the plane when any corner is.
+	/// </summary>
+	private static bool inside_plane(in vec4 plane, in vec3 min, in vec3 max) {
+		return MathLib.Dot(plane, new vec3(plane.x > 0.0f ? max.x : min.x, plane.y > 0.0f ? max.y : min.y, plane.z > 0.0f ? max.z : min.z)) > 0.0f;
 	}
 
 	private static bool inside_plane(in vec4 plane, in BoundFrustum bf) {

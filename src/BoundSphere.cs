@@ -215,6 +215,21 @@ namespace Dravorix
 		}
 
 		/// <summary>
+		/// Multiplies sphere and a single precision 4x4 matrix.
+		/// </summary>
+		/// <param name="transform"></param>
+		public void SetTransform(in mat4 transform)
+		{
+			// The center moves with the matrix, and the radius grows by the longest axis column,
+			// which is the largest scale of a rotation/scale/translation matrix.
+			float scale = MathLib.Max(MathLib.Max(new vec3(transform.m00, transform.m10, transform.m20).Length2,
+				new vec3(transform.m01, transform.m11, transform.m21).Length2),
+				new vec3(transform.m02, transform.m12, transform.m22).Length2);
+			Center = MathLib.Mul(in transform, Center);
+			Radius *= MathLib.Sqrt(scale);
+		}
+
+		/// <summary>
 		/// Multiplies sphere and a double precision 4x4 matrix, double version.
 		/// </summary>
 		/// <param name="transform"></param>
@@ -239,6 +254,21 @@ namespace Dravorix
 		/// <param name="radius">Spheres radius.</param>
 		/// <returns></returns>
 		public bool Inside(in vec3 point, in float radius) => Valid && InsideValid(in point, radius);
+
+		/// <summary>
+		/// Method check if a point is inside a valid sphere, and return result as boolean value.
+		/// </summary>
+		/// <param name="point"></param>
+		/// <returns></returns>
+		public bool InsideValid(in vec3 point) => (point - Center).Length2 <= Radius * Radius;
+
+		/// <summary>
+		/// Method check if a valid sphere overlaps another sphere, and return result as boolean value.
+		/// </summary>
+		/// <param name="point">Spheres center.</param>
+		/// <param name="radius">Spheres radius.</param>
+		/// <returns></returns>
+		public bool InsideValid(in vec3 point, float radius) => (point - Center).Length2 < (Radius + radius) * (Radius + radius);
 
 		/// <summary>
 		/// Method check if this sphere is inside a bounding box with specified values, and return result as boolean value.
@@ -332,6 +362,13 @@ namespace Dravorix
 		public bool InsideAll(in BoundBox bb) =>  Valid && bb.Valid && InsideAllValid(in bb);
 
 		/// <summary>
+		/// Method check if a valid other sphere is fully inside this sphere, and return result as boolean value.
+		/// </summary>
+		/// <param name="bs"></param>
+		/// <returns></returns>
+		public bool InsideAllValid(in BoundSphere bs) => (bs.Center - Center).Length + bs.Radius <= Radius;
+
+		/// <summary>
 		/// Method check if a valid other bounding box is fully inside this sphere, and return result as boolean value.
 		/// </summary>
 		/// <param name="bb"></param>
@@ -367,6 +404,35 @@ namespace Dravorix
 		/// <param name="p1"></param>
 		/// <returns></returns>
 		public bool GetIntersection(in vec3 p0, in vec3 p1) => Valid && GetIntersectionValid(in p0, in p1);
+
+		/// <summary>
+		/// Method check if a ray intersects this valid sphere, and return result as boolean value.
+		/// </summary>
+		/// <param name="point"></param>
+		/// <param name="direction"></param>
+		/// <returns></returns>
+		public bool RayIntersectionValid(in vec3 point, in vec3 direction)
+		{
+			// The point of the ray nearest to the center is tested; behind the start point that is
+			// the start point itself.
+			float k = MathLib.Max(MathLib.Dot(Center - point, direction) / direction.Length2, 0.0f);
+			return InsideValid(point + direction * k);
+		}
+
+		/// <summary>
+		/// Method check if a segment intersects this valid sphere, and return result as boolean value.
+		/// </summary>
+		/// <param name="p0"></param>
+		/// <param name="p1"></param>
+		/// <returns></returns>
+		public bool GetIntersectionValid(in vec3 p0, in vec3 p1)
+		{
+			// As the ray test, with the nearest point held between the two ends.
+			vec3 direction = p1 - p0;
+			float k = MathLib.Saturate(MathLib.Dot(Center - p0, direction) / direction.Length2);
+			return InsideValid(p0 + direction * k);
+		}
+
 		/// <summary>
 		/// Calculate a distance to this sphere from a zero point.
 		/// </summary>
@@ -385,5 +451,12 @@ namespace Dravorix
 		/// </summary>
 		/// <returns></returns>
 		public float DistanceValid() => Center.Length - Radius;
+
+		/// <summary>
+		/// Method calculating a distance to this sphere from a specified point; negative inside.
+		/// </summary>
+		/// <param name="point"></param>
+		/// <returns></returns>
+		public float DistanceValid(in vec3 point) => (point - Center).Length - Radius;
 	}
 }

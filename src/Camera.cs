@@ -12,6 +12,13 @@ namespace Dravorix
 		private static Camera empty_class = null;
 		
 		private bool disposed = false;
+
+		protected virtual void DeleteNativeObject() {
+			if (!disposed) {
+				Camera_dtor(self);
+				disposed = true;
+			}
+		}
 		
 		/// <summary>
 		/// FovMode takes one of these two values.

@@ -783,13 +783,7 @@ namespace Dravorix
 						else if (type == typeof(bool))
 						{
 							var bool_value = (bool)value;
-							if (parent_default_object != null && default_value != null && bool_value == (bool)default_value)
-							{
-								// A bool equal to its default is still written, as false, instead
-								// of being skipped.
-								param_xml.BoolData = false;
-								continue;
-							}
+							if (parent_default_object != null && default_value != null && bool_value == (bool)default_value) continue;
 							param_xml.Data = bool_value ? "1" : "0";
 							non_default_value = true;
 						}

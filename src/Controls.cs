@@ -217,8 +217,17 @@ namespace Dravorix
 
 		private bool disposed = false;
 
+		protected virtual void DeleteNativeObject()
+		{
+			if (!disposed)
+			{
+				Controls_dtor(self);
+				disposed = true;
+			}
+		}
+
 		/// <summary>
-		/// The finalizer runs native cleanup. The disposed flag is meant to stop the release
+		/// The finalizer runs native cleanup. The disposed flag stops the release
 		/// happening twice.
 		/// </summary>
 		~Controls()

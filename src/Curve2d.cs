@@ -118,6 +118,13 @@ namespace Dravorix
 
 		private bool disposed = false;
 
+		protected virtual void DeleteNativeObject() {
+			if (!disposed) {
+				Curve2d_dtor(self);
+				disposed = true;
+			}
+		}
+
 		/// <summary>
 		/// Wraps an existing native pointer without creating or copying a native object; the
 		/// constructors and EmptyPtr all route through here.

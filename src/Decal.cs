@@ -144,19 +144,29 @@ namespace Dravorix
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64d")]
 		internal static extern System.IntPtr Decal_getMaterial(System.Runtime.InteropServices.HandleRef self);
 
+		protected Material InternalGetMaterial()
+		{
+			System.IntPtr ptr = Decal_getMaterial(self);
+			return ptr == System.IntPtr.Zero ? null : new Material(ptr);
+		}
+
 		/// <summary>
 		/// Access to the decal material.
 		/// </summary>
 		public Material Material
 		{
-			// InternalGetMaterial is not declared in this file. It lives in another part of the
-			// partial class and wraps the pointer returned by Decal_getMaterial.
 			get { return InternalGetMaterial(); }
 			set { InternalSetMaterial(value); }
 		}
 
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64d")]
 		internal static extern System.IntPtr Decal_getMaterialInherit(System.Runtime.InteropServices.HandleRef self);
+
+		protected Material InternalGetMaterialInherit()
+		{
+			System.IntPtr ptr = Decal_getMaterialInherit(self);
+			return ptr == System.IntPtr.Zero ? null : new Material(ptr);
+		}
 
 		/// <summary>
 		/// This property is read-only: there is no setter, and no native setter is declared for the

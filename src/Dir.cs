@@ -8,6 +8,15 @@ namespace Dravorix
 		internal System.Runtime.InteropServices.HandleRef self;
 		bool disposed = false;
 
+		protected virtual void DeleteNativeObject()
+		{
+			if (!disposed)
+			{
+				Dir_dtor(self);
+				disposed = true;
+			}
+		}
+
 		internal Dir(global::System.IntPtr ptr)
 		{
 			// The HandleRef pairs the native pointer with this wrapper, so the wrapper cannot be

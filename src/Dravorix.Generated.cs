@@ -472,6 +472,12 @@ namespace Dravorix
 			Profiler_setGui(Dravorix.Gui.GetSelf(gui));
 		}
 
+		internal static Dravorix.Gui InternalGetGui()
+		{
+			IntPtr ptr = Profiler_getGui();
+			return ptr == IntPtr.Zero ? null : new Dravorix.Gui(ptr);
+		}
+
 		/// <exclude/>
 		public static Dravorix.Gui Gui {
 			get { return Profiler.InternalGetGui(); }

@@ -251,6 +251,10 @@ namespace Dravorix {
 		}
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr LightProj_getTexture(HandleRef self);
+		protected Dravorix.Texture InternalGetTexture() {
+			IntPtr ptr = LightProj_getTexture(self);
+			return ptr == IntPtr.Zero ? null : new Dravorix.Texture(ptr);
+		}
 		public Dravorix.Texture Texture { get { return InternalGetTexture(); } set { InternalSetTexture(value); } }
  
 	}

@@ -52,6 +52,13 @@ namespace Dravorix
 		internal static extern void SplineGraph_deleteForcePtr(System.Runtime.InteropServices.HandleRef self);
 		
 		private bool disposed = false;
+
+		protected virtual void DeleteNativeObject() {
+			if (!disposed) {
+				SplineGraph_dtor(self);
+				disposed = true;
+			}
+		}
 		
 		public virtual System.IntPtr GetPtr() {
 			return SplineGraph_getPtr(self);

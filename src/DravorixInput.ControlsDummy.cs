@@ -9,7 +9,6 @@ namespace Dravorix
 	/// This class implements Dummy device that always returns zero values.
 	/// </summary>
 	// DOM-IGNORE-BEGIN
-	[ObjectWrapper]
 	// DOM-IGNORE-END
 	public class ControlsDummy : Controls
 	{

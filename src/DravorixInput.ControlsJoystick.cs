@@ -9,7 +9,6 @@ namespace Dravorix
 	/// This class implements Joystick device.
 	/// </summary>
 	// DOM-IGNORE-BEGIN
-	[ObjectWrapper]
 	// DOM-IGNORE-END
 	public class ControlsJoystick : Controls
 	{

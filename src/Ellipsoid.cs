@@ -13,6 +13,15 @@ namespace Dravorix
 		internal HandleRef self;
 		private bool disposed = false;
 
+		protected virtual void DeleteNativeObject()
+		{
+			if (!disposed)
+			{
+				Ellipsoid_dtor(self);
+				disposed = true;
+			}
+		}
+
 		/// \cond INTERNAL
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Ellipsoid_createEmptyPtr();

@@ -243,7 +243,7 @@ namespace Dravorix
 		{
 			// Both paths default to the directory of the entry assembly. All other fields keep
 			// their default of null and are passed to native init as null.
-			var path = Path.GetDirectoryName( Assembly.GetEntryAssembly().Location );
+			var path = System.IO.Path.GetDirectoryName( Assembly.GetEntryAssembly().Location );
 			var init_parameters = new Engine.InitParameters();
 			init_parameters.app_path = path;
 			// home_path gets the same directory as app_path on this overload.

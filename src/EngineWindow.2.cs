@@ -664,6 +664,10 @@ namespace Dravorix
 			// Passing null sends the shared empty native object instead of a zero pointer.
 			EngineWindow_setCamera(self, Dravorix.Camera.GetSelf(camera));
 		}
+		protected Camera InternalGetCamera() {
+			IntPtr ptr = EngineWindow_getCamera(self);
+			return ptr == IntPtr.Zero ? null : new Camera(ptr);
+		}
 		public Camera Camera {
 			get { return InternalGetCamera(); }
 			set { InternalSetCamera(value); }
@@ -674,6 +678,10 @@ namespace Dravorix
 		/// Gui associated with the window.
 		/// </summary>
 		/// <value>Gui associated with the window.</value>
+		protected Gui InternalGetGui() {
+			IntPtr ptr = EngineWindow_getGui(self);
+			return ptr == IntPtr.Zero ? null : new Gui(ptr);
+		}
 		public Gui Gui {
 			get { return InternalGetGui(); }
 		}
@@ -835,6 +843,10 @@ namespace Dravorix
 		/// Self gui.
 		/// </summary>
 		/// <value>Self gui.</value>
+		protected Gui InternalGetSelfGui() {
+			IntPtr ptr = EngineWindow_getSelfGui(self);
+			return ptr == IntPtr.Zero ? null : new Gui(ptr);
+		}
 		public Gui SelfGui {
 			get { return InternalGetSelfGui(); }
 		}
@@ -1357,6 +1369,10 @@ namespace Dravorix
 		/// Get modal parent.
 		/// </summary>
 		/// <value>Get modal parent.</value>
+		protected EngineWindow InternalGetModalParent() {
+			IntPtr ptr = EngineWindow_getModalParent(self);
+			return ptr == IntPtr.Zero ? null : new EngineWindow(ptr);
+		}
 		public EngineWindow ModalParent {
 			get { return InternalGetModalParent(); }
 		}
@@ -1578,6 +1594,10 @@ namespace Dravorix
 		/// Parent group.
 		/// </summary>
 		/// <value>Parent group.</value>
+		protected EngineWindow InternalGetParentGroup() {
+			IntPtr ptr = EngineWindow_getParentGroup(self);
+			return ptr == IntPtr.Zero ? null : new EngineWindow(ptr);
+		}
 		public EngineWindow ParentGroup {
 			get { return InternalGetParentGroup(); }
 		}
@@ -1587,6 +1607,10 @@ namespace Dravorix
 		/// Global parent group.
 		/// </summary>
 		/// <value>Global parent group.</value>
+		protected EngineWindow InternalGetGlobalParentGroup() {
+			IntPtr ptr = EngineWindow_getGlobalParentGroup(self);
+			return ptr == IntPtr.Zero ? null : new EngineWindow(ptr);
+		}
 		public EngineWindow GlobalParentGroup {
 			get { return InternalGetGlobalParentGroup(); }
 		}

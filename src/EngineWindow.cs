@@ -44,6 +44,15 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal extern static void EngineWindow_deleteForcePtr(HandleRef self);
 		private bool disposed = false;
+
+		protected virtual void DeleteNativeObject()
+		{
+			if (!disposed)
+			{
+				EngineWindow_dtor(self);
+				disposed = true;
+			}
+		}
 		
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal extern static void EngineWindow_dtor(HandleRef self);

@@ -61,6 +61,15 @@ namespace Dravorix
 		/// </summary>
 		private bool disposed = false;
 
+		protected virtual void DeleteNativeObject()
+		{
+			if (!disposed)
+			{
+				Exporter_dtor(self);
+				disposed = true;
+			}
+		}
+
 		// constructor
 		internal Exporter(IntPtr ptr)
 		{

@@ -284,6 +284,11 @@ namespace Dravorix
 			// SetTextureImage passes an image.
 			FieldHeight_setTexture(self, Dravorix.Texture.GetSelf(texture));
 		}
+		protected Texture InternalGetTexture()
+		{
+			IntPtr ptr = FieldHeight_getTexture(self);
+			return ptr == IntPtr.Zero ? null : new Dravorix.Texture(ptr);
+		}
 		/// <summary>
 		/// Texture
 		/// </summary>

@@ -245,6 +245,12 @@ namespace Dravorix
 			FieldShoreline_setTexture(self, Dravorix.Texture.GetSelf(texture));
 		}
 
+		protected Texture InternalGetTexture()
+		{
+			IntPtr ptr = FieldShoreline_getTexture(self);
+			return ptr == IntPtr.Zero ? null : new Dravorix.Texture(ptr);
+		}
+
 		/* Returns shoreline wave texture.
 		 */
 		/// <returns> Texture </returns>

@@ -373,6 +373,12 @@ namespace Dravorix
 			FieldWeather_setTexture(self, Dravorix.Texture.GetSelf(texture));
 		}
 
+		protected Texture InternalGetTexture()
+		{
+			IntPtr ptr = FieldWeather_getTexture(self);
+			return ptr == IntPtr.Zero ? null : new Dravorix.Texture(ptr);
+		}
+
 		/* Returns weather layer texture.
 		 */
 		/// <returns> Texture </returns>

@@ -116,6 +116,15 @@ namespace Dravorix
 
 		private bool disposed = false;
 
+		protected virtual void DeleteNativeObject()
+		{
+			if (!disposed)
+			{
+				FileSystemMount_dtor(self);
+				disposed = true;
+			}
+		}
+
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void FileSystemMount_dtor(HandleRef self);
 

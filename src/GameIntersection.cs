@@ -56,6 +56,13 @@ namespace Dravorix {
 
 		private bool disposed = false;
 
+		protected virtual void DeleteNativeObject() {
+			if (!disposed) {
+				GameIntersection_dtor(self);
+				disposed = true;
+			}
+		}
+
 		internal GameIntersection(IntPtr ptr) {
 			self = new HandleRef(this, ptr);
 		}

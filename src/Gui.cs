@@ -147,6 +147,14 @@ namespace Dravorix {
 		}
 
 		private bool disposed = false;
+
+		protected virtual void DeleteNativeObject() {
+			if (!disposed) {
+				Gui_dtor(self);
+				disposed = true;
+			}
+		}
+
 		/// <summary>
 		/// Returns the raw native address. It is the value that equality and hashing are based on.
 		/// </summary>

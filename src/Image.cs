@@ -7,6 +7,14 @@ namespace Dravorix
 	{
 		internal HandleRef self;
 		private bool disposed = false;
+
+		protected virtual void DeleteNativeObject() {
+			if (!disposed) {
+				Image_dtor(self);
+				disposed = true;
+			}
+		}
+
 		/// <summary>
 		/// Pixel holds either four ints or four floats in the same 16 bytes. It matches the native
 		/// pixel union, so Pixel values cross the P/Invoke boundary by value or by reference

@@ -264,6 +264,13 @@ public partial class ImageConverter : IDisposable {
 
 	private bool disposed = false;
 
+	protected virtual void DeleteNativeObject() {
+		if (!disposed) {
+			ImageConverter_dtor(self);
+			disposed = true;
+		}
+	}
+
 	/// @cond HIDDEN
 
 	public void Dispose() {

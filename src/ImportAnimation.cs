@@ -86,6 +86,14 @@ namespace Dravorix {
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64d", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal static extern void ImportAnimation_deleteForcePtr(System.Runtime.InteropServices.HandleRef self);
 		private bool disposed = false;
+
+		protected virtual void DeleteNativeObject() {
+			if (!disposed) {
+				ImportAnimation_dtor(self);
+				disposed = true;
+			}
+		}
+
 		/// <summary>
 		/// SuppressFinalize stops the finalizer from running DeleteNativeObject a second time after
 		/// an explicit Dispose.

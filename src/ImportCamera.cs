@@ -86,6 +86,14 @@ namespace Dravorix {
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64d", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal static extern void ImportCamera_deleteForcePtr(System.Runtime.InteropServices.HandleRef self);
 		private bool disposed = false;
+
+		protected virtual void DeleteNativeObject() {
+			if (!disposed) {
+				ImportCamera_dtor(self);
+				disposed = true;
+			}
+		}
+
 		/// <summary>
 		/// SuppressFinalize stops the finalizer from running DeleteNativeObject a second time after
 		/// an explicit Dispose.
@@ -160,6 +168,10 @@ namespace Dravorix {
 		internal static extern void ImportCamera_setNode(System.Runtime.InteropServices.HandleRef self, System.Runtime.InteropServices.HandleRef node);
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64d", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal static extern IntPtr ImportCamera_getNode(System.Runtime.InteropServices.HandleRef self);
+		protected Dravorix.ImportNode InternalGetNode() {
+			IntPtr ptr = ImportCamera_getNode(self);
+			return ptr == IntPtr.Zero ? null : new Dravorix.ImportNode(ptr);
+		}
 		/// <summary>
 		/// Link to the camera node.
 		/// </summary>

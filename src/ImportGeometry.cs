@@ -58,6 +58,13 @@ namespace Dravorix {
 
 		private bool disposed = false;
 
+		protected virtual void DeleteNativeObject() {
+			if (!disposed) {
+				ImportGeometry_dtor(self);
+				disposed = true;
+			}
+		}
+
 		internal ImportGeometry(global::System.IntPtr ptr) {
 			self = new System.Runtime.InteropServices.HandleRef(this, ptr);
 		}

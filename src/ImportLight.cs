@@ -86,6 +86,14 @@ namespace Dravorix {
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64d", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal static extern void ImportLight_deleteForcePtr(System.Runtime.InteropServices.HandleRef self);
 		private bool disposed = false;
+
+		protected virtual void DeleteNativeObject() {
+			if (!disposed) {
+				ImportLight_dtor(self);
+				disposed = true;
+			}
+		}
+
 		/// <summary>
 		/// SuppressFinalize stops the finalizer from running DeleteNativeObject a second time after
 		/// an explicit Dispose.
@@ -160,6 +168,10 @@ namespace Dravorix {
 		internal static extern void ImportLight_setNode(System.Runtime.InteropServices.HandleRef self, System.Runtime.InteropServices.HandleRef node);
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64d", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal static extern IntPtr ImportLight_getNode(System.Runtime.InteropServices.HandleRef self);
+		protected Dravorix.ImportNode InternalGetNode() {
+			IntPtr ptr = ImportLight_getNode(self);
+			return ptr == IntPtr.Zero ? null : new Dravorix.ImportNode(ptr);
+		}
 		/// <summary>
 		/// Link to the light node.
 		/// </summary>

@@ -42,6 +42,13 @@ namespace Dravorix
 		private static ImportMaterial empty_class = null;
 		private bool disposed = false;
 
+		protected virtual void DeleteNativeObject() {
+			if (!disposed) {
+				ImportMaterial_dtor(self);
+				disposed = true;
+			}
+		}
+
 		internal ImportMaterial(IntPtr ptr)
 		{
 			self = new HandleRef(this, ptr);

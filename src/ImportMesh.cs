@@ -98,6 +98,13 @@ namespace Dravorix
 
 		bool disposed = false;
 
+		protected virtual void DeleteNativeObject() {
+			if (!disposed) {
+				ImportMesh_dtor(self);
+				disposed = true;
+			}
+		}
+
 		internal ImportMesh (IntPtr ptr) {
 			// HandleRef ties the native pointer to this wrapper, so the wrapper cannot be
 			// collected or finalized while a native call that uses self is still running.

@@ -93,6 +93,15 @@ namespace Dravorix
 
 		private bool disposed = false;
 
+		protected virtual void DeleteNativeObject()
+		{
+			if (!disposed)
+			{
+				ImportNode_dtor(self);
+				disposed = true;
+			}
+		}
+
 		internal ImportNode(IntPtr ptr)
 		{
 			self = new HandleRef(this, ptr);
@@ -237,6 +246,7 @@ namespace Dravorix
 		/// a node gets detached.
 		/// </summary>
 		protected void InternalSetParent(ImportNode parent) { ImportNode_setParent(self, ImportNode.GetSelf(parent)); }
+		protected ImportNode InternalGetParent() { IntPtr ptr = ImportNode_getParent(self); return ptr == IntPtr.Zero ? null : new ImportNode(ptr); }
 		public ImportNode Parent { get => InternalGetParent(); set => InternalSetParent(value); }
 		public void AddChild(ImportNode node) { ImportNode_addChild(self, ImportNode.GetSelf(node)); }
 		/// <summary>
@@ -250,10 +260,13 @@ namespace Dravorix
 		/// camera setters work the same way with their own types.
 		/// </summary>
 		protected void InternalSetMesh(ImportMesh mesh) { ImportNode_setMesh(self, ImportMesh.GetSelf(mesh)); }
+		protected ImportMesh InternalGetMesh() { IntPtr ptr = ImportNode_getMesh(self); return ptr == IntPtr.Zero ? null : new ImportMesh(ptr); }
 		public ImportMesh Mesh { get => InternalGetMesh(); set => InternalSetMesh(value); }
 		protected void InternalSetLight(ImportLight light) { ImportNode_setLight(self, ImportLight.GetSelf(light)); }
+		protected ImportLight InternalGetLight() { IntPtr ptr = ImportNode_getLight(self); return ptr == IntPtr.Zero ? null : new ImportLight(ptr); }
 		public ImportLight Light { get => InternalGetLight(); set => InternalSetLight(value); }
 		protected void InternalSetCamera(ImportCamera camera) { ImportNode_setCamera(self, ImportCamera.GetSelf(camera)); }
+		protected ImportCamera InternalGetCamera() { IntPtr ptr = ImportNode_getCamera(self); return ptr == IntPtr.Zero ? null : new ImportCamera(ptr); }
 		public ImportCamera Camera { get => InternalGetCamera(); set => InternalSetCamera(value); }
 		/// <summary>
 		/// The matrix goes by readonly reference, so the dmat4 value is not copied on the way to

@@ -147,6 +147,13 @@ namespace Dravorix
 
 		private bool disposed = false;
 
+		protected virtual void DeleteNativeObject() {
+			if (!disposed) {
+				ImportProcessor_dtor(self);
+				disposed = true;
+			}
+		}
+
 		/// <summary>
 		/// Sets whether the instance has the ownership of the native object it references.
 		/// </summary>
@@ -181,6 +188,11 @@ namespace Dravorix
 
 		protected void InternalSetImporter(Dravorix.Importer importer) {
 			ImportProcessor_setImporter(self, Dravorix.Importer.GetSelf(importer));
+		}
+
+		protected Dravorix.Importer InternalGetImporter() {
+			IntPtr ptr = ImportProcessor_getImporter(self);
+			return ptr == IntPtr.Zero ? null : new Dravorix.Importer(ptr);
 		}
 
 		/// <summary>

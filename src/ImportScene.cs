@@ -151,6 +151,15 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr ImportScene_findTexture(HandleRef self, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string filepath);
 		private bool disposed = false;
+
+		protected virtual void DeleteNativeObject()
+		{
+			if (!disposed)
+			{
+				ImportScene_dtor(self);
+				disposed = true;
+			}
+		}
 		
 		internal ImportScene(IntPtr ptr)
 		{

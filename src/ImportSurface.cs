@@ -74,6 +74,13 @@ namespace Dravorix {
 
 		private bool disposed = false;
 
+		protected virtual void DeleteNativeObject() {
+			if (!disposed) {
+				ImportSurface_dtor(self);
+				disposed = true;
+			}
+		}
+
 		/// <summary>
 		/// The pointer is stored as given, with no validity check. Any check happens later through
 		/// IsValidPtr or the bool conversion.
@@ -312,6 +319,11 @@ namespace Dravorix {
 		/// </summary>
 		protected void InternalSetMaterial(ImportMaterial material) {
 			ImportSurface_setMaterial(self, ImportMaterial.GetSelf(material));
+		}
+
+		protected ImportMaterial InternalGetMaterial() {
+			global::System.IntPtr ptr = ImportSurface_getMaterial(self);
+			return ptr == global::System.IntPtr.Zero ? null : new ImportMaterial(ptr);
 		}
 
 		/// Material bound to the surface.

@@ -46,6 +46,13 @@ namespace Dravorix
 		private static ImportTexture empty_class = null;
 		private bool disposed = false;
 
+		protected virtual void DeleteNativeObject() {
+			if (!disposed) {
+				ImportTexture_dtor(self);
+				disposed = true;
+			}
+		}
+
 		/// <summary>
 		/// Wraps an existing native pointer without creating anything; the wrapper takes no
 		/// ownership step of its own here.

@@ -19,6 +19,13 @@ namespace Dravorix {
 		private static Importer empty_class = null;
 		private bool disposed = false;
 
+		protected virtual void DeleteNativeObject() {
+			if (!disposed) {
+				Importer_dtor(self);
+				disposed = true;
+			}
+		}
+
 		internal Importer(IntPtr ptr) {
 			self = new System.Runtime.InteropServices.HandleRef(this, ptr);
 		}

@@ -109,9 +109,18 @@ namespace Dravorix
 		#endregion
 
 		/// <summary>
-		/// This flag is never read or written in the methods shown.
+		/// Set by DeleteNativeObject, so the native release happens once.
 		/// </summary>
 		bool disposed = false;
+
+		protected virtual void DeleteNativeObject()
+		{
+			if (!disposed)
+			{
+				InputGamePad_dtor(self);
+				disposed = true;
+			}
+		}
 
 		// constructor used internally from the wrapper
 		internal InputGamePad(System.IntPtr ptr)
@@ -695,9 +704,18 @@ namespace Dravorix
 		#endregion
 
 		/// <summary>
-		/// This flag is never read or written in the methods shown.
+		/// Set by DeleteNativeObject, so the native release happens once.
 		/// </summary>
 		bool disposed = false;
+
+		protected virtual void DeleteNativeObject()
+		{
+			if (!disposed)
+			{
+				InputEvent_dtor(self);
+				disposed = true;
+			}
+		}
 
 		// constructor used internally from the wrapper
 		internal InputEvent(System.IntPtr ptr)

@@ -23,6 +23,13 @@ public partial class Joint {
 	private static Joint empty_class;
 
 	private bool disposed = false;
+
+	protected virtual void DeleteNativeObject() {
+		if (!disposed) {
+			Joint_dtor(self);
+			disposed = true;
+		}
+	}
 	
 	[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Joint_createEmptyPtr")]
 	internal static extern IntPtr Joint_createEmptyPtr();

@@ -32,6 +32,15 @@ namespace Dravorix
 		unsafe internal static extern int LandscapeFetch_isOwner(HandleRef self);
 
 		private bool disposed = false;
+
+		protected virtual void DeleteNativeObject()
+		{
+			if (!disposed)
+			{
+				LandscapeFetch_dtor(self);
+				disposed = true;
+			}
+		}
 		
 		/// <summary>
 		/// A wrapper creation. For internal use only.

@@ -126,9 +126,16 @@ namespace Dravorix
 		}
 
 		/// <summary>
-		/// Never read or written within this class.
+		/// Set by DeleteNativeObject, so the native release happens once.
 		/// </summary>
 		private bool disposed = false;
+
+		protected virtual void DeleteNativeObject() {
+			if (!disposed) {
+				LandscapeImages_dtor(self);
+				disposed = true;
+			}
+		}
 
 		/// <summary>
 		/// Releases the native object now and removes this wrapper from finalization, so the

@@ -129,6 +129,16 @@ namespace Dravorix
 		internal static extern void LandscapeMapFileCompression_clearEndCallbacks(HandleRef self);
 		
 		bool disposed = false;
+
+		protected virtual void DeleteNativeObject()
+		{
+			if (!disposed)
+			{
+				LandscapeMapFileCompression_dtor(self);
+				disposed = true;
+			}
+		}
+
 		/// <summary>
 		/// Takes an existing native pointer as is. Whether this wrapper owns that pointer is
 		/// decided by the native ownership flag, not here.

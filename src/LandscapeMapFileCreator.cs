@@ -171,6 +171,13 @@ namespace Dravorix
 		
 		private static LandscapeMapFileCreator empty_class;
 		private bool disposed = false;
+
+		protected virtual void DeleteNativeObject() {
+			if (!disposed) {
+				LandscapeMapFileCreator_dtor(self);
+				disposed = true;
+			}
+		}
 		
 		/// <summary>
 		/// The HandleRef holds this wrapper as its owner, keeping it reachable for the length of

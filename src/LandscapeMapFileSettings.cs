@@ -137,6 +137,13 @@ public partial class LandscapeMapFileSettings : IDisposable {
 	extern internal static bool LandscapeMapFileSettings_apply(HandleRef self);
 	bool disposed = false;
 
+	protected virtual void DeleteNativeObject() {
+		if (!disposed) {
+			LandscapeMapFileSettings_dtor(self);
+			disposed = true;
+		}
+	}
+
 	internal LandscapeMapFileSettings(IntPtr ptr) {
 		// HandleRef ties the wrapper to the pointer, so the garbage collector cannot finalize this
 		// wrapper while a native call that received the handle is still running.

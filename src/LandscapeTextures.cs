@@ -126,9 +126,16 @@ namespace Dravorix
 		}
 
 		/// <summary>
-		/// Never read or written within this class.
+		/// Set by DeleteNativeObject, so the native release happens once.
 		/// </summary>
 		private bool disposed = false;
+
+		protected virtual void DeleteNativeObject() {
+			if (!disposed) {
+				LandscapeTextures_dtor(self);
+				disposed = true;
+			}
+		}
 
 		/// <summary>
 		/// Releases the native texture set now and removes this wrapper from finalization, so it is
@@ -275,6 +282,26 @@ namespace Dravorix
 		public global::Dravorix.Texture Albedo => InternalGetAlbedo();
 		public global::Dravorix.Texture OpacityHeight => InternalGetOpacityHeight();
 		public global::Dravorix.RenderTarget RenderTarget => InternalGetRenderTarget();
+		protected global::Dravorix.Texture InternalGetHeight()
+		{
+			IntPtr ptr = LandscapeTextures_getHeight(self);
+			return ptr == IntPtr.Zero ? null : new global::Dravorix.Texture(ptr);
+		}
+		protected global::Dravorix.Texture InternalGetAlbedo()
+		{
+			IntPtr ptr = LandscapeTextures_getAlbedo(self);
+			return ptr == IntPtr.Zero ? null : new global::Dravorix.Texture(ptr);
+		}
+		protected global::Dravorix.Texture InternalGetOpacityHeight()
+		{
+			IntPtr ptr = LandscapeTextures_getOpacityHeight(self);
+			return ptr == IntPtr.Zero ? null : new global::Dravorix.Texture(ptr);
+		}
+		protected global::Dravorix.RenderTarget InternalGetRenderTarget()
+		{
+			IntPtr ptr = LandscapeTextures_getRenderTarget(self);
+			return ptr == IntPtr.Zero ? null : new global::Dravorix.RenderTarget(ptr);
+		}
 		/// <summary>
 		/// The native side writes the resolution into an out struct; it is read fresh on every
 		/// access and is not cached.

@@ -616,6 +616,7 @@ namespace Dravorix
 		/// expects.
 		/// </summary>
 		protected void InternalSetDynamicDepthTexture(Dravorix.Texture texture) { Light_setDynamicDepthTexture(self, Texture.GetSelf(texture)); }
+		protected Dravorix.Texture InternalGetDynamicDepthTexture() { IntPtr ptr = Light_getDynamicDepthTexture(self); return ptr == IntPtr.Zero ? null : new Dravorix.Texture(ptr); }
 		
 		/// Dynamically created texture for shadow rendering.
 		public Dravorix.Texture DynamicDepthTexture { get { return InternalGetDynamicDepthTexture(); } set { InternalSetDynamicDepthTexture( value); } }
@@ -626,8 +627,12 @@ namespace Dravorix
 		/// Path to the texture baked in external application, used for drawing shadows.
 		public string BakedDepthTexturePath { get { return InternalGetBakedDepthTexturePath(); } set { InternalSetBakedDepthTexturePath( value); } }
 		
+		protected Dravorix.Texture InternalGetBakedDepthTexture() { IntPtr ptr = Light_getBakedDepthTexture(self); return ptr == IntPtr.Zero ? null : new Dravorix.Texture(ptr); }
+		
 		/// Texture baked with a thrid-party application.
 		public Dravorix.Texture BakedDepthTexture { get { return InternalGetBakedDepthTexture(); } }
+		
+		protected Dravorix.Texture InternalGetShadowColorTexture() { IntPtr ptr = Light_getShadowColorTexture(self); return ptr == IntPtr.Zero ? null : new Dravorix.Texture(ptr); }
 		
 		/// The resulted texture.
 		public Dravorix.Texture ShadowColorTexture { get { return InternalGetShadowColorTexture(); } }
@@ -637,6 +642,8 @@ namespace Dravorix
 		
 		/// Mode to use to calculate a color for a light source that is not completely shadowed.
 		public Light.SHADOW_COLOR_MODE ShadowColorTextureMode { get { return InternalGetShadowColorTextureMode(); } set { InternalSetShadowColorTextureMode( value); } }
+		
+		protected Dravorix.Texture InternalGetDepthTexture() { IntPtr ptr = Light_getDepthTexture(self); return ptr == IntPtr.Zero ? null : new Dravorix.Texture(ptr); }
 		
 		/// Depth texture that is a buffer of the depth from the light source to a given point.
 		public Dravorix.Texture DepthTexture { get { return InternalGetDepthTexture(); } }

@@ -702,6 +702,11 @@ public partial class LightEnvironmentProbe : Light {
 		LightEnvironmentProbe_setTexture(self,Dravorix.Texture.GetSelf(texture));
 	}
 
+	protected Texture InternalGetTexture() {
+		IntPtr ptr = LightEnvironmentProbe_getTexture(self);
+		return ptr == IntPtr.Zero ? null : new Dravorix.Texture(ptr);
+	}
+
 	/// <summary>
 	/// The getter and setter go through separate helpers. The getter builds a managed wrapper
 	/// around the pointer returned natively, so reference equality between two reads is not

@@ -51,6 +51,13 @@ namespace Dravorix
 		private static LightLensFlare empty_class;
 
 		private bool disposed = false;
+
+		protected virtual void DeleteNativeObject() {
+			if (!disposed) {
+				LightLensFlare_dtor(self);
+				disposed = true;
+			}
+		}
 		
 		
 		//void LightLensFlare::setName(System::StringPtr name)

@@ -326,11 +326,15 @@ namespace Dravorix
 			LightOmni_setTexture(self, Dravorix.Texture.GetSelf(texture));
 		}
 
+		protected Texture InternalGetTexture()
+		{
+			IntPtr ptr = LightOmni_getTexture(self);
+			return ptr == IntPtr.Zero ? null : new Dravorix.Texture(ptr);
+		}
+
 		/// Texture that represents a light source.
 		public Texture Texture
 		{
-			// The getter relies on InternalGetTexture, which comes from another part of this
-			// partial class.
 			get { return InternalGetTexture(); }
 			set { InternalSetTexture(value); }
 		}

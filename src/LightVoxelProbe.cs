@@ -719,6 +719,11 @@ namespace Dravorix
 			LightVoxelProbe_setTexture(self,Dravorix.Texture.GetSelf(texture));
 		}
 		
+		protected Dravorix.Texture InternalGetTexture() {
+			IntPtr ptr = LightVoxelProbe_getTexture(self);
+			return ptr == IntPtr.Zero ? null : new Dravorix.Texture(ptr);
+		}
+		
 		public Dravorix.Texture Texture {
 			get {return InternalGetTexture(); }
 			set { InternalSetTexture(value); }

@@ -435,6 +435,13 @@ namespace Dravorix {
 		
 		/////////////////////////////////////////////////////////////////////////////////////////////
 		private bool disposed = false;
+
+		protected virtual void DeleteNativeObject() {
+			if (!disposed) {
+				Material_dtor(self);
+				disposed = true;
+			}
+		}
 		
 		internal Material(IntPtr ptr) {
 			// HandleRef keeps this wrapper reachable for the duration of each native call that
@@ -584,6 +591,11 @@ namespace Dravorix {
 			return Material_setParent( self , GetSelf( material ), save_all_values);
 		}
 		
+		protected Material InternalGetParent() {
+			IntPtr ptr = Material_getParent(self);
+			return ptr == IntPtr.Zero ? null : new Material(ptr);
+		}
+		
 		/// <summary>
 		/// Parent material.	
 		/// 	<para><see cref="Material.IsParent(Material)"/> method could be used to check if a certain parent has the reference to the material.
@@ -603,6 +615,11 @@ namespace Dravorix {
 		/// </summary>
 		public bool IsParent(in UGUID guid) {
 			return Material_isParent_1( self , in guid);
+		}
+		
+		protected Material InternalGetBaseMaterial() {
+			IntPtr ptr = Material_getBaseMaterial(self);
+			return ptr == IntPtr.Zero ? null : new Material(ptr);
 		}
 		
 		/// <summary>

@@ -356,11 +356,11 @@ namespace Dravorix
 		public static mat4 Lerp(in mat4 m0, in mat4 m1, in float k)
 		{
 			// decompose
-			DecomposeTransform(in m0, out var t0, out var r0, out var s0);
+			DecomposeTransform(in m0, out vec3 t0, out quat r0, out vec3 s0);
 			// Both matrices are split into translation, rotation and scale before blending.
 			// Blending the rotation part as a quaternion keeps the middle result a rotation.
 			// Blending raw matrix entries would not.
-			DecomposeTransform(in m1, out var t1, out var r1, out var s1);
+			DecomposeTransform(in m1, out vec3 t1, out quat r1, out vec3 s1);
 												
 			// interpolate
 			t0 = Lerp(in t0, in t1, k);
@@ -1307,6 +1307,21 @@ namespace Dravorix
 		/// Returns normalized vector.
 		/// </summary>
 		public static vec4 Normalize(in vec4 value) => Vector4.Normalize(value.vec);
+
+		/// <summary>
+		/// Returns normalized quaternion.
+		/// </summary>
+		public static quat Normalize(in quat value) => value * ILength(value);
+
+		/// <summary>
+		/// Returns normalized vector.
+		/// </summary>
+		public static dvec2 Normalize(in dvec2 value) => value * ILength(value);
+
+		/// <summary>
+		/// Returns normalized vector.
+		/// </summary>
+		public static dvec3 Normalize(in dvec3 value) => value * ILength(value);
 
 		#endregion
 

@@ -278,6 +278,31 @@ namespace Dravorix
 			double clamp = Math.Clamp(dot / Sqrt(len), -1.0, 1.0);
 			return Acos(clamp) * RAD2DEG;
 		}
+		/// <summary>
+		/// Calculates an angle between two rotations.
+		/// </summary>
+		/// <param name="from">First unit quaternion.</param>
+		/// <param name="to">Second unit quaternion.</param>
+		/// <returns>Degrees, in [0, 180].</returns>
+		public static float Angle(in quat from, in quat to)
+		{
+			// |dot| is the cosine of half the rotation that takes one to the other; the sign is
+			// dropped because q and -q are the same rotation, as in Slerp.
+			float clamp = Math.Min(Abs(Dot(from, to)), 1.0f);
+			return Acos(clamp) * 2.0f * RAD2DEG;
+		}
+		/// <summary>
+		/// Calculates the angle a rotation turns around an axis.
+		/// </summary>
+		/// <param name="q">Rotation.</param>
+		/// <param name="axis">Rotation axis.</param>
+		/// <returns>Degrees, signed, in [-180, 180].</returns>
+		public static float Angle(in quat q, in vec3 axis)
+		{
+			// A vector square to the axis and its rotated copy are measured around the axis.
+			OrthoBasis(axis, out var v0, out var _);
+			return Angle(v0, q * v0, axis);
+		}
 
 		/// <summary>
 		/// Calculates angle [degrees] between two vectors in the 3D space.
@@ -1301,6 +1326,44 @@ namespace Dravorix
 				smooth_time,
 				in ifps
 			);
+		}
+		/// <summary>
+		/// Gradually changes a vector towards a desired goal over time.
+		/// </summary>
+		/// <param name="current"> The current position.</param>
+		/// <param name="target">The position we are trying to reach.</param>
+		/// <param name="current_velocity">Reference to a vector value, holding the current velocity.</param>
+		/// <param name="smooth_time"> Approximately the time it will take to reach the target. A smaller value will reach the target faster.</param>
+		/// <param name="delta_time">Time since the last call to this function.</param>
+		public static vec2 SmoothDamp(in vec2 current, in vec2 target, ref vec2 current_velocity, float smooth_time, in float delta_time)
+		{
+			// Each axis is damped on its own by the float overload, which also stops it at its
+			// target.
+			float vx = current_velocity.x, vy = current_velocity.y;
+			vec2 output = new vec2(
+				SmoothDamp(current.x, target.x, ref vx, smooth_time, delta_time),
+				SmoothDamp(current.y, target.y, ref vy, smooth_time, delta_time));
+			current_velocity = new vec2(vx, vy);
+			return output;
+		}
+		/// <summary>
+		/// Gradually changes a vector towards a desired goal over time.
+		/// </summary>
+		/// <param name="current"> The current position.</param>
+		/// <param name="target">The position we are trying to reach.</param>
+		/// <param name="current_velocity">Reference to a vector value, holding the current velocity.</param>
+		/// <param name="smooth_time"> Approximately the time it will take to reach the target. A smaller value will reach the target faster.</param>
+		/// <param name="delta_time">Time since the last call to this function.</param>
+		public static vec3 SmoothDamp(in vec3 current, in vec3 target, ref vec3 current_velocity, float smooth_time, in float delta_time)
+		{
+			// Same per-axis damping as the vec2 overload.
+			float vx = current_velocity.x, vy = current_velocity.y, vz = current_velocity.z;
+			vec3 output = new vec3(
+				SmoothDamp(current.x, target.x, ref vx, smooth_time, delta_time),
+				SmoothDamp(current.y, target.y, ref vy, smooth_time, delta_time),
+				SmoothDamp(current.z, target.z, ref vz, smooth_time, delta_time));
+			current_velocity = new vec3(vx, vy, vz);
+			return output;
 		}
 
 		/// <summary>

@@ -480,6 +480,35 @@ namespace Dravorix
 
 		public static dmat4 Scale(in dvec3 v) => Scale(v.x, v.y, v.z);
 
+		// Returns the X, Y and Z axes of a right-handed frame at position whose axis_forward axis
+		// points at target. up sets the roll: it leans the Y axis for the X and Z axes, and the Z
+		// axis for the Y axes.
+		private static void calculate_basis(in vec3 position, in vec3 target, in vec3 up, in MathLib.AXIS axis_forward, out vec3 left, out vec3 up2, out vec3 forward)
+		{
+			vec3 dir = Normalize(target - position);
+			if (axis_forward >= AXIS.NX)
+				dir = -dir;
+			switch (axis_forward)
+			{
+				case AXIS.X: case AXIS.NX: left = dir; forward = Normalize(Cross(dir, up)); up2 = Cross(forward, left); break;
+				case AXIS.Y: case AXIS.NY: up2 = dir; left = Normalize(Cross(dir, up)); forward = Cross(left, up2); break;
+				default: forward = dir; left = Normalize(Cross(up, dir)); up2 = Cross(forward, left); break;
+			}
+		}
+
+		private static void calculate_basis(in dvec3 position, in dvec3 target, in vec3 up, in MathLib.AXIS axis_forward, out dvec3 left, out dvec3 up2, out dvec3 forward)
+		{
+			dvec3 dir = Normalize(target - position);
+			if (axis_forward >= AXIS.NX)
+				dir = -dir;
+			switch (axis_forward)
+			{
+				case AXIS.X: case AXIS.NX: left = dir; forward = Normalize(Cross(dir, up)); up2 = Cross(forward, left); break;
+				case AXIS.Y: case AXIS.NY: up2 = dir; left = Normalize(Cross(dir, up)); forward = Cross(left, up2); break;
+				default: forward = dir; left = Normalize(Cross(up, dir)); up2 = Cross(forward, left); break;
+			}
+		}
+
 
 		/// <summary>
 		/// Returns a float4x4 matrix for Left-Handed coordinate system.
@@ -1207,6 +1236,11 @@ namespace Dravorix
 
 			return q;
 		}
+
+		/// <summary>
+		/// Returns the unit normal of a triangle, on the side from which v0, v1, v2 run counter-clockwise.
+		/// </summary>
+		public static vec3 TriangleNormal(in vec3 v0, in vec3 v1, in vec3 v2) => Normalize(Cross(v1 - v0, v2 - v0));
 
 		/// <summary>
 		/// Returns orthogonal tangent.

@@ -22,6 +22,27 @@ namespace Dravorix
 			return TriangleTangent(v0, v1, v2, t0, t1, t2, normal);
 		}
 
+		/// <summary>
+		/// Compute tangent direction for a triangle with a known normal.
+		/// </summary>
+		/// <param name="normal">Triangle normal.</param>
+		/// <returns>A vector containing new tangent direction in the xyz and handedness in the w components.</returns>
+		public static vec4 TriangleTangent(in vec3 v0, in vec3 v1, in vec3 v2, in vec2 t0, in vec2 t1, in vec2 t2, in vec3 normal)
+		{
+			// The edges are solved for the directions in which the texture u and v grow; the u
+			// direction, made square to the normal, is the tangent. w is -1 when the v direction
+			// runs against normal × tangent, as OrthoTangent reads it.
+			vec3 e1 = v1 - v0;
+			vec3 e2 = v2 - v0;
+			vec2 d1 = t1 - t0;
+			vec2 d2 = t2 - t0;
+			float r = 1.0f / (d1.x * d2.y - d2.x * d1.y);
+			vec3 tangent = (e1 * d2.y - e2 * d1.y) * r;
+			vec3 binormal = (e2 * d1.x - e1 * d2.x) * r;
+			tangent = Normalize(tangent - normal * Dot(normal, tangent));
+			return new vec4(tangent, Dot(Cross(normal, tangent), binormal) < 0.0f ? -1.0f : 1.0f);
+		}
+
 		public static bool RayBoundBoxIntersection(in vec3 point, in vec3 direction, in vec3 min, in vec3 max)
 		{
 			vec3 idirection = vec3.ONE / direction;
@@ -324,6 +345,72 @@ namespace Dravorix
 			double t = -(plane.w + Dot(point, normal)) / divisor;
 
 			return t >= 0.0;
+		}
+
+		// Gives t with Dot(plane, point + direction * t) = 0, as RayPlaneIntersection computes it,
+		// and false with t = 0 when direction is parallel to the plane.
+		private static bool plane_intersection(in vec3 point, in vec3 direction, in vec4 plane, out float t)
+		{
+			float divisor = Dot(direction, plane.xyz);
+			t = Abs(divisor) < EPSILON ? 0.0f : -Dot(plane, point) / divisor;
+			return Abs(divisor) >= EPSILON;
+		}
+
+		private static bool plane_intersection(in dvec3 point, in dvec3 direction, in dvec4 plane, out double t)
+		{
+			double divisor = Dot(direction, plane.xyz);
+			t = Abs(divisor) < EPSILON ? 0.0 : -Dot(plane, point) / divisor;
+			return Abs(divisor) >= EPSILON;
+		}
+
+		public static bool RayPlaneIntersection(in vec3 point, in vec3 direction, in vec4 plane, out vec3 ret)
+		{
+			bool hit = plane_intersection(point, direction, plane, out float t) && t >= 0.0f;
+			ret = point + direction * t;
+			return hit;
+		}
+
+		public static bool RayPlaneIntersection(in dvec3 point, in dvec3 direction, in dvec4 plane, out dvec3 ret)
+		{
+			bool hit = plane_intersection(point, direction, plane, out double t) && t >= 0.0;
+			ret = point + direction * t;
+			return hit;
+		}
+
+		public static bool LinePlaneIntersection(in vec3 p0, in vec3 p1, in vec4 plane) => plane_intersection(p0, p1 - p0, plane, out float _);
+
+		public static bool LinePlaneIntersection(in dvec3 p0, in dvec3 p1, in dvec4 plane) => plane_intersection(p0, p1 - p0, plane, out double _);
+
+		public static bool LinePlaneIntersection(in vec3 p0, in vec3 p1, in vec4 plane, out vec3 ret)
+		{
+			bool hit = plane_intersection(p0, p1 - p0, plane, out float t);
+			ret = p0 + (p1 - p0) * t;
+			return hit;
+		}
+
+		public static bool LinePlaneIntersection(in dvec3 p0, in dvec3 p1, in dvec4 plane, out dvec3 ret)
+		{
+			bool hit = plane_intersection(p0, p1 - p0, plane, out double t);
+			ret = p0 + (p1 - p0) * t;
+			return hit;
+		}
+
+		public static bool SegmentPlaneIntersection(in vec3 p0, in vec3 p1, in vec4 plane) => SegmentPlaneIntersection(p0, p1, plane, out vec3 _);
+
+		public static bool SegmentPlaneIntersection(in dvec3 p0, in dvec3 p1, in dvec4 plane) => SegmentPlaneIntersection(p0, p1, plane, out dvec3 _);
+
+		public static bool SegmentPlaneIntersection(in vec3 p0, in vec3 p1, in vec4 plane, out vec3 ret)
+		{
+			bool hit = plane_intersection(p0, p1 - p0, plane, out float t) && t >= 0.0f && t <= 1.0f;
+			ret = p0 + (p1 - p0) * t;
+			return hit;
+		}
+
+		public static bool SegmentPlaneIntersection(in dvec3 p0, in dvec3 p1, in dvec4 plane, out dvec3 ret)
+		{
+			bool hit = plane_intersection(p0, p1 - p0, plane, out double t) && t >= 0.0 && t <= 1.0;
+			ret = p0 + (p1 - p0) * t;
+			return hit;
 		}
 
 		public static bool RayPlaneIntersection(in vec3 point, in vec3 direction, in vec3 plane_point, in vec3 plane_normal)

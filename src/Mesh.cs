@@ -31,6 +31,13 @@ public partial class Mesh : IDisposable {
 	#endregion
 	bool disposed = false;
 
+	protected virtual void DeleteNativeObject() {
+		if (!disposed) {
+			Mesh_dtor(self);
+			disposed = true;
+		}
+	}
+
 	/// <summary>
 	/// Takes the raw pointer exactly as returned by the native side and performs no validity check.
 	/// A null or stale pointer is only detected later through IsValidPtr or IsNullPtr.

@@ -335,6 +335,15 @@ namespace Dravorix
 
 		bool disposed = false;
 
+		protected virtual void DeleteNativeObject()
+		{
+			if (!disposed)
+			{
+				MeshDynamic_dtor(self);
+				disposed = true;
+			}
+		}
+
 		/// <summary>
 		/// Wraps a native pointer that already exists and creates nothing native. Callers must pass
 		/// a pointer from a native call of this library.

@@ -48,9 +48,19 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64d",CallingConvention=CallingConvention.Cdecl)]
 		internal static extern void MeshStatic_deleteForcePtr(HandleRef self);
 		/// <summary>
-		/// The disposed flag is never read or written anywhere in this class.
+		/// Set by DeleteNativeObject, so the native release happens once.
 		/// </summary>
 		private bool disposed = false;
+
+		protected virtual void DeleteNativeObject()
+		{
+			if (!disposed)
+			{
+				MeshStatic_dtor(self);
+				disposed = true;
+			}
+		}
+
 		[DllImport("DravorixWrapper_double_x64d",CallingConvention=CallingConvention.Cdecl)]
 		internal static extern void MeshStatic_dtor(HandleRef self);
 		/// <summary>

@@ -18,6 +18,16 @@ namespace Dravorix
 		internal HandleRef self;
 		static Node empty_class;
 		private bool disposed = false;
+
+		protected virtual void DeleteNativeObject()
+		{
+			if (!disposed)
+			{
+				Node_dtor(self);
+				disposed = true;
+			}
+		}
+
 		internal Node(IntPtr ptr) { self = new HandleRef(this, ptr); }
 		/// <summary>
 		/// A null Node maps to a shared native empty node, not to a zero pointer. That way every
@@ -1457,6 +1467,11 @@ namespace Dravorix
 			get => InternalGetObjectBody();
 		}
 		
+		protected BodyRigid InternalGetObjectBodyRigid()
+		{
+			IntPtr ptr = Node_getObjectBodyRigid(self);
+			return ptr == IntPtr.Zero ? null : new BodyRigid(ptr);
+		}
 		public BodyRigid ObjectBodyRigid
 		{
 			get => InternalGetObjectBodyRigid();

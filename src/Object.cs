@@ -597,6 +597,12 @@ public partial class Object : Node
 	/// </summary>
 	public bool IsVisibleShadow { get => InternalIsVisibleShadow(); }
 
+	protected BodyRigid InternalGetBodyRigid()
+	{
+		IntPtr ptr = Object_getBodyRigid(self);
+		return ptr == IntPtr.Zero ? null : new BodyRigid(ptr);
+	}
+
 	/// <summary>
 	/// Gets an instance of the rigid body associated with the node.
 	/// </summary>

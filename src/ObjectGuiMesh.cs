@@ -159,6 +159,11 @@ namespace Dravorix
 
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64d", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal static extern nint ObjectGuiMesh_getGui(System.Runtime.InteropServices.HandleRef self);
+		protected Gui InternalGetGui()
+		{
+			nint ptr = ObjectGuiMesh_getGui(self);
+			return ptr == 0 ? null : new Gui(ptr);
+		}
 		/// <summary>
 		/// The GUI assigned to the mesh object.
 		/// </summary>

@@ -89,6 +89,14 @@ namespace Dravorix
 		internal static extern void ObjectIntersection_dtor(HandleRef self);
 
 		private bool disposed = false;
+
+		protected virtual void DeleteNativeObject() {
+			if (!disposed) {
+				ObjectIntersection_dtor(self);
+				disposed = true;
+			}
+		}
+
 		public void Dispose() {
 			DeleteNativeObject();
 			GC.SuppressFinalize(this);

@@ -1664,12 +1664,24 @@ namespace Dravorix
 			return ObjectParticles_getLifeSpread(this.self);
 		}
 		
+		protected ParticleModifierScalar InternalGetAngleOverTimeModifier()
+		{
+			IntPtr ptr = ObjectParticles_getAngleOverTimeModifier(this.self);
+			return ptr == IntPtr.Zero ? null : new ParticleModifierScalar(ptr);
+		}
+
 		/// <summary>
 		/// <b>Angle Over Time</b> property.
 		/// </summary>
 		public ParticleModifierScalar AngleOverTimeModifier
 		{
 			get => InternalGetAngleOverTimeModifier();
+		}
+
+		protected ParticleModifierScalar InternalGetRotationOverTimeModifier()
+		{
+			IntPtr ptr = ObjectParticles_getRotationOverTimeModifier(this.self);
+			return ptr == IntPtr.Zero ? null : new ParticleModifierScalar(ptr);
 		}
 
 		/// <summary>
@@ -1680,6 +1692,12 @@ namespace Dravorix
 			get => InternalGetRotationOverTimeModifier();
 		}
 		
+		protected ParticleModifierScalar InternalGetRadiusOverTimeModifier()
+		{
+			IntPtr ptr = ObjectParticles_getRadiusOverTimeModifier(this.self);
+			return ptr == IntPtr.Zero ? null : new ParticleModifierScalar(ptr);
+		}
+
 		/// <summary>
 		/// <b>Radius Over Time</b> property.
 		/// </summary>
@@ -1688,6 +1706,12 @@ namespace Dravorix
 			get => InternalGetRadiusOverTimeModifier();
 		}
 		
+		protected ParticleModifierScalar InternalGetGrowthOverTimeModifier()
+		{
+			IntPtr ptr = ObjectParticles_getGrowthOverTimeModifier(this.self);
+			return ptr == IntPtr.Zero ? null : new ParticleModifierScalar(ptr);
+		}
+
 		/// <summary>
 		/// <b>Growth Over Time</b> property.
 		/// </summary>
@@ -1696,6 +1720,12 @@ namespace Dravorix
 			get => InternalGetGrowthOverTimeModifier();
 		}
 		
+		protected ParticleModifierScalar InternalGetLengthStretchOverTimeModifier()
+		{
+			IntPtr ptr = ObjectParticles_getLengthStretchOverTimeModifier(this.self);
+			return ptr == IntPtr.Zero ? null : new ParticleModifierScalar(ptr);
+		}
+
 		/// <summary>
 		/// <b>Length Stretch Over Time</b> property.
 		/// </summary>
@@ -1704,6 +1734,12 @@ namespace Dravorix
 			get => InternalGetLengthStretchOverTimeModifier();
 		}
 		
+		protected ParticleModifierScalar InternalGetLengthFlatteningOverTimeModifier()
+		{
+			IntPtr ptr = ObjectParticles_getLengthFlatteningOverTimeModifier(this.self);
+			return ptr == IntPtr.Zero ? null : new ParticleModifierScalar(ptr);
+		}
+
 		/// <summary>
 		/// <b>Length Flattening Over Time</b> property.
 		/// </summary>
@@ -1712,6 +1748,12 @@ namespace Dravorix
 			get => InternalGetLengthFlatteningOverTimeModifier();
 		}
 		
+		protected ParticleModifierScalar InternalGetVelocityOverTimeModifier()
+		{
+			IntPtr ptr = ObjectParticles_getVelocityOverTimeModifier(this.self);
+			return ptr == IntPtr.Zero ? null : new ParticleModifierScalar(ptr);
+		}
+
 		/// <summary>
 		/// <b>Velocity Over Time</b> property.
 		/// </summary>		
@@ -1720,6 +1762,12 @@ namespace Dravorix
 			get => InternalGetVelocityOverTimeModifier();
 		}
 		
+		protected ParticleModifierVector InternalGetDirectionOverTimeModifier()
+		{
+			IntPtr ptr = ObjectParticles_getDirectionOverTimeModifier(this.self);
+			return ptr == IntPtr.Zero ? null : new ParticleModifierVector(ptr);
+		}
+
 		/// <summary>
 		/// <b>Direction Over Time</b> property.
 		/// </summary>
@@ -1728,6 +1776,12 @@ namespace Dravorix
 			get => InternalGetDirectionOverTimeModifier();
 		}
 		
+		protected ParticleModifierVector InternalGetPositionOverTimeModifier()
+		{
+			IntPtr ptr = ObjectParticles_getPositionOverTimeModifier(this.self);
+			return ptr == IntPtr.Zero ? null : new ParticleModifierVector(ptr);
+		}
+
 		/// <summary>
 		/// <b>Position Over Time</b> property.
 		/// </summary>	
@@ -1736,6 +1790,12 @@ namespace Dravorix
 			get => InternalGetPositionOverTimeModifier();
 		}
 		
+		protected ParticleModifierVector InternalGetGravityOverTimeModifier()
+		{
+			IntPtr ptr = ObjectParticles_getGravityOverTimeModifier(this.self);
+			return ptr == IntPtr.Zero ? null : new ParticleModifierVector(ptr);
+		}
+
 		/// <summary>
 		/// <b>Gravity Over Time</b> property.
 		/// </summary>

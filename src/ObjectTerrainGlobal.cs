@@ -362,6 +362,11 @@ namespace Dravorix
 		
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64d", EntryPoint = "ObjectTerrainGlobal_getAlbedoTextureArray", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal extern static System.IntPtr ObjectTerrainGlobal_getAlbedoTextureArray(System.Runtime.InteropServices.HandleRef self);
+		protected Dravorix.Texture InternalGetAlbedoTextureArray() {
+			System.IntPtr ptr = ObjectTerrainGlobal_getAlbedoTextureArray(self);
+			return ptr == System.IntPtr.Zero ? null : new Dravorix.Texture(ptr);
+		}
+		
 		/// <summary>
 		/// Gets the albedo texture array that is used for the terrain object visualization.
 		/// </summary>
@@ -393,6 +398,11 @@ namespace Dravorix
 		
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64d", EntryPoint = "ObjectTerrainGlobal_getNormalTextureArray", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal extern static System.IntPtr ObjectTerrainGlobal_getNormalTextureArray(System.Runtime.InteropServices.HandleRef self);
+		protected Dravorix.Texture InternalGetNormalTextureArray() {
+			System.IntPtr ptr = ObjectTerrainGlobal_getNormalTextureArray(self);
+			return ptr == System.IntPtr.Zero ? null : new Dravorix.Texture(ptr);
+		}
+		
 		/// <summary>
 		/// Gets the normalmap texture array that is used for the terrain object visualization.
 		/// </summary>
@@ -424,6 +434,11 @@ namespace Dravorix
 		
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64d", EntryPoint = "ObjectTerrainGlobal_getHeightTextureArray", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal extern static System.IntPtr ObjectTerrainGlobal_getHeightTextureArray(System.Runtime.InteropServices.HandleRef self);
+		protected Dravorix.Texture InternalGetHeightTextureArray() {
+			System.IntPtr ptr = ObjectTerrainGlobal_getHeightTextureArray(self);
+			return ptr == System.IntPtr.Zero ? null : new Dravorix.Texture(ptr);
+		}
+		
 		/// <summary>
 		/// Gets the height texture array that is used for the terrain object position in the world.
 		/// </summary>

@@ -94,6 +94,13 @@ namespace Dravorix
 		unsafe internal static extern void PackageUng_dtor(HandleRef self);
 		
 		private bool disposed = false;
+
+		protected virtual void DeleteNativeObject() {
+			if (!disposed) {
+				PackageUng_dtor(self);
+				disposed = true;
+			}
+		}
 		
 		public void Dispose() {
 			DeleteNativeObject();

@@ -69,6 +69,13 @@ namespace Dravorix {
 
 		private bool disposed = false;
 
+		protected virtual void DeleteNativeObject() {
+			if (!disposed) {
+				ParticleModifier_dtor(self);
+				disposed = true;
+			}
+		}
+
 		/// <summary>
 		/// Wraps an existing native pointer. No native object is allocated here.
 		/// </summary>

@@ -156,6 +156,11 @@ namespace Dravorix {
 			// Curve2d.GetSelf turns the wrapper into the handle passed to native code.
 			ParticleModifierScalar_setCurve(self, Dravorix.Curve2d.GetSelf(curve));
 		}
+
+		protected Dravorix.Curve2d InternalGetCurve() {
+			IntPtr ptr = ParticleModifierScalar_getCurve(self);
+			return ptr == IntPtr.Zero ? null : new Dravorix.Curve2d(ptr);
+		}
 		/// <summary>
 		/// Sets/returns the curve which will be used if mode equals MODE_CURVE.
 		/// </summary>
@@ -169,6 +174,11 @@ namespace Dravorix {
 			// CurveScale.
 			ParticleModifierScalar_setCurveMin(self, Dravorix.Curve2d.GetSelf(val));
 		}
+
+		protected Dravorix.Curve2d InternalGetCurveMin() {
+			IntPtr ptr = ParticleModifierScalar_getCurveMin(self);
+			return ptr == IntPtr.Zero ? null : new Dravorix.Curve2d(ptr);
+		}
 		/// <summary>
 		/// Sets/returns the minimal curve which will be used if mode equals MODE_RANDOM_BETWEEN_TWO_CURVES.
 		/// </summary>
@@ -179,6 +189,11 @@ namespace Dravorix {
 
 		protected void InternalSetCurveMax(Dravorix.Curve2d val) {
 			ParticleModifierScalar_setCurveMax(self, Dravorix.Curve2d.GetSelf(val));
+		}
+
+		protected Dravorix.Curve2d InternalGetCurveMax() {
+			IntPtr ptr = ParticleModifierScalar_getCurveMax(self);
+			return ptr == IntPtr.Zero ? null : new Dravorix.Curve2d(ptr);
 		}
 		/// <summary>
 		/// Sets/returns the maximum curve which will be used if mode equals MODE_RANDOM_BETWEEN_TWO_CURVES.

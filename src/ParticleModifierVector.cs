@@ -230,6 +230,11 @@ namespace Dravorix {
 			ParticleModifierVector_setCurveX(self,Curve2d.GetSelf(curvex));
 		}
 
+		protected Curve2d InternalGetCurveX() {
+			IntPtr ptr = ParticleModifierVector_getCurveX(self);
+			return ptr == IntPtr.Zero ? null : new Curve2d(ptr);
+		}
+
 		/// <summary>
 		/// One curve for each axis drives the X component. CurveY and CurveZ do the same for the
 		/// other axes.
@@ -243,6 +248,11 @@ namespace Dravorix {
 			ParticleModifierVector_setCurveY(self,Curve2d.GetSelf(curvey));
 		}
 
+		protected Curve2d InternalGetCurveY() {
+			IntPtr ptr = ParticleModifierVector_getCurveY(self);
+			return ptr == IntPtr.Zero ? null : new Curve2d(ptr);
+		}
+
 		public Curve2d CurveY {
 			get {return  InternalGetCurveY(); }
 			set {InternalSetCurveY(value); }
@@ -252,6 +262,11 @@ namespace Dravorix {
 			ParticleModifierVector_setCurveZ(self,Curve2d.GetSelf(curvez));
 		}
 
+		protected Curve2d InternalGetCurveZ() {
+			IntPtr ptr = ParticleModifierVector_getCurveZ(self);
+			return ptr == IntPtr.Zero ? null : new Curve2d(ptr);
+		}
+
 		public Curve2d CurveZ {
 			get {return  InternalGetCurveZ(); }
 			set {InternalSetCurveZ(value); }
@@ -259,6 +274,11 @@ namespace Dravorix {
 
 		protected void InternalSetCurveXMin(Curve2d xmin) {
 			ParticleModifierVector_setCurveXMin(self,Curve2d.GetSelf(xmin));
+		}
+
+		protected Curve2d InternalGetCurveXMin() {
+			IntPtr ptr = ParticleModifierVector_getCurveXMin(self);
+			return ptr == IntPtr.Zero ? null : new Curve2d(ptr);
 		}
 
 		/// <summary>
@@ -273,6 +293,11 @@ namespace Dravorix {
 			ParticleModifierVector_setCurveYMin(self,Curve2d.GetSelf(ymin));
 		}
 
+		protected Curve2d InternalGetCurveYMin() {
+			IntPtr ptr = ParticleModifierVector_getCurveYMin(self);
+			return ptr == IntPtr.Zero ? null : new Curve2d(ptr);
+		}
+
 		public Curve2d CurveYMin {
 			get {return  InternalGetCurveYMin(); }
 			set {InternalSetCurveYMin(value); }
@@ -282,6 +307,11 @@ namespace Dravorix {
 			ParticleModifierVector_setCurveZMin(self,Curve2d.GetSelf(zmin));
 		}
 
+		protected Curve2d InternalGetCurveZMin() {
+			IntPtr ptr = ParticleModifierVector_getCurveZMin(self);
+			return ptr == IntPtr.Zero ? null : new Curve2d(ptr);
+		}
+
 		public Curve2d CurveZMin {
 			get {return  InternalGetCurveZMin(); }
 			set {InternalSetCurveZMin(value); }
@@ -289,6 +319,11 @@ namespace Dravorix {
 
 		protected void InternalSetCurveXMax(Curve2d xmax) {
 			ParticleModifierVector_setCurveXMax(self,Curve2d.GetSelf(xmax));
+		}
+
+		protected Curve2d InternalGetCurveXMax() {
+			IntPtr ptr = ParticleModifierVector_getCurveXMax(self);
+			return ptr == IntPtr.Zero ? null : new Curve2d(ptr);
 		}
 
 		/// <summary>
@@ -303,6 +338,11 @@ namespace Dravorix {
 			ParticleModifierVector_setCurveYMax(self,Curve2d.GetSelf(ymax));
 		}
 
+		protected Curve2d InternalGetCurveYMax() {
+			IntPtr ptr = ParticleModifierVector_getCurveYMax(self);
+			return ptr == IntPtr.Zero ? null : new Curve2d(ptr);
+		}
+
 		public Curve2d CurveYMax {
 			get {return  InternalGetCurveYMax(); }
 			set {InternalSetCurveYMax(value); }
@@ -310,6 +350,11 @@ namespace Dravorix {
 
 		protected void InternalSetCurveZMax(Curve2d zmax) {
 			ParticleModifierVector_setCurveZMax(self,Curve2d.GetSelf(zmax));
+		}
+
+		protected Curve2d InternalGetCurveZMax() {
+			IntPtr ptr = ParticleModifierVector_getCurveZMax(self);
+			return ptr == IntPtr.Zero ? null : new Curve2d(ptr);
 		}
 
 		public Curve2d CurveZMax {

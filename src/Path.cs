@@ -131,6 +131,13 @@ namespace Dravorix {
 
 		private bool disposed = false;
 
+		protected virtual void DeleteNativeObject() {
+			if (!disposed) {
+				Path_dtor(self);
+				disposed = true;
+			}
+		}
+
 		internal Path(IntPtr ptr) {
 			// HandleRef ties the managed wrapper to the pointer, so the wrapper is not collected
 			// while a native call that uses it is running.

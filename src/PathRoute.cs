@@ -162,6 +162,15 @@ namespace Dravorix
         
 
     bool disposed = false;
+
+        protected virtual void DeleteNativeObject()
+        {
+            if (!disposed)
+            {
+                PathRoute_dtor(self);
+                disposed = true;
+            }
+        }
     
         internal PathRoute(IntPtr ptr)
         {

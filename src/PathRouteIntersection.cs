@@ -119,6 +119,15 @@ namespace Dravorix
 
 		private bool disposed = false;
 
+		protected virtual void DeleteNativeObject()
+		{
+			if (!disposed)
+			{
+				PathRouteIntersection_dtor(self);
+				disposed = true;
+			}
+		}
+
 
 		/// <summary>
 		/// Creates an object with another wrapped native object of exactly the same type. 

@@ -51,9 +51,16 @@ namespace Dravorix
 		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal extern static IntPtr PhysicsIntersection_create(); // callback constructor
 		/// <summary>
-		/// Never read or set here, so repeated Dispose or finalizer calls are not guarded by it.
+		/// Set by DeleteNativeObject, so repeated Dispose or finalizer calls release once.
 		/// </summary>
 		bool disposed = false;
+
+		protected virtual void DeleteNativeObject() {
+			if (!disposed) {
+				PhysicsIntersection_dtor(self);
+				disposed = true;
+			}
+		}
 		
 		/// <summary>
 		/// HandleRef keeps this wrapper reachable for the duration of each native call, so the

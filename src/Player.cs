@@ -433,11 +433,8 @@ namespace Dravorix
 		public void SetScriptableMaterialEnabled(int num, bool enabled) => Player_setScriptableMaterialEnabled(this.self, num, enabled);
 		public bool GetScriptableMaterialEnabled(int num) => Player_getScriptableMaterialEnabled(this.self, num);
 
-		/// <summary>
-		/// Only the setter is defined in this file; the property below calls InternalGetCamera,
-		/// which must be provided elsewhere in the partial class.
-		/// </summary>
 		protected void InternalSetCamera(Camera camera) => Player_setCamera(this.self, Dravorix.Camera.GetSelf(camera));
+		protected Camera InternalGetCamera() { IntPtr ptr = Player_getCamera(this.self); return ptr == IntPtr.Zero ? null : new Camera(ptr); }
 
 		public Camera Camera { get => InternalGetCamera(); set => InternalSetCamera(value); }
 		/// <summary>

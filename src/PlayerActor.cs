@@ -802,6 +802,12 @@ namespace Dravorix
 			get => InternalGetBody();
 		}
 
+		protected ShapeCapsule InternalGetShape()
+		{
+			IntPtr ptr = PlayerActor_getShape(self);
+			return ptr == IntPtr.Zero ? null : new ShapeCapsule(ptr);
+		}
+
 		/// <summary>
 		/// Exposed as a capsule shape. The property is read-only, like Body.
 		/// </summary>

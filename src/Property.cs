@@ -77,6 +77,15 @@ namespace Dravorix
 		private bool disposed = false;
 #pragma warning restore 0169
 
+		protected virtual void DeleteNativeObject()
+		{
+			if (!disposed)
+			{
+				Property_dtor(self);
+				disposed = true;
+			}
+		}
+
 		private static Property empty_class;
 		internal static HandleRef GetSelf(Property obj) { return obj == null ? EmptyPtr : obj.self; } 
 
@@ -295,6 +304,11 @@ namespace Dravorix
 
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		extern static internal IntPtr Property_getParent(HandleRef self);
+		protected Property InternalGetParent()
+		{
+			IntPtr ptr = Property_getParent(self);
+			return ptr == IntPtr.Zero ? null : new Property(ptr);
+		}
 		public Property Parent { get { return InternalGetParent(); } }
 
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
@@ -359,6 +373,11 @@ namespace Dravorix
 
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		extern static internal IntPtr Property_getParameterPtr(HandleRef self);
+		protected PropertyParameter InternalGetParameterPtr()
+		{
+			IntPtr ptr = Property_getParameterPtr(self);
+			return ptr == IntPtr.Zero ? null : new PropertyParameter(ptr);
+		}
 		public PropertyParameter ParameterPtr { get => InternalGetParameterPtr(); }
 
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]

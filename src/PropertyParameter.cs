@@ -571,6 +571,13 @@ namespace Dravorix {
 
 		private bool disposed = false;
 
+		protected virtual void DeleteNativeObject() {
+			if (!disposed) {
+				PropertyParameter_dtor(self);
+				disposed = true;
+			}
+		}
+
 		// Constructors & Destructors
 
 		/// <summary>
@@ -765,6 +772,10 @@ namespace Dravorix {
 		// <summary>
 		// Returns a property the parameter belongs to.
 		// </summary>
+		protected Dravorix.Property InternalGetProperty() {
+			System.IntPtr ptr = PropertyParameter_getProperty(self);
+			return ptr == System.IntPtr.Zero ? null : new Dravorix.Property(ptr);
+		}
 		/// <summary>
 		/// Returns a property the parameter belongs to.
 		/// </summary>
@@ -795,6 +806,10 @@ namespace Dravorix {
 		// <summary>
 		// Returns qa pointer to a parent parameter.
 		// </summary>
+		protected PropertyParameter InternalGetParent() {
+			System.IntPtr ptr = PropertyParameter_getParent(self);
+			return ptr == System.IntPtr.Zero ? null : new PropertyParameter(ptr);
+		}
 		/// <summary>
 		/// Returns qa pointer to a parent parameter.
 		/// </summary>
@@ -2303,6 +2318,10 @@ namespace Dravorix {
 		}
 
 
+		protected Dravorix.Property InternalGetValueProperty() {
+			System.IntPtr ptr = PropertyParameter_getValueProperty(self);
+			return ptr == System.IntPtr.Zero ? null : new Dravorix.Property(ptr);
+		}
 		/// <summary>
 		// Returns a value from of the parameter; this method works for PROPERTY parameters only.<br>
 		// Deprecated: Use <see cref = "GetValue()">GetValue()</see> method;.
@@ -2325,6 +2344,10 @@ namespace Dravorix {
 		}
 
 
+		protected Material InternalGetValueMaterial() {
+			System.IntPtr ptr = PropertyParameter_getValueMaterial(self);
+			return ptr == System.IntPtr.Zero ? null : new Material(ptr);
+		}
 		/// <summary>
 		// Returns a value from of the parameter; this method works for MATERIAL parameters only.<br>
 		// Deprecated: Use <see cref = "GetValue()">GetValue()</see> method;.
@@ -2592,6 +2615,10 @@ namespace Dravorix {
 		}
 
 
+		protected Curve2d InternalGetValueCurve2d() {
+			System.IntPtr ptr = PropertyParameter_getValueCurve2d(self);
+			return ptr == System.IntPtr.Zero ? null : new Curve2d(ptr);
+		}
 		/// <summary>
 		// Returns a value from of the parameter; this method works for CURVE2D parameters only.<br>
 		// Deprecated: Use <see cref = "GetValue()">GetValue()</see> method;.
@@ -3112,6 +3139,10 @@ namespace Dravorix {
 		}
 
 
+		protected Curve2d InternalGetValueCurve2dOverride() {
+			System.IntPtr ptr = PropertyParameter_getValueCurve2dOverride(self);
+			return ptr == System.IntPtr.Zero ? null : new Curve2d(ptr);
+		}
 		/// <summary>
 		/// Returns a pointer to the curve2d copy, that is used in editor only when a parameter override is active; this method works for CURVE2D parameters only.
 		/// </summary>

@@ -117,6 +117,27 @@ namespace Dravorix
 				Float(in from, in to)).Normalized;
 		}
 
+		/// <summary>
+		/// Gets random vector, each component from range ['from', 'to'].
+		/// </summary>
+		public vec2 Vec2(in vec2 from, in vec2 to) => new vec2(Float(from.x, to.x), Float(from.y, to.y));
+
+		/// <summary>
+		/// Gets random vector, each component from range ['from', 'to'].
+		/// </summary>
+		public vec3 Vec3(in vec3 from, in vec3 to) => new vec3(Float(from.x, to.x), Float(from.y, to.y), Float(from.z, to.z));
+
+		/// <summary>
+		/// Gets random vector, each component from range ['from', 'to'].
+		/// </summary>
+		public vec4 Vec4(in vec4 from, in vec4 to) => new vec4(Float(from.x, to.x), Float(from.y, to.y), Float(from.z, to.z), Float(from.w, to.w));
+
+		/// <summary>
+		/// Gets random opaque color.
+		/// </summary>
+		/// <returns>Red, green and blue from range [0.0f, 1.0f], alpha 1.0f.</returns>
+		public vec4 Color() => new vec4(Float(0.0f, 1.0f), Float(0.0f, 1.0f), Float(0.0f, 1.0f), 1.0f);
+
 		public int Int(in int from, in int to)
 		{
 			uint rnd;

@@ -84,6 +84,15 @@ namespace Dravorix
 		/// </summary>
 		private bool disposed = false;
 
+		protected virtual void DeleteNativeObject()
+		{
+			if (!disposed)
+			{
+				RegExp_dtor(self);
+				disposed = true;
+			}
+		}
+
 		internal RegExp(System.IntPtr ptr)
 		{
 			self = new System.Runtime.InteropServices.HandleRef(this, ptr);

@@ -1,5 +1,5 @@
 using System;
-using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 
 
 
@@ -898,12 +898,12 @@ namespace Dravorix
 
 
 		/// <summary>
-		/// Every extern in this region is bound by the runtime to a native function through
-		/// InternalCall. The declared name and signature must match what the host registers, or the
-		/// first call fails at run time. Renaming any of these methods therefore breaks the
+		/// Every extern in this region is bound by the runtime to the native function of the same
+		/// name in Wrapper.DllName. The declared name and signature must match what the library
+		/// exports, or the first call fails at run time. Renaming any of these methods therefore breaks the
 		/// binding, even though the C# still compiles.
 		/// </summary>
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static int Render_getBentNormalPresetNumNames();
 		
 		/// <summary>
@@ -921,10 +921,10 @@ namespace Dravorix
 		/// GetSSRPresetName and GetSSSSSPresetName call them directly. Nothing in C# checks the
 		/// index against the matching NumNames count.
 		/// </summary>
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static string Render_getBentNormalPresetName(int num);
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setBentNormalRayTracingDenoise(bool denoise);
 
 		internal static void InternalSetBentNormalRayTracingDenoise(bool denoise)
@@ -932,7 +932,7 @@ namespace Dravorix
 			Render_setBentNormalRayTracingDenoise(denoise);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static bool Render_isBentNormalRayTracingDenoise();
 
 		internal static bool InternalIsBentNormalRayTracingDenoise()
@@ -940,7 +940,7 @@ namespace Dravorix
 			return Render_isBentNormalRayTracingDenoise();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setBentNormalDenoiseQuality(int quality);
 
 		internal static void InternalSetBentNormalDenoiseQuality(int quality)
@@ -948,7 +948,7 @@ namespace Dravorix
 			Render_setBentNormalDenoiseQuality(quality);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static int Render_getBentNormalDenoiseQuality();
 
 		internal static int InternalGetBentNormalDenoiseQuality()
@@ -956,7 +956,7 @@ namespace Dravorix
 			return Render_getBentNormalDenoiseQuality();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setBentNormalDenoiseIntensity(float intensity);
 
 		internal static void InternalSetBentNormalDenoiseIntensity(float intensity)
@@ -964,7 +964,7 @@ namespace Dravorix
 			Render_setBentNormalDenoiseIntensity(intensity);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static float Render_getBentNormalDenoiseIntensity();
 
 		internal static float InternalGetBentNormalDenoiseIntensity()
@@ -972,7 +972,7 @@ namespace Dravorix
 			return Render_getBentNormalDenoiseIntensity();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setBentNormalDenoiseGaussianSigma(float sigma);
 
 		internal static void InternalSetBentNormalDenoiseGaussianSigma(float sigma)
@@ -980,7 +980,7 @@ namespace Dravorix
 			Render_setBentNormalDenoiseGaussianSigma(sigma);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static float Render_getBentNormalDenoiseGaussianSigma();
 
 		internal static float InternalGetBentNormalDenoiseGaussianSigma()
@@ -988,7 +988,7 @@ namespace Dravorix
 			return Render_getBentNormalDenoiseGaussianSigma();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setBentNormalDenoiseThreshold(float threshold);
 
 		internal static void InternalSetBentNormalDenoiseThreshold(float threshold)
@@ -996,7 +996,7 @@ namespace Dravorix
 			Render_setBentNormalDenoiseThreshold(threshold);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static float Render_getBentNormalDenoiseThreshold();
 
 		internal static float InternalGetBentNormalDenoiseThreshold()
@@ -1004,7 +1004,7 @@ namespace Dravorix
 			return Render_getBentNormalDenoiseThreshold();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setBentNormalDenoiseRadius(int radius);
 
 		internal static void InternalSetBentNormalDenoiseRadius(int radius)
@@ -1012,7 +1012,7 @@ namespace Dravorix
 			Render_setBentNormalDenoiseRadius(radius);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static int Render_getBentNormalDenoiseRadius();
 
 		internal static int InternalGetBentNormalDenoiseRadius()
@@ -1020,7 +1020,7 @@ namespace Dravorix
 			return Render_getBentNormalDenoiseRadius();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setBentNormalFixOverlitAreas(bool areas);
 
 		internal static void InternalSetBentNormalFixOverlitAreas(bool areas)
@@ -1028,7 +1028,7 @@ namespace Dravorix
 			Render_setBentNormalFixOverlitAreas(areas);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static bool Render_isBentNormalFixOverlitAreas();
 
 		internal static bool InternalIsBentNormalFixOverlitAreas()
@@ -1036,7 +1036,7 @@ namespace Dravorix
 			return Render_isBentNormalFixOverlitAreas();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setBentNormalRayTracingThreshold(float threshold);
 
 		internal static void InternalSetBentNormalRayTracingThreshold(float threshold)
@@ -1044,7 +1044,7 @@ namespace Dravorix
 			Render_setBentNormalRayTracingThreshold(threshold);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static float Render_getBentNormalRayTracingThreshold();
 
 		internal static float InternalGetBentNormalRayTracingThreshold()
@@ -1052,7 +1052,7 @@ namespace Dravorix
 			return Render_getBentNormalRayTracingThreshold();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setBentNormalColorClampingIntensity(float intensity);
 
 		internal static void InternalSetBentNormalColorClampingIntensity(float intensity)
@@ -1060,7 +1060,7 @@ namespace Dravorix
 			Render_setBentNormalColorClampingIntensity(intensity);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static float Render_getBentNormalColorClampingIntensity();
 
 		internal static float InternalGetBentNormalColorClampingIntensity()
@@ -1068,7 +1068,7 @@ namespace Dravorix
 			return Render_getBentNormalColorClampingIntensity();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setBentNormalColorClampingVelocityThreshold(float threshold);
 
 		internal static void InternalSetBentNormalColorClampingVelocityThreshold(float threshold)
@@ -1076,7 +1076,7 @@ namespace Dravorix
 			Render_setBentNormalColorClampingVelocityThreshold(threshold);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static float Render_getBentNormalColorClampingVelocityThreshold();
 
 		internal static float InternalGetBentNormalColorClampingVelocityThreshold()
@@ -1084,7 +1084,7 @@ namespace Dravorix
 			return Render_getBentNormalColorClampingVelocityThreshold();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSR(bool ssr);
 
 		/// <summary>
@@ -1096,7 +1096,7 @@ namespace Dravorix
 			Render_setSSR(ssr);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static bool Render_isSSR();
 
 		internal static bool InternalIsSSR()
@@ -1104,7 +1104,7 @@ namespace Dravorix
 			return Render_isSSR();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSRPreset(int preset);
 
 		internal static void InternalSetSSRPreset(int preset)
@@ -1114,7 +1114,7 @@ namespace Dravorix
 			Render_setSSRPreset(preset);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static int Render_getSSRPreset();
 
 		internal static int InternalGetSSRPreset()
@@ -1122,7 +1122,7 @@ namespace Dravorix
 			return Render_getSSRPreset();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static int Render_getSSRPresetNumNames();
 		
 		internal static int InternalGetSSRPresetNumNames()
@@ -1130,10 +1130,10 @@ namespace Dravorix
 			return Render_getSSRPresetNumNames();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static string Render_getSSRPresetName(int num);
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSRIncreasedAccuracy(bool accuracy);
 
 		internal static void InternalSetSSRIncreasedAccuracy(bool accuracy)
@@ -1141,7 +1141,7 @@ namespace Dravorix
 			Render_setSSRIncreasedAccuracy(accuracy);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static bool Render_isSSRIncreasedAccuracy();
 
 		internal static bool InternalIsSSRIncreasedAccuracy()
@@ -1149,7 +1149,7 @@ namespace Dravorix
 			return Render_isSSRIncreasedAccuracy();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSRDenoise(bool denoise);
 
 		internal static void InternalSetSSRDenoise(bool denoise)
@@ -1157,7 +1157,7 @@ namespace Dravorix
 			Render_setSSRDenoise(denoise);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static bool Render_isSSRDenoise();
 
 		internal static bool InternalIsSSRDenoise()
@@ -1165,7 +1165,7 @@ namespace Dravorix
 			return Render_isSSRDenoise();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSRDenoiseQuality(int quality);
 
 		internal static void InternalSetSSRDenoiseQuality(int quality)
@@ -1173,7 +1173,7 @@ namespace Dravorix
 			Render_setSSRDenoiseQuality(quality);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static int Render_getSSRDenoiseQuality();
 
 		internal static int InternalGetSSRDenoiseQuality()
@@ -1181,7 +1181,7 @@ namespace Dravorix
 			return Render_getSSRDenoiseQuality();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSRDenoiseIntensity(float intensity);
 
 		internal static void InternalSetSSRDenoiseIntensity(float intensity)
@@ -1189,7 +1189,7 @@ namespace Dravorix
 			Render_setSSRDenoiseIntensity(intensity);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static float Render_getSSRDenoiseIntensity();
 
 		internal static float InternalGetSSRDenoiseIntensity()
@@ -1197,7 +1197,7 @@ namespace Dravorix
 			return Render_getSSRDenoiseIntensity();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSRDenoiseGaussianSigma(float sigma);
 
 		internal static void InternalSetSSRDenoiseGaussianSigma(float sigma)
@@ -1205,7 +1205,7 @@ namespace Dravorix
 			Render_setSSRDenoiseGaussianSigma(sigma);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static float Render_getSSRDenoiseGaussianSigma();
 
 		internal static float InternalGetSSRDenoiseGaussianSigma()
@@ -1213,7 +1213,7 @@ namespace Dravorix
 			return Render_getSSRDenoiseGaussianSigma();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSRDenoiseThreshold(float threshold);
 
 		internal static void InternalSetSSRDenoiseThreshold(float threshold)
@@ -1221,7 +1221,7 @@ namespace Dravorix
 			Render_setSSRDenoiseThreshold(threshold);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static float Render_getSSRDenoiseThreshold();
 
 		internal static float InternalGetSSRDenoiseThreshold()
@@ -1229,7 +1229,7 @@ namespace Dravorix
 			return Render_getSSRDenoiseThreshold();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSRDenoiseRadius(int radius);
 
 		internal static void InternalSetSSRDenoiseRadius(int radius)
@@ -1237,7 +1237,7 @@ namespace Dravorix
 			Render_setSSRDenoiseRadius(radius);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static int Render_getSSRDenoiseRadius();
 
 		internal static int InternalGetSSRDenoiseRadius()
@@ -1245,7 +1245,7 @@ namespace Dravorix
 			return Render_getSSRDenoiseRadius();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSRResolution(int resolution);
 
 		internal static void InternalSetSSRResolution(int resolution)
@@ -1253,7 +1253,7 @@ namespace Dravorix
 			Render_setSSRResolution(resolution);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static int Render_getSSRResolution();
 
 		internal static int InternalGetSSRResolution()
@@ -1261,7 +1261,7 @@ namespace Dravorix
 			return Render_getSSRResolution();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSRResolutionDepth(int depth);
 
 		internal static void InternalSetSSRResolutionDepth(int depth)
@@ -1269,7 +1269,7 @@ namespace Dravorix
 			Render_setSSRResolutionDepth(depth);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static int Render_getSSRResolutionDepth();
 
 		internal static int InternalGetSSRResolutionDepth()
@@ -1277,7 +1277,7 @@ namespace Dravorix
 			return Render_getSSRResolutionDepth();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSRResolutionColor(int color);
 
 		internal static void InternalSetSSRResolutionColor(int color)
@@ -1285,7 +1285,7 @@ namespace Dravorix
 			Render_setSSRResolutionColor(color);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static int Render_getSSRResolutionColor();
 
 		internal static int InternalGetSSRResolutionColor()
@@ -1293,7 +1293,7 @@ namespace Dravorix
 			return Render_getSSRResolutionColor();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSRAlphaAccumulationMode(int mode);
 
 		internal static void InternalSetSSRAlphaAccumulationMode(int mode)
@@ -1301,7 +1301,7 @@ namespace Dravorix
 			Render_setSSRAlphaAccumulationMode(mode);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static int Render_getSSRAlphaAccumulationMode();
 
 		internal static int InternalGetSSRAlphaAccumulationMode()
@@ -1309,7 +1309,7 @@ namespace Dravorix
 			return Render_getSSRAlphaAccumulationMode();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSRNumRays(int rays);
 
 		internal static void InternalSetSSRNumRays(int rays)
@@ -1317,7 +1317,7 @@ namespace Dravorix
 			Render_setSSRNumRays(rays);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static int Render_getSSRNumRays();
 
 		internal static int InternalGetSSRNumRays()
@@ -1325,7 +1325,7 @@ namespace Dravorix
 			return Render_getSSRNumRays();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSRNumSteps(int steps);
 
 		internal static void InternalSetSSRNumSteps(int steps)
@@ -1333,7 +1333,7 @@ namespace Dravorix
 			Render_setSSRNumSteps(steps);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static int Render_getSSRNumSteps();
 
 		internal static int InternalGetSSRNumSteps()
@@ -1341,7 +1341,7 @@ namespace Dravorix
 			return Render_getSSRNumSteps();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSRNonLinearStepSize(float size);
 
 		internal static void InternalSetSSRNonLinearStepSize(float size)
@@ -1349,7 +1349,7 @@ namespace Dravorix
 			Render_setSSRNonLinearStepSize(size);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static float Render_getSSRNonLinearStepSize();
 
 		internal static float InternalGetSSRNonLinearStepSize()
@@ -1357,7 +1357,7 @@ namespace Dravorix
 			return Render_getSSRNonLinearStepSize();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSRPerspectiveCompensation(float compensation);
 
 		internal static void InternalSetSSRPerspectiveCompensation(float compensation)
@@ -1365,7 +1365,7 @@ namespace Dravorix
 			Render_setSSRPerspectiveCompensation(compensation);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static float Render_getSSRPerspectiveCompensation();
 
 		internal static float InternalGetSSRPerspectiveCompensation()
@@ -1373,7 +1373,7 @@ namespace Dravorix
 			return Render_getSSRPerspectiveCompensation();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSRStepSize(float size);
 
 		internal static void InternalSetSSRStepSize(float size)
@@ -1381,7 +1381,7 @@ namespace Dravorix
 			Render_setSSRStepSize(size);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static float Render_getSSRStepSize();
 
 		internal static float InternalGetSSRStepSize()
@@ -1389,7 +1389,7 @@ namespace Dravorix
 			return Render_getSSRStepSize();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSRVisibilityRoughnessMin(float val);
 
 		internal static void InternalSetSSRVisibilityRoughnessMin(float val)
@@ -1397,7 +1397,7 @@ namespace Dravorix
 			Render_setSSRVisibilityRoughnessMin(val);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static float Render_getSSRVisibilityRoughnessMin();
 
 		internal static float InternalGetSSRVisibilityRoughnessMin()
@@ -1405,7 +1405,7 @@ namespace Dravorix
 			return Render_getSSRVisibilityRoughnessMin();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSRVisibilityRoughnessMax(float val);
 
 		internal static void InternalSetSSRVisibilityRoughnessMax(float val)
@@ -1413,7 +1413,7 @@ namespace Dravorix
 			Render_setSSRVisibilityRoughnessMax(val);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static float Render_getSSRVisibilityRoughnessMax();
 
 		internal static float InternalGetSSRVisibilityRoughnessMax()
@@ -1421,7 +1421,7 @@ namespace Dravorix
 			return Render_getSSRVisibilityRoughnessMax();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSRRoughnessMipOffset(float offset);
 
 		internal static void InternalSetSSRRoughnessMipOffset(float offset)
@@ -1429,7 +1429,7 @@ namespace Dravorix
 			Render_setSSRRoughnessMipOffset(offset);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static float Render_getSSRRoughnessMipOffset();
 
 		internal static float InternalGetSSRRoughnessMipOffset()
@@ -1437,7 +1437,7 @@ namespace Dravorix
 			return Render_getSSRRoughnessMipOffset();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSRThreshold(float threshold);
 
 		internal static void InternalSetSSRThreshold(float threshold)
@@ -1445,7 +1445,7 @@ namespace Dravorix
 			Render_setSSRThreshold(threshold);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static float Render_getSSRThreshold();
 
 		internal static float InternalGetSSRThreshold()
@@ -1453,7 +1453,7 @@ namespace Dravorix
 			return Render_getSSRThreshold();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSRThresholdOcclusion(float occlusion);
 
 		internal static void InternalSetSSRThresholdOcclusion(float occlusion)
@@ -1461,7 +1461,7 @@ namespace Dravorix
 			Render_setSSRThresholdOcclusion(occlusion);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static float Render_getSSRThresholdOcclusion();
 
 		internal static float InternalGetSSRThresholdOcclusion()
@@ -1469,7 +1469,7 @@ namespace Dravorix
 			return Render_getSSRThresholdOcclusion();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSRNormalBias(float bias);
 
 		internal static void InternalSetSSRNormalBias(float bias)
@@ -1477,7 +1477,7 @@ namespace Dravorix
 			Render_setSSRNormalBias(bias);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static float Render_getSSRNormalBias();
 
 		internal static float InternalGetSSRNormalBias()
@@ -1485,7 +1485,7 @@ namespace Dravorix
 			return Render_getSSRNormalBias();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSRViewBias(float bias);
 
 		internal static void InternalSetSSRViewBias(float bias)
@@ -1493,7 +1493,7 @@ namespace Dravorix
 			Render_setSSRViewBias(bias);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static float Render_getSSRViewBias();
 
 		internal static float InternalGetSSRViewBias()
@@ -1501,7 +1501,7 @@ namespace Dravorix
 			return Render_getSSRViewBias();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSRColorClampingIntensity(float intensity);
 
 		internal static void InternalSetSSRColorClampingIntensity(float intensity)
@@ -1509,7 +1509,7 @@ namespace Dravorix
 			Render_setSSRColorClampingIntensity(intensity);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static float Render_getSSRColorClampingIntensity();
 
 		internal static float InternalGetSSRColorClampingIntensity()
@@ -1517,7 +1517,7 @@ namespace Dravorix
 			return Render_getSSRColorClampingIntensity();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSRColorClampingVelocityThreshold(float threshold);
 
 		internal static void InternalSetSSRColorClampingVelocityThreshold(float threshold)
@@ -1525,7 +1525,7 @@ namespace Dravorix
 			Render_setSSRColorClampingVelocityThreshold(threshold);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static float Render_getSSRColorClampingVelocityThreshold();
 
 		internal static float InternalGetSSRColorClampingVelocityThreshold()
@@ -1533,7 +1533,7 @@ namespace Dravorix
 			return Render_getSSRColorClampingVelocityThreshold();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSRTonemappingGamma(float gamma);
 
 		internal static void InternalSetSSRTonemappingGamma(float gamma)
@@ -1541,7 +1541,7 @@ namespace Dravorix
 			Render_setSSRTonemappingGamma(gamma);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static float Render_getSSRTonemappingGamma();
 
 		internal static float InternalGetSSRTonemappingGamma()
@@ -1549,7 +1549,7 @@ namespace Dravorix
 			return Render_getSSRTonemappingGamma();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSSSS(bool sssss);
 
 		internal static void InternalSetSSSSS(bool sssss)
@@ -1559,7 +1559,7 @@ namespace Dravorix
 			Render_setSSSSS(sssss);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static bool Render_isSSSSS();
 
 		internal static bool InternalIsSSSSS()
@@ -1567,7 +1567,7 @@ namespace Dravorix
 			return Render_isSSSSS();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSSSSPreset(int preset);
 
 		internal static void InternalSetSSSSSPreset(int preset)
@@ -1575,7 +1575,7 @@ namespace Dravorix
 			Render_setSSSSSPreset(preset);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static int Render_getSSSSSPreset();
 
 		internal static int InternalGetSSSSSPreset()
@@ -1583,7 +1583,7 @@ namespace Dravorix
 			return Render_getSSSSSPreset();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static int Render_getSSSSSPresetNumNames();
 		
 		internal static int InternalGetSSSSSPresetNumNames()
@@ -1591,10 +1591,10 @@ namespace Dravorix
 			return Render_getSSSSSPresetNumNames();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static string Render_getSSSSSPresetName(int num);
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSSSSQuality(int quality);
 
 		internal static void InternalSetSSSSSQuality(int quality)
@@ -1602,7 +1602,7 @@ namespace Dravorix
 			Render_setSSSSSQuality(quality);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static int Render_getSSSSSQuality();
 
 		internal static int InternalGetSSSSSQuality()
@@ -1610,7 +1610,7 @@ namespace Dravorix
 			return Render_getSSSSSQuality();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSSSSResolution(int resolution);
 
 		internal static void InternalSetSSSSSResolution(int resolution)
@@ -1618,7 +1618,7 @@ namespace Dravorix
 			Render_setSSSSSResolution(resolution);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static int Render_getSSSSSResolution();
 
 		internal static int InternalGetSSSSSResolution()
@@ -1626,7 +1626,7 @@ namespace Dravorix
 			return Render_getSSSSSResolution();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSSSSRadius(float radius);
 
 		internal static void InternalSetSSSSSRadius(float radius)
@@ -1634,7 +1634,7 @@ namespace Dravorix
 			Render_setSSSSSRadius(radius);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static float Render_getSSSSSRadius();
 
 		internal static float InternalGetSSSSSRadius()
@@ -1642,7 +1642,7 @@ namespace Dravorix
 			return Render_getSSSSSRadius();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSSSSColor(in vec4 color);
 
 		internal static void InternalSetSSSSSColor(in vec4 color)
@@ -1652,7 +1652,7 @@ namespace Dravorix
 			Render_setSSSSSColor(in color);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_getSSSSSColor(out vec4 __ret);
 
 		internal static vec4 InternalGetSSSSSColor()
@@ -1664,7 +1664,7 @@ namespace Dravorix
 			return __out_ret;
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSSSSDiffuse(bool diffuse);
 
 		internal static void InternalSetSSSSSDiffuse(bool diffuse)
@@ -1672,7 +1672,7 @@ namespace Dravorix
 			Render_setSSSSSDiffuse(diffuse);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static bool Render_isSSSSSDiffuse();
 
 		internal static bool InternalIsSSSSSDiffuse()
@@ -1680,7 +1680,7 @@ namespace Dravorix
 			return Render_isSSSSSDiffuse();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSSSSAmbient(bool ambient);
 
 		internal static void InternalSetSSSSSAmbient(bool ambient)
@@ -1688,7 +1688,7 @@ namespace Dravorix
 			Render_setSSSSSAmbient(ambient);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static bool Render_isSSSSSAmbient();
 
 		internal static bool InternalIsSSSSSAmbient()
@@ -1696,7 +1696,7 @@ namespace Dravorix
 			return Render_isSSSSSAmbient();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSSSSMinThreshold(float threshold);
 
 		internal static void InternalSetSSSSSMinThreshold(float threshold)
@@ -1704,7 +1704,7 @@ namespace Dravorix
 			Render_setSSSSSMinThreshold(threshold);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static float Render_getSSSSSMinThreshold();
 
 		internal static float InternalGetSSSSSMinThreshold()
@@ -1712,7 +1712,7 @@ namespace Dravorix
 			return Render_getSSSSSMinThreshold();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSSSSMaxThreshold(float threshold);
 
 		internal static void InternalSetSSSSSMaxThreshold(float threshold)
@@ -1720,7 +1720,7 @@ namespace Dravorix
 			Render_setSSSSSMaxThreshold(threshold);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static float Render_getSSSSSMaxThreshold();
 
 		internal static float InternalGetSSSSSMaxThreshold()
@@ -1728,7 +1728,7 @@ namespace Dravorix
 			return Render_getSSSSSMaxThreshold();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSSSSNoiseStep(float step);
 
 		internal static void InternalSetSSSSSNoiseStep(float step)
@@ -1736,7 +1736,7 @@ namespace Dravorix
 			Render_setSSSSSNoiseStep(step);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static float Render_getSSSSSNoiseStep();
 
 		internal static float InternalGetSSSSSNoiseStep()
@@ -1744,7 +1744,7 @@ namespace Dravorix
 			return Render_getSSSSSNoiseStep();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSSSSNoiseRay(float ray);
 
 		internal static void InternalSetSSSSSNoiseRay(float ray)
@@ -1752,7 +1752,7 @@ namespace Dravorix
 			Render_setSSSSSNoiseRay(ray);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static float Render_getSSSSSNoiseRay();
 
 		internal static float InternalGetSSSSSNoiseRay()
@@ -1760,7 +1760,7 @@ namespace Dravorix
 			return Render_getSSSSSNoiseRay();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSSSSInterleaved(bool interleaved);
 
 		internal static void InternalSetSSSSSInterleaved(bool interleaved)
@@ -1768,7 +1768,7 @@ namespace Dravorix
 			Render_setSSSSSInterleaved(interleaved);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static bool Render_isSSSSSInterleaved();
 
 		internal static bool InternalIsSSSSSInterleaved()
@@ -1776,7 +1776,7 @@ namespace Dravorix
 			return Render_isSSSSSInterleaved();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSSSSInterleavedColorClamping(int clamping);
 
 		internal static void InternalSetSSSSSInterleavedColorClamping(int clamping)
@@ -1784,7 +1784,7 @@ namespace Dravorix
 			Render_setSSSSSInterleavedColorClamping(clamping);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static int Render_getSSSSSInterleavedColorClamping();
 
 		internal static int InternalGetSSSSSInterleavedColorClamping()
@@ -1792,7 +1792,7 @@ namespace Dravorix
 			return Render_getSSSSSInterleavedColorClamping();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSSSSInterleavedSamples(int samples);
 
 		internal static void InternalSetSSSSSInterleavedSamples(int samples)
@@ -1800,7 +1800,7 @@ namespace Dravorix
 			Render_setSSSSSInterleavedSamples(samples);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static int Render_getSSSSSInterleavedSamples();
 
 		internal static int InternalGetSSSSSInterleavedSamples()
@@ -1808,7 +1808,7 @@ namespace Dravorix
 			return Render_getSSSSSInterleavedSamples();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSSSSTAAFixFlicker(bool flicker);
 
 		internal static void InternalSetSSSSSTAAFixFlicker(bool flicker)
@@ -1816,7 +1816,7 @@ namespace Dravorix
 			Render_setSSSSSTAAFixFlicker(flicker);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static bool Render_isSSSSSTAAFixFlicker();
 
 		internal static bool InternalIsSSSSSTAAFixFlicker()
@@ -1824,7 +1824,7 @@ namespace Dravorix
 			return Render_isSSSSSTAAFixFlicker();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSSSSTAAAntialiasingInMotion(bool motion);
 
 		internal static void InternalSetSSSSSTAAAntialiasingInMotion(bool motion)
@@ -1832,7 +1832,7 @@ namespace Dravorix
 			Render_setSSSSSTAAAntialiasingInMotion(motion);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static bool Render_isSSSSSTAAAntialiasingInMotion();
 
 		internal static bool InternalIsSSSSSTAAAntialiasingInMotion()
@@ -1840,7 +1840,7 @@ namespace Dravorix
 			return Render_isSSSSSTAAAntialiasingInMotion();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSSSSTAAFramesByColor(bool color);
 
 		internal static void InternalSetSSSSSTAAFramesByColor(bool color)
@@ -1848,7 +1848,7 @@ namespace Dravorix
 			Render_setSSSSSTAAFramesByColor(color);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static bool Render_isSSSSSTAAFramesByColor();
 
 		internal static bool InternalIsSSSSSTAAFramesByColor()
@@ -1856,7 +1856,7 @@ namespace Dravorix
 			return Render_isSSSSSTAAFramesByColor();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSSSSTAAFramesByVelocity(bool velocity);
 
 		internal static void InternalSetSSSSSTAAFramesByVelocity(bool velocity)
@@ -1864,7 +1864,7 @@ namespace Dravorix
 			Render_setSSSSSTAAFramesByVelocity(velocity);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static bool Render_isSSSSSTAAFramesByVelocity();
 
 		internal static bool InternalIsSSSSSTAAFramesByVelocity()
@@ -1872,7 +1872,7 @@ namespace Dravorix
 			return Render_isSSSSSTAAFramesByVelocity();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSSSSTAAPreserveDetails(float details);
 
 		internal static void InternalSetSSSSSTAAPreserveDetails(float details)
@@ -1880,7 +1880,7 @@ namespace Dravorix
 			Render_setSSSSSTAAPreserveDetails(details);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static float Render_getSSSSSTAAPreserveDetails();
 
 		internal static float InternalGetSSSSSTAAPreserveDetails()
@@ -1888,7 +1888,7 @@ namespace Dravorix
 			return Render_getSSSSSTAAPreserveDetails();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSSSSTAAFrameCount(float count);
 
 		internal static void InternalSetSSSSSTAAFrameCount(float count)
@@ -1896,7 +1896,7 @@ namespace Dravorix
 			Render_setSSSSSTAAFrameCount(count);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static float Render_getSSSSSTAAFrameCount();
 
 		internal static float InternalGetSSSSSTAAFrameCount()
@@ -1904,7 +1904,7 @@ namespace Dravorix
 			return Render_getSSSSSTAAFrameCount();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSSSSTAAFramesVelocityThreshold(float threshold);
 
 		internal static void InternalSetSSSSSTAAFramesVelocityThreshold(float threshold)
@@ -1912,7 +1912,7 @@ namespace Dravorix
 			Render_setSSSSSTAAFramesVelocityThreshold(threshold);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static float Render_getSSSSSTAAFramesVelocityThreshold();
 
 		internal static float InternalGetSSSSSTAAFramesVelocityThreshold()
@@ -1920,7 +1920,7 @@ namespace Dravorix
 			return Render_getSSSSSTAAFramesVelocityThreshold();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSSSSTAAMaxFramesByVelocity(float velocity);
 
 		internal static void InternalSetSSSSSTAAMaxFramesByVelocity(float velocity)
@@ -1928,7 +1928,7 @@ namespace Dravorix
 			Render_setSSSSSTAAMaxFramesByVelocity(velocity);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static float Render_getSSSSSTAAMaxFramesByVelocity();
 
 		internal static float InternalGetSSSSSTAAMaxFramesByVelocity()
@@ -1936,7 +1936,7 @@ namespace Dravorix
 			return Render_getSSSSSTAAMaxFramesByVelocity();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSSSSTAAMinFramesByVelocity(float velocity);
 
 		internal static void InternalSetSSSSSTAAMinFramesByVelocity(float velocity)
@@ -1944,7 +1944,7 @@ namespace Dravorix
 			Render_setSSSSSTAAMinFramesByVelocity(velocity);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static float Render_getSSSSSTAAMinFramesByVelocity();
 
 		internal static float InternalGetSSSSSTAAMinFramesByVelocity()
@@ -1952,7 +1952,7 @@ namespace Dravorix
 			return Render_getSSSSSTAAMinFramesByVelocity();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSSSSTAAPixelOffset(float offset);
 
 		internal static void InternalSetSSSSSTAAPixelOffset(float offset)
@@ -1960,7 +1960,7 @@ namespace Dravorix
 			Render_setSSSSSTAAPixelOffset(offset);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static float Render_getSSSSSTAAPixelOffset();
 
 		internal static float InternalGetSSSSSTAAPixelOffset()
@@ -1968,7 +1968,7 @@ namespace Dravorix
 			return Render_getSSSSSTAAPixelOffset();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSSSSTAACatmullResampling(bool resampling);
 
 		internal static void InternalSetSSSSSTAACatmullResampling(bool resampling)
@@ -1976,7 +1976,7 @@ namespace Dravorix
 			Render_setSSSSSTAACatmullResampling(resampling);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static bool Render_isSSSSSTAACatmullResampling();
 
 		internal static bool InternalIsSSSSSTAACatmullResampling()
@@ -1984,7 +1984,7 @@ namespace Dravorix
 			return Render_isSSSSSTAACatmullResampling();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setSSSSSTAASamples(int samples);
 
 		internal static void InternalSetSSSSSTAASamples(int samples)
@@ -1992,7 +1992,7 @@ namespace Dravorix
 			Render_setSSSSSTAASamples(samples);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static int Render_getSSSSSTAASamples();
 
 		internal static int InternalGetSSSSSTAASamples()
@@ -2000,7 +2000,7 @@ namespace Dravorix
 			return Render_getSSSSSTAASamples();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setTranslucentColor(in vec4 color);
 
 		internal static void InternalSetTranslucentColor(in vec4 color)
@@ -2010,7 +2010,7 @@ namespace Dravorix
 			Render_setTranslucentColor(in color);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_getTranslucentColor(out vec4 __ret);
 
 		internal static vec4 InternalGetTranslucentColor()
@@ -2022,7 +2022,7 @@ namespace Dravorix
 			return __out_ret;
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setCameraEffectsThreshold(float threshold);
 
 		internal static void InternalSetCameraEffectsThreshold(float threshold)
@@ -2030,7 +2030,7 @@ namespace Dravorix
 			Render_setCameraEffectsThreshold(threshold);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static float Render_getCameraEffectsThreshold();
 
 		internal static float InternalGetCameraEffectsThreshold()
@@ -2038,7 +2038,7 @@ namespace Dravorix
 			return Render_getCameraEffectsThreshold();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setCameraEffectsTemporalFiltering(bool filtering);
 
 		internal static void InternalSetCameraEffectsTemporalFiltering(bool filtering)
@@ -2046,7 +2046,7 @@ namespace Dravorix
 			Render_setCameraEffectsTemporalFiltering(filtering);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static bool Render_isCameraEffectsTemporalFiltering();
 
 		internal static bool InternalIsCameraEffectsTemporalFiltering()
@@ -2054,7 +2054,7 @@ namespace Dravorix
 			return Render_isCameraEffectsTemporalFiltering();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setCameraEffectsTemporalFilteringColorClampingIntensity(float intensity);
 
 		internal static void InternalSetCameraEffectsTemporalFilteringColorClampingIntensity(float intensity)
@@ -2062,7 +2062,7 @@ namespace Dravorix
 			Render_setCameraEffectsTemporalFilteringColorClampingIntensity(intensity);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static float Render_getCameraEffectsTemporalFilteringColorClampingIntensity();
 
 		internal static float InternalGetCameraEffectsTemporalFilteringColorClampingIntensity()
@@ -2070,7 +2070,7 @@ namespace Dravorix
 			return Render_getCameraEffectsTemporalFilteringColorClampingIntensity();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setCameraEffectsTemporalFilteringMinVelocityClamping(float clamping);
 
 		internal static void InternalSetCameraEffectsTemporalFilteringMinVelocityClamping(float clamping)
@@ -2078,7 +2078,7 @@ namespace Dravorix
 			Render_setCameraEffectsTemporalFilteringMinVelocityClamping(clamping);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static float Render_getCameraEffectsTemporalFilteringMinVelocityClamping();
 
 		internal static float InternalGetCameraEffectsTemporalFilteringMinVelocityClamping()
@@ -2086,7 +2086,7 @@ namespace Dravorix
 			return Render_getCameraEffectsTemporalFilteringMinVelocityClamping();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setCameraEffectsTemporalFilteringMaxVelocityClamping(float clamping);
 
 		internal static void InternalSetCameraEffectsTemporalFilteringMaxVelocityClamping(float clamping)
@@ -2094,7 +2094,7 @@ namespace Dravorix
 			Render_setCameraEffectsTemporalFilteringMaxVelocityClamping(clamping);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static float Render_getCameraEffectsTemporalFilteringMaxVelocityClamping();
 
 		internal static float InternalGetCameraEffectsTemporalFilteringMaxVelocityClamping()
@@ -2102,7 +2102,7 @@ namespace Dravorix
 			return Render_getCameraEffectsTemporalFilteringMaxVelocityClamping();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setDirtScale(float scale);
 
 		internal static void InternalSetDirtScale(float scale)
@@ -2110,7 +2110,7 @@ namespace Dravorix
 			Render_setDirtScale(scale);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static float Render_getDirtScale();
 
 		internal static float InternalGetDirtScale()
@@ -2118,7 +2118,7 @@ namespace Dravorix
 			return Render_getDirtScale();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setDirtTextureName(string name);
 
 		internal static void InternalSetDirtTextureName(string name)
@@ -2127,7 +2127,7 @@ namespace Dravorix
 			Render_setDirtTextureName(name);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static string Render_getDirtTextureName();
 
 		internal static string InternalGetDirtTextureName()
@@ -2135,7 +2135,7 @@ namespace Dravorix
 			return Render_getDirtTextureName();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setCameraMode(int mode);
 
 		internal static void InternalSetCameraMode(int mode)
@@ -2143,7 +2143,7 @@ namespace Dravorix
 			Render_setCameraMode(mode);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static int Render_getCameraMode();
 
 		internal static int InternalGetCameraMode()
@@ -2151,7 +2151,7 @@ namespace Dravorix
 			return Render_getCameraMode();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setISO(float iso);
 
 		internal static void InternalSetISO(float iso)
@@ -2159,7 +2159,7 @@ namespace Dravorix
 			Render_setISO(iso);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static float Render_getISO();
 
 		internal static float InternalGetISO()
@@ -2167,7 +2167,7 @@ namespace Dravorix
 			return Render_getISO();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static void Render_setShutterSpeed(float speed);
 
 		internal static void InternalSetShutterSpeed(float speed)
@@ -2175,7 +2175,7 @@ namespace Dravorix
 			Render_setShutterSpeed(speed);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		extern static float Render_getShutterSpeed();
 
 		internal static float InternalGetShutterSpeed()

@@ -1,7 +1,367 @@
+using System.Runtime.InteropServices;
 #pragma warning disable 1591
 
 namespace Dravorix {
 	public partial class Render {
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setFStop(float fstop);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getFStop();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setExposureMode(int mode);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getExposureMode();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setExposure(float exposure);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getExposure();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setExposureAdaptation(float adaptation);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getExposureAdaptation();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setExposureMinLuminance(float luminance);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getExposureMinLuminance();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setExposureMaxLuminance(float luminance);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getExposureMaxLuminance();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setWhiteBalance(bool balance);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isWhiteBalance();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setWhiteBalanceIntensity(float intensity);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getWhiteBalanceIntensity();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setWhiteBalanceAdaptationTime(float time);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getWhiteBalanceAdaptationTime();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setMotionBlur(bool blur);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isMotionBlur();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setMotionBlurPreset(int preset);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getMotionBlurPreset();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getMotionBlurPresetNumNames();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static string Render_getMotionBlurPresetName(int num);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setMotionBlurCameraVelocity(bool velocity);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isMotionBlurCameraVelocity();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setMotionBlurVelocityScale(float scale);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getMotionBlurVelocityScale();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setMotionBlurMaxVelocity(float velocity);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getMotionBlurMaxVelocity();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setMotionBlurNoiseIntensity(float intensity);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getMotionBlurNoiseIntensity();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setMotionBlurNumSteps(int steps);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getMotionBlurNumSteps();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setMotionBlurVelocityBlurSamples(int samples);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getMotionBlurVelocityBlurSamples();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setMotionBlurVelocityBlurRadius(float radius);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getMotionBlurVelocityBlurRadius();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setMotionBlurDepthThresholdNear(float val);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getMotionBlurDepthThresholdNear();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setMotionBlurDepthThresholdFar(float val);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getMotionBlurDepthThresholdFar();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setDOF(bool dof);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isDOF();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setDOFPreset(int preset);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getDOFPreset();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getDOFPresetNumNames();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static string Render_getDOFPresetName(int num);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setDOFIncreasedAccuracy(bool accuracy);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isDOFIncreasedAccuracy();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setDOFFocusImprovement(bool improvement);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isDOFFocusImprovement();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setDOFQuality(int quality);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getDOFQuality();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setDOFResolution(int resolution);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getDOFResolution();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setDOFBokehMode(int mode);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getDOFBokehMode();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setDOFFocalDistance(float distance);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getDOFFocalDistance();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setDOFChromaticAberration(float aberration);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getDOFChromaticAberration();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setDOFBlur(float blur);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getDOFBlur();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setDOFFarDistance(float distance);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getDOFFarDistance();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setDOFFarFocalOffset(float offset);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getDOFFarFocalOffset();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setDOFNearDistance(float distance);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getDOFNearDistance();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setDOFNearFocalOffset(float offset);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getDOFNearFocalOffset();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setBloom(bool bloom);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isBloom();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setBloomResolution(int resolution);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getBloomResolution();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setBloomPasses(int passes);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getBloomPasses();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setBloomScale(float scale);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getBloomScale();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setBloomPower(float power);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getBloomPower();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setTonemapper(bool tonemapper);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isTonemapper();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setTonemapperMode(TONEMAPPER mode);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static TONEMAPPER Render_getTonemapperMode();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setFilmicShoulderScale(float scale);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getFilmicShoulderScale();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setFilmicLinearScale(float scale);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getFilmicLinearScale();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setFilmicLinearAngle(float angle);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getFilmicLinearAngle();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setFilmicToeScale(float scale);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getFilmicToeScale();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setFilmicToeNumerator(float numerator);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getFilmicToeNumerator();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setFilmicToeDenominator(float denominator);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getFilmicToeDenominator();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setFilmicWhiteLevel(float level);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getFilmicWhiteLevel();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setFilmicSaturationRecovery(float recovery);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getFilmicSaturationRecovery();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setReinhardContribution(float contribution);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getReinhardContribution();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setReinhardLumaBasedContribution(float contribution);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getReinhardLumaBasedContribution();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setACESWithReinhardMix(float mix);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getACESWithReinhardMix();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setACESWhiteClip(float clip);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getACESWhiteClip();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setACESToe(float toe);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getACESToe();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setACESShoulderAngle(float angle);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getACESShoulderAngle();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setACESShoulderStrength(float strength);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getACESShoulderStrength();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setACESShoulderLength(float length);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getACESShoulderLength();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setACESWithReinhardWhiteClip(float clip);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getACESWithReinhardWhiteClip();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setACESWithReinhardToe(float toe);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getACESWithReinhardToe();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setACESWithReinhardShoulderAngle(float angle);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getACESWithReinhardShoulderAngle();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setACESWithReinhardShoulderStrength(float strength);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getACESWithReinhardShoulderStrength();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setACESWithReinhardShoulderLength(float length);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getACESWithReinhardShoulderLength();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setChromaticAberration(bool aberration);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isChromaticAberration();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setChromaticAberrationIntensity(float intensity);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getChromaticAberrationIntensity();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setChromaticAberrationNoiseIntensity(float intensity);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getChromaticAberrationNoiseIntensity();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setChromaticAberrationSamples(int samples);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getChromaticAberrationSamples();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setNoise(bool noise);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isNoise();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setNoiseIntensity(float intensity);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getNoiseIntensity();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setVignetteMask(bool mask);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isVignetteMask();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setVignetteMaskIntensity(float intensity);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getVignetteMaskIntensity();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setVignetteMaskPower(float power);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getVignetteMaskPower();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setVignetteMaskTexturePath(string path);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static string Render_getVignetteMaskTexturePath();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setCross(bool cross);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isCross();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setCrossShafts(int shafts);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getCrossShafts();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setCrossLength(float length);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getCrossLength();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setCrossScale(float scale);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getCrossScale();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setCrossAngle(float angle);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getCrossAngle();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setCrossThreshold(float threshold);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getCrossThreshold();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setCrossColor(in vec4 color);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_getCrossColor(out vec4 __ret);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLens(bool lens);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isLens();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLensScale(float scale);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getLensScale();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLensLength(float length);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getLensLength();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLensRadius(float radius);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getLensRadius();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLensThreshold(float threshold);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getLensThreshold();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLensColor(in vec4 color);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_getLensColor(out vec4 __ret);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLensDispersion(in vec3 dispersion);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_getLensDispersion(out vec3 __ret);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setWireframeColor(in vec4 color);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_getWireframeColor(out vec4 __ret);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setBackgroundColor(in vec4 color);
+
 
 
 		// shutter speed

@@ -1,7 +1,313 @@
+using System;
+using System.Runtime.InteropServices;
+
 namespace Dravorix
 {
 	public partial class Render
 	{
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_getBackgroundColor(out vec4 __ret);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setFadeColor(in vec4 color);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_getFadeColor(out vec4 __ret);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setWireframeAntialiasing(bool antialiasing);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isWireframeAntialiasing();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setFfpAntialiasingLines(bool lines);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isFfpAntialiasingLines();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setColorCorrectionBrightness(float brightness);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getColorCorrectionBrightness();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setColorCorrectionContrast(float contrast);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getColorCorrectionContrast();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setColorCorrectionGamma(float gamma);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getColorCorrectionGamma();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setColorCorrectionWhite(in vec4 white);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_getColorCorrectionWhite(out vec4 __ret);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_setColorCorrectionLUTImage(HandleRef image);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getColorCorrectionLUTImage(HandleRef image);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setColorCorrectionLUTPath(string path);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static string Render_getColorCorrectionLUTPath();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setColorCorrectionPreserveSaturation(bool saturation);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isColorCorrectionPreserveSaturation();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setColorCorrectionByCurves(bool curves);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isColorCorrectionByCurves();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setColorCorrectionSaturationPerColor(bool color);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isColorCorrectionSaturationPerColor();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setColorCorrectionHuePerColor(bool color);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isColorCorrectionHuePerColor();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_resetColorCorrectionRamp();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_resetColorCorrectionSaturationRamp();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setColorCorrectionSaturationIndex(int index, float val);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getColorCorrectionSaturationIndex(int index);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setColorCorrectionHueShiftIndex(int index, float val);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getColorCorrectionHueShiftIndex(int index);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setColorCorrectionSaturation(in Palette saturation);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_getColorCorrectionSaturation(out Palette __ret);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setColorCorrectionHueShift(in Palette shift);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_getColorCorrectionHueShift(out Palette __ret);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setEnvironment(bool environment);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isEnvironment();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setEnvironmentHemisphere(bool hemisphere);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isEnvironmentHemisphere();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setEnvironmentHazeMode(int mode);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getEnvironmentHazeMode();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setEnvironmentHazeGradient(int gradient);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getEnvironmentHazeGradient();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setEnvironmentHazeScreenSpaceGlobalIllumination(bool illumination);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isEnvironmentHazeScreenSpaceGlobalIllumination();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setEnvironmentHazeTemporalFilter(bool filter);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isEnvironmentHazeTemporalFilter();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setEnvironmentHazeColorizationThreshold(float threshold);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getEnvironmentHazeColorizationThreshold();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setEnvironmentHazeColorizationIntensity(float intensity);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getEnvironmentHazeColorizationIntensity();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setEnvironmentCubemapBlendMode(int mode);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getEnvironmentCubemapBlendMode();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setEnvironmentCorrectRoughness(Render.CORRECT_ROUGHNESS roughness);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static Render.CORRECT_ROUGHNESS Render_getEnvironmentCorrectRoughness();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setScreenSpaceShadowShaftsMode(int mode);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getScreenSpaceShadowShaftsMode();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setScreenSpaceShadowShaftsResolution(int resolution);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getScreenSpaceShadowShaftsResolution();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setScreenSpaceShadowShaftsQuality(int quality);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getScreenSpaceShadowShaftsQuality();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setScreenSpaceShadowShaftsLength(float length);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getScreenSpaceShadowShaftsLength();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_getEnvironmentHazeColor(out vec4 __ret);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getEnvironmentHazeMaxDistance();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getEnvironmentHazeDensity();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getEnvironmentHazePhysicalStartHeight();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getEnvironmentHazePhysicalHalfVisibilityDistance();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getEnvironmentHazePhysicalHalfFalloffHeight();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getEnvironmentHazePhysicalAmbientLightIntensity();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getEnvironmentHazePhysicalAmbientColorSaturation();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getEnvironmentHazePhysicalSunLightIntensity();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getEnvironmentHazePhysicalSunColorSaturation();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getEnvironmentHazeScatteringMieIntensity();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getEnvironmentHazeScatteringMieFrontSideIntensity();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getEnvironmentHazeScatteringMieFresnelPower();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getEnvironmentAmbientIntensity();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getEnvironmentReflectionIntensity();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getEnvironmentSkyIntensity();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setSkyRotation(in quat rotation);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_getSkyRotation(out quat __ret);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setOcclusionQueries(bool queries);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isOcclusionQueries();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setOcclusionQueriesNumFrames(int frames);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getOcclusionQueriesNumFrames();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setOccluders(bool occluders);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isOccluders();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setOccludersResolution(in vec2 resolution);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_getOccludersResolution(out vec2 __ret);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setOccludersShadows(bool shadows);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isOccludersShadows();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setOccludersShadowsResolution(in vec2 resolution);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_getOccludersShadowsResolution(out vec2 __ret);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLightsEnabled(bool enabled);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isLightsEnabled();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLightsMaxPerBatch(int batch);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getLightsMaxPerBatch();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLightsTileGridSize(int size);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getLightsTileGridSize();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLightsInterleaved(bool interleaved);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isLightsInterleaved();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLightsInterleavedCatmullResampling(bool resampling);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isLightsInterleavedCatmullResampling();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLightsInterleavedColorClamping(int clamping);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getLightsInterleavedColorClamping();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLightsInterleavedSamples(int samples);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getLightsInterleavedSamples();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLightsForwardPerObjectWorld(int world);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getLightsForwardPerObjectWorld();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLightsForwardPerObjectOmni(int omni);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getLightsForwardPerObjectOmni();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLightsForwardPerObjectProj(int proj);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getLightsForwardPerObjectProj();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLightsForwardPerObjectEnv(int env);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getLightsForwardPerObjectEnv();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLightsForwardPerObjectPlanar(int planar);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getLightsForwardPerObjectPlanar();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLightsForwardPerObjectVoxel(int voxel);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getLightsForwardPerObjectVoxel();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLightsLensFlares(bool flares);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isLightsLensFlares();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLightmapColor(in vec4 color);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_getLightmapColor(out vec4 __ret);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setShadows(bool shadows);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isShadows();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setShadowsTranslucentDepth(float depth);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getShadowsTranslucentDepth();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setShadowsWorldLerpCascades(bool cascades);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isShadowsWorldLerpCascades();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setShadowsWorldCascadesCullingClusters(bool clusters);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isShadowsWorldCascadesCullingClusters();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setShadowsAlphaTest(bool test);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isShadowsAlphaTest();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setShadowsScreenSpace(bool space);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isShadowsScreenSpace();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setShadowsPenumbraMode(int mode);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getShadowsPenumbraMode();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setShadowsPenumbraNoise(bool noise);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isShadowsPenumbraNoise();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setShadowsFilterMode(int mode);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getShadowsFilterMode();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setShadowsFilterNoise(bool noise);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isShadowsFilterNoise();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setScreenPrecision(bool precision);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isScreenPrecision();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setSSBevel(bool bevel);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isSSBevel();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setSSBevelVertexNormal(int normal);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getSSBevelVertexNormal();
+
 		/// <summary>
 		/// Reads the background color from the native engine on every call. Nothing is cached on
 		/// the managed side, so the value always reflects the engine's current state.
@@ -271,6 +577,15 @@ namespace Dravorix
 		{
 			get => InternalIsColorCorrectionHuePerColor();
 			set => InternalSetColorCorrectionHuePerColor(value);
+		}
+
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static IntPtr Render_getColorCorrectionRamp();
+
+		internal static TextureRamp InternalGetColorCorrectionRamp()
+		{
+			IntPtr ptr = Render_getColorCorrectionRamp();
+			return ptr == IntPtr.Zero ? null : new TextureRamp(ptr);
 		}
 
 		/// <summary>

@@ -1,5 +1,272 @@
+using System.Runtime.InteropServices;
+
 namespace Dravorix {
 	public partial class Render {
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setSSBevelQuality(int quality);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getSSBevelQuality();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setSSBevelNoise(bool noise);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isSSBevelNoise();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setSSBevelRadius(float radius);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getSSBevelRadius();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setSSDirt(bool dirt);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isSSDirt();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setSSDirtQuality(int quality);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getSSDirtQuality();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setSSDirtResolution(int resolution);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getSSDirtResolution();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setSSDirtIntensity(float intensity);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getSSDirtIntensity();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setSSDirtRadius(float radius);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getSSDirtRadius();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setSSDirtThreshold(float threshold);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getSSDirtThreshold();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setSSDirtAngleBias(float bias);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getSSDirtAngleBias();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setSSDirtPerspective(float perspective);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getSSDirtPerspective();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setSSDirtIncreaseAccuracy(bool accuracy);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isSSDirtIncreaseAccuracy();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setSSDirtCavityAlbedoTextureName(string name);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static string Render_getSSDirtCavityAlbedoTextureName();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setSSDirtCavityShadingTextureName(string name);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static string Render_getSSDirtCavityShadingTextureName();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setSSDirtConvexityAlbedoTextureName(string name);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static string Render_getSSDirtConvexityAlbedoTextureName();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setSSDirtConvexityShadingTextureName(string name);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static string Render_getSSDirtConvexityShadingTextureName();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setSSDirtCavityTextureSize(float size);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getSSDirtCavityTextureSize();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setSSDirtCavityColor(in vec4 color);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_getSSDirtCavityColor(out vec4 __ret);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setSSDirtCavityExponent(float exponent);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getSSDirtCavityExponent();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setSSDirtCavityMetalness(float metalness);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getSSDirtCavityMetalness();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setSSDirtCavityMetalnessVisibility(float visibility);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getSSDirtCavityMetalnessVisibility();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setSSDirtConvexityTextureSize(float size);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getSSDirtConvexityTextureSize();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setSSDirtConvexityColor(in vec4 color);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_getSSDirtConvexityColor(out vec4 __ret);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setSSDirtConvexityExponent(float exponent);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getSSDirtConvexityExponent();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setSSDirtConvexityMetalness(float metalness);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getSSDirtConvexityMetalness();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setSSDirtConvexityMetalnessVisibility(float visibility);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getSSDirtConvexityMetalnessVisibility();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLandscapeTerrainGeometryPreset(int preset);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getLandscapeTerrainGeometryPreset();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getLandscapeTerrainGeometryPresetNumNames();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static string Render_getLandscapeTerrainGeometryPresetName(int num);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLandscapeTerrainStreamingPreset(int preset);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getLandscapeTerrainStreamingPreset();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getLandscapeTerrainStreamingPresetNumNames();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static string Render_getLandscapeTerrainStreamingPresetName(int num);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLandscapeTerrainVisibleDistance(float distance);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getLandscapeTerrainVisibleDistance();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLandscapeTerrainTexelSize(float size);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getLandscapeTerrainTexelSize();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLandscapeTerrainVTMemorySize(float size);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getLandscapeTerrainVTMemorySize();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLandscapeTerrainVTTargetResolution(in vec2 resolution);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_getLandscapeTerrainVTTargetResolution(out vec2 __ret);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLandscapeTerrainVTDetailLevelByAngle(float angle);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getLandscapeTerrainVTDetailLevelByAngle();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLandscapeTerrainVTFiltering(int filtering);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getLandscapeTerrainVTFiltering();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLandscapeTerrainVTTilesUpdatePerFrame(int frame);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getLandscapeTerrainVTTilesUpdatePerFrame();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLandscapeTerrainVTTilesLoadPerFrame(int frame);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getLandscapeTerrainVTTilesLoadPerFrame();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLandscapeTerrainVTTilesReloadPerFrame(int frame);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getLandscapeTerrainVTTilesReloadPerFrame();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLandscapeTerrainVTSamplerFeedbackScreenResolution(int resolution);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getLandscapeTerrainVTSamplerFeedbackScreenResolution();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLandscapeTerrainVTSamplerFeedbackBufferResolution(in vec2 resolution);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_getLandscapeTerrainVTSamplerFeedbackBufferResolution(out vec2 __ret);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLandscapeTerrainVTHashSize(int size);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getLandscapeTerrainVTHashSize();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLandscapeTerrainVTHashSizeNumberMistakes(int mistakes);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getLandscapeTerrainVTHashSizeNumberMistakes();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLandscapeTerrainStreamingThreads(int threads);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getLandscapeTerrainStreamingThreads();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLandscapeTerrainStreamingPerLods(bool lods);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isLandscapeTerrainStreamingPerLods();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLandscapeTerrainDetailResolutionAlbedo(int albedo);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getLandscapeTerrainDetailResolutionAlbedo();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLandscapeTerrainDetailResolutionHeight(int height);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getLandscapeTerrainDetailResolutionHeight();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLandscapeTerrainDetailResolutionAdditionalMask(int mask);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getLandscapeTerrainDetailResolutionAdditionalMask();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLandscapeTerrainDetailCompression(int compression);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getLandscapeTerrainDetailCompression();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLandscapeTerrainGeometryHoles(bool holes);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isLandscapeTerrainGeometryHoles();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLandscapeTerrainGeometryPolygonSize(float size);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getLandscapeTerrainGeometryPolygonSize();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLandscapeTerrainGeometryProgression(float progression);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getLandscapeTerrainGeometryProgression();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLandscapeTerrainGeometrySubpixelReduction(float reduction);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getLandscapeTerrainGeometrySubpixelReduction();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLandscapeTerrainGeometryDetailMaxHeight(float height);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getLandscapeTerrainGeometryDetailMaxHeight();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLandscapeTerrainCullingFrustumAggressive(bool aggressive);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isLandscapeTerrainCullingFrustumAggressive();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLandscapeTerrainCullingObliqueFrustum(float frustum);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getLandscapeTerrainCullingObliqueFrustum();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLandscapeTerrainCullingByDepth(bool depth);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isLandscapeTerrainCullingByDepth();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLandscapeTerrainCullingDepthResolution(int resolution);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getLandscapeTerrainCullingDepthResolution();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLandscapeTerrainCullingPatchResolutionGPU(int landscapeterraincullingpatchresolutiongpu);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getLandscapeTerrainCullingPatchResolutionGPU();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLandscapeTerrainCullingPatchResolutionCPU(int landscapeterraincullingpatchresolutioncpu);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getLandscapeTerrainCullingPatchResolutionCPU();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLandscapeTerrainCullingPatchBatching(int batching);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getLandscapeTerrainCullingPatchBatching();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLandscapeTerrainCullingPaddingTriangles(float triangles);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getLandscapeTerrainCullingPaddingTriangles();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLandscapeTerrainCullingPaddingPatchGPU(float landscapeterraincullingpaddingpatchgpu);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getLandscapeTerrainCullingPaddingPatchGPU();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLandscapeTerrainCullingPaddingPatchCPU(float landscapeterraincullingpaddingpatchcpu);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getLandscapeTerrainCullingPaddingPatchCPU();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLandscapeTerrainCullingMap(float map);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getLandscapeTerrainCullingMap();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLandscapeTerrainMaskDithering(float dithering);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getLandscapeTerrainMaskDithering();
+
 		/// <summary>
 		/// Vertex normal presence for SSBevel effect.
 		/// </summary>

@@ -1,5 +1,328 @@
+using System.Runtime.InteropServices;
+
 namespace Dravorix {
 	public partial class Render {
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLandscapeCacheCPUSize(int size);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getLandscapeCacheCPUSize();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLandscapeCacheGPUSize(int size);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getLandscapeCacheGPUSize();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLandscapeCacheGPULifeTime(int time);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getLandscapeCacheGPULifeTime();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setLandscapeOperationsPerFrame(int frame);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getLandscapeOperationsPerFrame();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setTerrainGlobalTriplanar(bool triplanar);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isTerrainGlobalTriplanar();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setTerrainGlobalDisplacement(bool displacement);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isTerrainGlobalDisplacement();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setTerrainGlobalDisplacementNormal(bool normal);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isTerrainGlobalDisplacementNormal();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setTerrainGlobalAnisotropy(int anisotropy);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getTerrainGlobalAnisotropy();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setTerrainGlobalHoles(bool holes);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isTerrainGlobalHoles();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setWaterGeometryPreset(int preset);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getWaterGeometryPreset();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getWaterGeometryPresetNumNames();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static string Render_getWaterGeometryPresetName(int num);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setWaterVisibleDistance(float distance);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getWaterVisibleDistance();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setWaterGeometryPolygonSize(float size);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getWaterGeometryPolygonSize();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setWaterGeometryProgression(float progression);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getWaterGeometryProgression();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setWaterGeometryFadeLods(float lods);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getWaterGeometryFadeLods();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setWaterGeometrySubpixelReduction(float reduction);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getWaterGeometrySubpixelReduction();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setWaterCullingAggressive(bool aggressive);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isWaterCullingAggressive();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setWaterCullingFrustumPadding(float padding);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getWaterCullingFrustumPadding();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setWaterCullingObliqueFrustum(float frustum);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getWaterCullingObliqueFrustum();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setWaterEnabled(bool enabled);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isWaterEnabled();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setWaterSSR(bool waterssr);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isWaterSSR();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setWaterSSRIncreasedAccuracy(bool accuracy);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isWaterSSRIncreasedAccuracy();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setWaterShorelineWetness(bool wetness);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isWaterShorelineWetness();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setWaterShafts(bool shafts);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isWaterShafts();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setWaterOpacityDepth(bool depth);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isWaterOpacityDepth();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setWaterEnvironmentProbes(bool probes);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isWaterEnvironmentProbes();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setWaterPlanarProbes(bool probes);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isWaterPlanarProbes();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setWaterVoxelProbes(bool probes);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isWaterVoxelProbes();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setWaterLights(bool lights);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isWaterLights();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setWaterSSRQuality(int quality);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getWaterSSRQuality();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setWaterRefractionQuality(int quality);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getWaterRefractionQuality();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setWaterWaterlineAccuracy(int accuracy);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getWaterWaterlineAccuracy();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setWaterAnisotropy(int anisotropy);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getWaterAnisotropy();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setCloudsEnabled(bool enabled);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isCloudsEnabled();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setCloudsQualityPreset(int preset);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getCloudsQualityPreset();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getCloudsQualityPresetNumNames();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static string Render_getCloudsQualityPresetName(int num);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setCloudsGroundShadows(bool shadows);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isCloudsGroundShadows();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setCloudsTransparentOrder(int order);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getCloudsTransparentOrder();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setCloudsAccurateLayersSorting(bool sorting);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isCloudsAccurateLayersSorting();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setCloudsLightingQuality(int quality);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getCloudsLightingQuality();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setCloudsSamplingQuality(int quality);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getCloudsSamplingQuality();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setCloudsLightingTraceLength(float length);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getCloudsLightingTraceLength();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setCloudsLightingConeRadius(float radius);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getCloudsLightingConeRadius();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setCloudsLightingSamplesDistribution(float distribution);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getCloudsLightingSamplesDistribution();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setCloudsDynamicCoverageArea(float area);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getCloudsDynamicCoverageArea();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setCloudsDynamicCoverageResolution(int resolution);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getCloudsDynamicCoverageResolution();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setCloudsInterleavedRendering(int rendering);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getCloudsInterleavedRendering();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setCloudsDownsamplingRendering(int rendering);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getCloudsDownsamplingRendering();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setCloudsDepthBasedReconstruction(bool reconstruction);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isCloudsDepthBasedReconstruction();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setCloudsDepthBasedReconstructionThreshold(float threshold);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getCloudsDepthBasedReconstructionThreshold();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setCloudsInterleavedRenderingTemporal(bool temporal);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isCloudsInterleavedRenderingTemporal();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setCloudsSamplesCount(int count);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getCloudsSamplesCount();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setCloudDistortionTexture(int texture);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getCloudDistortionTexture();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setCloudsSoftIntersection(float intersection);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getCloudsSoftIntersection();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setCloudsNoiseStep(float step);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getCloudsNoiseStep();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setCloudsNoiseIterations(float iterations);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getCloudsNoiseIterations();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setCloudsNoiseLighting(float lighting);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getCloudsNoiseLighting();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setCloudsNoiseStepSkip(float skip);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getCloudsNoiseStepSkip();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setCloudsStepAccuracy(float accuracy);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getCloudsStepAccuracy();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setCloudsRounded(bool rounded);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isCloudsRounded();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setCloudsRoundedPlanetRadius(float radius);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getCloudsRoundedPlanetRadius();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setClouds3dTextureHorizontalResolution(int resolution);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getClouds3dTextureHorizontalResolution();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setClouds3dTextureVerticalResolution(int resolution);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getClouds3dTextureVerticalResolution();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setCloudsFarClipping(bool clipping);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isCloudsFarClipping();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setTessellationDensityMultiplier(float multiplier);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getTessellationDensityMultiplier();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setTessellationShadowDensityMultiplier(float multiplier);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getTessellationShadowDensityMultiplier();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setTessellationDistanceMultiplier(float multiplier);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getTessellationDistanceMultiplier();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setFieldHeightResolution(int resolution);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getFieldHeightResolution();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setFieldPrecision(bool precision);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isFieldPrecision();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setFieldShorelineResolution(int resolution);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getFieldShorelineResolution();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setScreenSpaceEffects(bool effects);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isScreenSpaceEffects();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setTransparentEnabled(bool enabled);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isTransparentEnabled();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setTransparentAmbient(bool ambient);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isTransparentAmbient();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setTransparentLight(bool light);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isTransparentLight();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setTransparentDeferred(bool deferred);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isTransparentDeferred();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setTransparentMultipleEnvProbes(bool probes);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isTransparentMultipleEnvProbes();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setShowQueries(bool queries);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isShowQueries();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setShowDecals(bool decals);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isShowDecals();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setShowScissors(bool scissors);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isShowScissors();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setShowLightmapChecker(bool checker);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isShowLightmapChecker();
+
 		#region Properties
 
 		/// <summary>

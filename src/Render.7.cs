@@ -9,6 +9,153 @@ namespace Dravorix
 	// Class providing working with the global Render settings and state.
 	public partial class Render
 	{
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setShowOccluder(bool occluder);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isShowOccluder();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setShowCascades(bool cascades);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isShowCascades();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setShowWorldShadowCasters(bool casters);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isShowWorldShadowCasters();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setShowAlphaTest(bool test);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isShowAlphaTest();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setShowMeshStatics(bool statics);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isShowMeshStatics();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setShowMeshDynamics(bool dynamics);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isShowMeshDynamics();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setShowClusters(bool clusters);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isShowClusters();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setShowImmovable(int immovable);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getShowImmovable();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setShowDynamic(bool dynamic);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isShowDynamic();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setShowTransparent(bool transparent);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isShowTransparent();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setShowAmbient(bool ambient);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isShowAmbient();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setShowGeodeticPivot(bool pivot);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isShowGeodeticPivot();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setShowLandscapeMask(int mask);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getShowLandscapeMask();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setShowLandscapeAlbedo(bool albedo);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isShowLandscapeAlbedo();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setShowLandscapeTerrainVTStreaming(bool streaming);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isShowLandscapeTerrainVTStreaming();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setShowVoxelProbeVisualizer(bool visualizer);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_isShowVoxelProbeVisualizer();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setShowVoxelProbeVisualizerGridSize(int size);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getShowVoxelProbeVisualizerGridSize();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setShowVoxelProbeVisualizerSphereScale(float scale);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static float Render_getShowVoxelProbeVisualizerSphereScale();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setShowTextures(int textures);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getShowTextures();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setShowTexturesOffset(int offset);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getShowTexturesOffset();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setShowTexturesNumber(int number);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getShowTexturesNumber();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_setShowTriangles(int triangles);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getShowTriangles();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getHDRTextureFormat();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_releaseTemporaryTexture(HandleRef texture);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_releaseTemporaryRenderTarget(HandleRef render_target);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getNumDecals();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getNumDips();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getNumLights();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getNumMaterials();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getNumPrimitives();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getNumReflections();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static long Render_getNumShaders();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getNumShadows();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getNumSurfaces();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static int Render_getNumTriangles();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_loadSettings(string file, bool clear);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_saveSettings(string file);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_loadWorld(HandleRef xml);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_saveWorld(HandleRef xml);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_restoreState(HandleRef stream);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static bool Render_saveState(HandleRef stream);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_destroyCacheTexture(in UGUID guid);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_createCacheTexture(in UGUID guid);
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_destroyCacheTextures();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_unloadCacheTextures();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_createCacheTextures();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static void Render_loadCacheTextures();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static IntPtr Render_getD3D11Factory();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static IntPtr Render_getD3D11Device();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static IntPtr Render_getD3D11Context();
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
+		extern static IntPtr Render_getGLContext();
+
 		// Flag determining whether the LightmapChecker visualizer is enabled.
 		public static bool ShowLightmapChecker
 		{

@@ -13,7 +13,7 @@ namespace Dravorix
 	public partial class Render
 	{
 		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "DravorixWrapper_Render_createMipmapsCubeGGXImage_Image_float", ExactSpelling = true)]
-		extern static bool Render_createMipmapsCubeGGXImage(IntPtr image, float quality);
+		extern static bool Render_createMipmapsCubeGGXImage(HandleRef image, float quality);
 		/// <summary>
 		/// quality crosses as a raw float with no range check.
 		/// </summary>
@@ -21,12 +21,12 @@ namespace Dravorix
 			return Render_createMipmapsCubeGGXImage(Image.GetSelf(image), quality);
 		}
 		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "DravorixWrapper_Render_createMipmapsCubeGGXTexture_Texture_float", ExactSpelling = true)]
-		extern static bool Render_createMipmapsCubeGGXTexture(IntPtr texture, float quality);
+		extern static bool Render_createMipmapsCubeGGXTexture(HandleRef texture, float quality);
 		public static bool CreateMipmapsCubeGGXTexture(Texture texture, float quality) {
 			return Render_createMipmapsCubeGGXTexture(Texture.GetSelf(texture), quality);
 		}
 		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "DravorixWrapper_Render_createShorelineDistanceField_Image_Image_int_int_int", ExactSpelling = true)]
-		extern static int Render_createShorelineDistanceField(IntPtr image, IntPtr mask, int shoreline_radius, int blur_radius, int downsample_resolution);
+		extern static int Render_createShorelineDistanceField(HandleRef image, HandleRef mask, int shoreline_radius, int blur_radius, int downsample_resolution);
 		/// <summary>
 		/// The image and the mask go through Image.GetSelf separately. The three int radii and the
 		/// resolution are passed unchecked, so zero or negative values reach the native side as
@@ -36,7 +36,7 @@ namespace Dravorix
 			return Render_createShorelineDistanceField(Image.GetSelf(image), Image.GetSelf(mask), shoreline_radius, blur_radius, downsample_resolution);
 		}
 		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "DravorixWrapper_Render_compressTexture_Texture_Image_int_int_int", ExactSpelling = true)]
-		extern static int Render_compressTexture(IntPtr texture, IntPtr destination, int quality, int new_texture_format, int use_mip_maps);
+		extern static int Render_compressTexture(HandleRef texture, HandleRef destination, int quality, int new_texture_format, int use_mip_maps);
 		/// <summary>
 		/// The defaults are forwarded unchanged. The value -1 for new_texture_format and
 		/// use_mip_maps is given no meaning here, and quality defaults to 1. The int result is
@@ -46,7 +46,7 @@ namespace Dravorix
 			return Render_compressTexture(Texture.GetSelf(texture), Image.GetSelf(destination), quality, new_texture_format, use_mip_maps);
 		}
 		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "DravorixWrapper_Render_compressImage_Image_int_int_int", ExactSpelling = true)]
-		extern static int Render_compressImage(IntPtr image, int quality, int new_image_format, int use_mip_maps);
+		extern static int Render_compressImage(HandleRef image, int quality, int new_image_format, int use_mip_maps);
 		/// <summary>
 		/// This has the same defaults as CompressTexture. The image is passed as a handle and acted
 		/// on in place; there is no separate destination.
@@ -55,7 +55,7 @@ namespace Dravorix
 			return Render_compressImage(Image.GetSelf(image), quality, new_image_format, use_mip_maps);
 		}
 		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "DravorixWrapper_Render_renderImage2D_Camera_Image_int", ExactSpelling = true)]
-		extern static void Render_renderImage2D(IntPtr camera, IntPtr image, int skip_flags);
+		extern static void Render_renderImage2D(HandleRef camera, HandleRef image, int skip_flags);
 		/// <summary>
 		/// skip_flags is forwarded as a plain int. Any bit combination reaches the native side
 		/// unchanged.
@@ -64,7 +64,7 @@ namespace Dravorix
 			Render_renderImage2D(Camera.GetSelf(camera), Image.GetSelf(image), skip_flags);
 		}
 		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "DravorixWrapper_Render_renderImage2D_Camera_Image_int_int_int_int", ExactSpelling = true)]
-		extern static void Render_renderImage2D_1(IntPtr camera, IntPtr image, int width, int height, int hdr, int skip_flags);
+		extern static void Render_renderImage2D_1(HandleRef camera, HandleRef image, int width, int height, int hdr, int skip_flags);
 		/// <summary>
 		/// width, height and hdr are all ints. hdr is an int rather than a bool, so any value is
 		/// passed through.
@@ -73,7 +73,7 @@ namespace Dravorix
 			Render_renderImage2D_1(Camera.GetSelf(camera), Image.GetSelf(image), width, height, hdr, skip_flags);
 		}
 		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "DravorixWrapper_Render_renderImageCube_Camera_Image_int_int_int_bool", ExactSpelling = true)]
-		extern static void Render_renderImageCube(IntPtr camera, IntPtr image, int size, int hdr, int skip_flags, bool local_space);
+		extern static void Render_renderImageCube(HandleRef camera, HandleRef image, int size, int hdr, int skip_flags, bool local_space);
 		/// <summary>
 		/// local_space defaults to false. It is the only parameter with a default, so the overload
 		/// taking only skip_flags is chosen when size and hdr are left out.
@@ -82,7 +82,7 @@ namespace Dravorix
 			Render_renderImageCube(Camera.GetSelf(camera), Image.GetSelf(image), size, hdr, skip_flags, local_space);
 		}
 		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "DravorixWrapper_Render_renderImageCube_Camera_Image_int", ExactSpelling = true)]
-		extern static void Render_renderImageCube_1(IntPtr camera, IntPtr image, int skip_flags);
+		extern static void Render_renderImageCube_1(HandleRef camera, HandleRef image, int skip_flags);
 		public static void RenderImageCube(Camera camera, Image image, int skip_flags) {
 			Render_renderImageCube_1(Camera.GetSelf(camera), Image.GetSelf(image), skip_flags);
 		}
@@ -92,22 +92,22 @@ namespace Dravorix
 		/// marshalled with the default CharSet.
 		/// </summary>
 		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "DravorixWrapper_Render_renderNodeImage2D_Camera_Node_Image_int_int_string", ExactSpelling = false)]
-		extern static void Render_renderNodeImage2D(IntPtr camera, IntPtr node, IntPtr image, int skip_flags, int light_usage, string environment_texture_name);
+		extern static void Render_renderNodeImage2D(HandleRef camera, HandleRef node, HandleRef image, int skip_flags, int light_usage, string environment_texture_name);
 		public static void RenderNodeImage2D(Camera camera, Node node, Image image, int skip_flags, int light_usage, string environment_texture_name) {
 			Render_renderNodeImage2D(Camera.GetSelf(camera), Node.GetSelf(node), Image.GetSelf(image), skip_flags, light_usage, environment_texture_name);
 		}
 		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "DravorixWrapper_Render_renderNodeImage2D_Camera_Node_Image_int_int_int_int_int_string", ExactSpelling = false)]
-		extern static void Render_renderNodeImage2D_1(IntPtr camera, IntPtr node, IntPtr image, int width, int height, int hdr, int skip_flags, int light_usage, string environment_texture_name);
+		extern static void Render_renderNodeImage2D_1(HandleRef camera, HandleRef node, HandleRef image, int width, int height, int hdr, int skip_flags, int light_usage, string environment_texture_name);
 		public static void RenderNodeImage2D(Camera camera, Node node, Image image, int width, int height, int hdr, int skip_flags, int light_usage, string environment_texture_name) {
 			Render_renderNodeImage2D_1(Camera.GetSelf(camera), Node.GetSelf(node), Image.GetSelf(image), width, height, hdr, skip_flags, light_usage, environment_texture_name);
 		}
 		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "DravorixWrapper_Render_renderScreenMaterial_string_string_Texture", ExactSpelling = false)]
-		extern static void Render_renderScreenMaterial(string material_name, string texture_name, IntPtr texture);
+		extern static void Render_renderScreenMaterial(string material_name, string texture_name, HandleRef texture);
 		public static void RenderScreenMaterial(string material_name, string texture_name, Texture texture) {
 			Render_renderScreenMaterial(material_name, texture_name, Texture.GetSelf(texture));
 		}
 		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "DravorixWrapper_Render_renderScreenMaterial_string_Texture", ExactSpelling = false)]
-		extern static void Render_renderScreenMaterial_1(string material_name, IntPtr color_texture);
+		extern static void Render_renderScreenMaterial_1(string material_name, HandleRef color_texture);
 		public static void RenderScreenMaterial(string material_name, Texture color_texture) {
 			Render_renderScreenMaterial_1(material_name, Texture.GetSelf(color_texture));
 		}
@@ -121,14 +121,14 @@ namespace Dravorix
 		/// through without validation.
 		/// </summary>
 		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "DravorixWrapper_Render_renderComputeMaterial_PASS_Material_int_int_int", ExactSpelling = true)]
-		extern static void Render_renderComputeMaterial(Render.PASS pass, IntPtr material, int width, int height, int depth);
+		extern static void Render_renderComputeMaterial(Render.PASS pass, HandleRef material, int width, int height, int depth);
 		public static void RenderComputeMaterial(Render.PASS pass, Material material, int width, int height, int depth) {
 			// width, height and depth are forwarded as given, with no check for zero or negative
 			// values.
 			Render_renderComputeMaterial(pass, Material.GetSelf(material), width, height, depth);
 		}
 		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "DravorixWrapper_Render_renderTAA_Texture_Texture", ExactSpelling = true)]
-		extern static void Render_renderTAA(IntPtr color_texture, IntPtr color_old_texture);
+		extern static void Render_renderTAA(HandleRef color_texture, HandleRef color_old_texture);
 		/// <summary>
 		/// Both textures are taken as handles. The order matters: the current frame is first and
 		/// the previous frame is second.
@@ -146,7 +146,7 @@ namespace Dravorix
 			Render_convertColorSpecularToMetalness(out diffuse, out specular, out albedo, out shading);
 		}
 		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "DravorixWrapper_Render_convertImageSpecularToMetalness_Image_Image_Image_Image", ExactSpelling = true)]
-		extern static void Render_convertImageSpecularToMetalness(IntPtr diffuse, IntPtr specular, IntPtr albedo, IntPtr shading);
+		extern static void Render_convertImageSpecularToMetalness(HandleRef diffuse, HandleRef specular, HandleRef albedo, HandleRef shading);
 		public static void ConvertImageSpecularToMetalness(Image diffuse, Image specular, Image albedo, Image shading) {
 			Render_convertImageSpecularToMetalness(Image.GetSelf(diffuse), Image.GetSelf(specular), Image.GetSelf(albedo), Image.GetSelf(shading));
 		}
@@ -251,11 +251,6 @@ namespace Dravorix
 		public static void SetEnabled(int arg1) {
 			Render_setEnabled(arg1);
 		}
-		/// <summary>
-		/// The delegate takes no arguments and returns nothing, so the native side can pass no data
-		/// back through it. Any state it needs must come from what the delegate captures.
-		/// </summary>
-		public delegate void CallbackDelegate();
 		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "DravorixWrapper_Render_addCallback_CALLBACK_INDEX_CallbackDelegate_IntPtr", ExactSpelling = true)]
 		extern static IntPtr Render_addCallback(Render.CALLBACK_INDEX callback, IntPtr __func, IntPtr __tag);
 		/// <summary>
@@ -352,9 +347,21 @@ namespace Dravorix
 		}
 		public static string ShaderDefines { get => InternalGetShaderDefines(); set => InternalSetShaderDefines(value); }
 		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "DravorixWrapper_Render_setViewport_Viewport", ExactSpelling = true)]
-		extern internal static void Render_setViewport(IntPtr viewport);
+		extern internal static void Render_setViewport(HandleRef viewport);
 		internal static void InternalSetViewport(Viewport viewport) {
 			Render_setViewport(Dravorix.Viewport.GetSelf(viewport));
+		}
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "DravorixWrapper_Render_getViewport", ExactSpelling = true)]
+		extern internal static IntPtr Render_getViewport();
+		internal static Viewport InternalGetViewport() {
+			IntPtr ptr = Render_getViewport();
+			return ptr == IntPtr.Zero ? null : new Viewport(ptr);
+		}
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "DravorixWrapper_Render_getViewportMain", ExactSpelling = true)]
+		extern internal static IntPtr Render_getViewportMain();
+		internal static Viewport InternalGetViewportMain() {
+			IntPtr ptr = Render_getViewportMain();
+			return ptr == IntPtr.Zero ? null : new Viewport(ptr);
 		}
 		/// <summary>
 		/// The getter and the setter use different helpers, and each call goes to native code.
@@ -429,7 +436,7 @@ namespace Dravorix
 		/// num is passed unchecked, and the material crosses as a handle from Material.GetSelf.
 		/// </summary>
 		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "DravorixWrapper_Render_setDebugMaterial_int_Material", ExactSpelling = true)]
-		extern static void Render_setDebugMaterial(int num, IntPtr material);
+		extern static void Render_setDebugMaterial(int num, HandleRef material);
 		public static void SetDebugMaterial(int num, Material material) {
 			Render_setDebugMaterial(num, Material.GetSelf(material));
 		}
@@ -437,12 +444,12 @@ namespace Dravorix
 		/// The insert position is forwarded without bounds checking.
 		/// </summary>
 		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "DravorixWrapper_Render_insertDebugMaterial_int_Material", ExactSpelling = true)]
-		extern static void Render_insertDebugMaterial(int num, IntPtr material);
+		extern static void Render_insertDebugMaterial(int num, HandleRef material);
 		public static void InsertDebugMaterial(int num, Material material) {
 			Render_insertDebugMaterial(num, Material.GetSelf(material));
 		}
 		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "DravorixWrapper_Render_findDebugMaterial_Material", ExactSpelling = true)]
-		extern static int Render_findDebugMaterial(IntPtr material);
+		extern static int Render_findDebugMaterial(HandleRef material);
 		/// <summary>
 		/// This returns the native int unchanged. A not-found value is whatever the native side
 		/// reports.
@@ -451,7 +458,7 @@ namespace Dravorix
 			return Render_findDebugMaterial(Material.GetSelf(material));
 		}
 		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "DravorixWrapper_Render_addDebugMaterial_Material", ExactSpelling = true)]
-		extern static void Render_addDebugMaterial(IntPtr material);
+		extern static void Render_addDebugMaterial(HandleRef material);
 		public static void AddDebugMaterial(Material material) {
 			Render_addDebugMaterial(Material.GetSelf(material));
 		}
@@ -496,17 +503,17 @@ namespace Dravorix
 		/// the material handle unchanged.
 		/// </summary>
 		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "DravorixWrapper_Render_setScriptableMaterial_int_Material", ExactSpelling = true)]
-		extern static void Render_setScriptableMaterial(int num, IntPtr material);
+		extern static void Render_setScriptableMaterial(int num, HandleRef material);
 		public static void SetScriptableMaterial(int num, Material material) {
 			Render_setScriptableMaterial(num, Material.GetSelf(material));
 		}
 		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "DravorixWrapper_Render_insertScriptableMaterial_int_Material", ExactSpelling = true)]
-		extern static void Render_insertScriptableMaterial(int num, IntPtr material);
+		extern static void Render_insertScriptableMaterial(int num, HandleRef material);
 		public static void InsertScriptableMaterial(int num, Material material) {
 			Render_insertScriptableMaterial(num, Material.GetSelf(material));
 		}
 		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "DravorixWrapper_Render_findScriptableMaterial_Material", ExactSpelling = true)]
-		extern static int Render_findScriptableMaterial(IntPtr material);
+		extern static int Render_findScriptableMaterial(HandleRef material);
 		/// <summary>
 		/// The index returned is whatever the native side reports. No not-found value is mapped
 		/// here.
@@ -515,7 +522,7 @@ namespace Dravorix
 			return Render_findScriptableMaterial(Material.GetSelf(material));
 		}
 		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "DravorixWrapper_Render_addScriptableMaterial_Material", ExactSpelling = true)]
-		extern static void Render_addScriptableMaterial(IntPtr material);
+		extern static void Render_addScriptableMaterial(HandleRef material);
 		public static void AddScriptableMaterial(Material material) {
 			Render_addScriptableMaterial(Material.GetSelf(material));
 		}

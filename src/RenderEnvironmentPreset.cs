@@ -168,6 +168,13 @@ namespace Dravorix {
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float RenderEnvironmentPreset_getSkyIntensity(HandleRef self);
 		private bool disposed = false;
+
+		protected virtual void DeleteNativeObject() {
+			if (!disposed) {
+				RenderEnvironmentPreset_dtor(self);
+				disposed = true;
+			}
+		}
 		
 		internal RenderEnvironmentPreset(IntPtr ptr) {
 			self = new HandleRef(this, ptr);
@@ -525,6 +532,11 @@ namespace Dravorix {
 		
 		protected void InternalSetTexture(Dravorix.Texture texture) {
 			RenderEnvironmentPreset_setTexture(self, Dravorix.Texture.GetSelf(texture));
+		}
+		
+		protected Dravorix.Texture InternalGetTexture() {
+			IntPtr ptr = RenderEnvironmentPreset_getTexture(self);
+			return ptr == IntPtr.Zero ? null : new Dravorix.Texture(ptr);
 		}
 		
 		public Dravorix.Texture Texture { get => InternalGetTexture(); set => InternalSetTexture(value); }

@@ -826,6 +826,12 @@ namespace Dravorix
 			RenderState_setShader(Dravorix.Shader.GetSelf(shader));
 		}
 		
+		internal static Shader InternalGetShader()
+		{
+			IntPtr ptr = RenderState_getShader();
+			return ptr == IntPtr.Zero ? null : new Dravorix.Shader(ptr);
+		}
+		
 		public static Shader Shader
 		{
 			set { InternalSetShader(value); }
@@ -835,6 +841,12 @@ namespace Dravorix
 		internal static void InternalSetMaterial(Material material)
 		{
 			RenderState_setMaterial(Dravorix.Material.GetSelf(material));
+		}
+		
+		internal static Material InternalGetMaterial()
+		{
+			IntPtr ptr = RenderState_getMaterial();
+			return ptr == IntPtr.Zero ? null : new Dravorix.Material(ptr);
 		}
 		
 		public static Material Material
@@ -875,12 +887,24 @@ namespace Dravorix
 			RenderState_setStructuredBuffer(num, StructuredBuffer.GetSelf(buffer));
 		}
 		
+		internal static Texture InternalGetScreenDepthTexture()
+		{
+			IntPtr ptr = RenderState_getScreenDepthTexture();
+			return ptr == IntPtr.Zero ? null : new Dravorix.Texture(ptr);
+		}
+		
 		/// <summary>
 		/// Read-only properties. Each read queries the native side again.
 		/// </summary>
 		public static Texture ScreenDepthTexture
 		{
 			get { return InternalGetScreenDepthTexture(); }
+		}
+		
+		internal static Texture InternalGetScreenColorTexture()
+		{
+			IntPtr ptr = RenderState_getScreenColorTexture();
+			return ptr == IntPtr.Zero ? null : new Dravorix.Texture(ptr);
 		}
 		
 		public static Texture ScreenColorTexture

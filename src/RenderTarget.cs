@@ -113,6 +113,16 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void RenderTarget_unbindAll(HandleRef self);
 		private bool disposed = false;
+
+		protected virtual void DeleteNativeObject()
+		{
+			if (!disposed)
+			{
+				RenderTarget_dtor(self);
+				disposed = true;
+			}
+		}
+
 		internal RenderTarget(IntPtr ptr)
 		{
 			// Wrapping the pointer together with this object keeps the managed wrapper alive for

@@ -620,6 +620,10 @@ namespace Dravorix
 			// Viewport Viewport
 			get { return InternalGetViewport(); }
 		}
+		internal static Dravorix.Viewport InternalGetViewport() {
+			IntPtr result = Renderer_getViewport();
+			return result == IntPtr.Zero ? null : new Dravorix.Viewport(result);
+		}
 		
 		/// <summary>
 		/// The matrix is passed by readonly reference ("in"), so the 64-byte float matrix is not
@@ -1024,6 +1028,10 @@ namespace Dravorix
 			// Texture OverlapEnvironmentTexture
 			set { InternalSetOverlapEnvironmentTexture(value); }
 		}
+		internal static Dravorix.Texture InternalGetOverlapEnvironmentTexture() {
+			IntPtr result = Renderer_getOverlapEnvironmentTexture();
+			return result == IntPtr.Zero ? null : new Dravorix.Texture(result);
+		}
 		
 		/// <summary>
 		/// Clears the override natively; this is the explicit way to drop it instead of assigning
@@ -1277,6 +1285,10 @@ namespace Dravorix
 			// RenderTarget RenderTarget
 			get { return InternalGetRenderTarget(); }
 		}
+		internal static Dravorix.RenderTarget InternalGetRenderTarget() {
+			IntPtr result = Renderer_getRenderTarget();
+			return result == IntPtr.Zero ? null : new Dravorix.RenderTarget(result);
+		}
 		
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Renderer_getPostRenderTarget();
@@ -1287,6 +1299,10 @@ namespace Dravorix
 		public static Dravorix.RenderTarget PostRenderTarget {
 			// RenderTarget PostRenderTarget
 			get { return InternalGetPostRenderTarget(); }
+		}
+		internal static Dravorix.RenderTarget InternalGetPostRenderTarget() {
+			IntPtr result = Renderer_getPostRenderTarget();
+			return result == IntPtr.Zero ? null : new Dravorix.RenderTarget(result);
 		}
 		
 		/// <summary>
@@ -1304,6 +1320,10 @@ namespace Dravorix
 			// Texture TextureColor
 			get { return InternalGetTextureColor(); }
 		}
+		internal static Dravorix.Texture InternalGetTextureColor() {
+			IntPtr result = Renderer_getTextureColor();
+			return result == IntPtr.Zero ? null : new Dravorix.Texture(result);
+		}
 		
 		
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
@@ -1315,6 +1335,10 @@ namespace Dravorix
 		public static Dravorix.Texture TextureColorOpacity {
 			// Texture TextureColorOpacity
 			get { return InternalGetTextureColorOpacity(); }
+		}
+		internal static Dravorix.Texture InternalGetTextureColorOpacity() {
+			IntPtr result = Renderer_getTextureColorOpacity();
+			return result == IntPtr.Zero ? null : new Dravorix.Texture(result);
 		}
 		
 		
@@ -1328,6 +1352,10 @@ namespace Dravorix
 			// Texture TextureColorOld
 			get { return InternalGetTextureColorOld(); }
 		}
+		internal static Dravorix.Texture InternalGetTextureColorOld() {
+			IntPtr result = Renderer_getTextureColorOld();
+			return result == IntPtr.Zero ? null : new Dravorix.Texture(result);
+		}
 		
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Renderer_getTextureColorOldReprojection();
@@ -1338,6 +1366,10 @@ namespace Dravorix
 		public static Dravorix.Texture TextureColorOldReprojection {
 			// Texture TextureColorOldReprojection
 			get { return InternalGetTextureColorOldReprojection(); }
+		}
+		internal static Dravorix.Texture InternalGetTextureColorOldReprojection() {
+			IntPtr result = Renderer_getTextureColorOldReprojection();
+			return result == IntPtr.Zero ? null : new Dravorix.Texture(result);
 		}
 		
 		
@@ -1350,6 +1382,10 @@ namespace Dravorix
 		public static Dravorix.Texture TextureNormalUnpack {
 			// Texture TextureNormalUnpack
 			get { return InternalGetTextureNormalUnpack(); }
+		}
+		internal static Dravorix.Texture InternalGetTextureNormalUnpack() {
+			IntPtr result = Renderer_getTextureNormalUnpack();
+			return result == IntPtr.Zero ? null : new Dravorix.Texture(result);
 		}
 		
 		/// <summary>
@@ -1366,6 +1402,10 @@ namespace Dravorix
 			// Texture TextureCurrentDepth
 			get { return InternalGetTextureCurrentDepth(); }
 		}
+		internal static Dravorix.Texture InternalGetTextureCurrentDepth() {
+			IntPtr result = Renderer_getTextureCurrentDepth();
+			return result == IntPtr.Zero ? null : new Dravorix.Texture(result);
+		}
 		
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Renderer_getTextureOpacityDepth();
@@ -1377,6 +1417,10 @@ namespace Dravorix
 			// Texture TextureOpacityDepth
 			get { return InternalGetTextureOpacityDepth(); }
 		}
+		internal static Dravorix.Texture InternalGetTextureOpacityDepth() {
+			IntPtr result = Renderer_getTextureOpacityDepth();
+			return result == IntPtr.Zero ? null : new Dravorix.Texture(result);
+		}
 		
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Renderer_getTextureLinearDepth();
@@ -1387,6 +1431,10 @@ namespace Dravorix
 		public static Dravorix.Texture TextureLinearDepth {
 			// Texture TextureLinearDepth
 			get { return InternalGetTextureLinearDepth(); }
+		}
+		internal static Dravorix.Texture InternalGetTextureLinearDepth() {
+			IntPtr result = Renderer_getTextureLinearDepth();
+			return result == IntPtr.Zero ? null : new Dravorix.Texture(result);
 		}
 		
 		
@@ -1400,6 +1448,10 @@ namespace Dravorix
 			// Texture TextureAuxiliary
 			get { return InternalGetTextureAuxiliary(); }
 		}
+		internal static Dravorix.Texture InternalGetTextureAuxiliary() {
+			IntPtr result = Renderer_getTextureAuxiliary();
+			return result == IntPtr.Zero ? null : new Dravorix.Texture(result);
+		}
 		
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Renderer_getTextureRefraction();
@@ -1410,6 +1462,10 @@ namespace Dravorix
 		public static Dravorix.Texture TextureRefraction {
 			// Texture TextureRefraction
 			get { return InternalGetTextureRefraction(); }
+		}
+		internal static Dravorix.Texture InternalGetTextureRefraction() {
+			IntPtr result = Renderer_getTextureRefraction();
+			return result == IntPtr.Zero ? null : new Dravorix.Texture(result);
 		}
 		
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
@@ -1422,6 +1478,10 @@ namespace Dravorix
 			// Texture TextureRefractionMask
 			get { return InternalGetTextureRefractionMask(); }
 		}
+		internal static Dravorix.Texture InternalGetTextureRefractionMask() {
+			IntPtr result = Renderer_getTextureRefractionMask();
+			return result == IntPtr.Zero ? null : new Dravorix.Texture(result);
+		}
 		
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Renderer_getTextureTransparentBlur();
@@ -1432,6 +1492,10 @@ namespace Dravorix
 		public static Dravorix.Texture TextureTransparentBlur {
 			// Texture TextureTransparentBlur
 			get { return InternalGetTextureTransparentBlur(); }
+		}
+		internal static Dravorix.Texture InternalGetTextureTransparentBlur() {
+			IntPtr result = Renderer_getTextureTransparentBlur();
+			return result == IntPtr.Zero ? null : new Dravorix.Texture(result);
 		}
 		
 		
@@ -1445,6 +1509,10 @@ namespace Dravorix
 			// Texture TextureLights
 			get { return InternalGetTextureLights(); }
 		}
+		internal static Dravorix.Texture InternalGetTextureLights() {
+			IntPtr result = Renderer_getTextureLights();
+			return result == IntPtr.Zero ? null : new Dravorix.Texture(result);
+		}
 		
 		
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
@@ -1457,6 +1525,10 @@ namespace Dravorix
 			// Texture TextureBentNormal
 			get { return InternalGetTextureBentNormal(); }
 		}
+		internal static Dravorix.Texture InternalGetTextureBentNormal() {
+			IntPtr result = Renderer_getTextureBentNormal();
+			return result == IntPtr.Zero ? null : new Dravorix.Texture(result);
+		}
 		
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Renderer_getTextureSSAO();
@@ -1467,6 +1539,10 @@ namespace Dravorix
 		public static Dravorix.Texture TextureSSAO {
 			// Texture TextureSSAO
 			get { return InternalGetTextureSSAO(); }
+		}
+		internal static Dravorix.Texture InternalGetTextureSSAO() {
+			IntPtr result = Renderer_getTextureSSAO();
+			return result == IntPtr.Zero ? null : new Dravorix.Texture(result);
 		}
 		
 		
@@ -1480,6 +1556,10 @@ namespace Dravorix
 			// Texture TextureSSGI
 			get { return InternalGetTextureSSGI(); }
 		}
+		internal static Dravorix.Texture InternalGetTextureSSGI() {
+			IntPtr result = Renderer_getTextureSSGI();
+			return result == IntPtr.Zero ? null : new Dravorix.Texture(result);
+		}
 		
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Renderer_getTextureSSR();
@@ -1490,6 +1570,10 @@ namespace Dravorix
 		public static Dravorix.Texture TextureSSR {
 			// Texture TextureSSR
 			get { return InternalGetTextureSSR(); }
+		}
+		internal static Dravorix.Texture InternalGetTextureSSR() {
+			IntPtr result = Renderer_getTextureSSR();
+			return result == IntPtr.Zero ? null : new Dravorix.Texture(result);
 		}
 		
 		
@@ -1503,6 +1587,10 @@ namespace Dravorix
 			// Texture TextureSSShadowShafts
 			get { return InternalGetTextureSSShadowShafts(); }
 		}
+		internal static Dravorix.Texture InternalGetTextureSSShadowShafts() {
+			IntPtr result = Renderer_getTextureSSShadowShafts();
+			return result == IntPtr.Zero ? null : new Dravorix.Texture(result);
+		}
 		
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Renderer_getTextureSSCurvature();
@@ -1514,6 +1602,10 @@ namespace Dravorix
 			// Texture TextureSSCurvature
 			get { return InternalGetTextureSSCurvature(); }
 		}
+		internal static Dravorix.Texture InternalGetTextureSSCurvature() {
+			IntPtr result = Renderer_getTextureSSCurvature();
+			return result == IntPtr.Zero ? null : new Dravorix.Texture(result);
+		}
 		
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Renderer_getTextureDOFMask();
@@ -1524,6 +1616,10 @@ namespace Dravorix
 		public static Dravorix.Texture TextureDOFMask {
 			// Texture TextureDOFMask
 			get { return InternalGetTextureDOFMask(); }
+		}
+		internal static Dravorix.Texture InternalGetTextureDOFMask() {
+			IntPtr result = Renderer_getTextureDOFMask();
+			return result == IntPtr.Zero ? null : new Dravorix.Texture(result);
 		}
 		
 		
@@ -1537,6 +1633,10 @@ namespace Dravorix
 			// Texture TextureAutoExposure
 			get { return InternalGetTextureAutoExposure(); }
 		}
+		internal static Dravorix.Texture InternalGetTextureAutoExposure() {
+			IntPtr result = Renderer_getTextureAutoExposure();
+			return result == IntPtr.Zero ? null : new Dravorix.Texture(result);
+		}
 		
 		
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
@@ -1549,6 +1649,10 @@ namespace Dravorix
 			// Texture TextureAutoWhiteBalance
 			get { return InternalGetTextureAutoWhiteBalance(); }
 		}
+		internal static Dravorix.Texture InternalGetTextureAutoWhiteBalance() {
+			IntPtr result = Renderer_getTextureAutoWhiteBalance();
+			return result == IntPtr.Zero ? null : new Dravorix.Texture(result);
+		}
 		
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Renderer_getTextureClouds();
@@ -1559,6 +1663,10 @@ namespace Dravorix
 		public static Dravorix.Texture TextureClouds {
 			// Texture TextureClouds
 			get { return InternalGetTextureClouds(); }
+		}
+		internal static Dravorix.Texture InternalGetTextureClouds() {
+			IntPtr result = Renderer_getTextureClouds();
+			return result == IntPtr.Zero ? null : new Dravorix.Texture(result);
 		}
 		
 		
@@ -1572,6 +1680,10 @@ namespace Dravorix
 			// Texture TextureGBufferAlbedo
 			get { return InternalGetTextureGBufferAlbedo(); }
 		}
+		internal static Dravorix.Texture InternalGetTextureGBufferAlbedo() {
+			IntPtr result = Renderer_getTextureGBufferAlbedo();
+			return result == IntPtr.Zero ? null : new Dravorix.Texture(result);
+		}
 		
 		
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
@@ -1584,6 +1696,10 @@ namespace Dravorix
 			// Texture TextureGBufferShading
 			get { return InternalGetTextureGBufferShading(); }
 		}
+		internal static Dravorix.Texture InternalGetTextureGBufferShading() {
+			IntPtr result = Renderer_getTextureGBufferShading();
+			return result == IntPtr.Zero ? null : new Dravorix.Texture(result);
+		}
 		
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Renderer_getTextureGBufferNormal();
@@ -1594,6 +1710,10 @@ namespace Dravorix
 		public static Dravorix.Texture TextureGBufferNormal {
 			// Texture TextureGBufferNormal
 			get { return InternalGetTextureGBufferNormal(); }
+		}
+		internal static Dravorix.Texture InternalGetTextureGBufferNormal() {
+			IntPtr result = Renderer_getTextureGBufferNormal();
+			return result == IntPtr.Zero ? null : new Dravorix.Texture(result);
 		}
 		
 		
@@ -1607,6 +1727,10 @@ namespace Dravorix
 			// Texture TextureGBufferMaterialMask
 			get { return InternalGetTextureGBufferMaterialMask(); }
 		}
+		internal static Dravorix.Texture InternalGetTextureGBufferMaterialMask() {
+			IntPtr result = Renderer_getTextureGBufferMaterialMask();
+			return result == IntPtr.Zero ? null : new Dravorix.Texture(result);
+		}
 		
 		
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
@@ -1619,6 +1743,10 @@ namespace Dravorix
 			// Texture TextureGBufferFeatures
 			get { return InternalGetTextureGBufferFeatures(); }
 		}
+		internal static Dravorix.Texture InternalGetTextureGBufferFeatures() {
+			IntPtr result = Renderer_getTextureGBufferFeatures();
+			return result == IntPtr.Zero ? null : new Dravorix.Texture(result);
+		}
 		
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Renderer_getTextureGBufferVelocity();
@@ -1629,6 +1757,10 @@ namespace Dravorix
 		public static Dravorix.Texture TextureGBufferVelocity {
 			// Texture TextureGBufferVelocity
 			get { return InternalGetTextureGBufferVelocity(); }
+		}
+		internal static Dravorix.Texture InternalGetTextureGBufferVelocity() {
+			IntPtr result = Renderer_getTextureGBufferVelocity();
+			return result == IntPtr.Zero ? null : new Dravorix.Texture(result);
 		}
 		
 		

@@ -21,6 +21,15 @@ namespace Dravorix
 		internal HandleRef self;
 		private bool disposed = false;
 
+		protected virtual void DeleteNativeObject()
+		{
+			if (!disposed)
+			{
+				Shader_dtor(self);
+				disposed = true;
+			}
+		}
+
 		/// <summary>
 		/// Holds the single wrapper behind EmptyPtr. It starts out null and is filled by the first
 		/// call that needs it.

@@ -209,6 +209,15 @@ namespace Dravorix
 		// manual
 		bool disposed = false;
 
+		protected virtual void DeleteNativeObject()
+		{
+			if (!disposed)
+			{
+				Shape_dtor(self);
+				disposed = true;
+			}
+		}
+
 		internal Shape(IntPtr ptr)
 		{
 			// The HandleRef keeps this wrapper reachable for the duration of each native call that

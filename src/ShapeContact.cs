@@ -104,6 +104,13 @@ namespace Dravorix {
 		internal static extern IntPtr ShapeContact_getObject(HandleRef self);
 		
 		private bool disposed = false;
+
+		protected virtual void DeleteNativeObject() {
+			if (!disposed) {
+				ShapeContact_dtor(self);
+				disposed = true;
+			}
+		}
 		
 		internal ShapeContact(IntPtr ptr) {
 			// HandleRef keeps this wrapper reachable for the duration of each native call, so the

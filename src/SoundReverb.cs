@@ -4,7 +4,6 @@ using System;
 using System.Runtime.InteropServices;
 
 #region CPP
-#if DRAVORIX_CPP
 public partial class SoundReverb : Node {
 	#region Constructors / Destructor
 	private bool disposed = false;
@@ -141,5 +140,4 @@ public partial class SoundReverb : Node {
 
 	#endregion
 }
-#endif
 #endregion

@@ -156,6 +156,16 @@ namespace Dravorix
 		}
 
 		private bool disposed = false;
+
+		protected virtual void DeleteNativeObject()
+		{
+			if (!disposed)
+			{
+				SplinePoint_dtor(self);
+				disposed = true;
+			}
+		}
+
 		/// \endcond HIDDEN
 
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]

@@ -137,6 +137,15 @@ namespace Dravorix
 		internal static extern IntPtr SplineSegment_clone(HandleRef self, int clone_points);
 		bool disposed = false;
 
+		protected virtual void DeleteNativeObject()
+		{
+			if (!disposed)
+			{
+				SplineSegment_dtor(self);
+				disposed = true;
+			}
+		}
+
 		internal SplineSegment(IntPtr ptr)
 		{
 			// HandleRef ties this wrapper to the pointer, so the wrapper cannot be collected and
@@ -227,6 +236,7 @@ namespace Dravorix
 		/// handles it.
 		/// </summary>
 		protected void InternalSetStartPoint(SplinePoint point) { SplineSegment_setStartPoint(self,SplinePoint.GetSelf(point)); }
+		protected SplinePoint InternalGetStartPoint() { IntPtr ptr = SplineSegment_getStartPoint(self); return ptr == IntPtr.Zero ? null : new SplinePoint(ptr); }
 		
 		/// <summary>
 		///  Sets a spline segment start point.
@@ -238,6 +248,7 @@ namespace Dravorix
 		/// SplinePoint handles it.
 		/// </summary>
 		protected void InternalSetEndPoint(SplinePoint point) { SplineSegment_setEndPoint(self,SplinePoint.GetSelf(point)); }
+		protected SplinePoint InternalGetEndPoint() { IntPtr ptr = SplineSegment_getEndPoint(self); return ptr == IntPtr.Zero ? null : new SplinePoint(ptr); }
 		
 		/// <summary>
 		///  Sets a spline segment end point.

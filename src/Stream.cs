@@ -534,6 +534,15 @@ namespace Dravorix
 
 		private bool disposed = false;
 
+		protected virtual void DeleteNativeObject()
+		{
+			if (!disposed)
+			{
+				Stream_dtor(self);
+				disposed = true;
+			}
+		}
+
 		internal Stream(System.IntPtr ptr)
 		{
 			// The HandleRef keeps this wrapper reachable for the duration of each native call that

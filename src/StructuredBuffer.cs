@@ -141,6 +141,15 @@ namespace Dravorix
 		public const int STAGING = 0x3;
 		private bool disposed;
 
+		protected virtual void DeleteNativeObject()
+		{
+			if (!disposed)
+			{
+				StructuredBuffer_dtor(self);
+				disposed = true;
+			}
+		}
+
 		/// <summary>
 		/// Wraps an existing native pointer without allocating; the public constructor below is the
 		/// one that creates a new native object.

@@ -84,6 +84,14 @@ public partial class SystemDialog : IDisposable {
 	/// </summary>
 	private static SystemDialog empty_class = null;
 	private bool disposed = false;
+
+	protected virtual void DeleteNativeObject() {
+		if (!disposed) {
+			SystemDialog_dtor(self);
+			disposed = true;
+		}
+	}
+
 	internal SystemDialog(IntPtr ptr)
 	{
 		this.self = new HandleRef(this, ptr);

@@ -121,6 +121,15 @@ namespace Dravorix
 		/// even when both an explicit disposal path and the finalizer reach it.
 		/// </summary>
 		bool disposed = false;
+
+		protected virtual void DeleteNativeObject()
+		{
+			if (!disposed)
+			{
+				TerrainDetail_dtor(self);
+				disposed = true;
+			}
+		}
 		
 		internal TerrainDetail(IntPtr ptr)
 		{
@@ -487,6 +496,12 @@ namespace Dravorix
 			TerrainDetail_setDetailMask(self, Dravorix.TerrainDetailMask.GetSelf(mask));
 		}
 		
+		protected Dravorix.TerrainDetailMask InternalGetDetailMask()
+		{
+			IntPtr ptr = TerrainDetail_getDetailMask(self);
+			return ptr == IntPtr.Zero ? null : new Dravorix.TerrainDetailMask(ptr);
+		}
+		
 		public Dravorix.TerrainDetailMask DetailMask
 		{
 			set { InternalSetDetailMask(value); }
@@ -532,6 +547,12 @@ namespace Dravorix
 			// As with the detail mask, a null material is passed as the material type's empty
 			// handle.
 			TerrainDetail_setMaterial(self, Dravorix.Material.GetSelf(material));
+		}
+		
+		protected Dravorix.Material InternalGetMaterial()
+		{
+			IntPtr ptr = TerrainDetail_getMaterial(self);
+			return ptr == IntPtr.Zero ? null : new Dravorix.Material(ptr);
 		}
 		
 		public Dravorix.Material Material

@@ -83,6 +83,13 @@ namespace Dravorix {
 		internal static extern int TerrainDetailMask_getIndex(System.Runtime.InteropServices.HandleRef self);
 		private bool disposed = false;
 
+		protected virtual void DeleteNativeObject() {
+			if (!disposed) {
+				TerrainDetailMask_dtor(self);
+				disposed = true;
+			}
+		}
+
 		/// <summary>
 		/// Only wraps the pointer; nothing is allocated or copied here, so several wrappers can
 		/// share one native mask.

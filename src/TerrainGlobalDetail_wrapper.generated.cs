@@ -268,6 +268,13 @@ namespace Dravorix
 
 		
 		private bool disposed = false;
+
+		protected virtual void DeleteNativeObject() {
+			if (!disposed) {
+				TerrainGlobalDetail_dtor(self);
+				disposed = true;
+			}
+		}
 		
 		internal TerrainGlobalDetail(IntPtr ptr) {
 			// HandleRef ties the native pointer to this wrapper, so the garbage collector cannot

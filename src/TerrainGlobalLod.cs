@@ -86,6 +86,13 @@ public partial class TerrainGlobalLod {
 	/// </summary>
 	internal System.Runtime.InteropServices.HandleRef self;
 	private bool disposed = false;
+
+	protected virtual void DeleteNativeObject() {
+		if (!disposed) {
+			TerrainGlobalLod_dtor(self);
+			disposed = true;
+		}
+	}
 	
 	/// <summary>
 	/// Wraps an existing native pointer without creating or copying a native object.

@@ -98,6 +98,15 @@ namespace Dravorix
 		#endregion
 		
 		private bool disposed = false;
+
+		protected virtual void DeleteNativeObject()
+		{
+			if (!disposed)
+			{
+				TerrainGlobalLods_dtor(self);
+				disposed = true;
+			}
+		}
 		
 		internal TerrainGlobalLods(IntPtr ptr)
 		{

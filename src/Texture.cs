@@ -22,6 +22,13 @@ namespace Dravorix
 
 		private bool disposed = false;
 
+		protected virtual void DeleteNativeObject() {
+			if (!disposed) {
+				Texture_dtor(self);
+				disposed = true;
+			}
+		}
+
 		/*
 		 * Flags
 		 */

@@ -36,6 +36,13 @@ namespace Dravorix {
 		/// </summary>
 		bool disposed = false;
 
+		protected virtual void DeleteNativeObject() {
+			if (!disposed) {
+				TextureRamp_dtor(self);
+				disposed = true;
+			}
+		}
+
 		// constructor
 		internal TextureRamp(System.IntPtr ptr) { self = new System.Runtime.InteropServices.HandleRef(this, ptr); }
 
@@ -203,6 +210,11 @@ namespace Dravorix {
 		internal static extern System.IntPtr TextureRamp_getTexture(
 				System.Runtime.InteropServices.HandleRef self
 			);
+
+		protected Texture InternalGetTexture() {
+			System.IntPtr ptr = TextureRamp_getTexture(self);
+			return ptr == System.IntPtr.Zero ? null : new Texture(ptr);
+		}
 
 		/// <summary>
 		/// Texture containing all curves.

@@ -119,6 +119,13 @@ public partial class Tileset {
 
 	private bool disposed = false;
 
+	protected virtual void DeleteNativeObject() {
+		if (!disposed) {
+			Tileset_dtor(self);
+			disposed = true;
+		}
+	}
+
 	internal Tileset(System.IntPtr ptr) {
 		// HandleRef pairs the native pointer with this wrapper, which keeps the wrapper from being
 		// collected, and its finalizer from running, while a native call that uses the handle is

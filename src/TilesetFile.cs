@@ -152,6 +152,13 @@ namespace Dravorix
 		#endregion
 		
 		bool disposed = false;
+
+		protected virtual void DeleteNativeObject() {
+			if (!disposed) {
+				TilesetFile_dtor(self);
+				disposed = true;
+			}
+		}
 		
 		#region Constructors
 		

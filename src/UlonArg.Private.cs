@@ -21,6 +21,10 @@ namespace Dravorix
 		}
 		public string Name { get => InternalGetName(); }
 
+		protected UlonValue InternalGetValue() {
+			IntPtr ptr = UlonArg_getValue(self);
+			return ptr == IntPtr.Zero ? null : new UlonValue(ptr);
+		}
 		/// <summary>
 		/// Each read goes back to the native argument instead of caching the value.
 		/// </summary>

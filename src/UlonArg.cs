@@ -62,6 +62,13 @@ namespace Dravorix
 
 		private bool disposed = false;
 
+		protected virtual void DeleteNativeObject() {
+			if (!disposed) {
+				UlonArg_dtor(self);
+				disposed = true;
+			}
+		}
+
 		/// <summary>
 		/// The wrapper adopts the pointer as is, and the owner flag decides whether it is freed.
 		/// </summary>

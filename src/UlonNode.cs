@@ -118,6 +118,15 @@ namespace Dravorix
 		/// </summary>
 		private bool disposed = false;
 
+		protected virtual void DeleteNativeObject()
+		{
+			if (!disposed)
+			{
+				UlonNode_dtor(self);
+				disposed = true;
+			}
+		}
+
 		internal UlonNode(System.IntPtr ptr)
 		{
 			self = new System.Runtime.InteropServices.HandleRef(this, ptr);
@@ -311,6 +320,11 @@ namespace Dravorix
 		/// Property
 		/// </summary>
 		public string Condition => InternalGetCondition();
+
+		protected Dravorix.UlonValue InternalGetValue() {
+			System.IntPtr ptr = UlonNode_getValue(self);
+			return ptr == System.IntPtr.Zero ? null : new Dravorix.UlonValue(ptr);
+		}
 
 		/// <summary>
 		/// Property

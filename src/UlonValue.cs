@@ -101,10 +101,17 @@ namespace Dravorix
 		internal static extern int UlonValue_read(System.Runtime.InteropServices.HandleRef self, [MarshalAs(UnmanagedType.CustomMarshaler,MarshalType="Dravorix.Wrapper+UTF8Marshaler")]string src);
 
 		/// <summary>
-		/// This flag is presumably checked by DeleteNativeObject so that Dispose followed by the
+		/// This flag is checked by DeleteNativeObject so that Dispose followed by the
 		/// finalizer does not release the object twice.
 		/// </summary>
 		private bool disposed = false;
+
+		protected virtual void DeleteNativeObject() {
+			if (!disposed) {
+				UlonValue_dtor(self);
+				disposed = true;
+			}
+		}
 
 		/// <summary>
 		/// The wrapper takes the raw pointer as given. Whether it frees the native object depends

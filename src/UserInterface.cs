@@ -104,6 +104,15 @@ namespace Dravorix
 
 		bool disposed = false;
 
+		protected virtual void DeleteNativeObject()
+		{
+			if (!disposed)
+			{
+				UserInterface_dtor(self);
+				disposed = true;
+			}
+		}
+
 		internal UserInterface(IntPtr ptr)
 		{
 			// HandleRef keeps this wrapper reachable for the duration of each native call, so the
@@ -243,6 +252,12 @@ namespace Dravorix
 		{
 			// A null Gui is passed to native code as the empty handle.
 			UserInterface_setGui(self, Dravorix.Gui.GetSelf(gui));
+		}
+
+		protected Dravorix.Gui InternalGetGui()
+		{
+			IntPtr ptr = UserInterface_getGui(self);
+			return ptr == IntPtr.Zero ? null : new Dravorix.Gui(ptr);
 		}
 
 		/// <summary>

@@ -199,6 +199,13 @@ public unsafe partial class Viewport : IDisposable {
 
 	private bool disposed = false;
 
+	protected virtual void DeleteNativeObject() {
+		if (!disposed) {
+			Viewport_dtor(self);
+			disposed = true;
+		}
+	}
+
 	/// <summary>
 	/// Wraps an existing native pointer; the HandleRef also keeps this managed object alive for the
 	/// duration of each native call that receives it.
@@ -782,12 +789,16 @@ public unsafe partial class Viewport : IDisposable {
 		Viewport_setEnvironmentTexture(self,Texture.GetSelf(texture));
 	}
 
+	protected Texture InternalGetEnvironmentTexture() {
+		IntPtr ptr = Viewport_getEnvironmentTexture(self);
+		return ptr == IntPtr.Zero ? null : new Texture(ptr);
+	}
+
 	/// <summary>
 	/// Environment texture used by the viewport.
 	/// </summary>
 	/// <value>Environment texture.</value>
 	public Texture EnvironmentTexture {
-		// InternalGetEnvironmentTexture is defined in another part of this partial class.
 		get => InternalGetEnvironmentTexture();
 		set => InternalSetEnvironmentTexture(value);
 	}

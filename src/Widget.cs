@@ -447,6 +447,14 @@ namespace Dravorix {
 
 		internal HandleRef self;
 		bool disposed = false;
+
+		protected virtual void DeleteNativeObject() {
+			if (!disposed) {
+				Widget_dtor(self);
+				disposed = true;
+			}
+		}
+
 		/// <summary>
 		/// HandleRef ties the wrapper to the pointer, so the wrapper stays reachable for the
 		/// duration of each native call made with self.
@@ -623,10 +631,20 @@ namespace Dravorix {
 			Widget_setGui(self, Gui.GetSelf(gui));
 		}
 
+		protected Gui InternalGetGui() {
+			IntPtr ptr = Widget_getGui(self);
+			return ptr == IntPtr.Zero ? null : new Gui(ptr);
+		}
+
 		/// <summary>
 		/// Setting null sends the shared empty handle through Gui.GetSelf.
 		/// </summary>
 		public Gui Gui { get => InternalGetGui(); set => InternalSetGui(value); }
+
+		protected Gui InternalGetParentGui() {
+			IntPtr ptr = Widget_getParentGui(self);
+			return ptr == IntPtr.Zero ? null : new Gui(ptr);
+		}
 
 		public Gui ParentGui { get => InternalGetParentGui(); }
 

@@ -245,6 +245,12 @@ namespace Dravorix
 			WidgetManipulator_setRenderGui(self, Gui.GetSelf(gui));
 		}
 
+		protected Gui InternalGetRenderGui()
+		{
+			IntPtr ptr = WidgetManipulator_getRenderGui(self);
+			return ptr == IntPtr.Zero ? null : new Gui(ptr);
+		}
+
 		// Dravorix::GuiPtr getRenderGui(
 		public Gui RenderGui
 		{

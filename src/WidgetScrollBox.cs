@@ -699,6 +699,11 @@ public partial class WidgetScrollBox : Widget {
 	/// ``` cpp
 	/// WidgetScrollPtr getVScroll() const;
 	/// ```
+	protected WidgetScroll InternalGetVScroll() {
+		IntPtr ptr = WidgetScrollBox_getVScroll(self);
+		return ptr == IntPtr.Zero ? null : new WidgetScroll(ptr);
+	}
+	
 	public WidgetScroll VScroll { 
 		// This returns a WidgetScroll wrapper for the engine's own scroll child. Changes made
 		// through that wrapper act on the same bar this box controls.
@@ -854,6 +859,11 @@ public partial class WidgetScrollBox : Widget {
 	/// ``` cpp
 	/// WidgetScrollPtr getHScroll() const;
 	/// ```
+	protected WidgetScroll InternalGetHScroll() {
+		IntPtr ptr = WidgetScrollBox_getHScroll(self);
+		return ptr == IntPtr.Zero ? null : new WidgetScroll(ptr);
+	}
+	
 	public WidgetScroll HScroll { 
 		// The horizontal counterpart of VScroll, returning a wrapper around the engine's
 		// horizontal scroll child.

@@ -99,6 +99,10 @@ namespace Dravorix
 			// helper maps it.
 			WidgetSpriteShader_setMaterial(self, Dravorix.Material.GetSelf(material));
 		}
+		protected Material InternalGetMaterial() {
+			System.IntPtr ptr = WidgetSpriteShader_getMaterial(self);
+			return ptr == System.IntPtr.Zero ? null : new Material(ptr);
+		}
 		public Material Material {
 			// Each read asks the native side, so a new managed Material wrapper may come back for
 			// the same native material; compare by pointer, not reference.

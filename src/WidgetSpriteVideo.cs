@@ -225,6 +225,10 @@ namespace Dravorix
 			// sound source setter uses.
 			WidgetSpriteVideo_setAmbientSource(self, Dravorix.AmbientSource.GetSelf(source));
 		}
+		protected AmbientSource InternalGetAmbientSource() {
+			System.IntPtr ptr = WidgetSpriteVideo_getAmbientSource(self);
+			return ptr == System.IntPtr.Zero ? null : new AmbientSource(ptr);
+		}
 		/// <summary>
 		/// Ambient source node.
 		/// </summary>

@@ -47,6 +47,15 @@ namespace Dravorix
 
 		private bool disposed = false;
 
+		protected virtual void DeleteNativeObject()
+		{
+			if (!disposed)
+			{
+				WindowEvent_dtor(self);
+				disposed = true;
+			}
+		}
+
 		internal WindowEvent(IntPtr ptr)
 		{
 			self = new HandleRef(this, ptr);
@@ -383,15 +392,33 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr WindowEvent_getWindow(HandleRef self);
 
+		protected EngineWindow InternalGetWindow()
+		{
+			IntPtr ptr = WindowEvent_getWindow(self);
+			return ptr == IntPtr.Zero ? null : new EngineWindow(ptr);
+		}
+
 		public EngineWindow Window { get => InternalGetWindow(); set => InternalSetWindow(value); }
 
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr WindowEvent_getGeneric(HandleRef self);
 
+		protected WindowEventGeneric InternalGetGeneric()
+		{
+			IntPtr ptr = WindowEvent_getGeneric(self);
+			return ptr == IntPtr.Zero ? null : new WindowEventGeneric(ptr);
+		}
+
 		public WindowEventGeneric Generic { get => InternalGetGeneric(); }
 
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr WindowEvent_getDrop(HandleRef self);
+
+		protected WindowEventDrop InternalGetDrop()
+		{
+			IntPtr ptr = WindowEvent_getDrop(self);
+			return ptr == IntPtr.Zero ? null : new WindowEventDrop(ptr);
+		}
 
 		public WindowEventDrop Drop { get => InternalGetDrop(); }
 

@@ -50,30 +50,55 @@ namespace Dravorix
 		}
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr WindowManager_getFullscreenWindow();
+		internal static EngineWindow InternalGetFullscreenWindow()
+		{
+			IntPtr ptr = WindowManager_getFullscreenWindow();
+			return ptr == IntPtr.Zero ? null : new EngineWindow(ptr);
+		}
 		public static EngineWindow FullscreenWindow
 		{
 			get { return InternalGetFullscreenWindow(); }
 		}
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr WindowManager_getMainWindow();
+		internal static EngineWindow InternalGetMainWindow()
+		{
+			IntPtr ptr = WindowManager_getMainWindow();
+			return ptr == IntPtr.Zero ? null : new EngineWindow(ptr);
+		}
 		public static EngineWindow MainWindow
 		{
 			get { return InternalGetMainWindow(); }
 		}
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr WindowManager_getUnderCursorWindow();
+		internal static EngineWindow InternalGetUnderCursorWindow()
+		{
+			IntPtr ptr = WindowManager_getUnderCursorWindow();
+			return ptr == IntPtr.Zero ? null : new EngineWindow(ptr);
+		}
 		public static EngineWindow UnderCursorWindow
 		{
 			get { return InternalGetUnderCursorWindow(); }
 		}
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr WindowManager_getFocusedWindow();
+		internal static EngineWindow InternalGetFocusedWindow()
+		{
+			IntPtr ptr = WindowManager_getFocusedWindow();
+			return ptr == IntPtr.Zero ? null : new EngineWindow(ptr);
+		}
 		public static EngineWindow FocusedWindow
 		{
 			get { return InternalGetFocusedWindow(); }
 		}
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr WindowManager_getGuiFocusedWindow();
+		internal static EngineWindow InternalGetGuiFocusedWindow()
+		{
+			IntPtr ptr = WindowManager_getGuiFocusedWindow();
+			return ptr == IntPtr.Zero ? null : new EngineWindow(ptr);
+		}
 		public static EngineWindow GuiFocusedWindow
 		{
 			get { return InternalGetGuiFocusedWindow(); }

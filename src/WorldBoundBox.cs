@@ -325,6 +325,40 @@ namespace Dravorix
 		}
 
 		/// <summary>
+		///Multiplies the world bounding box by a matrix: the result holds the eight transformed corners.
+		/// </summary>
+		///<param name="transform">Matrix transformation.</param>
+		public void SetTransform(in dmat4 transform)
+		{
+			// The center moves with the matrix, and each new half size sums the old ones weighted
+			// by the absolute matrix entries. The inverted sizes of an empty box stay inverted.
+			dvec3 center = (minimum + maximum) * 0.5;
+			dvec3 axis = maximum - center;
+			center = MathLib.Mul(transform,center);
+			axis.Set(MathLib.Abs(transform.m00) * axis.x + MathLib.Abs(transform.m01) * axis.y + MathLib.Abs(transform.m02) * axis.z,
+				MathLib.Abs(transform.m10) * axis.x + MathLib.Abs(transform.m11) * axis.y + MathLib.Abs(transform.m12) * axis.z,
+				MathLib.Abs(transform.m20) * axis.x + MathLib.Abs(transform.m21) * axis.y + MathLib.Abs(transform.m22) * axis.z);
+			minimum = center - axis;
+			maximum = center + axis;
+		}
+
+		/// <summary>
+		///Expands the world bounding box to contain the point.
+		/// </summary>
+		///<param name="point">World space point.</param>
+		public void Expand(in dvec3 point)
+		{
+			// An empty box becomes the single point, as in Expand(WorldBoundBox).
+			if(Valid) {
+				minimum = MathLib.Min(minimum,point);
+				maximum = MathLib.Max(maximum,point);
+			} else {
+				minimum = point;
+				maximum = point;
+			}
+		}
+
+		/// <summary>
 		///Expands the world bounding box with another array of points.
 		/// </summary>
 		///<param name="points">Array of points of the point cloud.</param> 
@@ -629,6 +663,11 @@ namespace Dravorix
 
 		public bool IRayIntersectionValid(in dvec3 point, in dvec3 idirection) {
 			return MathLib.IRayBoundBoxIntersection(point,idirection,minimum,maximum);
+		}
+
+		// A segment meets the box when the rays from each end towards the other both do.
+		public bool GetIntersectionValid(in dvec3 p0, in dvec3 p1) {
+			return RayIntersectionValid(p0,p1 - p0) && RayIntersectionValid(p1,p0 - p1);
 		}
 
 		/// <summary>

@@ -218,6 +218,39 @@ namespace Dravorix
 		//////////////////////////////////////////////////////////////////////////
 
 		/// <summary>
+		/// Reinitializes the bounding frustum of a camera.
+		/// </summary>
+		/// <param name="projection">Projection matrix (4x4), mapping view space to the clip cube [-1, 1].</param>
+		/// <param name="modelview">Model view matrix (4x4), mapping world space to view space.</param>
+		public void Set(in mat4 projection, in dmat4 modelview) // [double]
+		{
+			// The corners of the clip cube go back through both inverses, in the bit order of
+			// WorldBoundBox.Points: bit 0 picks x = 1, bit 1 y = 1 and bit 2 z = 1.
+			mat4 iprojection = MathLib.Inverse(projection);
+			dmat4 imodelview = MathLib.Inverse(modelview);
+			camera = new dvec3(imodelview.m03, imodelview.m13, imodelview.m23);
+			point_0 = MathLib.Mul(imodelview, MathLib.Proj(iprojection, new vec3(-1.0f, -1.0f, -1.0f)));
+			point_1 = MathLib.Mul(imodelview, MathLib.Proj(iprojection, new vec3(1.0f, -1.0f, -1.0f)));
+			point_2 = MathLib.Mul(imodelview, MathLib.Proj(iprojection, new vec3(-1.0f, 1.0f, -1.0f)));
+			point_3 = MathLib.Mul(imodelview, MathLib.Proj(iprojection, new vec3(1.0f, 1.0f, -1.0f)));
+			point_4 = MathLib.Mul(imodelview, MathLib.Proj(iprojection, new vec3(-1.0f, -1.0f, 1.0f)));
+			point_5 = MathLib.Mul(imodelview, MathLib.Proj(iprojection, new vec3(1.0f, -1.0f, 1.0f)));
+			point_6 = MathLib.Mul(imodelview, MathLib.Proj(iprojection, new vec3(-1.0f, 1.0f, 1.0f)));
+			point_7 = MathLib.Mul(imodelview, MathLib.Proj(iprojection, new vec3(1.0f, 1.0f, 1.0f)));
+
+			// Inside the cube each clip coordinate lies within ±w, so each plane is the last
+			// projection row plus or minus another: left, right, bottom, top, near, far.
+			mat4 p = projection;
+			plane_0 = world_plane(new vec4(p.m30 + p.m00, p.m31 + p.m01, p.m32 + p.m02, p.m33 + p.m03), in modelview);
+			plane_1 = world_plane(new vec4(p.m30 - p.m00, p.m31 - p.m01, p.m32 - p.m02, p.m33 - p.m03), in modelview);
+			plane_2 = world_plane(new vec4(p.m30 + p.m10, p.m31 + p.m11, p.m32 + p.m12, p.m33 + p.m13), in modelview);
+			plane_3 = world_plane(new vec4(p.m30 - p.m10, p.m31 - p.m11, p.m32 - p.m12, p.m33 - p.m13), in modelview);
+			plane_4 = world_plane(new vec4(p.m30 + p.m20, p.m31 + p.m21, p.m32 + p.m22, p.m33 + p.m23), in modelview);
+			plane_5 = world_plane(new vec4(p.m30 - p.m20, p.m31 - p.m21, p.m32 - p.m22, p.m33 - p.m23), in modelview);
+			update_bounds();
+		}
+
+		/// <summary>
 		/// Reinitializes the bounding frustum with data from another world bounding frustum.
 		/// </summary>
 		/// <param name="bf">Another world bounding frustum.</param>
@@ -379,6 +412,37 @@ namespace Dravorix
 			result.SetTransform(in m);
 			return result;
 		}
+
+		/// <summary>
+		/// Transforms the world bounding frustum: the camera and the corner points move by the matrix, the planes by its inverse.
+		/// </summary>
+		/// <param name="transform">4x4 transformation matrix.</param>
+		public void SetTransform(in dmat4 transform)
+		{
+			dmat4 itransform = MathLib.Inverse(transform);
+			camera = MathLib.Mul(in transform, in camera);
+			plane_0 = MathLib.Mul(in plane_0, in itransform);
+			plane_1 = MathLib.Mul(in plane_1, in itransform);
+			plane_2 = MathLib.Mul(in plane_2, in itransform);
+			plane_3 = MathLib.Mul(in plane_3, in itransform);
+			plane_4 = MathLib.Mul(in plane_4, in itransform);
+			plane_5 = MathLib.Mul(in plane_5, in itransform);
+			point_0 = MathLib.Mul(in transform, in point_0);
+			point_1 = MathLib.Mul(in transform, in point_1);
+			point_2 = MathLib.Mul(in transform, in point_2);
+			point_3 = MathLib.Mul(in transform, in point_3);
+			point_4 = MathLib.Mul(in transform, in point_4);
+			point_5 = MathLib.Mul(in transform, in point_5);
+			point_6 = MathLib.Mul(in transform, in point_6);
+			point_7 = MathLib.Mul(in transform, in point_7);
+			update_bounds();
+		}
+
+		/// <summary>
+		/// Transforms the world bounding frustum by the inverse of the given matrix.
+		/// </summary>
+		/// <param name="itransform">Inverse of the 4x4 transformation matrix.</param>
+		public void SetITransform(in dmat4 itransform) => SetTransform(MathLib.Inverse(itransform));
 
 		/// <summary>
 		/// Expands the bounding frustum by a given radius.
@@ -816,6 +880,21 @@ namespace Dravorix
 			for (int i = 0; i < points.Length; i++)
 				if (MathLib.Dot(in plane, in points[i]) > 0.0f) return true;
 			return false;
+		}
+
+		// The box corner furthest along the plane normal is in front of the plane when any corner is.
+		private static bool inside_plane(in dvec4 plane, in dvec3 min, in dvec3 max)
+		{
+			return MathLib.Dot(in plane, new dvec3(plane.x > 0.0 ? max.x : min.x, plane.y > 0.0 ? max.y : min.y, plane.z > 0.0 ? max.z : min.z)) > 0.0f;
+		}
+
+		// Moves a view space plane to world space and scales it to a unit normal, so Dot gives the
+		// distance that Inside(point, radius) compares with the radius.
+		private static dvec4 world_plane(in vec4 plane, in dmat4 modelview)
+		{
+			dvec4 ret = MathLib.Mul(in plane, in modelview);
+			ret.Mul(MathLib.ILength(ret.xyz));
+			return ret;
 		}
 
 		private static bool inside_plane(in dvec4 plane, in WorldBoundFrustum bf)

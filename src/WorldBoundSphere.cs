@@ -95,11 +95,29 @@ public partial struct WorldBoundSphere : IEquatable<WorldBoundSphere>
 	/// </summary>
 	public override int GetHashCode() => data.GetHashCode();
 
+	/// <summary>
+	/// The center moves with the matrix, and the radius grows by the longest axis column, which is
+	/// the largest scale of a rotation/scale/translation matrix.
+	/// </summary>
+	public void SetTransform(in dmat4 transform) {
+		double scale = MathLib.Max(MathLib.Max(new dvec3(transform.m00, transform.m10, transform.m20).Length2,
+			new dvec3(transform.m01, transform.m11, transform.m21).Length2),
+			new dvec3(transform.m02, transform.m12, transform.m22).Length2);
+		Center = MathLib.Mul(in transform, Center);
+		Radius *= MathLib.Sqrt(scale);
+	}
+
 	///////////////////////////////////////////////////////////////////////////////////////////////////
 
 	public bool Inside(in dvec3 point) => Valid ? InsideValid(in point) : false;
 	public bool Inside(in dvec3 point, in double radius) => Valid ? InsideValid(in point, radius) : false;
 	public bool Inside(in dvec3 min, in dvec3 max) => Valid ? InsideValid(in min, in max) : false;
+
+	public bool InsideValid(in dvec3 point) => (point - Center).Length2 <= Radius * Radius;
+	/// <summary>
+	/// Overlap of two spheres; as with boxes, touching does not count.
+	/// </summary>
+	public bool InsideValid(in dvec3 point, double radius) => (point - Center).Length2 < (Radius + radius) * (Radius + radius);
 
 	/// <summary>
 	/// Clamps the sphere centre into the box, then compares squared distances so no square root is
@@ -133,6 +151,7 @@ public partial struct WorldBoundSphere : IEquatable<WorldBoundSphere>
 	public bool InsideAll(in WorldBoundSphere bs) => Valid && bs.Valid ? InsideAllValid(in bs) : false;
 	public bool InsideAll(in WorldBoundBox bb) => Valid && bb.Valid ? InsideAllValid(in bb) : false;
 
+	public bool InsideAllValid(in WorldBoundSphere bs) => (bs.Center - Center).Length + bs.Radius <= Radius;
 	/// <summary>
 	/// A sphere is convex, so the box is contained when all eight of its corners are inside the
 	/// sphere.
@@ -152,6 +171,13 @@ public partial struct WorldBoundSphere : IEquatable<WorldBoundSphere>
 	public bool GetIntersection(in dvec3 p0, in dvec3 p1) => Valid ? GetIntersectionValid(in p0, in p1) : false;
 
 	/// <summary>
+	/// The point of the ray nearest to the center is tested; behind the start point that is the
+	/// start point itself. The segment test holds that point between the two ends.
+	/// </summary>
+	public bool RayIntersectionValid(in dvec3 point, in dvec3 direction) => InsideValid(point + direction * MathLib.Max(MathLib.Dot(Center - point, direction) / direction.Length2, 0.0));
+	public bool GetIntersectionValid(in dvec3 p0, in dvec3 p1) => InsideValid(p0 + (p1 - p0) * MathLib.Saturate(MathLib.Dot(Center - p0, p1 - p0) / (p1 - p0).Length2));
+
+	/// <summary>
 	/// A very large sentinel distance is returned for an invalid sphere so that it sorts last and
 	/// is never treated as near.
 	/// </summary>
@@ -162,4 +188,5 @@ public partial struct WorldBoundSphere : IEquatable<WorldBoundSphere>
 	/// lies inside the sphere.
 	/// </summary>
 	public double DistanceValid() => Center.Length - Radius;
+	public double DistanceValid(in dvec3 point) => (point - Center).Length - Radius;
 }

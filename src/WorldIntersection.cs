@@ -61,6 +61,13 @@ namespace Dravorix
 
 		private bool disposed = false;
 
+		protected virtual void DeleteNativeObject() {
+			if (!disposed) {
+				WorldIntersection_dtor(self);
+				disposed = true;
+			}
+		}
+
 		internal WorldIntersection(IntPtr ptr) {
 			// HandleRef keeps this wrapper alive for the duration of each native call, so the
 			// finalizer cannot run while the pointer is in use.

@@ -110,6 +110,10 @@ namespace Dravorix {
         /// </summary>
         [DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
         internal static extern IntPtr WorldTransformPath_getPath(HandleRef self);
+        protected Path InternalGetPath() {
+            IntPtr ptr = WorldTransformPath_getPath(self);
+            return ptr == IntPtr.Zero ? null : new Path(ptr);
+        }
         /// <summary>
         /// Path used for the world node animation
         /// </summary>

@@ -215,6 +215,7 @@ namespace Dravorix
 			public int GetNativeDataSize() { return IntPtr.Size; }
 			public void CleanUpNativeData(IntPtr ptr) { }
 			public void CleanUpManagedData(object obj) { }
+			public object MarshalNativeToManaged(IntPtr ptr) { return CreateUtils.GetNodeFromPtr(ptr); }
 			public IntPtr MarshalManagedToNative(object obj)
 			{
 				NodeTrigger v4 = obj as NodeTrigger;
@@ -268,6 +269,9 @@ namespace Dravorix
 			public object MarshalNativeToManaged(IntPtr ptr) { return CreateUtils.GetWidgetFromPtr(ptr); }
 			public IntPtr MarshalManagedToNative(object obj)
 			{
+				Widget v4 = obj as Widget;
+				if (v4 != null)
+					return v4.self.Handle;
 				return IntPtr.Zero;
 			}
 		}
@@ -279,6 +283,7 @@ namespace Dravorix
 			public int GetNativeDataSize() { return IntPtr.Size; }
 			public void CleanUpNativeData(IntPtr ptr) { }
 			public void CleanUpManagedData(object obj) { }
+			public object MarshalNativeToManaged(IntPtr ptr) { return ptr == IntPtr.Zero ? null : new EngineWindow(ptr); }
 			public IntPtr MarshalManagedToNative(object obj)
 			{
 				EngineWindow v4 = obj as EngineWindow;
@@ -295,6 +300,7 @@ namespace Dravorix
 			public int GetNativeDataSize() { return IntPtr.Size; }
 			public void CleanUpNativeData(IntPtr ptr) { }
 			public void CleanUpManagedData(object obj) { }
+			public object MarshalNativeToManaged(IntPtr ptr) { return ptr == IntPtr.Zero ? null : new Property(ptr); }
 			public IntPtr MarshalManagedToNative(object obj)
 			{
 				Property v4 = obj as Property;
@@ -453,6 +459,7 @@ namespace Dravorix
 			public int GetNativeDataSize() { return IntPtr.Size; }
 			public void CleanUpNativeData(IntPtr ptr) { }
 			public void CleanUpManagedData(object obj) { }
+			public object MarshalNativeToManaged(IntPtr ptr) { return ptr == IntPtr.Zero ? null : new Blob(ptr); }
 			public IntPtr MarshalManagedToNative(object obj)
 			{
 				Blob v4 = obj as Blob;
@@ -470,6 +477,7 @@ namespace Dravorix
 			public int GetNativeDataSize() { return IntPtr.Size; }
 			public void CleanUpNativeData(IntPtr ptr) { }
 			public void CleanUpManagedData(object obj) { }
+			public object MarshalNativeToManaged(IntPtr ptr) { return ptr == IntPtr.Zero ? null : new ShapeContact(ptr); }
 			public IntPtr MarshalManagedToNative(object obj)
 			{
 				ShapeContact v4 = obj as ShapeContact;
@@ -503,6 +511,7 @@ namespace Dravorix
 			public int GetNativeDataSize() { return IntPtr.Size; }
 			public void CleanUpNativeData(IntPtr ptr) { }
 			public void CleanUpManagedData(object obj) { }
+			public object MarshalNativeToManaged(IntPtr ptr) { return ptr == IntPtr.Zero ? null : new Mesh(ptr); }
 			public IntPtr MarshalManagedToNative(object obj)
 			{
 				Mesh v4 = obj as Mesh;
@@ -521,6 +530,7 @@ namespace Dravorix
 			public int GetNativeDataSize() { return IntPtr.Size; }
 			public void CleanUpNativeData(IntPtr ptr) { }
 			public void CleanUpManagedData(object obj) { }
+			public object MarshalNativeToManaged(IntPtr ptr) { return ptr == IntPtr.Zero ? null : new Image(ptr); }
 			public IntPtr MarshalManagedToNative(object obj)
 			{
 				Image v4 = obj as Image;

@@ -351,14 +351,28 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Xml_getChild_1(HandleRef self, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string name);
 
+		public Xml GetChild(int num) {
+			IntPtr ptr = Xml_getChild(self, num);
+			return ptr == IntPtr.Zero ? null : new Xml(ptr);
+		}
+
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Xml_addChild(HandleRef self, HandleRef xml);
 
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Xml_addChild_1(HandleRef self, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string name, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string args);
 
+		public Xml AddChild(string name, string args = null) {
+			IntPtr ptr = Xml_addChild_1(self, name, args);
+			return ptr == IntPtr.Zero ? null : new Xml(ptr);
+		}
+
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Xml_removeChild(HandleRef self, HandleRef xml);
+
+		public void RemoveChild(Xml xml) {
+			Xml_removeChild(self, Xml.GetSelf(xml));
+		}
 
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Xml_find(HandleRef self, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string path);
@@ -1793,5 +1807,12 @@ namespace Dravorix
 		/// Declared on the wrapper for Dispose bookkeeping.
 		/// </summary>
 		private bool disposed = false;
+
+		protected virtual void DeleteNativeObject() {
+			if (!disposed) {
+				Xml_dtor(self);
+				disposed = true;
+			}
+		}
 	}
 }

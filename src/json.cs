@@ -220,6 +220,15 @@ namespace Dravorix
 
 		private bool disposed = false;
 
+		protected virtual void DeleteNativeObject()
+		{
+			if (!disposed)
+			{
+				Json_dtor(self);
+				disposed = true;
+			}
+		}
+
 		/// <summary>
 		/// This only wraps the pointer; it does not create or take over a native object by itself.
 		/// </summary>

@@ -212,7 +212,7 @@ public struct mat2: IEquatable<mat2> {
 	/// The hash mixes shifted element hashes with XOR. Any change to Equals has to keep hashes in
 	/// step with it for dictionary and set use.
 	/// </summary>
-	public override int GetHashCode() { return MathLib.ShiftAndWrap(m00.GetHashCode(), 6) ^ MathLib.ShiftAndWrap(m10.GetHashCode(), 4) ^ MathLib.ShiftAndWrap(m01.GetHashCode(), 2) ^ m01.GetHashCode();}
+	public override int GetHashCode() { return MathLib.ShiftAndWrap(m00.GetHashCode(), 6) ^ MathLib.ShiftAndWrap(m10.GetHashCode(), 4) ^ MathLib.ShiftAndWrap(m01.GetHashCode(), 2) ^ m11.GetHashCode();}
 
 	/// <summary>
 	/// Unary minus negates every element, so -IDENTITY has -1 on the diagonal and 0 elsewhere.
