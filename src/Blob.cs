@@ -9,7 +9,6 @@ namespace Dravorix
 	/// Managed proxy for a native in-memory byte buffer with a read position; all data lives on the
 	/// native side.
 	/// </summary>
-	[StructLayout(LayoutKind.Sequential)]
 	public class Blob : Stream
 	{
 		/// <summary>

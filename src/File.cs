@@ -9,7 +9,6 @@ namespace Dravorix
 	/// Managed proxy for a native file object; every member forwards to an export of the wrapper
 	/// library, so this class holds no file state of its own.
 	/// </summary>
-	[StructLayout(LayoutKind.Sequential)]
 	public class File : Stream
 	{
 		/// <summary>

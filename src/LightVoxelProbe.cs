@@ -7,7 +7,6 @@ using System.Security;
 namespace Dravorix
 {
 	
-	[StructLayout(LayoutKind.Sequential, CharSet=CharSet.Ansi)]
 	public partial class LightVoxelProbe : Light
 	{
 		/// <summary>

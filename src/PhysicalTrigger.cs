@@ -7,11 +7,6 @@ using System.Security;
 
 namespace Dravorix
 {
-	/// <summary>
-	/// Sequential layout keeps the field order fixed for the native side, which reads this object
-	/// through the handle held by the base class.
-	/// </summary>
-	[StructLayout(LayoutKind.Sequential)]
 	public class PhysicalTrigger : Physical
 	{
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
