@@ -44,20 +44,11 @@ namespace Dravorix
 		public static implicit operator dvec3(in double v) { return new dvec3(v); }
 
 		public static dvec3 operator +(in dvec3 v0, in dvec3 v1) { dvec3 v; v.x = v0.x + v1.x; v.y = v0.y + v1.y; v.z = v0.z + v1.z; return v; }
-		public static dvec3 operator +(in dvec3 v0, in double v1) { dvec3 v; v.x = v0.x + v1; v.y = v0.y + v1; v.z = v0.z + v1; return v; }
-
 		public static dvec3 operator -(in dvec3 v0, in dvec3 v1) { dvec3 v; v.x = v0.x - v1.x; v.y = v0.y - v1.y; v.z = v0.z - v1.z; return v; }
-		public static dvec3 operator -(in dvec3 v0, in double v1) { dvec3 v; v.x = v0.x - v1; v.y = v0.y - v1; v.z = v0.z - v1; return v; }
-
 		public static dvec3 operator *(in dvec3 v0, in dvec3 v1) { dvec3 v; v.x = v0.x * v1.x; v.y = v0.y * v1.y; v.z = v0.z * v1.z; return v; }
 		public static dvec3 operator *(in dvec3 v0, in double v1) { dvec3 v; v.x = v0.x * v1; v.y = v0.y * v1; v.z = v0.z * v1; return v; }
-		public static dvec3 operator *(in double v0, in dvec3 v1) { dvec3 v; v.x = v0 * v1.x; v.y = v0 * v1.y; v.z = v0 * v1.z; return v; }
-
 		public static dvec3 operator /(in dvec3 v0, in dvec3 v1) { dvec3 v; v.x = v0.x / v1.x; v.y = v0.y / v1.y; v.z = v0.z / v1.z; return v; }
-		public static dvec3 operator /(in dvec3 v0, in double v1) { dvec3 v; double iv1 = 1.0 / v1; v.x = v0.x * iv1; v.y = v0.y * iv1; v.z = v0.z * iv1; return v; }
-
 		public static dvec3 operator -(in dvec3 v) { return MathLib.Negative(v); }
-		public static dvec3 operator +(in dvec3 v) { return v; }
 
 		public static bool operator ==(in dvec3 v0, in dvec3 v1) { return MathLib.Equals(v0, v1, 1e-6f); }
 		public static bool operator !=(in dvec3 v0, in dvec3 v1) { return !MathLib.Equals(v0, v1, 1e-6f); }

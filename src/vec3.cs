@@ -77,8 +77,6 @@ namespace Dravorix
 		public static explicit operator vec3(in dvec3 v) { return new vec3((float)v.x, (float)v.y, (float)v.z); }
 
 		/// <exclude/>
-		public static implicit operator System.Numerics.Vector3(in vec3 v) { return v.vec; }
-		/// <exclude/>
 		public static implicit operator vec3(in System.Numerics.Vector3 v) { return new vec3(v); }
 
 		/// <exclude/>
@@ -86,24 +84,14 @@ namespace Dravorix
 		/// <exclude/>
 		public static vec3 operator *(in vec3 v0, in float v1) {return (vec3)(v0.vec * v1);}
 		/// <exclude/>
-		public static vec3 operator *(in float v0, in vec3 v1) {return (vec3)(v0 * v1.vec);}
-		/// <exclude/>
 		public static vec3 operator /(in vec3 v0, in vec3 v1) {return (vec3)(v0.vec / v1.vec);}
-		/// <exclude/>
-		public static vec3 operator /(in vec3 v0, in float v1) {return (vec3)(v0.vec / v1);}
 		/// <exclude/>
 		public static vec3 operator -(in vec3 v0, in vec3 v1) {return (vec3)(v0.vec - v1.vec);}
 		/// <exclude/>
-		public static vec3 operator -(in vec3 v0, in float v1) {return new vec3(v0.x - v1, v0.y - v1, v0.z - v1);}
-		/// <exclude/>
 		public static vec3 operator +(in vec3 v0, in vec3 v1) {return (vec3)(v0.vec + v1.vec);}
-		/// <exclude/>
-		public static vec3 operator +(in vec3 v0, in float v1) {return new vec3(v0.x + v1, v0.y + v1, v0.z + v1);}
 
 		/// <exclude/>
 		public static vec3 operator -(in vec3 v) {return MathLib.Negative(v);}
-		/// <exclude/>
-		public static vec3 operator +(in vec3 v) {return v;}
 
 		/// <exclude/>
 		public static bool operator ==(in vec3 v0, in vec3 v1) { return MathLib.Equals(v0, v1); }

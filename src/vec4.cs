@@ -30,11 +30,6 @@ namespace Dravorix
 		public float z { readonly get => vec.Z; set => vec.Z = value; }
 		public float w { readonly get => vec.W; set => vec.W = value; }
 
-		/// <summary>
-		/// Normalized vector.
-		/// </summary>
-		public vec4 Normalized { get { return MathLib.Normalize(this); } }
-
 		// properties...
 		/// <exclude/>
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -64,8 +59,6 @@ namespace Dravorix
 		public static explicit operator vec4(in dvec4 v) { return new vec4((float)v.x, (float)v.y, (float)v.z, (float)v.w); }
 
 		/// <exclude/>
-		public static implicit operator System.Numerics.Vector4(in vec4 v) { return v.vec; }
-		/// <exclude/>
 		public static implicit operator vec4(in System.Numerics.Vector4 v) { return new vec4(v); }
 
 		/// <exclude/>
@@ -84,10 +77,6 @@ namespace Dravorix
 		/// <param name="v">Multiplying scalar.</param>
 		public void Mul(in float v) {vec *= v;}
 
-		/// <summary>
-		/// The method normalizes the vector. The length of the normalized vector will become 1.
-		/// </summary>
-		public void Normalize() {vec = System.Numerics.Vector4.Normalize(vec);}
 
 		/// <exclude/>
 		public bool Equals(vec4 other) {return MathLib.Equals(this, other);}
