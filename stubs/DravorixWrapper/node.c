@@ -16,12 +16,14 @@ typedef struct Node
 	int num_children;
 } Node;
 
-void *NodeDummy_create(void)
+void *node_new(int type, const char *type_name)
 {
-	Node *node = handle_new(sizeof(Node), NODE_DUMMY, "NodeDummy");
+	Node *node = handle_new(sizeof(Node), type, type_name);
 	node->enabled = 1;
 	return node;
 }
+
+void *NodeDummy_create(void) { return node_new(NODE_DUMMY, "NodeDummy"); }
 
 void NodeDummy_dtor(Node *self) {}
 void Node_dtor(Node *self) {}

@@ -26,7 +26,50 @@ char *str_dup(const char *s);
 /* Setter helper: replaces *field with a copy of s. */
 void str_set(char **field, const char *s);
 
+/* A new node of the given Node.TYPE (node.c): every node kind is made by it, so the
+ * Node_* entry points work on all of them; a kind's own state goes in props. */
+void *node_new(int type, const char *type_name);
+
 /* The function C# gave through Wrapper_setFreeHandle (frees a GCHandle). */
 extern void (*wrapper_free_handle)(void *gchandle);
+
+/* Plain per-object state (props.c): a value stored under an object and a name. */
+void prop_set(const void *owner, const char *name, const void *data, size_t size);
+/* Copies the stored value into data (zeros when none) and returns whether there was one. */
+int prop_get(const void *owner, const char *name, void *data, size_t size);
+void prop_set_string(const void *owner, const char *name, const char *value);
+/* A malloc'd copy of the stored string ("" when none). */
+char *prop_get_string(const void *owner, const char *name);
+
+/* The value types as C# lays them out. */
+typedef struct { float v[2]; } vec2;
+typedef struct { float v[3]; } vec3;
+typedef struct { float v[4]; } vec4;
+typedef struct { double v[2]; } dvec2;
+typedef struct { double v[3]; } dvec3;
+typedef struct { double v[4]; } dvec4;
+typedef struct { int v[2]; } ivec2;
+typedef struct { int v[3]; } ivec3;
+typedef struct { int v[4]; } ivec4;
+typedef struct { float v[4]; } quat;
+typedef struct { float m[16]; } mat4; /* column by column */
+typedef struct { double m[12]; } dmat4; /* 3x4, column by column */
+
+/* A setter that stores and the getter that gives back: X_setName(self, T) and T X_getName(self). */
+#define STUB_VALUE(Class, Name, T) \
+	void Class##_set##Name(void *self, T value) { prop_set(self, #Name, &value, sizeof(T)); } \
+	T Class##_get##Name(void *self) { T value; prop_get(self, #Name, &value, sizeof(T)); return value; }
+/* The same with the getter named X_isName (bool is unsigned char where C# marks it U1, else int). */
+#define STUB_FLAG(Class, Name, T) \
+	void Class##_set##Name(void *self, T value) { prop_set(self, #Name, &value, sizeof(T)); } \
+	T Class##_is##Name(void *self) { T value; prop_get(self, #Name, &value, sizeof(T)); return value; }
+/* A struct passed as `in T` and given back through `out T`. */
+#define STUB_STRUCT(Class, Name, T) \
+	void Class##_set##Name(void *self, const T *value) { prop_set(self, #Name, value, sizeof(T)); } \
+	void Class##_get##Name(void *self, T *ret) { prop_get(self, #Name, ret, sizeof(T)); }
+/* A string: copied in, a malloc'd copy handed out. */
+#define STUB_STRING(Class, Name) \
+	void Class##_set##Name(void *self, const char *value) { prop_set_string(self, #Name, value); } \
+	char *Class##_get##Name(void *self) { return prop_get_string(self, #Name); }
 
 #endif

@@ -1,0 +1,68 @@
+/* Stand-in for the native engine library: plain per-object state. A setter stores
+ * its value under the object and the property's name; the matching getter gives it
+ * back, or zeros when nothing was set. */
+#include <stdint.h>
+#include <stdlib.h>
+#include <string.h>
+#include "stub.h"
+
+typedef struct Prop
+{
+	const void *owner;
+	char *name;
+	struct Prop *next;
+	size_t size;
+	unsigned char data[];
+} Prop;
+
+#define NUM_BUCKETS 4096
+static Prop *buckets[NUM_BUCKETS];
+
+static Prop **prop_find(const void *owner, const char *name)
+{
+	size_t hash = (size_t)(uintptr_t)owner;
+	for (const char *c = name; *c; c++)
+		hash = hash * 31 + (unsigned char)*c;
+	Prop **prop = &buckets[hash % NUM_BUCKETS];
+	while (*prop != NULL && ((*prop)->owner != owner || strcmp((*prop)->name, name) != 0))
+		prop = &(*prop)->next;
+	return prop;
+}
+
+void prop_set(const void *owner, const char *name, const void *data, size_t size)
+{
+	Prop **slot = prop_find(owner, name);
+	Prop *prop = realloc(*slot, sizeof(Prop) + size);
+	if (prop == NULL)
+		abort();
+	if (*slot == NULL)
+	{
+		prop->owner = owner;
+		prop->name = str_dup(name);
+		prop->next = NULL;
+	}
+	prop->size = size;
+	memcpy(prop->data, data, size);
+	*slot = prop;
+}
+
+int prop_get(const void *owner, const char *name, void *data, size_t size)
+{
+	Prop *prop = *prop_find(owner, name);
+	memset(data, 0, size);
+	if (prop == NULL)
+		return 0;
+	memcpy(data, prop->data, prop->size < size ? prop->size : size);
+	return 1;
+}
+
+void prop_set_string(const void *owner, const char *name, const char *value)
+{
+	prop_set(owner, name, value ? value : "", strlen(value ? value : "") + 1);
+}
+
+char *prop_get_string(const void *owner, const char *name)
+{
+	Prop *prop = *prop_find(owner, name);
+	return str_dup(prop ? (const char *)prop->data : "");
+}
