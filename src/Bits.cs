@@ -182,8 +182,8 @@ namespace Dravorix
 
 			public bool MoveNext()
 			{
-				data >>= 1;
-				return index++ <= 8;
+				if(index != 0) data >>= 1;
+				return index++ < 8;
 			}
 
 
@@ -340,8 +340,8 @@ namespace Dravorix
 
 			public bool MoveNext()
 			{
-				data >>= 1;
-				return index++ <= 16;
+				if(index != 0) data >>= 1;
+				return index++ < 16;
 			}
 
 
@@ -501,8 +501,8 @@ namespace Dravorix
 
 			public bool MoveNext()
 			{
-				data >>= 1;
-				return index++ <= 32;
+				if(index != 0) data >>= 1;
+				return index++ < 32;
 			}
 
 
@@ -671,8 +671,8 @@ namespace Dravorix
 
 			public bool MoveNext()
 			{
-				data >>= 1;
-				return index++ <= 64;
+				if(index != 0) data >>= 1;
+				return index++ < 64;
 			}
 
 			public void Reset()

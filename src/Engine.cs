@@ -263,22 +263,34 @@ namespace Dravorix
 		{
 			// The public overloads always pass DRAVORIX_COMPILATION_FLAGS. Callers cannot choose
 			// other flags.
-			Init( DRAVORIX_COMPILATION_FLAGS, init_parameters, args );
+			Init( DRAVORIX_COMPILATION_FLAGS, init_parameters, args, null );
+		}
+
+
+		/// @ingroup C#_api
+		/// @brief Initialization with specific parameters and a custom system proxy.
+		///
+		/// @param init_parameters Parameters for initialization to be wrapped into structure.
+		/// @param args Command-line arguments.
+		/// @param system_proxy Custom system proxy the engine uses for windows and input.
+		public static void Init( in InitParameters init_parameters, string[] args, CustomSystemProxy system_proxy )
+		{
+			Init( DRAVORIX_COMPILATION_FLAGS, init_parameters, args, system_proxy );
 		}
 
 
 		/// @cond SKIP
 		/// internal Init func
-		private static void Init( int compilation_flags, in InitParameters init_params, string[] args )
+		private static void Init( int compilation_flags, in InitParameters init_params, string[] args, CustomSystemProxy custom_system_proxy )
 		{
 			// Wrapper.Init runs before any native engine call, and Wrapper.Configure runs only
 			// after ptr has been assigned. Keep that order when adding steps, since everything
 			// between them works against a freshly created engine.
 			Wrapper.Init();
 
-			// An empty HandleRef is passed as the system proxy, so no managed object is attached
-			// on this path.
-			HandleRef system_proxy = new();
+			// Without a custom proxy an empty HandleRef is passed, and the engine uses its own
+			// system proxy.
+			HandleRef system_proxy = ( custom_system_proxy == null ) ? new() : CustomSystemProxy.GetSelf( custom_system_proxy );
 			// The two entry points differ only in how argv is marshalled: an array of LPStr here,
 			// an array of LPWStr on the other branch. The remaining strings go through the UTF-8
 			// marshaler on both paths.

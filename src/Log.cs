@@ -26,14 +26,19 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void Log_fatal([MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Dravorix.Wrapper.UTF8Marshaler))]string str);
 		
+		static string Format(string format, object[] args)
+		{
+			return args.Length == 0 ? format : String.Format(format, args);
+		}
 		/// <summary>
-		/// The text is built with String.Format before crossing to native code. Literal braces in
-		/// format must therefore be written as {{ and }}, and a malformed format throws
-		/// FormatException before anything is logged.
+		/// With arguments, the text is built with String.Format before crossing to native code:
+		/// literal braces in format must then be written as {{ and }}, and a malformed format
+		/// throws FormatException before anything is logged. Without arguments the text is logged
+		/// as it is.
 		/// </summary>
 		public static void Message(string format, params object[] args)
 		{
-			Log_message_0(String.Format(format, args));
+			Log_message_0(Format(format, args));
 		}
 		/// <summary>
 		/// color is passed by reference only because the native signature takes it that way; the
@@ -41,7 +46,7 @@ namespace Dravorix
 		/// </summary>
 		public static void Message(vec4 color, string format, params object[] args)
 		{
-			Log_message_1(ref color, String.Format(format, args));
+			Log_message_1(ref color, Format(format, args));
 		}
 		/// <summary>
 		/// Console warning output.
@@ -49,7 +54,7 @@ namespace Dravorix
 		/// <param name="format"> Output Text.</param>
 		public static void Warning(string format, params object[] args)
 		{
-			Log_warning(String.Format(format, args));
+			Log_warning(Format(format, args));
 		}
 
 		// error
@@ -59,7 +64,7 @@ namespace Dravorix
 		/// <param name="format"> Output Text.</param>
 		public static void Error(string format, params object[] args)
 		{
-			Log_error(String.Format(format, args));
+			Log_error(Format(format, args));
 		}
 
 		// fatal
@@ -69,18 +74,18 @@ namespace Dravorix
 		/// <param name="format"> Output Text.</param>
 		public static void Fatal(string format, params object[] args)
 		{
-			Log_fatal(String.Format(format, args));
+			Log_fatal(Format(format, args));
 		}
 
 		public static void MessageLine(string format, params object[] args)
 		{
 			// The Line variants append a single "\n", while the plain variants add nothing, so
 			// consecutive Message calls run together on one line.
-			Log_message_0(String.Format(format, args) + "\n");
+			Log_message_0(Format(format, args) + "\n");
 		}
 		public static void MessageLine(vec4 color, string format, params object[] args)
 		{
-			Log_message_1(ref color, String.Format(format, args) + "\n");
+			Log_message_1(ref color, Format(format, args) + "\n");
 		}
 		
 		/// <summary>
@@ -89,7 +94,7 @@ namespace Dravorix
 		/// <param name="format"> Output Text.</param>
 		public static void WarningLine(string format, params object[] args)
 		{
-			Log_warning(String.Format(format, args) + "\n");
+			Log_warning(Format(format, args) + "\n");
 		}
 
 		// error
@@ -99,7 +104,7 @@ namespace Dravorix
 		/// <param name="format"> Output Text.</param>
 		public static void ErrorLine(string format, params object[] args)
 		{
-			Log_error(String.Format(format, args) + "\n");
+			Log_error(Format(format, args) + "\n");
 		}
 
 		// fatal
@@ -109,7 +114,7 @@ namespace Dravorix
 		/// <param name="format"> Output Text.</param>
 		public static void FatalLine(string format, params object[] args)
 		{
-			Log_fatal(String.Format(format, args) + "\n");
+			Log_fatal(Format(format, args) + "\n");
 		}
 		
 		/// <summary>
@@ -230,6 +235,7 @@ namespace Dravorix
 
 		/// <returns> True if cappback was removed; otherwise, false.</returns>
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
 		internal static extern bool Log_removeCallback(Dravorix.Log.CALLBACK_INDEX callback, IntPtr id);
 		public static bool removeCallback(Dravorix.Log.CALLBACK_INDEX index, IntPtr id)
 		{
@@ -254,6 +260,7 @@ namespace Dravorix
 
 		/// <returns> True if there some callbacks of the specified log message type; otherwise, false.</returns>
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
 		internal static extern bool Log_hasCallbacks(Dravorix.Log.CALLBACK_INDEX callback);
 		public static bool hasCallbacks(Dravorix.Log.CALLBACK_INDEX callback)
 		{

@@ -11,7 +11,7 @@ namespace Dravorix
 		/// <summary>
 		/// Restricts a value to be within a specified range for double vectors.
 		/// </summary>
-		public static dvec2 Clamp(in dvec2 value, in dvec2 min, in vec2 max)
+		public static dvec2 Clamp(in dvec2 value, in dvec2 min, in dvec2 max)
 		{
 			// Math.Clamp throws ArgumentException when a min component is greater than the
 			// matching max component, so each pair must be ordered.
@@ -124,7 +124,7 @@ namespace Dravorix
 		/// <summary>
 		/// Restricts a value to be within a specified range for double vectors.
 		/// </summary>
-		public static dvec4 Clamp(in dvec4 value, in double min, in float max)
+		public static dvec4 Clamp(in dvec4 value, in double min, in double max)
 		{
 			// Math.Clamp throws ArgumentException if min is greater than max. The check applies
 			// once per component, with the same bounds for all four.

@@ -1136,6 +1136,11 @@ namespace Dravorix
 		
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		extern internal static IntPtr Node_getProperty(HandleRef self, int num);
+		public Property GetProperty(int num = 0)
+		{
+			IntPtr ptr = Node_getProperty(self, num);
+			return ptr == IntPtr.Zero ? null : new Property(ptr);
+		}
 		
 		/// <summary>
 		/// With no argument, num defaults to 0, so the name of the first property slot is returned.
@@ -2166,7 +2171,7 @@ namespace Dravorix
 			NUM_PLAYERS = 4,
 			NUM_PHYSICALS = 5,
 			NUM_NAVIGATIONS = 2,
-			NUM_OBSTACLES = -1,
+			NUM_OBSTACLES = 3,
 			NUM_SOUNDS = 2,
 			/// <summary>
 			/// These short names duplicate the NODE_* values 0 through 4. Because several members

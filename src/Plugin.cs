@@ -36,8 +36,10 @@ namespace Dravorix
 		~Plugin()
 		{
 			// Clearing here means any callback arriving after finalization finds no instance; the
-			// wrappers then throw, log, and return their defaults.
-			plugin = null;
+			// wrappers then throw, log, and return their defaults. An earlier plugin being
+			// finalized leaves the one constructed after it in place.
+			if (plugin == this)
+				plugin = null;
 		}
 
 

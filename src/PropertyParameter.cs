@@ -857,6 +857,14 @@ namespace Dravorix {
 		}
 
 		// <summary>
+		// Returns a child parameter by its index; null if there is no such child.
+		// </summary>
+		public PropertyParameter GetChild(int num) {
+			System.IntPtr ptr = PropertyParameter_getChild(self, num);
+			return ptr == System.IntPtr.Zero ? null : new PropertyParameter(ptr);
+		}
+
+		// <summary>
 		// Returns a child parameter's identifier.
 		// </summary>
 		// <param name="parameter">Parameter pointer.</param>

@@ -87,21 +87,13 @@ namespace Dravorix
 		/// Gets random float number.
 		/// </summary>
 		/// <returns>Random float number from 0.0f to 1.0f.</returns>
-		public float Float()
-		{
-			uint UsedSeed = UInt();
-			return MathLib.IntBitsToFloat(in UsedSeed);
-		}
+		public float Float() => Float(0.0f, 1.0f);
 
 		/// <summary>
 		/// Gets random double number.
 		/// </summary>
 		/// <returns>Random double number from 0.0f to 1.0f.</returns>
-		public double Double()
-		{
-			long UsedSeed = Long();
-			return MathLib.LongBitsToFloat(in UsedSeed);
-		}
+		public double Double() => Double(0.0, 1.0);
 
 		/// <summary>
 		/// Gets normalized random direction vector.

@@ -106,24 +106,30 @@ namespace Dravorix
 		/// </summary>
 		public bool Equals(UGUID other)
 		{
-			return value[0] == other.value[0] && value[1] == other.value[1] && value[2] == other.value[2];
+			return Word(0) == other.Word(0) && Word(1) == other.Word(1) && Word(2) == other.Word(2);
 		}
 
 		public override bool Equals(object obj)
 		{
 			if (obj == null || !(obj is UGUID)) return false;
 			UGUID g = (UGUID)obj;
-			return value[0] == g.value[0] && value[1] == g.value[1] && value[2] == g.value[2];
+			return Equals(g);
 		}
 
 		public static bool operator ==(UGUID x, UGUID y)
 		{
-			return x.value[0] == y.value[0] && x.value[1] == y.value[1] && x.value[2] == y.value[2];
+			return x.Equals(y);
 		}
 
 		public static bool operator !=(UGUID x, UGUID y)
 		{
-			return x.value[0] != y.value[0] || x.value[1] != y.value[1] || x.value[2] != y.value[2];
+			return !x.Equals(y);
+		}
+
+		// A UGUID made with new UGUID() has no words yet: it reads as the empty GUID (zeros).
+		private ulong Word(int i)
+		{
+			return value == null ? 0 : value[i];
 		}
 		/// <summary>
 		/// The hash is computed by native code, while equality is computed here from the three

@@ -377,7 +377,7 @@ namespace Dravorix
 			// throws here when foreach enumerates it.
 			foreach(dvec3 p in points)
 			{
-				vec3 point = (vec3)p;
+				dvec3 point = p;
 				if(minimum.x > point.x) { minimum.x = point.x; }
 				if(maximum.x < point.x) { maximum.x = point.x; }
 				if(minimum.y > point.y) { minimum.y = point.y; }

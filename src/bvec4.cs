@@ -730,22 +730,22 @@ namespace Dravorix
 		/// The operator determines whether each index of the primary <see cref="Dravorix.bvec4"/> vector has a bigger value than each index of the second <see cref="Dravorix.bvec4"/> vector.
 		/// </summary>
 		/// <returns>The comparison result (true or false).</returns>
-		public static bool operator >(in bvec4 v0, in bvec4 v1) => MathLib.Less((ivec4)v0, (ivec4)v1);
+		public static bool operator >(in bvec4 v0, in bvec4 v1) => MathLib.More((ivec4)v0, (ivec4)v1);
 		/// <summary>
 		/// The operator determines whether each index of the primary <see cref="Dravorix.bvec4"/> vector has a smaller value than each index of the second <see cref="Dravorix.bvec4"/> vector.
 		/// </summary>
 		/// <returns>The comparison result (true or false).</returns>
-		public static bool operator <(in bvec4 v0, in bvec4 v1) => MathLib.More((ivec4)v0, (ivec4)v1);
+		public static bool operator <(in bvec4 v0, in bvec4 v1) => MathLib.Less((ivec4)v0, (ivec4)v1);
 		/// <summary>
 		/// The operator determines whether each index of the primary <see cref="Dravorix.bvec4"/> vector has a bigger or an equal value than each index of the second <see cref="Dravorix.bvec4"/> vector.
 		/// </summary>
 		/// <returns>The comparison result (true or false).</returns>
-		public static bool operator >=(in bvec4 v0, in bvec4 v1) => MathLib.LessOrEqual((ivec4)v0, (ivec4)v1);
+		public static bool operator >=(in bvec4 v0, in bvec4 v1) => MathLib.MoreOrEqual((ivec4)v0, (ivec4)v1);
 		/// <summary>
 		/// The operator determines whether each index of the primary <see cref="Dravorix.bvec4"/> vector has a smaller or an equal value than each index of the second <see cref="Dravorix.bvec4"/> vector.
 		/// </summary>
 		/// <returns>The comparison result (true or false).</returns>
-		public static bool operator <=(in bvec4 v0, in bvec4 v1) => MathLib.MoreOrEqual((ivec4)v0, (ivec4)v1);
+		public static bool operator <=(in bvec4 v0, in bvec4 v1) => MathLib.LessOrEqual((ivec4)v0, (ivec4)v1);
 		/// <summary>
 		/// The operator determines whether the primary <see cref="Dravorix.bvec4"/> vector is not a null vector (e.g. all indexes are not Zero).
 		/// </summary>

@@ -390,10 +390,10 @@ namespace Dravorix
 		/// </summary>
 		public static bool operator ==(in dvec2 v0, in dvec2 v1) { return MathLib.Equals(v0, v1, 1e-6f); }
 		public static bool operator !=(in dvec2 v0, in dvec2 v1) { return !MathLib.Equals(v0, v1, 1e-6f); }
-		public static bool operator >(in dvec2 v0, in dvec2 v1) { return MathLib.Less(v0, v1); }
-		public static bool operator <(in dvec2 v0, in dvec2 v1) { return MathLib.More(v0, v1); }
-		public static bool operator >=(in dvec2 v0, in dvec2 v1) { return MathLib.LessOrEqual(v0, v1); }
-		public static bool operator <=(in dvec2 v0, in dvec2 v1) { return MathLib.MoreOrEqual(v0, v1); }
+		public static bool operator >(in dvec2 v0, in dvec2 v1) { return MathLib.More(v0, v1); }
+		public static bool operator <(in dvec2 v0, in dvec2 v1) { return MathLib.Less(v0, v1); }
+		public static bool operator >=(in dvec2 v0, in dvec2 v1) { return MathLib.MoreOrEqual(v0, v1); }
+		public static bool operator <=(in dvec2 v0, in dvec2 v1) { return MathLib.LessOrEqual(v0, v1); }
 		public static bool operator true(in dvec2 v) { return !MathLib.IsNull(v) || !MathLib.IsNaN(v); }
 		public static bool operator false(in dvec2 v) { return MathLib.IsNull(v) && MathLib.IsNaN(v); }
 

@@ -40,6 +40,10 @@ namespace Dravorix
 
 		public static bool operator ==(in dvec4 v0, in dvec4 v1) { return MathLib.Equals(v0, v1, 1e-6f); }
 		public static bool operator !=(in dvec4 v0, in dvec4 v1) { return !MathLib.Equals(v0, v1, 1e-6f); }
+		public static bool operator >(in dvec4 v0, in dvec4 v1) { return MathLib.More(v0, v1); }
+		public static bool operator <(in dvec4 v0, in dvec4 v1) { return MathLib.Less(v0, v1); }
+		public static bool operator >=(in dvec4 v0, in dvec4 v1) { return MathLib.MoreOrEqual(v0, v1); }
+		public static bool operator <=(in dvec4 v0, in dvec4 v1) { return MathLib.LessOrEqual(v0, v1); }
 
 		#endregion
 

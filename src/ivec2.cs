@@ -989,10 +989,10 @@ namespace Dravorix
 		// comparison
 		public static bool operator ==(in ivec2 v0, in ivec2 v1) { return MathLib.Equals(v0, v1); }
 		public static bool operator !=(in ivec2 v0, in ivec2 v1) { return !MathLib.Equals(v0, v1); }
-		public static bool operator >(in ivec2 v0, in ivec2 v1) { return MathLib.Less(v0, v1); }
-		public static bool operator <(in ivec2 v0, in ivec2 v1) { return MathLib.More(v0, v1); }
-		public static bool operator >=(in ivec2 v0, in ivec2 v1) { return MathLib.LessOrEqual(v0, v1); }
-		public static bool operator <=(in ivec2 v0, in ivec2 v1) { return MathLib.MoreOrEqual(v0, v1); }
+		public static bool operator >(in ivec2 v0, in ivec2 v1) { return MathLib.More(v0, v1); }
+		public static bool operator <(in ivec2 v0, in ivec2 v1) { return MathLib.Less(v0, v1); }
+		public static bool operator >=(in ivec2 v0, in ivec2 v1) { return MathLib.MoreOrEqual(v0, v1); }
+		public static bool operator <=(in ivec2 v0, in ivec2 v1) { return MathLib.LessOrEqual(v0, v1); }
 		/// <summary>
 		/// The true and false operators let a vector be tested directly in if conditions and with
 		/// &amp;&amp; and ||. The two must stay exact negations of each other.

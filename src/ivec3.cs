@@ -23,6 +23,10 @@ namespace Dravorix
 		// comparison
 		public static bool operator ==(in ivec3 v0, in ivec3 v1) { return MathLib.Equals(v0, v1); }
 		public static bool operator !=(in ivec3 v0, in ivec3 v1) { return !MathLib.Equals(v0, v1); }
+		public static bool operator >(in ivec3 v0, in ivec3 v1) { return MathLib.More(v0, v1); }
+		public static bool operator <(in ivec3 v0, in ivec3 v1) { return MathLib.Less(v0, v1); }
+		public static bool operator >=(in ivec3 v0, in ivec3 v1) { return MathLib.MoreOrEqual(v0, v1); }
+		public static bool operator <=(in ivec3 v0, in ivec3 v1) { return MathLib.LessOrEqual(v0, v1); }
 		
 		public bool Equals(ivec3 other) => MathLib.Equals(this, other);
 		public override bool Equals(object obj) { return (obj is ivec3) ? MathLib.Equals(this, (ivec3)obj) : false; }

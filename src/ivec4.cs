@@ -30,6 +30,10 @@ namespace Dravorix
 		// comparison
 		public static bool operator ==(in ivec4 v0, in ivec4 v1) { return MathLib.Equals(v0, v1); }
 		public static bool operator !=(in ivec4 v0, in ivec4 v1) { return !MathLib.Equals(v0, v1); }
+		public static bool operator >(in ivec4 v0, in ivec4 v1) { return MathLib.More(v0, v1); }
+		public static bool operator <(in ivec4 v0, in ivec4 v1) { return MathLib.Less(v0, v1); }
+		public static bool operator >=(in ivec4 v0, in ivec4 v1) { return MathLib.MoreOrEqual(v0, v1); }
+		public static bool operator <=(in ivec4 v0, in ivec4 v1) { return MathLib.LessOrEqual(v0, v1); }
 		
 		public bool Equals(ivec4 other) => MathLib.Equals(this, other);
 		public override bool Equals(object obj) { return (obj is ivec4) ? MathLib.Equals(this, (ivec4)obj) : false; }

@@ -714,6 +714,20 @@ namespace Dravorix
 		///<returns> Number of nested JSON containers.</returns>
 		///<see cref="GetChild(int num)"/>
 		public int GetNumChildren() { return Json_getNumChildren(self); }
+
+		/// <summary>
+		/// Gets a nested JSON container by its number.
+		/// </summary>
+		/// <param name="num">Number of the nested JSON container.</param>
+		///<returns> Nested JSON container, or null if there is none.</returns>
+		public Json GetChild(int num) { IntPtr ptr = Json_getChild(self, num); return ptr == IntPtr.Zero ? null : new Json(ptr); }
+
+		/// <summary>
+		/// Gets a nested JSON container by its name.
+		/// </summary>
+		/// <param name="name">JSON container name.</param>
+		///<returns> Nested JSON container, or null if there is none.</returns>
+		public Json GetChild(string name) { IntPtr ptr = Json_getChild_1(self, name); return ptr == IntPtr.Zero ? null : new Json(ptr); }
 		
 		
 		/// <summary>

@@ -294,12 +294,13 @@ public struct quat : IFormattable, IEquatable<quat>, IEnumerable<float>
 	{
 		get
 		{
-			// Reads the X angle from the rotation-matrix terms m21 and m22, expressed in
-			// quaternion components. It assumes a unit quaternion.
-			var yy2 = 2.0f * (y * z + w * x);
+			// Reads the X angle from the rotation-matrix terms -m12 and m22 of Rx * Ry * Rz, the
+			// order the Euler setter composes, expressed in quaternion components. It assumes a
+			// unit quaternion.
+			var yy2 = 2.0f * (w * x - y * z);
 			var xx2_plus_zz2 = w * w - x * x - y * y + z * z;
 
-			return MathLib.Atan2(yy2, xx2_plus_zz2);
+			return MathLib.Atan2(yy2, xx2_plus_zz2) * MathLib.RAD2DEG;
 		}
 	}
 	/// <summary>
@@ -309,11 +310,11 @@ public struct quat : IFormattable, IEquatable<quat>, IEnumerable<float>
 	{
 		get
 		{
-			// The sine of the Y angle is -m20 of the rotation matrix. MathLib.Asin receives it
+			// The sine of the Y angle is m02 of the rotation matrix. MathLib.Asin receives it
 			// unclamped.
-			var sin_y = -2.0f * (x * z - w * y);
+			var sin_y = 2.0f * (x * z + w * y);
 
-			return MathLib.Asin(sin_y);
+			return MathLib.Asin(sin_y) * MathLib.RAD2DEG;
 		}
 	}
 	/// <summary>
@@ -323,11 +324,11 @@ public struct quat : IFormattable, IEquatable<quat>, IEnumerable<float>
 	{
 		get
 		{
-			// Reads the Z angle from the matrix terms m10 and m00.
-			var xy2 = 2.0f * (x * y + w * z);
+			// Reads the Z angle from the matrix terms -m01 and m00.
+			var xy2 = 2.0f * (w * z - x * y);
 			var xx2_plus_zz2 = w * w + x * x - y * y - z * z;
 
-			return MathLib.Atan2(xy2, xx2_plus_zz2);
+			return MathLib.Atan2(xy2, xx2_plus_zz2) * MathLib.RAD2DEG;
 		}
 	}
 
@@ -802,28 +803,28 @@ public struct quat : IFormattable, IEquatable<quat>, IEnumerable<float>
 	/// <param name="v0">quaternion to compare.</param>
 	/// <param name="v1">quaternion to compare.</param>
 	/// <returns>true if the first quaternion is greater than the second one; otherwise, false.</returns>
-	public static bool operator >(in quat v0, in quat v1) => MathLib.Less(v0, v1);
+	public static bool operator >(in quat v0, in quat v1) => MathLib.More(v0, v1);
 	/// <summary>
 	/// Computes whether the first quaternion is less than the second one.
 	/// </summary>
 	/// <param name="v0">quaternion to compare.</param>
 	/// <param name="v1">quaternion to compare.</param>
 	/// <returns>true if the first quaternion is less than the second one; otherwise, false.</returns>
-	public static bool operator <(in quat v0, in quat v1) => MathLib.More(v0, v1);
+	public static bool operator <(in quat v0, in quat v1) => MathLib.Less(v0, v1);
 	/// <summary>
 	/// Computes whether the first quaternion is greater than or equal to the second one.
 	/// </summary>
 	/// <param name="v0">quaternion to compare.</param>
 	/// <param name="v1">quaternion to compare.</param>
 	/// <returns>true if the first quaternion is greater than or equal to the second one; otherwise, false.</returns>
-	public static bool operator >=(in quat v0, in quat v1) => MathLib.LessOrEqual(v0, v1);
+	public static bool operator >=(in quat v0, in quat v1) => MathLib.MoreOrEqual(v0, v1);
 	/// <summary>
 	/// Computes whether the first quaternion is less than or equal to the second one.
 	/// </summary>
 	/// <param name="v0">quaternion to compare.</param>
 	/// <param name="v1">quaternion to compare.</param>
 	/// <returns>true if the first quaternion is less than or equal to the second one; otherwise, false.</returns>
-	public static bool operator <=(in quat v0, in quat v1) => MathLib.MoreOrEqual(v0, v1);
+	public static bool operator <=(in quat v0, in quat v1) => MathLib.LessOrEqual(v0, v1);
 
 	/// <summary>
 	/// Checks null (quat.ZERO) and NaN (quat.NAN).

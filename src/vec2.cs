@@ -667,13 +667,13 @@ namespace Dravorix
 		/// <exclude/>
 		public static bool operator !=(in vec2 v0, in vec2 v1) { return !MathLib.Equals(v0,v1); }
 		/// <exclude/>
-		public static bool operator >(in vec2 v0, in vec2 v1) { return MathLib.Less(v0,v1); }
+		public static bool operator >(in vec2 v0, in vec2 v1) { return MathLib.More(v0,v1); }
 		/// <exclude/>
-		public static bool operator <(in vec2 v0, in vec2 v1) { return MathLib.More(v0,v1); }
+		public static bool operator <(in vec2 v0, in vec2 v1) { return MathLib.Less(v0,v1); }
 		/// <exclude/>
-		public static bool operator >=(in vec2 v0, in vec2 v1) { return MathLib.LessOrEqual(v0,v1); }
+		public static bool operator >=(in vec2 v0, in vec2 v1) { return MathLib.MoreOrEqual(v0,v1); }
 		/// <exclude/>
-		public static bool operator <=(in vec2 v0, in vec2 v1) { return MathLib.MoreOrEqual(v0,v1); }
+		public static bool operator <=(in vec2 v0, in vec2 v1) { return MathLib.LessOrEqual(v0,v1); }
 
 		/// <exclude/>
 		public static bool operator true(in vec2 v) { return !MathLib.IsNull(v) || !MathLib.IsNaN(v); }

@@ -97,6 +97,14 @@ namespace Dravorix
 		public static bool operator ==(in vec3 v0, in vec3 v1) { return MathLib.Equals(v0, v1); }
 		/// <exclude/>
 		public static bool operator !=(in vec3 v0, in vec3 v1) { return !MathLib.Equals(v0, v1); }
+		/// <exclude/>
+		public static bool operator >(in vec3 v0, in vec3 v1) { return MathLib.More(v0, v1); }
+		/// <exclude/>
+		public static bool operator <(in vec3 v0, in vec3 v1) { return MathLib.Less(v0, v1); }
+		/// <exclude/>
+		public static bool operator >=(in vec3 v0, in vec3 v1) { return MathLib.MoreOrEqual(v0, v1); }
+		/// <exclude/>
+		public static bool operator <=(in vec3 v0, in vec3 v1) { return MathLib.LessOrEqual(v0, v1); }
 
 		/// <summary>
 		/// The method sets vector coordinates.

@@ -65,6 +65,14 @@ namespace Dravorix
 		public static bool operator ==(in vec4 v0, in vec4 v1) { return MathLib.Equals(v0, v1); }
 		/// <exclude/>
 		public static bool operator !=(in vec4 v0, in vec4 v1) { return !MathLib.Equals(v0, v1); }
+		/// <exclude/>
+		public static bool operator >(in vec4 v0, in vec4 v1) { return MathLib.More(v0, v1); }
+		/// <exclude/>
+		public static bool operator <(in vec4 v0, in vec4 v1) { return MathLib.Less(v0, v1); }
+		/// <exclude/>
+		public static bool operator >=(in vec4 v0, in vec4 v1) { return MathLib.MoreOrEqual(v0, v1); }
+		/// <exclude/>
+		public static bool operator <=(in vec4 v0, in vec4 v1) { return MathLib.LessOrEqual(v0, v1); }
 
 		/// <summary>
 		/// The method sets vector coordinates.

@@ -1,80 +1,586 @@
-/* Stand-in for the native engine library: nodes. A node keeps its enabled flag,
- * its position, its parent and its children; wrappers share the node, so a dtor
- * leaves it alone. */
+/* Stand-in for the native engine library: nodes. A node keeps its type, name, id,
+ * enabled flag, local transform, parent and children; its world transform is its
+ * parents' times its own. Every node made is in the world (world_nodes) until it is
+ * deleted; a deleted node (and its subtree) leaves the world and its parent but its
+ * memory stays, so wrappers can still ask IsValidPtr / IsDeleted. DeleteLater deletes
+ * at once: the stand-in has no end of frame to wait for. The "empty" node that C#
+ * passes for null is a null pointer. A node kind's own state goes in props. Wrappers
+ * share the node, so a dtor leaves it alone. */
+#include <math.h>
 #include <stdlib.h>
-#include "stub.h"
+#include <string.h>
+#include "node.h"
 
-enum { NODE_DUMMY = 0 }; /* Node.TYPE */
+/* Node.CALLBACK_INDEX values fired here. */
+enum { NODE_CLONE = 9, NODE_REMOVE = 11, NODE_CHANGE_ENABLED = 12 };
 
-typedef struct Node
-{
-	Handle handle;
-	unsigned char enabled;
-	double position[3];
-	struct Node *parent;
-	struct Node **children;
-	int num_children;
-} Node;
+Node **world_nodes;
+int world_num_nodes;
+static int next_id = 1;
+static Callback *node_callbacks;
+
+static const double identity[12] = { 1, 0, 0, 0, 1, 0, 0, 0, 1, 0, 0, 0 };
 
 void *node_new(int type, const char *type_name)
 {
 	Node *node = handle_new(sizeof(Node), type, type_name);
 	node->enabled = 1;
+	memcpy(node->transform, identity, sizeof(identity));
+	node->name = str_dup("");
+	node->id = next_id++;
+	world_nodes = realloc(world_nodes, (world_num_nodes + 1) * sizeof(Node *));
+	if (world_nodes == NULL)
+		abort();
+	world_nodes[world_num_nodes++] = node;
 	return node;
 }
 
-void *NodeDummy_create(void) { return node_new(NODE_DUMMY, "NodeDummy"); }
+/* callbacks */
 
-void NodeDummy_dtor(Node *self) {}
-void Node_dtor(Node *self) {}
+void *callback_add(Callback **list, int index, void *func, void *handle)
+{
+	Callback *callback = calloc(1, sizeof(Callback));
+	if (callback == NULL)
+		abort();
+	callback->index = index;
+	callback->func = func;
+	callback->handle = handle;
+	while (*list != NULL)
+		list = &(*list)->next;
+	*list = callback;
+	return callback;
+}
 
-void *Node_getPtr(Node *self) { return self; }
+unsigned char callback_remove(Callback **list, int index, void *id)
+{
+	for (; *list != NULL; list = &(*list)->next)
+	{
+		Callback *callback = *list;
+		if (callback != id || callback->index != index)
+			continue;
+		*list = callback->next;
+		if (wrapper_free_handle != NULL)
+			wrapper_free_handle(callback->handle);
+		free(callback);
+		return 1;
+	}
+	return 0;
+}
+
+void callback_clear(Callback **list, int index)
+{
+	Callback **next = list;
+	while (*next != NULL)
+		if ((*next)->index == index)
+			callback_remove(list, index, *next);
+		else
+			next = &(*next)->next;
+}
+
+static void fire(int index, Node *node, Node *other)
+{
+	for (Callback *callback = node_callbacks, *next; callback != NULL; callback = next)
+	{
+		next = callback->next;
+		if (callback->index != index)
+			continue;
+		if (index == NODE_CLONE)
+			((void (*)(void *, void *))callback->func)(node, other);
+		else
+			((void (*)(void *))callback->func)(node);
+	}
+}
+
+void *Node_addCallback3(int index, void *func, void *handle) { return callback_add(&node_callbacks, index, func, handle); }
+void *Node_addCallback5(int index, void *func, void *handle) { return callback_add(&node_callbacks, index, func, handle); }
+unsigned char Node_removeCallback(int index, void *id) { return callback_remove(&node_callbacks, index, id); }
+void Node_clearCallbacks(int index) { callback_clear(&node_callbacks, index); }
+
+/* transforms */
+
+static void mat_mul(const double *a, const double *b, double *ret)
+{
+	double m[12];
+	for (int c = 0; c < 4; c++)
+		for (int r = 0; r < 3; r++)
+			m[c * 3 + r] = a[r] * b[c * 3] + a[3 + r] * b[c * 3 + 1] + a[6 + r] * b[c * 3 + 2] + (c == 3 ? a[9 + r] : 0);
+	memcpy(ret, m, sizeof(m));
+}
+
+void mat_inverse(const double *m, double *ret)
+{
+	double a = m[0], b = m[3], c = m[6], d = m[1], e = m[4], f = m[7], g = m[2], h = m[5], k = m[8];
+	double det = a * (e * k - f * h) - b * (d * k - f * g) + c * (d * h - e * g);
+	double s = det != 0 ? 1 / det : 0;
+	double r[12] = {
+		(e * k - f * h) * s, (f * g - d * k) * s, (d * h - e * g) * s,
+		(c * h - b * k) * s, (a * k - c * g) * s, (b * g - a * h) * s,
+		(b * f - c * e) * s, (c * d - a * f) * s, (a * e - b * d) * s };
+	for (int i = 0; i < 3; i++)
+		r[9 + i] = -(r[i] * m[9] + r[3 + i] * m[10] + r[6 + i] * m[11]);
+	memcpy(ret, r, sizeof(r));
+}
+
+void mat_apply(const double *m, const double *p, double *ret)
+{
+	double v[3];
+	for (int r = 0; r < 3; r++)
+		v[r] = m[r] * p[0] + m[3 + r] * p[1] + m[6 + r] * p[2] + m[9 + r];
+	memcpy(ret, v, sizeof(v));
+}
+
+/* Position, rotation and scale (the columns' lengths) of a transform. */
+static void mat_decompose(const double *m, double *position, quat *rotation, double *scale)
+{
+	double r[9];
+	for (int c = 0; c < 3; c++)
+	{
+		double s = sqrt(m[c * 3] * m[c * 3] + m[c * 3 + 1] * m[c * 3 + 1] + m[c * 3 + 2] * m[c * 3 + 2]);
+		for (int i = 0; i < 3; i++)
+			r[c * 3 + i] = s != 0 ? m[c * 3 + i] / s : 0;
+		if (scale != NULL)
+			scale[c] = s;
+	}
+	if (position != NULL)
+		memcpy(position, m + 9, 3 * sizeof(double));
+	if (rotation == NULL)
+		return;
+	double x, y, z, w, trace = r[0] + r[4] + r[8];
+	if (trace > 0)
+	{
+		double s = 0.5 / sqrt(trace + 1);
+		w = 0.25 / s, x = (r[5] - r[7]) * s, y = (r[6] - r[2]) * s, z = (r[1] - r[3]) * s;
+	}
+	else if (r[0] > r[4] && r[0] > r[8])
+	{
+		double s = 2 * sqrt(1 + r[0] - r[4] - r[8]);
+		x = 0.25 * s, y = (r[3] + r[1]) / s, z = (r[6] + r[2]) / s, w = (r[5] - r[7]) / s;
+	}
+	else if (r[4] > r[8])
+	{
+		double s = 2 * sqrt(1 + r[4] - r[0] - r[8]);
+		y = 0.25 * s, x = (r[3] + r[1]) / s, z = (r[7] + r[5]) / s, w = (r[6] - r[2]) / s;
+	}
+	else
+	{
+		double s = 2 * sqrt(1 + r[8] - r[0] - r[4]);
+		z = 0.25 * s, x = (r[6] + r[2]) / s, y = (r[7] + r[5]) / s, w = (r[1] - r[3]) / s;
+	}
+	rotation->v[0] = (float)x, rotation->v[1] = (float)y, rotation->v[2] = (float)z, rotation->v[3] = (float)w;
+}
+
+static void mat_compose(const double *position, const quat *rotation, const double *scale, double *ret)
+{
+	double x = rotation->v[0], y = rotation->v[1], z = rotation->v[2], w = rotation->v[3];
+	double n = sqrt(x * x + y * y + z * z + w * w);
+	if (n != 0)
+		x /= n, y /= n, z /= n, w /= n;
+	double r[9] = {
+		1 - 2 * (y * y + z * z), 2 * (x * y + z * w), 2 * (x * z - y * w),
+		2 * (x * y - z * w), 1 - 2 * (x * x + z * z), 2 * (y * z + x * w),
+		2 * (x * z + y * w), 2 * (y * z - x * w), 1 - 2 * (x * x + y * y) };
+	for (int c = 0; c < 3; c++)
+		for (int i = 0; i < 3; i++)
+			ret[c * 3 + i] = r[c * 3 + i] * scale[c];
+	memcpy(ret + 9, position, 3 * sizeof(double));
+}
+
+void node_world_transform(const Node *node, double *ret)
+{
+	if (node->parent == NULL)
+	{
+		memcpy(ret, node->transform, sizeof(node->transform));
+		return;
+	}
+	double parent[12];
+	node_world_transform(node->parent, parent);
+	mat_mul(parent, node->transform, ret);
+}
+
+static void set_transform(Node *node, const double *transform)
+{
+	memcpy(node->transform, transform, sizeof(node->transform));
+	world_triggers_update();
+}
+
+static void set_world_transform(Node *node, const double *transform)
+{
+	double local[12];
+	memcpy(local, transform, sizeof(local));
+	if (node->parent != NULL)
+	{
+		double parent[12];
+		node_world_transform(node->parent, parent);
+		mat_inverse(parent, parent);
+		mat_mul(parent, transform, local);
+	}
+	set_transform(node, local);
+}
+
+void Node_setTransform(Node *self, const dmat4 *transform) { set_transform(self, transform->m); }
+void Node_getTransform(Node *self, dmat4 *ret) { memcpy(ret->m, self->transform, sizeof(ret->m)); }
+void Node_setWorldTransform(Node *self, const dmat4 *transform) { set_world_transform(self, transform->m); }
+void Node_getWorldTransform(Node *self, dmat4 *ret) { node_world_transform(self, ret->m); }
+
+void Node_getIWorldTransform(Node *self, dmat4 *ret)
+{
+	node_world_transform(self, ret->m);
+	mat_inverse(ret->m, ret->m);
+}
+
+void Node_setPosition(Node *self, const dvec3 *position)
+{
+	double m[12];
+	memcpy(m, self->transform, sizeof(m));
+	memcpy(m + 9, position->v, sizeof(position->v));
+	set_transform(self, m);
+}
+
+void Node_getPosition(Node *self, dvec3 *position) { memcpy(position->v, self->transform + 9, sizeof(position->v)); }
+
+void Node_setWorldPosition(Node *self, const dvec3 *position)
+{
+	double m[12];
+	node_world_transform(self, m);
+	memcpy(m + 9, position->v, sizeof(position->v));
+	set_world_transform(self, m);
+}
+
+void Node_getWorldPosition(Node *self, dvec3 *position)
+{
+	double m[12];
+	node_world_transform(self, m);
+	memcpy(position->v, m + 9, sizeof(position->v));
+}
+
+/* With identity set the scale goes back to 1. */
+static void rotate(const double *m, const quat *rotation, unsigned char identity, double *ret)
+{
+	double position[3], scale[3], one[3] = { 1, 1, 1 };
+	mat_decompose(m, position, NULL, scale);
+	mat_compose(position, rotation, identity ? one : scale, ret);
+}
+
+void Node_setRotation(Node *self, const quat *rotation, unsigned char identity)
+{
+	double m[12];
+	rotate(self->transform, rotation, identity, m);
+	set_transform(self, m);
+}
+
+void Node_getRotation(Node *self, quat *ret) { mat_decompose(self->transform, NULL, ret, NULL); }
+
+void Node_setWorldRotation(Node *self, const quat *rotation, unsigned char identity)
+{
+	double m[12];
+	node_world_transform(self, m);
+	rotate(m, rotation, identity, m);
+	set_world_transform(self, m);
+}
+
+void Node_getWorldRotation(Node *self, quat *ret)
+{
+	double m[12];
+	node_world_transform(self, m);
+	mat_decompose(m, NULL, ret, NULL);
+}
+
+static void rescale(const double *m, const vec3 *scale, double *ret)
+{
+	double position[3], s[3] = { scale->v[0], scale->v[1], scale->v[2] };
+	quat rotation;
+	mat_decompose(m, position, &rotation, NULL);
+	mat_compose(position, &rotation, s, ret);
+}
+
+void Node_setScale(Node *self, const vec3 *scale)
+{
+	double m[12];
+	rescale(self->transform, scale, m);
+	set_transform(self, m);
+}
+
+void Node_getScale(Node *self, vec3 *ret)
+{
+	double scale[3];
+	mat_decompose(self->transform, NULL, NULL, scale);
+	for (int i = 0; i < 3; i++)
+		ret->v[i] = (float)scale[i];
+}
+
+void Node_setWorldScale(Node *self, const vec3 *scale)
+{
+	double m[12];
+	node_world_transform(self, m);
+	rescale(m, scale, m);
+	set_world_transform(self, m);
+}
+
+void Node_getWorldScale(Node *self, vec3 *ret)
+{
+	double m[12], scale[3];
+	node_world_transform(self, m);
+	mat_decompose(m, NULL, NULL, scale);
+	for (int i = 0; i < 3; i++)
+		ret->v[i] = (float)scale[i];
+}
+
+/* identity and kinds */
+
+void *Node_createEmptyPtr(void) { return NULL; }
 int Node_getType(Node *self) { return handle_type(self); }
+char *Node_getTypeName_1(Node *self) { return str_dup(self->handle.type_name); }
+void Node_setName(Node *self, const char *name) { str_set(&self->name, name); }
+char *Node_getName(Node *self) { return str_dup(self->name); }
+void Node_setID(Node *self, int id) { self->id = id; }
+int Node_getID(Node *self) { return self->id; }
 
-void Node_setEnabled(Node *self, unsigned char enabled) { self->enabled = enabled; }
+static void node_delete(Node *node);
+
+/* What every node kind's wrapper asks of its pointer. */
+#define NODE_KIND(Class) \
+	void *Class##_getPtr(Node *self) { return self; } \
+	unsigned char Class##_isValidPtr(Node *self) { return self != NULL && !self->deleted; } \
+	unsigned char Class##_isNullPtr(Node *self) { return self == NULL; } \
+	void Class##_deleteLaterPtr(Node *self) { node_delete(self); } \
+	unsigned char Class##_isDeletedPtr(Node *self) { return self != NULL && self->deleted; } \
+	void Class##_deleteForcePtr(Node *self) { node_delete(self); } \
+	void Class##_dtor(Node *self) {}
+
+NODE_KIND(Node)
+NODE_KIND(NodeDummy)
+NODE_KIND(NodeLayer)
+NODE_KIND(NodeTrigger)
+NODE_KIND(NodeReference)
+NODE_KIND(NodeExtern)
+NODE_KIND(WorldTrigger)
+NODE_KIND(WorldSwitcher)
+NODE_KIND(WorldExpression)
+NODE_KIND(WorldTransformBone)
+NODE_KIND(WorldTransformPath)
+NODE_KIND(WorldExtern)
+NODE_KIND(ObjectDummy)
+NODE_KIND(ObjectExtern)
+
+void *NodeDummy_create(void) { return node_new(NODE_DUMMY, "NodeDummy"); }
+void *NodeTrigger_create(void) { return node_new(NODE_TRIGGER, "NodeTrigger"); }
+void *WorldSwitcher_create(void) { return node_new(WORLD_SWITCHER, "WorldSwitcher"); }
+void *WorldExpression_create(void) { return node_new(WORLD_EXPRESSION, "WorldExpression"); }
+void *ObjectDummy_create(void) { return node_new(OBJECT_DUMMY, "ObjectDummy"); }
+
+/* A node made with a string its kind keeps. */
+static void *node_with_string(int type, const char *type_name, const char *prop, const char *value)
+{
+	Node *node = node_new(type, type_name);
+	prop_set_string(node, prop, value);
+	return node;
+}
+
+void *NodeReference_create(const char *path) { return node_with_string(NODE_REFERENCE, "NodeReference", "NodePath", path); }
+STUB_STRING(NodeReference, NodePath)
+void *NodeLayer_create(const char *path) { return node_with_string(NODE_LAYER, "NodeLayer", "NodePath", path); }
+STUB_STRING(NodeLayer, NodePath)
+void *WorldTransformBone_create(const char *name) { return node_with_string(WORLD_TRANSFORM_BONE, "WorldTransformBone", "BoneName", name); }
+STUB_STRING(WorldTransformBone, BoneName)
+
+void *WorldTransformPath_create(const char *name, int unique)
+{
+	Node *node = node_with_string(WORLD_TRANSFORM_PATH, "WorldTransformPath", "PathName", name);
+	prop_set(node, "PathUnique", &unique, sizeof(unique));
+	return node;
+}
+
+/* Nodes whose kind is given by a class id. */
+static void *node_extern(int type, const char *type_name, int class_id)
+{
+	Node *node = node_new(type, type_name);
+	prop_set(node, "ClassID", &class_id, sizeof(class_id));
+	return node;
+}
+
+static int class_id(Node *node)
+{
+	int id;
+	prop_get(node, "ClassID", &id, sizeof(id));
+	return id;
+}
+
+void *NodeExtern_create(int id) { return node_extern(NODE_EXTERN, "NodeExtern", id); }
+int NodeExtern_getClassID(Node *self) { return class_id(self); }
+void *WorldExtern_create(int id) { return node_extern(WORLD_EXTERN, "WorldExtern", id); }
+int WorldExtern_getClassID(Node *self) { return class_id(self); }
+void *ObjectExtern_create(int id) { return node_extern(OBJECT_EXTERN, "ObjectExtern", id); }
+int ObjectExtern_getClassID(Node *self) { return class_id(self); }
+
+/* enabled */
+
+void Node_setEnabled(Node *self, unsigned char enabled)
+{
+	if (self->enabled == enabled)
+		return;
+	self->enabled = enabled;
+	fire(NODE_CHANGE_ENABLED, self, NULL);
+	world_triggers_update();
+}
 
 /* A node is enabled when it and all its parents are. */
-unsigned char Node_isEnabled(Node *self)
+int node_enabled(const Node *node)
 {
-	for (Node *node = self; node != NULL; node = node->parent)
+	for (; node != NULL; node = node->parent)
 		if (!node->enabled)
 			return 0;
 	return 1;
 }
 
-void Node_setPosition(Node *self, const double *position)
-{
-	for (int i = 0; i < 3; i++)
-		self->position[i] = position[i];
-}
+unsigned char Node_isEnabled(Node *self) { return node_enabled(self); }
+unsigned char Node_isEnabledSelf(Node *self) { return self->enabled; }
 
-void Node_getPosition(Node *self, double *position)
-{
-	for (int i = 0; i < 3; i++)
-		position[i] = self->position[i];
-}
+/* hierarchy */
 
-void Node_setParent(Node *self, Node *parent)
+static void detach(Node *self)
 {
 	Node *old = self->parent;
-	if (old != NULL)
-	{
-		int i = 0;
-		while (old->children[i] != self)
-			i++;
-		for (old->num_children--; i < old->num_children; i++)
-			old->children[i] = old->children[i + 1];
-	}
+	if (old == NULL)
+		return;
+	int i = 0;
+	while (old->children[i] != self)
+		i++;
+	for (old->num_children--; i < old->num_children; i++)
+		old->children[i] = old->children[i + 1];
+	self->parent = NULL;
+}
+
+static void attach(Node *self, Node *parent)
+{
 	self->parent = parent;
-	if (parent != NULL)
-	{
-		parent->children = realloc(parent->children, (parent->num_children + 1) * sizeof(Node *));
-		if (parent->children == NULL)
-			abort();
-		parent->children[parent->num_children++] = self;
-	}
+	if (parent == NULL)
+		return;
+	parent->children = realloc(parent->children, (parent->num_children + 1) * sizeof(Node *));
+	if (parent->children == NULL)
+		abort();
+	parent->children[parent->num_children++] = self;
+}
+
+/* Keeps the local transform: the node moves with its new parent. */
+void Node_setParent(Node *self, Node *parent)
+{
+	detach(self);
+	attach(self, parent);
+	world_triggers_update();
+}
+
+/* Keeps the world transform. */
+void Node_setWorldParent(Node *self, Node *parent)
+{
+	double m[12];
+	node_world_transform(self, m);
+	detach(self);
+	attach(self, parent);
+	set_world_transform(self, m);
 }
 
 void *Node_getParent(Node *self) { return self->parent; }
+void Node_addChild(Node *self, Node *n) { Node_setParent(n, self); }
+void Node_addWorldChild(Node *self, Node *n) { Node_setWorldParent(n, self); }
+
+void Node_removeChild(Node *self, Node *n)
+{
+	if (n != NULL && n->parent == self)
+		Node_setParent(n, NULL);
+}
+
+void Node_removeWorldChild(Node *self, Node *n)
+{
+	if (n != NULL && n->parent == self)
+		Node_setWorldParent(n, NULL);
+}
+
 int Node_getNumChildren(Node *self) { return self->num_children; }
 void *Node_getChild(Node *self, int num) { return num >= 0 && num < self->num_children ? self->children[num] : NULL; }
+
+int Node_findChild(Node *self, const char *name)
+{
+	for (int i = 0; i < self->num_children; i++)
+		if (strcmp(self->children[i]->name, name ? name : "") == 0)
+			return i;
+	return -1;
+}
+
+/* The first descendant of that name, depth first; only the children unless recursive. */
+void *Node_findNode(Node *self, const char *name, int recursive)
+{
+	for (int i = 0; i < self->num_children; i++)
+	{
+		Node *child = self->children[i];
+		if (strcmp(child->name, name ? name : "") == 0)
+			return child;
+		Node *found = recursive ? Node_findNode(child, name, recursive) : NULL;
+		if (found != NULL)
+			return found;
+	}
+	return NULL;
+}
+
+/* clone and delete */
+
+/* The props a kind of this file keeps, copied into a clone (0: a string). */
+static const struct { const char *name; size_t size; } kind_props[] = {
+	{ "NodePath", 0 }, { "BoneName", 0 }, { "PathName", 0 }, { "PathUnique", sizeof(int) },
+	{ "ClassID", sizeof(int) }, { "Size", sizeof(vec3) } };
+
+static Node *clone(Node *node)
+{
+	Node *copy = node_new(handle_type(node), node->handle.type_name);
+	copy->enabled = node->enabled;
+	memcpy(copy->transform, node->transform, sizeof(node->transform));
+	str_set(&copy->name, node->name);
+	for (size_t i = 0; i < sizeof(kind_props) / sizeof(kind_props[0]); i++)
+	{
+		unsigned char value[sizeof(vec3)];
+		if (kind_props[i].size == 0)
+		{
+			char *s = prop_get_string(node, kind_props[i].name);
+			if (*s)
+				prop_set_string(copy, kind_props[i].name, s);
+			free(s);
+		}
+		else if (prop_get(node, kind_props[i].name, value, kind_props[i].size))
+			prop_set(copy, kind_props[i].name, value, kind_props[i].size);
+	}
+	for (int i = 0; i < node->num_children; i++)
+		attach(clone(node->children[i]), copy);
+	return copy;
+}
+
+/* A copy of the node and its subtree, with no parent. */
+void *Node_clone(Node *self)
+{
+	Node *copy = clone(self);
+	fire(NODE_CLONE, self, copy);
+	world_triggers_update();
+	return copy;
+}
+
+static void delete_tree(Node *node)
+{
+	fire(NODE_REMOVE, node, NULL);
+	while (node->num_children > 0)
+		delete_tree(node->children[node->num_children - 1]);
+	detach(node);
+	node->deleted = 1;
+	for (int i = 0; i < world_num_nodes; i++)
+		if (world_nodes[i] == node)
+		{
+			memmove(world_nodes + i, world_nodes + i + 1, (world_num_nodes - i - 1) * sizeof(Node *));
+			world_num_nodes--;
+			break;
+		}
+}
+
+static void node_delete(Node *node)
+{
+	if (node == NULL || node->deleted)
+		return;
+	delete_tree(node);
+	world_triggers_update();
+}

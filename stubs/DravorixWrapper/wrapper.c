@@ -40,3 +40,13 @@ void str_set(char **field, const char *s)
 	free(*field);
 	*field = copy;
 }
+
+/* Frees the arrays handed to C# (Console_getMessages and the like). */
+void wrapper_delete_string_array(char **array, int len)
+{
+	for (int i = 0; array != NULL && i < len; i++)
+		free(array[i]);
+	free(array);
+}
+
+void wrapper_delete_int_array(int *array) { free(array); }

@@ -1,6 +1,8 @@
 /* Stand-in for the native engine library: xml documents. A tree of elements,
  * each with a name, arguments, text data and children, saved to and loaded
- * from text files. Children belong to their parent, so a dtor leaves them. */
+ * from text files or parsed from text, plainly (elements, arguments, text and
+ * the five entities; no comments or CDATA). Children belong to their parent,
+ * so a dtor leaves them. */
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
@@ -97,6 +99,12 @@ unsigned char Xml_setIntArg(Xml *self, const char *name, int value, int radix)
 	return Xml_setArg(self, name, text);
 }
 
+int Xml_getIntArg(Xml *self, const char *name)
+{
+	int i = find_arg(self, name);
+	return i < 0 ? 0 : (int)strtol(self->arg_values[i], NULL, strncmp(self->arg_values[i], "0x", 2) == 0 ? 16 : 10);
+}
+
 void *Xml_addChild_1(Xml *self, const char *name, const char *args)
 {
 	Xml *child = Xml_create_1(name, args);
@@ -107,6 +115,14 @@ void *Xml_addChild_1(Xml *self, const char *name, const char *args)
 
 int Xml_getNumChildren(Xml *self) { return self->num_children; }
 void *Xml_getChild(Xml *self, int num) { return num >= 0 && num < self->num_children ? self->children[num] : NULL; }
+
+int Xml_findChild(Xml *self, const char *name)
+{
+	for (int i = 0; i < self->num_children; i++)
+		if (strcmp(self->children[i]->name, name) == 0)
+			return i;
+	return -1;
+}
 
 void *Xml_removeChild(Xml *self, Xml *child)
 {
@@ -278,10 +294,10 @@ static Xml *parse_xml(const char **s)
 			return NULL;
 		if ((*s)[1] == '/')
 		{
-			*s = strchr(*s, '>');
-			if (*s == NULL)
+			size_t length = strlen(xml->name);
+			if (strncmp(*s + 2, xml->name, length) != 0 || (*s)[2 + length] != '>')
 				return NULL;
-			(*s)++;
+			*s += 3 + length;
 			return xml;
 		}
 		Xml *child = parse_xml(s);
@@ -290,6 +306,19 @@ static Xml *parse_xml(const char **s)
 		xml->children = grow(xml->children, xml->num_children, sizeof(Xml *));
 		xml->children[xml->num_children++] = child;
 	}
+}
+
+/* Replaces the element with the document in src; leaves it as it was on a syntax error. */
+unsigned char Xml_parse(Xml *self, const char *src)
+{
+	const char *s = src;
+	for (skip_space(&s); s[0] == '<' && s[1] == '?'; skip_space(&s))
+		s = strstr(s, "?>") != NULL ? strstr(s, "?>") + 2 : "";
+	Xml *root = s[0] == '<' ? parse_xml(&s) : NULL;
+	if (root == NULL)
+		return 0;
+	*self = *root;
+	return 1;
 }
 
 unsigned char Xml_load(Xml *self, const char *name, unsigned char skip_errors)
@@ -305,14 +334,27 @@ unsigned char Xml_load(Xml *self, const char *name, unsigned char skip_errors)
 		abort();
 	source[fread(source, 1, size, file)] = '\0';
 	fclose(file);
-
-	const char *s = source;
-	for (skip_space(&s); s[0] == '<' && s[1] == '?'; skip_space(&s))
-		s = strstr(s, "?>") != NULL ? strstr(s, "?>") + 2 : "";
-	Xml *root = s[0] == '<' ? parse_xml(&s) : NULL;
+	unsigned char ret = Xml_parse(self, source);
 	free(source);
-	if (root == NULL)
-		return 0;
-	*self = *root;
-	return 1;
+	return ret;
+}
+
+/* text */
+
+char *Xml_encode(const char *src)
+{
+	char *text = NULL;
+	size_t size = 0;
+	FILE *file = open_memstream(&text, &size);
+	if (file == NULL)
+		abort();
+	write_text(file, src != NULL ? src : "");
+	fclose(file);
+	return text;
+}
+
+char *Xml_decode(const char *src)
+{
+	const char *s = src != NULL ? src : "";
+	return read_text(&s, '\0');
 }

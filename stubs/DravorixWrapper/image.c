@@ -1,0 +1,298 @@
+/* Stand-in for the native engine library: images in memory and the image converter.
+ * An Image keeps its size, format and one pixel buffer (the base level only; no
+ * mipmaps). The plain 8-bit, 16-bit and 32-bit float formats (R..RGBA) are kept;
+ * the half, packed and compressed ones are refused (no codecs). A pixel outside
+ * the image reads as zeros and is not written. Resize takes the nearest pixel for
+ * every filter; copies and format changes go pixel by pixel through normalized
+ * floats. Save and Load write and read the stand-in's own raw buffer. The
+ * converter keeps its settings in props; Run changes the image's format and calls
+ * the begin and end callbacks. Wrappers share the objects: their dtors release
+ * nothing. */
+#include <stdio.h>
+#include <stdlib.h>
+#include <string.h>
+#include "stub.h"
+
+enum { IMAGE_2D = 0 };
+enum { FORMAT_R8 = 0, FORMAT_R16 = 4, FORMAT_R16F = 8, FORMAT_R32F = 12, FORMAT_RGBA32F = 15, AUTO_FORMAT = -1 };
+
+typedef union { int i[4]; float f[4]; } Pixel;
+
+typedef struct Image
+{
+	Handle handle;
+	int type, format, width, height;
+	unsigned char *data;
+} Image;
+
+static int format_supported(int format)
+{
+	return format >= FORMAT_R8 && format <= FORMAT_RGBA32F && (format < FORMAT_R16F || format >= FORMAT_R32F);
+}
+static int format_channels(int format) { return format % 4 + 1; }
+/* Bytes of one channel: 1, 2 or 4 (float). */
+static int format_channel_size(int format) { return format < FORMAT_R16 ? 1 : format < FORMAT_R32F ? 2 : 4; }
+static int pixel_size(int format) { return format_channels(format) * format_channel_size(format); }
+
+static unsigned char *pixel_at(Image *self, int x, int y)
+{
+	if (self->data == NULL || x < 0 || y < 0 || x >= self->width || y >= self->height)
+		return NULL;
+	return self->data + ((size_t)y * self->width + x) * pixel_size(self->format);
+}
+
+static void read_pixel(Image *self, int x, int y, Pixel *ret)
+{
+	unsigned char *p = pixel_at(self, x, y);
+	memset(ret, 0, sizeof(Pixel));
+	for (int c = 0; p != NULL && c < format_channels(self->format); c++)
+		switch (format_channel_size(self->format))
+		{
+			case 1: ret->i[c] = p[c]; break;
+			case 2: ret->i[c] = ((unsigned short *)p)[c]; break;
+			default: ret->f[c] = ((float *)p)[c]; break;
+		}
+}
+
+static void write_pixel(Image *self, int x, int y, const Pixel *value)
+{
+	unsigned char *p = pixel_at(self, x, y);
+	for (int c = 0; p != NULL && c < format_channels(self->format); c++)
+		switch (format_channel_size(self->format))
+		{
+			case 1: p[c] = (unsigned char)value->i[c]; break;
+			case 2: ((unsigned short *)p)[c] = (unsigned short)value->i[c]; break;
+			default: ((float *)p)[c] = value->f[c]; break;
+		}
+}
+
+/* A pixel of format as normalized floats, and back. */
+static void pixel_to_floats(int format, const Pixel *p, float ret[4])
+{
+	int size = format_channel_size(format);
+	for (int c = 0; c < 4; c++)
+		ret[c] = size == 4 ? p->f[c] : p->i[c] / (size == 1 ? 255.0f : 65535.0f);
+}
+static void floats_to_pixel(int format, const float v[4], Pixel *ret)
+{
+	int size = format_channel_size(format);
+	for (int c = 0; c < 4; c++)
+	{
+		float clamped = v[c] < 0.0f ? 0.0f : v[c] > 1.0f ? 1.0f : v[c];
+		if (size == 4)
+			ret->f[c] = v[c];
+		else
+			ret->i[c] = (int)(clamped * (size == 1 ? 255.0f : 65535.0f) + 0.5f);
+	}
+}
+
+/* Replaces the buffer with a zeroed one of the given size and format. */
+static int image_alloc(Image *self, int width, int height, int format)
+{
+	if (width <= 0 || height <= 0 || !format_supported(format))
+		return 0;
+	unsigned char *data = calloc((size_t)width * height, pixel_size(format));
+	if (data == NULL)
+		abort();
+	free(self->data);
+	self->data = data;
+	self->type = IMAGE_2D;
+	self->width = width;
+	self->height = height;
+	self->format = format;
+	return 1;
+}
+
+static int image_convert(Image *self, int format)
+{
+	Image old = *self;
+	if (old.data == NULL || !format_supported(format))
+		return 0;
+	self->data = NULL;
+	image_alloc(self, old.width, old.height, format);
+	for (int y = 0; y < old.height; y++)
+		for (int x = 0; x < old.width; x++)
+		{
+			Pixel p;
+			float v[4];
+			read_pixel(&old, x, y, &p);
+			pixel_to_floats(old.format, &p, v);
+			floats_to_pixel(format, v, &p);
+			write_pixel(self, x, y, &p);
+		}
+	free(old.data);
+	return 1;
+}
+
+void *Image_create(void) { return handle_new(sizeof(Image), 0, "Image"); }
+void *Image_createEmptyPtr(void) { return Image_create(); }
+void Image_dtor(Image *self) { (void)self; }
+void *Image_getPtr(Image *self) { return self; }
+
+unsigned char Image_create2D(Image *self, int width, int height, int format, int num_mipmaps, unsigned char clear, unsigned char allocate)
+{
+	(void)num_mipmaps; (void)clear; (void)allocate;
+	return image_alloc(self, width, height, format);
+}
+
+int Image_getWidth(Image *self) { return self->width; }
+int Image_getHeight(Image *self) { return self->height; }
+int Image_getFormat(Image *self) { return self->format; }
+
+void Image_set2D(Image *self, int x, int y, const Pixel *p) { write_pixel(self, x, y, p); }
+void Image_set2D_1(Image *self, const ivec2 *coord, const Pixel *p) { write_pixel(self, coord->v[0], coord->v[1], p); }
+void Image_get2D(Image *self, int x, int y, Pixel *ret) { read_pixel(self, x, y, ret); }
+void Image_get2D_1(Image *self, const ivec2 *coord, Pixel *ret) { read_pixel(self, coord->v[0], coord->v[1], ret); }
+
+unsigned char Image_resize(Image *self, int new_width, int new_height, int filter)
+{
+	(void)filter;
+	Image old = *self;
+	if (old.data == NULL || new_width <= 0 || new_height <= 0)
+		return 0;
+	self->data = NULL;
+	image_alloc(self, new_width, new_height, old.format);
+	for (int y = 0; y < new_height; y++)
+		for (int x = 0; x < new_width; x++)
+		{
+			Pixel p;
+			read_pixel(&old, x * old.width / new_width, y * old.height / new_height, &p);
+			write_pixel(self, x, y, &p);
+		}
+	free(old.data);
+	return 1;
+}
+
+/* Copies a width x height region of src at (x_src, y_src) to (x_dst, y_dst). A region
+ * that does not fit in both images is clipped when safe, refused otherwise. */
+unsigned char Image_copy_2(Image *self, Image *src, int x_dst, int y_dst, int x_src, int y_src, int width, int height, unsigned char safe)
+{
+	if (self->data == NULL || src->data == NULL || width <= 0 || height <= 0)
+		return 0;
+	int fits = x_dst >= 0 && y_dst >= 0 && x_src >= 0 && y_src >= 0
+		&& x_dst + width <= self->width && y_dst + height <= self->height
+		&& x_src + width <= src->width && y_src + height <= src->height;
+	if (!fits && !safe)
+		return 0;
+	for (int y = 0; y < height; y++)
+		for (int x = 0; x < width; x++)
+		{
+			Pixel p;
+			float v[4];
+			if (pixel_at(self, x_dst + x, y_dst + y) == NULL || pixel_at(src, x_src + x, y_src + y) == NULL)
+				continue;
+			read_pixel(src, x_src + x, y_src + y, &p);
+			pixel_to_floats(src->format, &p, v);
+			floats_to_pixel(self->format, v, &p);
+			write_pixel(self, x_dst + x, y_dst + y, &p);
+		}
+	return 1;
+}
+
+/* The raw file: a magic, then type, format, width and height as ints, then the pixels. */
+static const char image_magic[8] = "DRVXIMG";
+
+unsigned char Image_save_1(Image *self, const char *file)
+{
+	FILE *f = self->data != NULL && file != NULL ? fopen(file, "wb") : NULL;
+	if (f == NULL)
+		return 0;
+	int header[4] = { self->type, self->format, self->width, self->height };
+	size_t size = (size_t)self->width * self->height * pixel_size(self->format);
+	int ok = fwrite(image_magic, sizeof(image_magic), 1, f) == 1 && fwrite(header, sizeof(header), 1, f) == 1
+		&& fwrite(self->data, size, 1, f) == 1;
+	return fclose(f) == 0 && ok;
+}
+
+unsigned char Image_load(Image *self, const char *file)
+{
+	FILE *f = file != NULL ? fopen(file, "rb") : NULL;
+	if (f == NULL)
+		return 0;
+	char magic[sizeof(image_magic)];
+	int header[4];
+	Image loaded = { .data = NULL };
+	int ok = fread(magic, sizeof(magic), 1, f) == 1 && memcmp(magic, image_magic, sizeof(magic)) == 0
+		&& fread(header, sizeof(header), 1, f) == 1 && header[0] == IMAGE_2D
+		&& image_alloc(&loaded, header[2], header[3], header[1])
+		&& fread(loaded.data, (size_t)loaded.width * loaded.height * pixel_size(loaded.format), 1, f) == 1;
+	fclose(f);
+	if (!ok)
+	{
+		free(loaded.data);
+		return 0;
+	}
+	free(self->data);
+	self->type = loaded.type;
+	self->format = loaded.format;
+	self->width = loaded.width;
+	self->height = loaded.height;
+	self->data = loaded.data;
+	return 1;
+}
+
+/* The converter: settings in props, callbacks in two lists. */
+typedef void (*ConverterCallback)(void *converter, void *image);
+
+typedef struct Callback
+{
+	size_t id;
+	ConverterCallback func;
+	void *gchandle;
+} Callback;
+
+typedef struct CallbackList
+{
+	Callback *items;
+	int num;
+} CallbackList;
+
+typedef struct ImageConverter
+{
+	Handle handle;
+	CallbackList begin;
+	CallbackList end;
+} ImageConverter;
+
+static size_t next_callback_id = 1;
+
+STUB_VALUE(ImageConverter, Format, int)
+
+void *ImageConverter_create(void)
+{
+	ImageConverter *self = handle_new(sizeof(ImageConverter), 0, "ImageConverter");
+	ImageConverter_setFormat(self, AUTO_FORMAT);
+	return self;
+}
+void ImageConverter_dtor(ImageConverter *self) { (void)self; }
+void *ImageConverter_getPtr(ImageConverter *self) { return self; }
+
+static void *callback_add(CallbackList *list, ConverterCallback func, void *gchandle)
+{
+	Callback *items = realloc(list->items, sizeof(Callback) * (list->num + 1));
+	if (items == NULL)
+		abort();
+	list->items = items;
+	list->items[list->num] = (Callback){ next_callback_id++, func, gchandle };
+	return (void *)list->items[list->num++].id;
+}
+
+static void callbacks_call(CallbackList *list, ImageConverter *converter, Image *image)
+{
+	for (int i = 0; i < list->num; i++)
+		list->items[i].func(converter, image);
+}
+
+void *ImageConverter_addBeginCallback(ImageConverter *self, ConverterCallback func, void *gchandle) { return callback_add(&self->begin, func, gchandle); }
+void *ImageConverter_addEndCallback(ImageConverter *self, ConverterCallback func, void *gchandle) { return callback_add(&self->end, func, gchandle); }
+
+unsigned char ImageConverter_run(ImageConverter *self, Image *image)
+{
+	int format = ImageConverter_getFormat(self);
+	if (image->data == NULL)
+		return 0;
+	callbacks_call(&self->begin, self, image);
+	int ok = format == AUTO_FORMAT || format == image->format || image_convert(image, format);
+	callbacks_call(&self->end, self, image);
+	return ok;
+}

@@ -1,0 +1,37 @@
+/* Stand-in for the native engine library: the intersection records that World and
+ * Object ray queries fill (world.c finds the hit). A record remembers its type and
+ * what was set or found; wrappers share it, so a dtor releases nothing. The "empty"
+ * record that C# passes for null is a null pointer. */
+#include "node.h"
+
+void *WorldIntersection_createEmptyPtr(void) { return NULL; }
+void *WorldIntersection_create(void) { return handle_new(sizeof(Handle), 0, "WorldIntersection"); }
+void *WorldIntersectionNormal_create(void) { return handle_new(sizeof(Handle), 1, "WorldIntersectionNormal"); }
+void *WorldIntersectionTexCoord_create(void) { return handle_new(sizeof(Handle), 2, "WorldIntersectionTexCoord"); }
+int WorldIntersection_getType(void *self) { return handle_type(self); }
+char *WorldIntersection_getTypeName(Handle *self) { return str_dup(self->type_name); }
+void WorldIntersection_dtor(void *self) {}
+STUB_STRUCT(WorldIntersection, Point, dvec3)
+STUB_VALUE(WorldIntersection, Index, int)
+STUB_VALUE(WorldIntersection, Instance, int)
+STUB_VALUE(WorldIntersection, Surface, int)
+STUB_STRUCT(WorldIntersectionNormal, Normal, vec3)
+STUB_STRUCT(WorldIntersectionTexCoord, TexCoord, vec4)
+
+void *ObjectIntersection_createEmptyPtr(void) { return NULL; }
+void *ObjectIntersection_create(void) { return handle_new(sizeof(Handle), 0, "ObjectIntersection"); }
+void *ObjectIntersectionNormal_create(void) { return handle_new(sizeof(Handle), 1, "ObjectIntersectionNormal"); }
+void *ObjectIntersectionTexCoord_create(void) { return handle_new(sizeof(Handle), 2, "ObjectIntersectionTexCoord"); }
+int ObjectIntersection_getType(void *self) { return handle_type(self); }
+char *ObjectIntersection_getTypeName(Handle *self) { return str_dup(self->type_name); }
+void ObjectIntersection_dtor(void *self) {}
+STUB_STRUCT(ObjectIntersection, Point, dvec3)
+STUB_VALUE(ObjectIntersection, Index, int)
+STUB_VALUE(ObjectIntersection, Instance, int)
+STUB_STRUCT(ObjectIntersectionNormal, Normal, vec3)
+STUB_STRUCT(ObjectIntersectionTexCoord, TexCoord, vec4)
+
+/* The object's own ray query: whether the segment crosses its origin (surface unused). */
+unsigned char Object_getIntersection_6(Node *self, const dvec3 *p0, const dvec3 *p1, void *v, int surface) { return ray_intersection(p0, p1, self, v) != NULL; }
+unsigned char Object_getIntersection_7(Node *self, const dvec3 *p0, const dvec3 *p1, void *v, int surface) { return ray_intersection(p0, p1, self, v) != NULL; }
+unsigned char Object_getIntersection_8(Node *self, const dvec3 *p0, const dvec3 *p1, void *v, int surface) { return ray_intersection(p0, p1, self, v) != NULL; }

@@ -1,0 +1,66 @@
+/* Stand-in for the native engine library: the node as node.c, world.c, trigger.c and
+ * intersection.c share it. Transforms are dmat4 as C# lays them out: 12 doubles, 3 rows
+ * by 4 columns, column by column (m[column * 3 + row]); the last column is the position. */
+#ifndef DRAVORIX_STUB_NODE_H
+#define DRAVORIX_STUB_NODE_H
+
+#include "stub.h"
+
+/* Node.TYPE values the stand-in makes or tells apart. */
+enum
+{
+	NODE_DUMMY = 0, NODE_LAYER = 1, NODE_TRIGGER = 2, NODE_REFERENCE = 3, NODE_EXTERN = 4,
+	WORLD_TRIGGER = 6, WORLD_SWITCHER = 8, WORLD_TRANSFORM_PATH = 11, WORLD_TRANSFORM_BONE = 12,
+	WORLD_EXPRESSION = 13, WORLD_EXTERN = 14, OBJECT_BEGIN = 31, OBJECT_DUMMY = 31, OBJECT_EXTERN = 54,
+	OBJECT_END = 55
+};
+
+typedef struct Node
+{
+	Handle handle;
+	unsigned char enabled;
+	unsigned char deleted;
+	double transform[12]; /* local */
+	struct Node *parent;
+	struct Node **children;
+	int num_children;
+	char *name;
+	int id;
+} Node;
+
+/* The world: every node made and not deleted, in the order made. */
+extern Node **world_nodes;
+extern int world_num_nodes;
+
+void node_world_transform(const Node *node, double *ret);
+/* Enabled with all its parents. */
+int node_enabled(const Node *node);
+void mat_inverse(const double *m, double *ret);
+/* ret = m * p for a point p. */
+void mat_apply(const double *m, const double *p, double *ret);
+
+/* The enabled object nearest p0 whose origin lies on the segment p0-p1 (world.c), only
+ * that node when only is set; fills the intersection (its Point, and its Normal when it
+ * has one) when there is one. */
+Node *ray_intersection(const dvec3 *p0, const dvec3 *p1, Node *only, void *intersection);
+
+/* World triggers look at what moved (trigger.c); called after any node moved, changed
+ * its parent or enabled flag, or came or went. */
+void world_triggers_update(void);
+
+/* Registered callbacks: the C# function, its GCHandle and the index it listens to. */
+typedef struct Callback
+{
+	int index;
+	void *func;
+	void *handle;
+	struct Callback *next;
+} Callback;
+
+/* Appends and returns the entry, which is the id C# keeps. */
+void *callback_add(Callback **list, int index, void *func, void *handle);
+/* Removes the entry of that index and frees its GCHandle; returns whether it was there. */
+unsigned char callback_remove(Callback **list, int index, void *id);
+void callback_clear(Callback **list, int index);
+
+#endif

@@ -1,0 +1,87 @@
+using System;
+using System.Collections.Generic;
+using Dravorix;
+using Xunit;
+
+namespace Dravorix.Tests
+{
+	[Collection("Engine")]
+	public class ImageTests
+	{
+		static ivec4 Px(int x, int y) => new ivec4(x * 60, y * 60, x + y, 255);
+
+		[Fact]
+		public void ImageJob()
+		{
+			EngineRun.Run(() =>
+			{
+				var image = new Image();
+				Assert.True(image.Create2D(4, 4, Image.FORMAT_RGBA8));
+				for (int y = 0; y < 4; y++)
+					for (int x = 0; x < 4; x++)
+						image.Set2D(x, y, Px(x, y));
+				image.Set2D(new ivec2(3, 0), 9);
+				Assert.Equal(Px(2, 1), image.Get2D(2, 1).i);
+				Assert.Equal(new ivec4(9, 9, 9, 9), image.Get2D(new ivec2(3, 0)).i);
+				Assert.Equal(new ivec4(0, 0, 0, 0), image.Get2D(4, 1).i);
+				Assert.Equal(new ivec4(0, 0, 0, 0), image.Get2D(-1, 2).i);
+
+				Assert.True(image.Resize(8, 8, Image.FILTER.POINT));
+				Assert.Equal((8, 8), (image.Width, image.Height));
+				Assert.Equal(Px(2, 3), image.Get2D(5, 7).i);
+
+				var converter = new ImageConverter { Format = Image.FORMAT_RGBA32F };
+				var seen = new List<string>();
+				ImageConverter.BeginDelegate begin = (c, i) => seen.Add($"begin {c == converter} {i == image} {i.Format}");
+				ImageConverter.EndDelegate end = (c, i) => seen.Add($"end {c == converter} {i == image} {i.Format}");
+				Assert.NotEqual(IntPtr.Zero, converter.AddBeginCallback(begin));
+				Assert.NotEqual(IntPtr.Zero, converter.AddEndCallback(end));
+				Assert.True(converter.Run(image));
+				Assert.Equal(new[] { "begin True True 3", "end True True 15" }, seen);
+				Assert.Equal(Image.FORMAT_RGBA32F, image.Format);
+				Assert.Equal(new vec4(120 / 255.0f, 180 / 255.0f, 5 / 255.0f, 1.0f), image.Get2D(4, 6).f);
+
+				var part = new Image();
+				Assert.True(part.Create2D(2, 2, Image.FORMAT_RGBA8));
+				Assert.True(part.Copy(image, 0, 0, 4, 6, 2, 2));
+				Assert.False(part.Copy(image, 1, 1, 0, 0, 2, 2));
+				Assert.Equal(Px(2, 3), part.Get2D(1, 1).i);
+
+				string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), $"j9-{Guid.NewGuid()}.image");
+				Assert.True(part.Save(file));
+				var loaded = new Image();
+				Assert.True(loaded.Load(file));
+				System.IO.File.Delete(file);
+				Assert.Equal((2, 2, Image.FORMAT_RGBA8), (loaded.Width, loaded.Height, loaded.Format));
+				for (int y = 0; y < 2; y++)
+					for (int x = 0; x < 2; x++)
+						Assert.Equal(part.Get2D(x, y).i, loaded.Get2D(x, y).i);
+				Assert.False(loaded.Load(file));
+				Assert.Equal(2, loaded.Width);
+			});
+		}
+
+		[Fact]
+		public void PixelViewsShareBytesAndOneIntBroadcasts()
+		{
+			Assert.Equal(new ivec4(5, 5, 5, 5), new Image.Pixel(5).i);
+			Assert.Equal(new ivec4(5, 6, 0, 0), new Image.Pixel(5, 6).i);
+			Image.Pixel p = 1.0f;
+			Assert.Equal(BitConverter.SingleToInt32Bits(1.0f), p.i.x);
+			p = 1;
+			Assert.Equal(1, p.i.w);
+		}
+
+		[Fact]
+		public void NullArgumentsGiveTheCodesAnswer()
+		{
+			var image = new Image();
+			Assert.True(image.Create2D(1, 1, Image.FORMAT_R8));
+			Assert.False(image.Copy(null, 0, 0, 0, 0, 1, 1));
+			Assert.Equal(IntPtr.Zero, new ImageConverter().AddBeginCallback(null));
+			var marshaler = Wrapper.ImageMarshaler.GetInstance(null);
+			Assert.Null(marshaler.MarshalNativeToManaged(IntPtr.Zero));
+			Assert.Equal(IntPtr.Zero, marshaler.MarshalManagedToNative(null));
+		}
+	}
+}
