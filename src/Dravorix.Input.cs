@@ -649,6 +649,15 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		unsafe internal static extern IntPtr Input_getGamePad(int num);
 
+		/// <summary>
+		/// The gamepad numbered num, below CountGamePads; null where the engine has none.
+		/// </summary>
+		public static InputGamePad GetGamePad(int num)
+		{
+			IntPtr ptr = Input_getGamePad(num);
+			return ptr == IntPtr.Zero ? null : new InputGamePad(ptr);
+		}
+
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		unsafe internal static extern int Input_getCountActiveGamePads();
 

@@ -1442,6 +1442,17 @@ public partial class Object : Node
 	}
 
 	/// <summary>
+	/// Returns the material of the specified object surface.
+	/// </summary>
+	/// <param name="surface">Surface index. Surface indexes are sequential starting from 0.</param>
+	/// <returns>Material instance, or null when the surface has none.</returns>
+	public Material GetMaterial(int surface)
+	{
+		IntPtr ptr = Object_getMaterial(self, surface);
+		return ptr == IntPtr.Zero ? null : new Material(ptr);
+	}
+
+	/// <summary>
 	/// Overloads version 1.
 	/// 
 	/// Sets the list of surfaces to set the material to.

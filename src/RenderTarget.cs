@@ -292,6 +292,11 @@ namespace Dravorix
 		{
 			RenderTarget.RenderTarget_bindColorTexture(self, slot, Texture.GetSelf(texture));
 		}
+		public Texture GetColorTexture(int slot)
+		{
+			IntPtr ptr = RenderTarget.RenderTarget_getColorTexture(self, slot);
+			return ptr == IntPtr.Zero ? null : new Texture(ptr);
+		}
 		public void BindColorTexture2D(int slot, Texture texture, int mip = 0)
 		{
 			RenderTarget.RenderTarget_bindColorTexture2D(self, slot, Texture.GetSelf(texture), mip);

@@ -119,6 +119,14 @@ namespace Dravorix
 		}
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr WindowManager_getWindow(int index);
+		/// <summary>
+		/// The window at an index from 0 to NumWindows - 1; null when the engine has no window there.
+		/// </summary>
+		public static EngineWindow GetWindow(int index)
+		{
+			IntPtr ptr = WindowManager_getWindow(index);
+			return ptr == IntPtr.Zero ? null : new EngineWindow(ptr);
+		}
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int WindowManager_getWindowIndex(HandleRef window);
 		/// <summary>

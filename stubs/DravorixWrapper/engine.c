@@ -106,6 +106,8 @@ static Engine *engine;
 
 /* The boot config (config.c) keeps the window title, which Engine_init's title replaces. */
 void BootConfig_setWindowTitle(const char *title);
+/* The windows (window.c) are closed when the engine shuts down. */
+void windows_shutdown(void);
 
 static double now(void)
 {
@@ -438,6 +440,7 @@ void Engine_iterate(Engine *e)
 void Engine_shutdown(void)
 {
 	stop_logics(engine);
+	windows_shutdown();
 	while (engine->plugins.num > 0)
 		Engine_removePlugin(engine, engine->plugins.items[engine->plugins.num - 1]);
 	for (int index = 0; index < NUM_CALLBACKS; index++)
@@ -472,3 +475,15 @@ void Engine_main(Engine *e, Logic *system, Logic *world, Logic *editor)
 }
 
 void Engine_quit(Engine *e) { e->quit = 1; }
+
+/* For window.c and displays.c: the callback at index (the order of CustomSystemProxy.get_delegates)
+ * of the custom system proxy the engine runs, when it has every bit of features; NULL when there is
+ * none: the stand-in's own system has no screen, so it makes no system windows and has no displays. */
+void *engine_proxy_callback(int features, int index)
+{
+	SystemProxy *proxy = engine != NULL ? engine->system_proxy : NULL;
+	return proxy != NULL && (proxy->features & features) == features ? proxy->callbacks[index] : NULL;
+}
+
+/* For input.c: the number of the frame being run (Engine_getFrame), 0 without an engine. */
+long long engine_frame(void) { return engine != NULL ? engine->frame : 0; }

@@ -584,3 +584,56 @@ static void node_delete(Node *node)
 	delete_tree(node);
 	world_triggers_update();
 }
+
+/* direction (MathLib.AXIS: X, Y, Z, NX, NY, NZ): the axis of the world transform, and a
+ * world rotation that turns that axis to dir, with up setting the roll as in
+ * MathLib.SetTo; position and scale stay. */
+
+static void cross(const double *a, const double *b, double *ret)
+{
+	double v[3] = { a[1] * b[2] - a[2] * b[1], a[2] * b[0] - a[0] * b[2], a[0] * b[1] - a[1] * b[0] };
+	memcpy(ret, v, sizeof(v));
+}
+
+static void normalize(double *v)
+{
+	double n = sqrt(v[0] * v[0] + v[1] * v[1] + v[2] * v[2]);
+	for (int i = 0; n != 0 && i < 3; i++)
+		v[i] /= n;
+}
+
+void Node_getWorldDirection(Node *self, int axis, vec3 *ret)
+{
+	double m[12];
+	node_world_transform(self, m);
+	double *v = m + (axis % 3) * 3;
+	normalize(v);
+	for (int i = 0; i < 3; i++)
+		ret->v[i] = (float)(axis >= 3 ? -v[i] : v[i]);
+}
+
+void Node_setWorldDirection(Node *self, const vec3 *dir, const vec3 *up, int axis)
+{
+	double m[12], scale[3], d[3], u[3] = { up->v[0], up->v[1], up->v[2] };
+	for (int i = 0; i < 3; i++)
+		d[i] = axis >= 3 ? -dir->v[i] : dir->v[i];
+	normalize(d);
+	double *x = m, *y = m + 3, *z = m + 6;
+	node_world_transform(self, m);
+	mat_decompose(m, NULL, NULL, scale);
+	if (axis % 3 == 0)
+		memcpy(x, d, sizeof(d)), cross(d, u, z), normalize(z), cross(z, x, y);
+	else if (axis % 3 == 1)
+		memcpy(y, d, sizeof(d)), cross(d, u, x), normalize(x), cross(x, y, z);
+	else
+		memcpy(z, d, sizeof(d)), cross(u, d, x), normalize(x), cross(z, x, y);
+	for (int i = 0; i < 9; i++)
+		m[i] *= scale[i / 3];
+	set_world_transform(self, m);
+}
+
+/* An object's body (body.c keeps it in the object's "Body" prop); BodyRigid only when it is one (Body.TYPE 1). */
+void *Object_getBody(Node *self) { void *body; prop_get(self, "Body", &body, sizeof(body)); return body; }
+void *Object_getBodyRigid(Node *self) { void *body = Object_getBody(self); return handle_type(body) == 1 ? body : NULL; }
+/* Only objects have a "Body" prop, so a node's object body is the same. */
+void *Node_getObjectBodyRigid(Node *self) { return Object_getBodyRigid(self); }

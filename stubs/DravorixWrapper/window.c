@@ -1,0 +1,461 @@
+/* Stand-in for the native engine library: engine windows, the window manager and window events.
+ * A window keeps its title, size, position, shown state, main and modal links, dropped items and
+ * callbacks; the manager keeps the open windows in the order they were made, the main one and the
+ * focused one. When the engine runs a custom system proxy with the WINDOWS feature, a window is
+ * made in it too (the handle it gives is the window's ID) and the changes made to the window are
+ * passed on to it; the stand-in's own system has no screen, so without one a window is only the
+ * engine's object, with the IDs 1, 2, ... A window event the proxy invokes goes to the window of its
+ * WinID: a generic event applies its resize, move, focus or show/hide, drop events collect the
+ * dropped paths, then the window's WINDOW_EVENT callbacks get it. Deleting a window or shutting the
+ * engine down closes it. */
+#include <stdint.h>
+#include <stdlib.h>
+#include <string.h>
+#include "stub.h"
+
+void *engine_proxy_callback(int features, int index); /* engine.c */
+
+/* CustomSystemProxy.SYSTEM_PROXY_FEATURES.WINDOWS and the places of its window callbacks. */
+enum { WINDOWS = 1 };
+enum { CREATE_WINDOW = 3, REMOVE_WINDOW = 4, SET_WINDOW_TITLE = 5, SET_WINDOW_SIZE = 7, SET_WINDOW_POSITION = 10,
+	SHOW_WINDOW = 11, HIDE_WINDOW = 12, SET_WINDOW_FOCUS = 13 };
+/* EngineWindow.FLAGS and EngineWindow.CALLBACK_INDEX */
+enum { FLAG_MAIN = 1, FLAG_SHOWN = 16 };
+enum { WINDOW_EVENT = 0, NUM_WINDOW_CALLBACKS = 8 };
+/* WindowEvent.TYPE, WindowEventGeneric.ACTION, WindowEventDrop.ACTION */
+enum { TYPE_WINDOW_EVENT, TYPE_WINDOW_EVENT_GENERIC, TYPE_WINDOW_EVENT_DROP };
+enum { RESIZED, MOVED, SIZE_CHANGED, FOCUS_GAINED, FOCUS_LOST, MOUSE_ENTER, MOUSE_LEAVE, SHOWN, HIDDEN };
+enum { ITEMS_DROP_BEGIN, ITEM_DROP, ITEMS_DROP_END };
+
+/* A callback of EngineWindow.AddCallback; func is NULL once removed. */
+typedef struct Callback
+{
+	void (*func)(void *arg);
+	void *gchandle; /* freed through Wrapper_setFreeHandle's function when the callback goes */
+	intptr_t id;
+} Callback;
+
+typedef struct CallbackList
+{
+	Callback *items;
+	int num;
+	int calling;
+} CallbackList;
+
+typedef struct Window
+{
+	Handle handle;
+	uint64_t id; /* the system's window handle */
+	int empty; /* the object C# passes for a null window */
+	int open; /* in the manager */
+	int deleted;
+	int shown;
+	char *title;
+	ivec2 size;
+	ivec2 position;
+	struct Window *modal_parent;
+	struct Window **modals;
+	int num_modals;
+	char **dropped;
+	int num_dropped;
+	CallbackList callbacks[NUM_WINDOW_CALLBACKS];
+} Window;
+
+typedef struct Event
+{
+	Handle handle; /* the type is WindowEvent.TYPE */
+	int owner;
+	uint64_t timestamp;
+	uint64_t win_id;
+	ivec2 mouse_position;
+	ivec2 position;
+	ivec2 size;
+	Window *window;
+	int action;
+	char *path;
+} Event;
+
+static Window **windows;
+static int num_windows;
+static Window *main_window;
+static Window *focused_window;
+static uint64_t last_id;
+static intptr_t last_callback_id;
+
+static void *proxy(int index) { return engine_proxy_callback(WINDOWS, index); }
+
+/* Window callbacks. A removed callback is only marked while its list is being called, and dropped
+ * (its GCHandle freed) once the call is over. */
+static void callbacks_drop_removed(CallbackList *list)
+{
+	if (list->calling)
+		return;
+	int num = 0;
+	for (int i = 0; i < list->num; i++)
+		if (list->items[i].func != NULL)
+			list->items[num++] = list->items[i];
+		else if (wrapper_free_handle != NULL)
+			wrapper_free_handle(list->items[i].gchandle);
+	list->num = num;
+}
+
+static void callbacks_call(CallbackList *list, void *arg)
+{
+	int num = list->num;
+	list->calling = 1;
+	for (int i = 0; i < num; i++)
+		if (list->items[i].func != NULL)
+			list->items[i].func(arg);
+	list->calling = 0;
+	callbacks_drop_removed(list);
+}
+
+static void *callback_add(Window *w, int index, void (*func)(void *), void *gchandle)
+{
+	if (index < 0 || index >= NUM_WINDOW_CALLBACKS || func == NULL)
+		return NULL;
+	CallbackList *list = &w->callbacks[index];
+	list->items = realloc(list->items, (list->num + 1) * sizeof(Callback));
+	if (list->items == NULL)
+		abort();
+	list->items[list->num] = (Callback){ func, gchandle, ++last_callback_id };
+	return (void *)list->items[list->num++].id;
+}
+
+void *EngineWindow_addCallback0(Window *w, int index, void (*func)(void *), void *gchandle) { return callback_add(w, index, func, gchandle); }
+void *EngineWindow_addCallback1(Window *w, int index, void (*func)(void *), void *gchandle) { return callback_add(w, index, func, gchandle); }
+void *EngineWindow_addCallback2(Window *w, int index, void (*func)(void *), void *gchandle) { return callback_add(w, index, func, gchandle); }
+
+unsigned char EngineWindow_removeCallback(Window *w, int index, void *id)
+{
+	if (index < 0 || index >= NUM_WINDOW_CALLBACKS)
+		return 0;
+	CallbackList *list = &w->callbacks[index];
+	for (int i = 0; i < list->num; i++)
+		if (list->items[i].func != NULL && list->items[i].id == (intptr_t)id)
+		{
+			list->items[i].func = NULL;
+			callbacks_drop_removed(list);
+			return 1;
+		}
+	return 0;
+}
+
+void EngineWindow_clearCallbacks(Window *w, int index)
+{
+	if (index < 0 || index >= NUM_WINDOW_CALLBACKS)
+		return;
+	for (int i = 0; i < w->callbacks[index].num; i++)
+		w->callbacks[index].items[i].func = NULL;
+	callbacks_drop_removed(&w->callbacks[index]);
+}
+
+/* Windows */
+static Window *window_new(const char *title, int width, int height, int flags)
+{
+	Window *w = handle_new(sizeof(Window), 0, "EngineWindow");
+	w->title = str_dup(title);
+	w->size = (ivec2){ { width, height } };
+	void (*create)(int, int, uint64_t *) = proxy(CREATE_WINDOW);
+	if (create != NULL)
+	{
+		create(width, height, &w->id);
+		void (*set_title)(uint64_t, const char *) = proxy(SET_WINDOW_TITLE);
+		set_title(w->id, w->title);
+	}
+	else
+		w->id = ++last_id;
+	windows = realloc(windows, (num_windows + 1) * sizeof(Window *));
+	if (windows == NULL)
+		abort();
+	windows[num_windows++] = w;
+	w->open = 1;
+	if (flags & FLAG_MAIN)
+		main_window = w;
+	if (flags & FLAG_SHOWN)
+	{
+		w->shown = 1;
+		void (*show)(uint64_t) = proxy(SHOW_WINDOW);
+		if (show != NULL)
+			show(w->id);
+	}
+	return w;
+}
+
+void *EngineWindow_create(const ivec2 *size, int flags) { return window_new(NULL, size->v[0], size->v[1], flags); }
+void *EngineWindow_create_1(int width, int height, int flags) { return window_new(NULL, width, height, flags); }
+void *EngineWindow_create_2(const char *title, int width, int height, int flags) { return window_new(title, width, height, flags); }
+
+void *EngineWindow_createEmptyPtr(void)
+{
+	Window *w = handle_new(sizeof(Window), 0, "EngineWindow");
+	w->empty = 1;
+	return w;
+}
+
+static void modal_remove(Window *w)
+{
+	Window *parent = w->modal_parent;
+	if (parent == NULL)
+		return;
+	for (int i = 0; i < parent->num_modals; i++)
+		if (parent->modals[i] == w)
+			parent->modals[i--] = parent->modals[--parent->num_modals];
+	w->modal_parent = NULL;
+}
+
+static void dropped_clear(Window *w)
+{
+	for (int i = 0; i < w->num_dropped; i++)
+		free(w->dropped[i]);
+	w->num_dropped = 0;
+}
+
+/* Takes the window out of the manager and the system; its callbacks go. */
+static void window_close(Window *w)
+{
+	if (!w->open)
+		return;
+	for (int i = 0; i < num_windows; i++)
+		if (windows[i] == w)
+		{
+			memmove(windows + i, windows + i + 1, (num_windows - i - 1) * sizeof(Window *));
+			num_windows--;
+			break;
+		}
+	w->open = 0;
+	if (main_window == w)
+		main_window = NULL;
+	if (focused_window == w)
+		focused_window = NULL;
+	modal_remove(w);
+	while (w->num_modals > 0)
+		modal_remove(w->modals[0]);
+	void (*remove)(uint64_t) = proxy(REMOVE_WINDOW);
+	if (remove != NULL)
+		remove(w->id);
+	for (int index = 0; index < NUM_WINDOW_CALLBACKS; index++)
+		EngineWindow_clearCallbacks(w, index);
+	dropped_clear(w);
+}
+
+void windows_shutdown(void)
+{
+	while (num_windows > 0)
+	{
+		windows[num_windows - 1]->deleted = 1;
+		window_close(windows[num_windows - 1]);
+	}
+}
+
+void *EngineWindow_getPtr(Window *w) { return w; }
+unsigned char EngineWindow_isValidPtr(Window *w) { return w != NULL && !w->empty && !w->deleted; }
+unsigned char EngineWindow_isNullPtr(Window *w) { return w == NULL || w->empty; }
+unsigned char EngineWindow_isDeletedPtr(Window *w) { return w != NULL && w->deleted; }
+void EngineWindow_deleteForcePtr(Window *w) { w->deleted = 1; window_close(w); }
+void EngineWindow_deleteLaterPtr(Window *w) { EngineWindow_deleteForcePtr(w); }
+void EngineWindow_dtor(Window *w) { (void)w; }
+
+uint64_t EngineWindow_getID(Window *w) { return w->id; }
+
+void EngineWindow_setTitle(Window *w, const char *title)
+{
+	str_set(&w->title, title);
+	void (*set_title)(uint64_t, const char *) = proxy(SET_WINDOW_TITLE);
+	if (set_title != NULL && w->open)
+		set_title(w->id, w->title);
+}
+
+char *EngineWindow_getTitle(Window *w) { return str_dup(w->title); }
+
+void EngineWindow_setSize(Window *w, const ivec2 *size)
+{
+	w->size = *size;
+	void (*set_size)(uint64_t, const ivec2 *) = proxy(SET_WINDOW_SIZE);
+	if (set_size != NULL && w->open)
+		set_size(w->id, size);
+}
+
+void EngineWindow_getSize(Window *w, ivec2 *ret) { *ret = w->size; }
+
+void EngineWindow_setPosition(Window *w, const ivec2 *position)
+{
+	w->position = *position;
+	void (*set_position)(uint64_t, const ivec2 *) = proxy(SET_WINDOW_POSITION);
+	if (set_position != NULL && w->open)
+		set_position(w->id, position);
+}
+
+void EngineWindow_getPosition(Window *w, ivec2 *ret) { *ret = w->position; }
+
+static void window_show(Window *w, int shown, int index)
+{
+	w->shown = shown;
+	void (*func)(uint64_t) = proxy(index);
+	if (func != NULL && w->open)
+		func(w->id);
+}
+
+void EngineWindow_show(Window *w) { window_show(w, 1, SHOW_WINDOW); }
+void EngineWindow_hide(Window *w) { window_show(w, 0, HIDE_WINDOW); }
+unsigned char EngineWindow_isShown(Window *w) { return w->shown; }
+unsigned char EngineWindow_isHidden(Window *w) { return !w->shown; }
+
+void EngineWindow_setFocus(Window *w)
+{
+	if (!w->open)
+		return;
+	focused_window = w;
+	void (*set_focus)(uint64_t) = proxy(SET_WINDOW_FOCUS);
+	if (set_focus != NULL)
+		set_focus(w->id);
+}
+
+unsigned char EngineWindow_isFocused(Window *w) { return w == focused_window; }
+
+void EngineWindow_setMain(Window *w, unsigned char main)
+{
+	if (main && w->open)
+		main_window = w;
+	else if (!main && main_window == w)
+		main_window = NULL;
+}
+
+unsigned char EngineWindow_isMain(Window *w) { return w == main_window; }
+
+/* Modal windows: the empty window (C#'s null) as parent makes the window modal to none. */
+void EngineWindow_setModal(Window *w, Window *parent)
+{
+	modal_remove(w);
+	if (parent == NULL || !parent->open || parent == w)
+		return;
+	parent->modals = realloc(parent->modals, (parent->num_modals + 1) * sizeof(Window *));
+	if (parent->modals == NULL)
+		abort();
+	parent->modals[parent->num_modals++] = w;
+	w->modal_parent = parent;
+}
+
+unsigned char EngineWindow_isModal(Window *w) { return w->modal_parent != NULL; }
+unsigned char EngineWindow_isModalParent(Window *w) { return w->num_modals > 0; }
+void *EngineWindow_getModalParent(Window *w) { return w->modal_parent; }
+int EngineWindow_getNumModalWindows(Window *w) { return w->num_modals; }
+
+int EngineWindow_getNumDroppedItems(Window *w) { return w->num_dropped; }
+
+char *EngineWindow_getDroppedItem(Window *w, int index)
+{
+	return index >= 0 && index < w->num_dropped ? str_dup(w->dropped[index]) : NULL;
+}
+
+/* The window manager */
+int WindowManager_getNumWindows(void) { return num_windows; }
+void *WindowManager_getWindow(int index) { return index >= 0 && index < num_windows ? windows[index] : NULL; }
+void *WindowManager_getMainWindow(void) { return main_window; }
+void *WindowManager_getFocusedWindow(void) { return focused_window; }
+
+int WindowManager_getWindowIndex(Window *w)
+{
+	for (int i = 0; i < num_windows; i++)
+		if (windows[i] == w)
+			return i;
+	return -1;
+}
+
+/* Window events */
+static Event *event_new(int type, const char *type_name, uint64_t timestamp, uint64_t win_id, const ivec2 *mouse_position,
+	const ivec2 *position, const ivec2 *size, int action, const char *path)
+{
+	Event *e = handle_new(sizeof(Event), type, type_name);
+	e->owner = 1;
+	e->timestamp = timestamp;
+	e->win_id = win_id;
+	e->mouse_position = *mouse_position;
+	e->position = *position;
+	e->size = *size;
+	e->action = action;
+	e->path = path != NULL ? str_dup(path) : NULL;
+	return e;
+}
+
+void *WindowEventGeneric_create_4(uint64_t timestamp, uint64_t win_id, const ivec2 *mouse_position, const ivec2 *position,
+	const ivec2 *size, int action)
+{
+	return event_new(TYPE_WINDOW_EVENT_GENERIC, "WindowEventGeneric", timestamp, win_id, mouse_position, position, size, action, NULL);
+}
+
+void *WindowEventDrop_create_4(uint64_t timestamp, uint64_t win_id, const ivec2 *mouse_position, const ivec2 *position,
+	const ivec2 *size, int action, const char *path)
+{
+	return event_new(TYPE_WINDOW_EVENT_DROP, "WindowEventDrop", timestamp, win_id, mouse_position, position, size, action, path);
+}
+
+/* The members each event class calls under its own name; a wrapper's dtor releases nothing. */
+#define EVENT_OBJECT(Class) \
+	void *Class##_getPtr(Event *e) { return e; } \
+	unsigned char Class##_isValidPtr(Event *e) { return e != NULL; } \
+	void Class##_setOwner(Event *e, unsigned char owner) { e->owner = owner; } \
+	int Class##_isOwner(Event *e) { return e->owner; }
+EVENT_OBJECT(WindowEvent)
+EVENT_OBJECT(WindowEventGeneric)
+EVENT_OBJECT(WindowEventDrop)
+
+void WindowEvent_dtor(Event *e) { (void)e; }
+int WindowEvent_getType(Event *e) { return e->handle.type; }
+char *WindowEvent_getTypeName(Event *e) { return str_dup(e->handle.type_name); }
+uint64_t WindowEvent_getWinID(Event *e) { return e->win_id; }
+void WindowEvent_getPosition(Event *e, ivec2 *ret) { *ret = e->position; }
+void WindowEvent_getSize(Event *e, ivec2 *ret) { *ret = e->size; }
+void *WindowEvent_getWindow(Event *e) { return e->window; }
+int WindowEventGeneric_getAction(Event *e) { return e->action; }
+int WindowEventDrop_getAction(Event *e) { return e->action; }
+char *WindowEventDrop_getPath(Event *e) { return str_dup(e->path); }
+
+/* CustomSystemProxy.invokeWindowEvent: the event goes to the window of its WinID (none: dropped). */
+void CustomSystemProxyWrapper_invokeWindowEvents(void *system_proxy, Event *e)
+{
+	Window *w = NULL;
+	(void)system_proxy;
+	for (int i = 0; i < num_windows && w == NULL; i++)
+		if (windows[i]->id == e->win_id)
+			w = windows[i];
+	if (w == NULL)
+		return;
+	e->window = w;
+	if (e->handle.type == TYPE_WINDOW_EVENT_GENERIC)
+		switch (e->action)
+		{
+		case RESIZED: case SIZE_CHANGED: w->size = e->size; break;
+		case MOVED: w->position = e->position; break;
+		case FOCUS_GAINED: focused_window = w; break;
+		case FOCUS_LOST: if (focused_window == w) focused_window = NULL; break;
+		case SHOWN: case HIDDEN: w->shown = e->action == SHOWN; break;
+		}
+	else if (e->handle.type == TYPE_WINDOW_EVENT_DROP)
+	{
+		if (e->action == ITEMS_DROP_BEGIN)
+			dropped_clear(w);
+		else if (e->action == ITEM_DROP)
+		{
+			w->dropped = realloc(w->dropped, (w->num_dropped + 1) * sizeof(char *));
+			if (w->dropped == NULL)
+				abort();
+			w->dropped[w->num_dropped++] = str_dup(e->path);
+		}
+	}
+	callbacks_call(&w->callbacks[WINDOW_EVENT], e);
+}
+
+/* The window's Gui (gui.c), made when it is first asked for. */
+void *gui_new(void);
+
+void *EngineWindow_getGui(Window *w)
+{
+	void *gui;
+	if (!prop_get(w, "Gui", &gui, sizeof(gui)))
+	{
+		gui = gui_new();
+		prop_set(w, "Gui", &gui, sizeof(gui));
+	}
+	return gui;
+}
