@@ -128,11 +128,15 @@ namespace Dravorix
 		}
 
 		/// <summary>
-		/// The raw image pointer is declared for get and take, but no public wrapper for it is
-		/// shown.
+		/// The raw image pointer is declared for get and take; only get has a public wrapper.
 		/// </summary>
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr AsyncQueue_getImage(int id);
+		public static Image GetImage(int id)
+		{
+			IntPtr ptr = AsyncQueue_getImage(id);
+			return ptr == IntPtr.Zero ? null : new Image(ptr);
+		}
 
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr AsyncQueue_takeImage(int id);

@@ -328,6 +328,11 @@ namespace Dravorix
 			}
 		}
 		
+		public static FileSystemMount CreateMount(string absolute_path, string virtual_path, int access) {
+			System.IntPtr ptr = FileSystem_createMount(absolute_path, virtual_path, access);
+			return ptr == System.IntPtr.Zero ? null : new FileSystemMount(ptr);
+		}
+		
 		public static bool SaveMountFile(string umount_path) {
 			return FileSystem_saveMountFile(umount_path);
 		}

@@ -2,7 +2,6 @@
  * and modelview (dmat4) set on it, an identity modelview at first; its inverse modelview is
  * worked out from the modelview. The empty camera that C# passes for null is a null
  * pointer. Wrappers share the camera, so a dtor leaves it alone. */
-#include <string.h>
 #include "render.h"
 
 static const double identity[12] = { 1, 0, 0, 0, 1, 0, 0, 0, 1, 0, 0, 0 };

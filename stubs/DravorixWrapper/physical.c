@@ -1,10 +1,10 @@
 /* Stand-in for the native engine library: physical triggers. A PhysicalTrigger is a node
  * whose volume is its shape type and Size, centred on it: a box of Size (in its own axes),
  * a sphere of radius Size.x, or for the other types the sphere around a capsule/cylinder of
- * radius Size.x and height Size.y. Whenever physics.c looks for contacts (a body, a shape or
- * a trigger changed through the physics calls), each enabled trigger
- * keeps the bodies one of whose shapes' bounding spheres touches its volume and calls its
- * enter callbacks for the bodies new, at once rather than at the next frame. */
+ * radius Size.x and height Size.y. Whenever physics.c looks for contacts (a body, a shape
+ * or a trigger changed through the physics calls), each enabled trigger keeps the bodies
+ * one of whose shapes' bounding spheres touches its volume and calls its enter callbacks
+ * for the bodies new, at once rather than at the next frame. */
 #include <math.h>
 #include <stdlib.h>
 #include "physics.h"

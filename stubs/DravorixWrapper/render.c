@@ -91,7 +91,8 @@ void *DravorixWrapper_Render_addCallback_CALLBACK_INDEX_CallbackDelegate_IntPtr(
 int DravorixWrapper_Render_removeCallback_CALLBACK_INDEX_UIntPtr(int index, void *id) { return callback_remove(&render_callbacks, index, id); }
 void DravorixWrapper_Render_clearCallbacks_CALLBACK_INDEX(int index) { callback_clear(&render_callbacks, index); }
 
-void callbacks_call(Callback *list, int index)
+/* The callbacks of list registered for index, in the order they were added. */
+static void callbacks_call(Callback *list, int index)
 {
 	while (list != NULL)
 	{

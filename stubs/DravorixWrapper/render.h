@@ -19,8 +19,6 @@ void Camera_getIModelview(void *self, dmat4 *ret);
  * Render.CALLBACK_INDEX stage in order, the Render callbacks of that stage, then the
  * viewport's own (callbacks). */
 void render_view(void *viewport, void *camera, int width, int height, Callback *callbacks);
-/* Calls the callbacks of list registered for index, in the order they were added. */
-void callbacks_call(Callback *list, int index);
 
 /* Textures (texture.c). */
 int Texture_getWidth(void *self, int level);

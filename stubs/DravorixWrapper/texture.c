@@ -54,3 +54,4 @@ static int level_size(Texture *self, int size, int level)
 
 int Texture_getWidth(Texture *self, int level) { return level_size(self, self->width, level); }
 int Texture_getHeight(Texture *self, int level) { return level_size(self, self->height, level); }
+void *Texture_createEmptyPtr(void) { return NULL; }

@@ -1,6 +1,6 @@
 /* Stand-in for the native engine library: engine windows, the window manager and window events.
- * A window keeps its title, size, position, shown state, main and modal links, dropped items and
- * callbacks; the manager keeps the open windows in the order they were made, the main one and the
+ * A window keeps its title, size, position, shown state, camera, main and modal links, dropped items
+ * and callbacks; the manager keeps the open windows in the order they were made, the main one and the
  * focused one. When the engine runs a custom system proxy with the WINDOWS feature, a window is
  * made in it too (the handle it gives is the window's ID) and the changes made to the window are
  * passed on to it; the stand-in's own system has no screen, so without one a window is only the
@@ -50,6 +50,7 @@ typedef struct Window
 	int open; /* in the manager */
 	int deleted;
 	int shown;
+	void *camera; /* NULL for none: the empty Camera C# passes for null is NULL (camera.c) */
 	char *title;
 	ivec2 size;
 	ivec2 position;
@@ -312,6 +313,9 @@ void EngineWindow_setFocus(Window *w)
 }
 
 unsigned char EngineWindow_isFocused(Window *w) { return w == focused_window; }
+
+void EngineWindow_setCamera(Window *w, void *camera) { w->camera = camera; }
+void *EngineWindow_getCamera(Window *w) { return w->camera; }
 
 void EngineWindow_setMain(Window *w, unsigned char main)
 {

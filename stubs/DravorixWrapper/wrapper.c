@@ -52,3 +52,4 @@ void wrapper_delete_string_array(char **array, int len)
 void wrapper_delete_int_array(int *array) { free(array); }
 void wrapper_delete_Mat4_array(void *array) { free(array); }
 void wrapper_delete_mat4_array(void *array) { free(array); }
+void wrapper_delete_FileSystemMount_array(void *array) { free(array); }

@@ -67,6 +67,7 @@ namespace Dravorix.Tests
 				Assert.Equal(2, WindowManager.NumWindows);
 				Assert.True(WindowManager.MainWindow == editor && WindowManager.GetWindow(1) == preview);
 				Assert.Null(WindowManager.GetWindow(2));
+				Assert.True(WindowManager.MainWindow.Gui == editor.Gui && editor.Gui != preview.Gui);
 
 				preview.AddCallback(EngineWindow.CALLBACK_INDEX.WINDOW_EVENT, e => events.Add(e));
 				proxy.invokeWindowEvent(Generic(preview, WindowEventGeneric.ACTION.RESIZED, new ivec2(300, 200)));
@@ -122,6 +123,10 @@ namespace Dravorix.Tests
 				var main = new EngineWindow(new ivec2(320, 240), (int)EngineWindow.FLAGS.MAIN);
 				var dialog = new EngineWindow(100, 50);
 				Assert.NotEqual(main.ID, dialog.ID);
+				main.Camera = new Camera();
+				Assert.NotNull(main.Camera);
+				main.Camera = null;
+				Assert.Null(main.Camera);
 
 				dialog.SetModal(main);
 				Assert.True(dialog.IsModal && main.IsModalParent && dialog.ModalParent == main);

@@ -1,0 +1,220 @@
+/* Stand-in for the native engine library: sockets on IPv4 (TCP for SOCKET_STREAM,
+ * UDP for SOCKET_DGRAM). The stream writes go into an outgoing buffer that Send
+ * hands to the socket; Recv puts what arrives into an incoming buffer that the
+ * stream reads take from. A socket opened without a host binds 127.0.0.1 (the
+ * stand-in talks to this machine only). Port 0 binds a free port, which GetPort
+ * gives after Bind. Results are 1 or 0, byte counts for Send and Recv (-1 on an
+ * error). The Stream dtor closes the socket. */
+#include <arpa/inet.h>
+#include <fcntl.h>
+#include <netinet/in.h>
+#include <netinet/tcp.h>
+#include <poll.h>
+#include <stdlib.h>
+#include <string.h>
+#include <sys/socket.h>
+#include <unistd.h>
+#include "stream.h"
+
+enum { SOCKET_STREAM = 0, SOCKET_DGRAM = 1 };
+
+typedef struct Buffer
+{
+	unsigned char *data;
+	size_t size;
+} Buffer;
+
+typedef struct Socket
+{
+	Stream stream;
+	int type, fd, port;
+	char *host;
+	Buffer out, in;
+} Socket;
+
+static void buffer_append(Buffer *buffer, const void *data, size_t size)
+{
+	unsigned char *grown = realloc(buffer->data, buffer->size + size + 1);
+	if (grown == NULL)
+		abort();
+	buffer->data = grown;
+	memcpy(buffer->data + buffer->size, data, size);
+	buffer->size += size;
+}
+
+/* Drops the first size bytes. */
+static void buffer_take(Buffer *buffer, size_t size)
+{
+	memmove(buffer->data, buffer->data + size, buffer->size - size);
+	buffer->size -= size;
+}
+
+static size_t socket_read(Stream *stream, void *data, size_t size)
+{
+	Socket *self = (Socket *)stream;
+	if (size > self->in.size)
+		size = self->in.size;
+	if (size > 0)
+	{
+		memcpy(data, self->in.data, size);
+		buffer_take(&self->in, size);
+	}
+	return size;
+}
+
+static size_t socket_write(Stream *stream, const void *data, size_t size)
+{
+	Socket *self = (Socket *)stream;
+	if (self->fd < 0 || size == 0)
+		return 0;
+	buffer_append(&self->out, data, size);
+	return size;
+}
+
+static int socket_is_opened(Stream *stream) { return ((Socket *)stream)->fd >= 0; }
+
+int Socket_close(Socket *self)
+{
+	int was_opened = self->fd >= 0;
+	if (was_opened)
+		close(self->fd);
+	self->fd = -1;
+	self->out.size = self->in.size = 0;
+	return was_opened;
+}
+
+static void socket_release(Stream *stream)
+{
+	Socket *self = (Socket *)stream;
+	Socket_close(self);
+	free(self->out.data);
+	free(self->in.data);
+	self->out.data = self->in.data = NULL;
+}
+
+static const StreamOps socket_ops = { socket_read, socket_write, socket_is_opened, socket_release };
+
+void *Socket_create(int type)
+{
+	Socket *self = stream_new(sizeof(Socket), STREAM_SOCKET, "Socket", &socket_ops);
+	self->type = type;
+	self->fd = -1;
+	return self;
+}
+
+int Socket_open_1(Socket *self, const char *host, int port)
+{
+	Socket_close(self);
+	str_set(&self->host, host != NULL ? host : "");
+	self->port = port;
+	self->fd = socket(AF_INET, self->type == SOCKET_DGRAM ? SOCK_DGRAM : SOCK_STREAM, 0);
+	if (self->fd < 0)
+		return 0;
+	int yes = 1;
+	setsockopt(self->fd, SOL_SOCKET, SO_REUSEADDR, &yes, sizeof(yes));
+	return 1;
+}
+
+int Socket_open(Socket *self, int port) { return Socket_open_1(self, NULL, port); }
+
+void *Socket_create_1(int type, int port)
+{
+	Socket *self = Socket_create(type);
+	Socket_open(self, port);
+	return self;
+}
+
+void *Socket_create_2(int type, const char *host, int port)
+{
+	Socket *self = Socket_create(type);
+	Socket_open_1(self, host, port);
+	return self;
+}
+
+/* The socket's host and port as an address; 0 when the host is no IPv4 address. */
+static int socket_address(Socket *self, struct sockaddr_in *address)
+{
+	memset(address, 0, sizeof(*address));
+	address->sin_family = AF_INET;
+	address->sin_port = htons((unsigned short)self->port);
+	if (self->host == NULL || self->host[0] == '\0')
+	{
+		address->sin_addr.s_addr = htonl(INADDR_LOOPBACK);
+		return 1;
+	}
+	return inet_pton(AF_INET, self->host, &address->sin_addr) == 1;
+}
+
+int Socket_bind(Socket *self)
+{
+	struct sockaddr_in address;
+	socklen_t length = sizeof(address);
+	if (self->fd < 0 || !socket_address(self, &address) || bind(self->fd, (struct sockaddr *)&address, sizeof(address)) != 0)
+		return 0;
+	if (getsockname(self->fd, (struct sockaddr *)&address, &length) == 0)
+		self->port = ntohs(address.sin_port);
+	return 1;
+}
+
+int Socket_listen(Socket *self, int num) { return self->fd >= 0 && listen(self->fd, num) == 0; }
+
+int Socket_accept(Socket *self, Socket *socket)
+{
+	if (self->fd < 0 || socket == NULL || socket->stream.handle.type != STREAM_SOCKET)
+		return 0;
+	struct sockaddr_in address;
+	socklen_t length = sizeof(address);
+	int fd = accept(self->fd, (struct sockaddr *)&address, &length);
+	if (fd < 0)
+		return 0;
+	Socket_close(socket);
+	socket->fd = fd;
+	char host[INET_ADDRSTRLEN];
+	str_set(&socket->host, inet_ntop(AF_INET, &address.sin_addr, host, sizeof(host)));
+	socket->port = ntohs(address.sin_port);
+	return 1;
+}
+
+int Socket_connect(Socket *self)
+{
+	struct sockaddr_in address;
+	return self->fd >= 0 && socket_address(self, &address) && connect(self->fd, (struct sockaddr *)&address, sizeof(address)) == 0;
+}
+
+int Socket_send(Socket *self, int size)
+{
+	if (self->fd < 0 || size < 0)
+		return -1;
+	if ((size_t)size > self->out.size)
+		size = (int)self->out.size;
+	if (size == 0)
+		return 0;
+	ssize_t sent = send(self->fd, self->out.data, (size_t)size, MSG_NOSIGNAL);
+	if (sent > 0)
+		buffer_take(&self->out, (size_t)sent);
+	return (int)sent;
+}
+
+int Socket_recv(Socket *self, int size)
+{
+	if (self->fd < 0 || size < 0)
+		return -1;
+	unsigned char *data = malloc(size > 0 ? (size_t)size : 1);
+	if (data == NULL)
+		abort();
+	ssize_t received = size > 0 ? recv(self->fd, data, (size_t)size, 0) : 0;
+	if (received > 0)
+		buffer_append(&self->in, data, (size_t)received);
+	free(data);
+	return (int)received;
+}
+
+int Socket_isReadyToRead(Socket *self, int timeout_usec)
+{
+	struct pollfd fd = { self->fd, POLLIN, 0 };
+	return self->fd >= 0 && poll(&fd, 1, timeout_usec / 1000) > 0;
+}
+
+char *Socket_getHost(Socket *self) { return str_dup(self->host); }
+int Socket_getPort(Socket *self) { return self->port; }
+int Socket_getFD(Socket *self) { return self->fd; }

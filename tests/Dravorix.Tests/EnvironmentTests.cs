@@ -1,0 +1,76 @@
+using Dravorix;
+using Xunit;
+
+namespace Dravorix.Tests
+{
+	[Collection("Engine")]
+	public class EnvironmentTests
+	{
+		[Fact]
+		public void WaterCloudsFieldsAndVolumeKeepTheirSettings()
+		{
+			EngineRun.Run(() =>
+			{
+				var sea = new ObjectWaterGlobal { WorldPosition = new dvec3(0, 0, 2), WindDirectionAngle = 30, Beaufort = 4 };
+				Assert.Equal(new[] { 30f, 4 }, new[] { sea.WindDirectionAngle, sea.Beaufort });
+				Assert.Equal(0, sea.AddWave(8, 0.5f, 0.2f, 90, 0));
+				// A wave 8 long along +y: the level at y = 0, a crest at y = 2.
+				Assert.Equal(2, sea.FetchHeight(new dvec3(5, 0, 0)), 5);
+				Assert.Equal(2.5, sea.FetchHeight(new dvec3(5, 2, 0)), 5);
+				sea.RemoveWave(3); // the mistake: no such wave, nothing is removed
+				Assert.Equal(1, sea.NumWaves);
+				sea.Beaufort = 15; // documented [0, 12]; no code clamps it: kept
+				Assert.Equal(15, sea.Beaufort);
+
+				var clouds = new ObjectCloudLayer { AnimationCoverageOffset = new vec4(1, 0, 3, 0) };
+				Assert.Equal(new vec4(1, 0, 3, 0), clouds.AnimationCoverageOffset);
+
+				var dunes = new FieldHeight { TexturePath = "textures/dunes_height.dds", Size = new vec3(64, 32, 5) };
+				var heights = new Texture();
+				dunes.Texture = heights;
+				Assert.Equal("textures/dunes_height.dds", dunes.TexturePath);
+				Assert.Equal(new vec3(64, 32, 5), dunes.Size);
+				Assert.True(dunes.Texture == heights);
+
+				var spacer = new FieldSpacer(new vec3(10, 6, 3));
+				Assert.Equal(new vec3(10, 6, 3), spacer.Size);
+				var fog = new ObjectVolumeBox(new vec3(4, 4, 8));
+				Assert.Equal(new vec3(4, 4, 8), fog.Size);
+				fog.Size = new vec3(2, 2, 2);
+				Assert.Equal(new vec3(2, 2, 2), fog.Size);
+			});
+		}
+
+		[Fact]
+		public void EnvironmentNodesComeBackAsTheirOwnClasses()
+		{
+			EngineRun.Run(() =>
+			{
+				var root = new NodeDummy();
+				root.AddChild(new ObjectWaterGlobal());
+				root.AddChild(new ObjectCloudLayer());
+				root.AddChild(new FieldHeight());
+				root.AddChild(new FieldSpacer(new vec3(1, 1, 1)));
+				root.AddChild(new ObjectVolumeBox(new vec3(1, 1, 1)));
+				Assert.IsType<ObjectWaterGlobal>(root.GetChild(0));
+				Assert.IsType<ObjectCloudLayer>(root.GetChild(1));
+				Assert.IsType<FieldHeight>(root.GetChild(2));
+				Assert.IsType<FieldSpacer>(root.GetChild(3));
+				Assert.IsType<ObjectVolumeBox>(root.GetChild(4));
+			});
+		}
+
+		[Fact]
+		public void AFieldWithoutTextureGivesNull()
+		{
+			EngineRun.Run(() =>
+			{
+				var dunes = new FieldHeight();
+				Assert.Null(dunes.Texture);
+				dunes.Texture = new Texture();
+				dunes.Texture = null;
+				Assert.Null(dunes.Texture);
+			});
+		}
+	}
+}

@@ -1,0 +1,99 @@
+using System;
+using Dravorix;
+using Xunit;
+
+namespace Dravorix.Tests
+{
+	[Collection("Engine")]
+	public class GeodesyTests
+	{
+		const double A = 6378137.0, F = 1 / 298.257223563, R = 6371000.0, D = 1e-3;
+		const string Wkt = "PROJCS[\"local\"]";
+
+		static dvec3 Rad(double lon, double lat, double h) => new dvec3(lon * Math.PI / 180, lat * Math.PI / 180, h);
+
+		static void Near(dvec3 expected, dvec3 actual, double tolerance)
+		{
+			Assert.True((expected - actual).Length <= tolerance, $"{expected} != {actual}");
+		}
+
+		// longitude and latitude (radians) as meters on the equator, to within a micrometer
+		static void NearGeodetic(dvec3 expected, dvec3 actual)
+		{
+			Near(new dvec3(expected.x * A, expected.y * A, expected.z), new dvec3(actual.x * A, actual.y * A, actual.z), 1e-6);
+		}
+
+		[Fact]
+		public void EllipsoidPivotAndTransformerConvertAndRoundTrip()
+		{
+			EngineRun.Run(() =>
+			{
+				var wgs84 = new Ellipsoid(A, F);
+				Assert.Equal((A, F), (wgs84.SemimajorAxis, wgs84.Flattening));
+				Assert.Equal(6356752.314245, wgs84.SemiminorAxis, 6);
+				Near(new dvec3(A, 0, 0), wgs84.ToECF(new dvec3(0, 0, 0)), 1e-6);
+				Near(new dvec3(0, 0, wgs84.SemiminorAxis + 100), wgs84.ToECF(new dvec3(0, Math.PI / 2, 100)), 1e-6);
+				var geneva = Rad(6.1432, 46.2044, 375);
+				NearGeodetic(geneva, wgs84.ToGeodetic(wgs84.ToECF(geneva)));
+				Assert.Equal(0, wgs84.ToGeodetic(wgs84.ToECF(geneva), 0).z);
+
+				var pivot = new GeodeticPivot { Origin = geneva, WorldPosition = new dvec3(100, 200, 0) };
+				pivot.SetEllipsoid(wgs84);
+				Assert.Equal(geneva, pivot.Origin);
+				Near(new dvec3(100, 200, 0), pivot.ToWorld(geneva).Translate, 1e-6);
+				var north = Rad(6.1432, 46.2144, 375);
+				var p = pivot.ToWorld(north).Translate; // 0.01 degree north: about 1.11 km along Y, 10 cm below the tangent plane
+				Assert.True(Math.Abs(p.x - 100) < 1e-6 && p.y - 200 > 1110 && p.y - 200 < 1113 && p.z < -0.05 && p.z > -0.15, p.ToString());
+				foreach (var point in new[] { north, Rad(6.10, 46.18, 0) })
+					NearGeodetic(point, pivot.ToGeodetic(pivot.ToWorld(point)));
+
+				var transformer = GeodeticsTransformer.Get();
+				var origin = new dvec3(6.1432, 46.2044, 375);
+				Assert.Equal(1, transformer.SetProjectionEpsg(32632, origin));
+				Near(dvec3.ZERO, transformer.GeodeticToWorld(origin).Translate, 1e-6);
+				foreach (var point in new[] { new dvec3(6.1432, 46.2144, 375), new dvec3(6.10, 46.18, 0) })
+					Near(point, transformer.WorldToGeodetic(transformer.GeodeticToWorld(point).Translate), 1e-8);
+				// an inverse flattening below 1 in a custom geodetic system is refused; the projection stays
+				Assert.Equal(0, transformer.SetProjectionWkt(Wkt, new dvec3(0, 0, 0), "GEOGCS[\"bad\",DATUM[\"d\",SPHEROID[\"bad\",6378137,0.5]]]", 0));
+				Near(dvec3.ZERO, transformer.GeodeticToWorld(origin).Translate, 1e-6);
+			});
+		}
+
+		[Theory]
+		[InlineData("WGS72", 1)]
+		[InlineData("GEOGCS[\"no ellipsoid\"]", 0)]
+		[InlineData("GEOGCS[\"g\",DATUM[\"d\",SPHEROID[\"s\",0,298.257]]]", 0)]
+		[InlineData("GEOGCS[\"g\",DATUM[\"d\",ELLIPSOID[\"s\",6378137,1]]]", 0)]
+		[InlineData("GEOGCS[\"g\",DATUM[\"d\",SPHEROID[\"s\",6378137,-298.257]]]", 0)]
+		public void UnknownOrInvalidGeodeticSystemIsRefusedAndTheProjectionStays(string cs, int wellKnown)
+		{
+			EngineRun.Run(() =>
+			{
+				var transformer = GeodeticsTransformer.Get();
+				var sphere = "GEOGCS[\"sphere\",DATUM[\"d\",SPHEROID[\"sphere\", 6371000, 0]]]";
+				Assert.Equal(1, transformer.SetProjectionWkt(Wkt, new dvec3(10, 20, 0), sphere, 0));
+				Assert.Equal(0, transformer.SetProjectionWkt(Wkt, new dvec3(30, 40, 0), cs, wellKnown));
+				// still the sphere at (10, 20): a point 0.001 degree north lies at R sin(d), R (cos(d) - 1)
+				var d = 0.001 * Math.PI / 180;
+				Near(new dvec3(0, R * Math.Sin(d), R * (Math.Cos(d) - 1)), transformer.GeodeticToWorld(new dvec3(10, 20.001, 0)).Translate, 1e-6);
+			});
+		}
+
+		[Fact]
+		public void PivotFollowsItsWorldTransformAndItsEllipsoid()
+		{
+			EngineRun.Run(() =>
+			{
+				var pivot = new GeodeticPivot { Origin = new dvec3(0.5, 0.3, 0) };
+				pivot.SetEllipsoid(new Ellipsoid(R, 0));
+				pivot.WorldTransform = new dmat4(new dvec3(0, 1, 0), new dvec3(-1, 0, 0), new dvec3(0, 0, 1), new dvec3(10, 0, 0)); // turned 90 degrees about Z
+				var point = new dvec3(0.5, 0.3 + D, 0);
+				var world = pivot.ToWorld(point);
+				// north is the pivot's Y, turned to -X; the point's up axis leans north by D
+				Near(new dvec3(10 - R * Math.Sin(D), 0, R * (Math.Cos(D) - 1)), world.Translate, 1e-6);
+				Near(new dvec3(-Math.Sin(D), 0, Math.Cos(D)), world.GetColumn3(2), 1e-9);
+				NearGeodetic(point, pivot.ToGeodetic(world));
+			});
+		}
+	}
+}

@@ -1,0 +1,140 @@
+using System;
+using System.Collections.Generic;
+using Dravorix;
+using Xunit;
+
+namespace Dravorix.Tests
+{
+	[Collection("Engine")]
+	public class WidgetTests
+	{
+		const string Ui = "<?xml version=\"1.0\"?>\n<ui version=\"1.00\">\n<window name=\"settings\"><text>Settings</text>\n<vbox>\n"
+			+ "<label name=\"caption\"><text>Color:</text></label>\n<listbox name=\"colors\"><text>red</text><text>blue</text></listbox>\n"
+			+ "<button name=\"apply\"><text>Apply</text></button>\n</vbox>\n</window>\n</ui>\n";
+
+		static UserInterface LoadUi(Gui gui)
+		{
+			string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "j19_settings.ui");
+			System.IO.File.WriteAllText(path, Ui);
+			return new UserInterface(gui, path);
+		}
+
+		static Gui MainGui() => new EngineWindow("Main", 640, 480, (int)EngineWindow.FLAGS.MAIN).Gui;
+
+		[Fact]
+		public void BuildsAWindowClicksItsButtonAndLoadsAUserInterface()
+		{
+			var errors = new List<string>();
+			EngineRun.Run(() =>
+			{
+				new EngineWindow("Main", 640, 480, (int)EngineWindow.FLAGS.MAIN);
+				Gui gui = WindowManager.MainWindow.Gui;
+				var window = new WidgetWindow(gui, "Greeter");
+				var vbox = new WidgetVBox(gui);
+				var label = new WidgetLabel(gui, "Name:");
+				var edit = new WidgetEditLine(gui);
+				var button = new WidgetButton(gui, "Greet");
+				gui.AddChild(window);
+				window.AddChild(vbox);
+				vbox.AddChild(label);
+				vbox.AddChild(edit);
+				vbox.AddChild(button);
+
+				edit.Text = "Ann";
+				Widget sender = null;
+				button.AddCallback(Gui.CALLBACK_INDEX.CLICKED, w => { sender = w; label.Text = "Hello, " + edit.Text; });
+				button.RunCallback((int)Gui.CALLBACK_INDEX.CLICKED);
+				Assert.IsType<WidgetButton>(sender);
+				Assert.True(sender == button);
+				Assert.Equal("Hello, Ann", label.Text);
+				Assert.Equal("Greeter", window.Text);
+				Assert.Equal("Greet", button.Text);
+
+				Assert.True(label.Gui == gui && label.Parent == vbox);
+				Assert.IsType<WidgetWindow>(gui.GetChild(0));
+				Assert.IsType<WidgetVBox>(window.GetChild(0));
+				Assert.IsType<WidgetLabel>(vbox.GetChild(0));
+				Assert.IsType<WidgetEditLine>(vbox.GetChild(1));
+				Assert.IsType<WidgetButton>(vbox.GetChild(2));
+				Assert.Null(vbox.GetChild(3));
+
+				var list = new WidgetListBox(gui);
+				foreach (string item in new[] { "Oslo", "Lima", "Pune" })
+					list.AddItem(item);
+				list.CurrentItem = 1;
+				Assert.Equal(3, list.NumItems);
+				Assert.Equal("Lima", list.GetCurrentItemText());
+
+				UserInterface ui = LoadUi(gui);
+				Assert.True(ui.Gui == gui);
+				Assert.Equal(5, ui.NumWidgets);
+				var colors = Assert.IsType<WidgetListBox>(ui.GetWidget(ui.FindWidget("colors")));
+				Assert.Equal("blue", colors.GetItemText(1));
+				var apply = Assert.IsType<WidgetButton>(ui.GetWidget(ui.FindWidget("apply")));
+				Assert.Equal("Apply", apply.Text);
+				Assert.True(apply.Parent == colors.Parent && apply.Parent.Parent == ui.GetWidget(ui.FindWidget("settings")));
+				Assert.Equal("Color:", ((WidgetLabel)ui.GetWidget(ui.FindWidget("caption"))).Text);
+
+				Assert.Equal(-1, ui.FindWidget("cancel"));
+				IntPtr logged = Log.addCallback(Log.CALLBACK_INDEX.ERROR, s => errors.Add(s));
+				Assert.Equal(IntPtr.Zero, ui.AddCallback("cancel", Gui.CALLBACK_INDEX.CLICKED, () => { }));
+				Log.removeCallback(Log.CALLBACK_INDEX.ERROR, logged);
+			});
+			Assert.Equal(new[] { "Dravorix::UserInterface::addCallback(): can't find \"cancel\" widget\n" }, errors);
+		}
+
+		[Fact]
+		public void CallbacksRunInOrderUntilRemoved()
+		{
+			var calls = new List<string>();
+			EngineRun.Run(() =>
+			{
+				var button = new WidgetButton(MainGui(), "OK");
+				Assert.Equal(IntPtr.Zero, button.AddCallback(Gui.CALLBACK_INDEX.CLICKED, (Widget.Callback0Delegate)null));
+				IntPtr first = button.AddCallback(Gui.CALLBACK_INDEX.CLICKED, () => calls.Add("first"));
+				button.AddCallback(Gui.CALLBACK_INDEX.CLICKED, w => calls.Add("second " + ((WidgetButton)w).Text));
+				button.AddCallback(Gui.CALLBACK_INDEX.PRESSED, () => calls.Add("pressed"));
+				button.RunCallback((int)Gui.CALLBACK_INDEX.CLICKED);
+				Assert.True(button.RemoveCallback(Gui.CALLBACK_INDEX.CLICKED, first));
+				Assert.False(button.RemoveCallback(Gui.CALLBACK_INDEX.CLICKED, first));
+				button.RunCallback((int)Gui.CALLBACK_INDEX.CLICKED);
+			});
+			Assert.Equal(new[] { "first", "second OK", "second OK" }, calls);
+		}
+
+		[Fact]
+		public void CallbacksByNameReachTheWidgetOrReportTheMissingName()
+		{
+			var errors = new List<string>();
+			EngineRun.Run(() =>
+			{
+				UserInterface ui = LoadUi(MainGui());
+				int clicks = 0;
+				IntPtr id = ui.AddCallback("apply", Gui.CALLBACK_INDEX.CLICKED, () => clicks++);
+				ui.GetWidget(ui.FindWidget("apply")).RunCallback((int)Gui.CALLBACK_INDEX.CLICKED);
+				Assert.Equal(1, clicks);
+				Assert.True(ui.RemoveCallback("apply", Gui.CALLBACK_INDEX.CLICKED, id));
+				IntPtr logged = Log.addCallback(Log.CALLBACK_INDEX.ERROR, s => errors.Add(s));
+				Assert.False(ui.RemoveCallback("Apply", Gui.CALLBACK_INDEX.CLICKED, id));
+				ui.ClearCallbacks("cancel", Gui.CALLBACK_INDEX.CLICKED);
+				Log.removeCallback(Log.CALLBACK_INDEX.ERROR, logged);
+			});
+			Assert.Equal(new[] { "Dravorix::UserInterface::removeCallback(): can't find \"Apply\" widget\n",
+				"Dravorix::UserInterface::clearCallbacks(): can't find \"cancel\" widget\n" }, errors);
+		}
+
+		[Fact]
+		public void WidgetMarshalerHandsOnTheWidgetsHandle()
+		{
+			EngineRun.Run(() =>
+			{
+				var marshaler = Wrapper.WidgetMarshaler.GetInstance(null);
+				var label = new WidgetLabel(MainGui(), "x");
+				Assert.Equal(label.GetPtr(), marshaler.MarshalManagedToNative(label));
+				Assert.IsType<WidgetLabel>(marshaler.MarshalNativeToManaged(label.GetPtr()));
+				Assert.Equal(IntPtr.Zero, marshaler.MarshalManagedToNative(null));
+				Assert.Null(marshaler.MarshalNativeToManaged(IntPtr.Zero));
+			});
+		}
+	}
+}
