@@ -110,6 +110,17 @@ namespace Dravorix
 			}
 		}
 
+		// Exporter *createExporter(const char *type_name);
+		/// <summary>
+		/// Creates an exporter of the given type.
+		/// <param name="type_name">Exporter type.</param>
+		/// </summary>
+		public static Exporter CreateExporter(string type_name) 
+		{
+			IntPtr __ret = Export_createExporter(type_name);
+			return __ret == IntPtr.Zero ? null : new Exporter(__ret);
+		}
+
 		// const char* getExporterTypeByExtension(const char *extension);
 		/// <summary>
 		/// Gets the first type of exporter matching with provided extension.

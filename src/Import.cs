@@ -158,6 +158,17 @@ namespace Dravorix
 		}
 
 		/// <summary>
+		/// Creates the importer for a file, chosen by the file's extension.
+		/// </summary>
+		/// <param name="filename">File name.</param>
+		/// <returns>The importer; null if no importer supports the extension.</returns>
+		public static Importer CreateImporterByFileName(string filename)
+		{
+			IntPtr ret = Import_createImporterByFileName(filename);
+			return ret == IntPtr.Zero ? null : new Importer(ret);
+		}
+
+		/// <summary>
 		/// Converts a specified file.
 		/// </summary>
 		/// <param name="filepath">File path.</param>

@@ -334,6 +334,12 @@ namespace Dravorix
 			return result;
 		}
 
+		public ImportNode GetNode(int i)
+		{
+			IntPtr ptr = ImportScene_getNode(self, i);
+			return ptr == IntPtr.Zero ? null : new ImportNode(ptr);
+		}
+
 		public bool RemoveNode(ImportNode node)
 		{
 			// Passes on the native result. A null node is sent as the empty handle rather than as

@@ -657,6 +657,15 @@ namespace Dravorix {
 			return Importer_getSourceFilepath(self);
 		}
 
+		/// <summary>
+		/// Gets the scene read by Init.
+		/// </summary>
+		/// <returns>The scene; null before Init.</returns>
+		public ImportScene GetScene() {
+			IntPtr ptr = Importer_getScene(self);
+			return ptr == IntPtr.Zero ? null : new ImportScene(ptr);
+		}
+
 		/// <exclude>
 		/// <summary>
 		/// Sets the output file location path.

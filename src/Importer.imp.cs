@@ -151,8 +151,7 @@ namespace Dravorix
 		extern internal static string Importer_getAnimationsProcessor(System.Runtime.InteropServices.HandleRef self);
 
 		/// <summary>
-		/// This returns a raw native pointer with no managed wrapper, and this part of the class
-		/// does not call it.
+		/// This returns a raw native pointer; GetScene wraps it.
 		/// </summary>
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		extern internal static IntPtr Importer_getScene(System.Runtime.InteropServices.HandleRef self);

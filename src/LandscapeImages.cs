@@ -270,6 +270,12 @@ namespace Dravorix
 		#endregion
 		
 		#region Properties
+		public global::Dravorix.Image Height => InternalGetHeight();
+		protected global::Dravorix.Image InternalGetHeight()
+		{
+			IntPtr ptr = LandscapeImages_getHeight(self);
+			return ptr == IntPtr.Zero ? null : new global::Dravorix.Image(ptr);
+		}
 		/// <summary>
 		/// The native side writes the resolution into an out struct; it is read fresh on every
 		/// access and is not cached.

@@ -49,6 +49,7 @@ public partial class LightController
 	{
 		get { return self.Handle == IntPtr.Zero; }
 	}
+	public bool IsValidPtr { get { return self.Handle != IntPtr.Zero; } }
 
 	public static bool operator ==(LightController left, LightController right)
 	{

@@ -54,6 +54,9 @@ public partial class Mesh : IDisposable {
 	internal static HandleRef GetSelf(Mesh obj) {
 		return obj == null ? EmptyPtr : obj.self;
 	}
+	internal static Mesh Cast(IntPtr ptr) {
+		return ptr == IntPtr.Zero ? null : new Mesh(ptr);
+	}
 	/// <summary>
 	/// The null check and the creation are not synchronized. Two threads that reach this getter at
 	/// the same moment can each create an empty object, and the one assigned last is kept.

@@ -38,6 +38,7 @@ namespace Dravorix
 				
 				public virtual IntPtr GetPtr() { return self.Handle; }
 				public virtual bool IsNullPtr { get { return self.Handle == IntPtr.Zero; } }
+				public virtual bool IsValidPtr { get { return self.Handle != IntPtr.Zero; } }
 				
 				/// <summary>
 				/// Casting to object avoids recursing into this operator; two nulls are equal, and
@@ -90,6 +91,7 @@ namespace Dravorix
 				/// pointer; it is freed here only when registration returns a zero id, otherwise it
 				/// stays allocated after this call returns.
 				/// </summary>
+				public Suit GetSuit(SuitManager.SUIT_NUM num) { IntPtr ptr = TeslaSuit_SuitManager_getSuit(self, num); return ptr == IntPtr.Zero ? null : new Suit(ptr); }
 				public IntPtr AddCallback(SuitManager.CALLBACK_INDEX callback, SuitManager.Callback0Delegate func) { if (func == null) return IntPtr.Zero; GCHandle h = GCHandle.Alloc(func); IntPtr result = SuitManager_addCallback0(self, callback, Marshal.GetFunctionPointerForDelegate(func), GCHandle.ToIntPtr(h)); if (result == IntPtr.Zero) h.Free(); return result; }
 				public IntPtr AddCallback(SuitManager.CALLBACK_INDEX callback, SuitManager.Callback1Delegate func) { if (func == null) return IntPtr.Zero; GCHandle h = GCHandle.Alloc(func); IntPtr result = SuitManager_addCallback1(self, callback, Marshal.GetFunctionPointerForDelegate(func), GCHandle.ToIntPtr(h)); if (result == IntPtr.Zero) h.Free(); return result; }
 				/// <summary>

@@ -382,6 +382,15 @@ namespace Dravorix {
 			get => InternalGetNumDetails();
 		}
 
+		public Dravorix.TerrainDetail AddDetail() {
+			return new Dravorix.TerrainDetail(TerrainDetailMask_addDetail(self));
+		}
+
+		public Dravorix.TerrainDetail GetDetail(int num) {
+			System.IntPtr ptr = TerrainDetailMask_getDetail(self, num);
+			return ptr == System.IntPtr.Zero ? null : new Dravorix.TerrainDetail(ptr);
+		}
+
 		/// <summary>
 		/// Checks if the mask has the given detail.
 		/// </summary>

@@ -101,6 +101,7 @@ namespace Dravorix
 				}
 				public static void SetErrorsLog(bool flag) { GetPlugin(); TeslaSuit_TeslaSuitGeneral_setErrorsLog(self, flag); }
 				public static bool IsErrorsLog() { GetPlugin(); return TeslaSuit_TeslaSuitGeneral_isErrorsLog(self); }
+				public static SuitManager GetSuitManager() { GetPlugin(); IntPtr ptr = TeslaSuit_TeslaSuitGeneral_getSuitManager(self); return ptr == IntPtr.Zero ? null : new SuitManager(ptr); }
 				
 				public static string GetFullVersion() { GetPlugin(); return TeslaSuit_TeslaSuitGeneral_getFullVersion(self); }
 				public static string CodeToString(uint code) { GetPlugin(); return TeslaSuit_TeslaSuitGeneral_codeToString(self, code); }

@@ -179,6 +179,13 @@ namespace Dravorix
 					return self.Handle == IntPtr.Zero;
 				}
 			}
+			public virtual bool IsValidPtr
+			{
+				get
+				{
+					return self.Handle != IntPtr.Zero;
+				}
+			}
 			/// <summary>
 			/// Both operands are cast to object so the null checks do not call this operator again
 			/// and recurse. Two nulls are equal; a null and a non-null are never equal.
@@ -534,11 +541,21 @@ namespace Dravorix
 				get => InternalGetTransformMode();
 				set => InternalSetTransformMode(value);
 			}
+			protected UltraleapHand InternalGetLeftHand()
+			{
+				IntPtr ptr = Ultraleap_UltraleapDevice_getLeftHand(self);
+				return ptr == IntPtr.Zero ? null : new UltraleapHand(ptr);
+			}
 			/* Information about the left hand.
 			 */
 			public UltraleapHand LeftHand
 			{
 				get => InternalGetLeftHand();
+			}
+			protected UltraleapHand InternalGetRightHand()
+			{
+				IntPtr ptr = Ultraleap_UltraleapDevice_getRightHand(self);
+				return ptr == IntPtr.Zero ? null : new UltraleapHand(ptr);
 			}
 			/* Information about the right hand.
 			 */
@@ -555,6 +572,11 @@ namespace Dravorix
 			public bool IsLeftDistortionReceived
 			{
 				get => InternalIsLeftDistortionReceived();
+			}
+			protected Image InternalGetLeftDistortionImage()
+			{
+				IntPtr ptr = Ultraleap_UltraleapDevice_getLeftDistortionImage(self);
+				return ptr == IntPtr.Zero ? null : new Image(ptr);
 			}
 			/* Left distortion image.
 			 */
@@ -573,6 +595,11 @@ namespace Dravorix
 			{
 				get => InternalIsLeftColorReceived();
 			}
+			protected Image InternalGetLeftColorImage()
+			{
+				IntPtr ptr = Ultraleap_UltraleapDevice_getLeftColorImage(self);
+				return ptr == IntPtr.Zero ? null : new Image(ptr);
+			}
 			/* Left color image.
 			 */
 			public Image LeftColorImage
@@ -589,6 +616,11 @@ namespace Dravorix
 			{
 				get => InternalIsRightDistortionReceived();
 			}
+			protected Image InternalGetRightDistortionImage()
+			{
+				IntPtr ptr = Ultraleap_UltraleapDevice_getRightDistortionImage(self);
+				return ptr == IntPtr.Zero ? null : new Image(ptr);
+			}
 			/* Right distortion image.
 			 */
 			public Image RightDistortionImage
@@ -604,6 +636,11 @@ namespace Dravorix
 			public bool IsRightColorReceived
 			{
 				get => InternalIsRightColorReceived();
+			}
+			protected Image InternalGetRightColorImage()
+			{
+				IntPtr ptr = Ultraleap_UltraleapDevice_getRightColorImage(self);
+				return ptr == IntPtr.Zero ? null : new Image(ptr);
 			}
 			/* Right color image.
 			 */

@@ -87,6 +87,7 @@ public partial class ViewBase
 	{
 		get { return self.Handle == IntPtr.Zero; }
 	}
+	public bool IsValidPtr { get { return self.Handle != IntPtr.Zero; } }
 
 	public static bool operator ==(ViewBase left, ViewBase right)
 	{
@@ -263,16 +264,16 @@ public partial class ViewBase
 		{
 		}
 
-		public void CleanUpManagedData(Object obj)
+		public void CleanUpManagedData(object obj)
 		{
 		}
 
-		public Object MarshalNativeToManaged(IntPtr ptr)
+		public object MarshalNativeToManaged(IntPtr ptr)
 		{
 			return FromPtr(ptr);
 		}
 
-		public IntPtr MarshalManagedToNative(Object obj)
+		public IntPtr MarshalManagedToNative(object obj)
 		{
 			var ret = obj as ViewBase;
 			// Null or non-ViewBase objects marshal as a zero pointer.

@@ -40,6 +40,7 @@ namespace Dravorix
 
 			public virtual IntPtr GetPtr() { return self.Handle; }
 			public virtual bool IsNullPtr { get { return self.Handle == IntPtr.Zero; } }
+			public virtual bool IsValidPtr { get { return self.Handle != IntPtr.Zero; } }
 
 			/// <summary>
 			/// Equality compares native pointers, not references, so two wrappers around the same

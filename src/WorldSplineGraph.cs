@@ -443,6 +443,17 @@ namespace Dravorix
 		/// </summary>
 		public bool IsCurved { get { return InternalIsCurved(); } }
 		/// <summary>
+		/// Creates a new spline point in the spline graph.
+		/// 
+		/// @return The new spline point.
+		/// </summary>
+		/// <param name="position">Position of the new spline point.</param>
+		public SplinePoint CreateSplinePoint(in dvec3 position) {
+			System.IntPtr ptr = WorldSplineGraph_createSplinePoint(self, in position);
+			return ptr == System.IntPtr.Zero ? null : new SplinePoint(ptr);
+		}
+		
+		/// <summary>
 		/// Removes the specified spline point.
 		/// </summary>
 		/// <param name="point">Spline point to be removed.</param>
@@ -497,6 +508,22 @@ namespace Dravorix
 				// here; the wrappers already added keep their own native pointers.
 				Dravorix.DeleteUtils.delete_SplinePoint_array(points_ptr);
 			}
+		}
+		
+		/// <summary>
+		/// Creates a new spline segment between two spline points of the spline graph.
+		/// 
+		/// @return The new spline segment.
+		/// </summary>
+		/// <param name="start_point">Start point of the segment.</param>
+		/// <param name="start_tangent">Tangent at the start point.</param>
+		/// <param name="start_up">Up vector at the start point.</param>
+		/// <param name="end_point">End point of the segment.</param>
+		/// <param name="end_tangent">Tangent at the end point.</param>
+		/// <param name="end_up">Up vector at the end point.</param>
+		public SplineSegment CreateSplineSegment(SplinePoint start_point, in vec3 start_tangent, in vec3 start_up, SplinePoint end_point, in vec3 end_tangent, in vec3 end_up) {
+			System.IntPtr ptr = WorldSplineGraph_createSplineSegment(self, SplinePoint.GetSelf(start_point), in start_tangent, in start_up, SplinePoint.GetSelf(end_point), in end_tangent, in end_up);
+			return ptr == System.IntPtr.Zero ? null : new SplineSegment(ptr);
 		}
 		
 		/// <summary>

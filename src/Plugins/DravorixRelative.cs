@@ -244,6 +244,11 @@ namespace Dravorix.Plugins
 			get { return self.Handle == IntPtr.Zero; }
 		}
 
+		public bool IsValidPtr
+		{
+			get { return self.Handle != IntPtr.Zero; }
+		}
+
 		public static bool operator ==(GPUMonitor left, GPUMonitor right)
 		{
 			// Two null references compare equal, and null never equals a non-null wrapper.

@@ -494,6 +494,7 @@ namespace Dravorix.Plugins
 			return ( self.Handle );
 		}
 		public virtual bool IsNullPtr { get { return self.Handle == System.IntPtr.Zero; } }
+		public virtual bool IsValidPtr { get { return self.Handle != System.IntPtr.Zero; } }
 		
 		/// <summary>
 		/// The casts to object compare references directly. Using == on the typed operands would
@@ -539,6 +540,11 @@ namespace Dravorix.Plugins
 			return self.GetHashCode();
 		}
 		
+		protected UltraleapFinger InternalGetFinger()
+		{
+			System.IntPtr ptr = Ultraleap_UltraleapBone_getFinger(self);
+			return ptr == System.IntPtr.Zero ? null : new UltraleapFinger(ptr);
+		}
 		public UltraleapFinger Finger
 		{
 			get { return InternalGetFinger(); }
@@ -665,6 +671,7 @@ namespace Dravorix.Plugins
 			return ( self.Handle );
 		}
 		public virtual bool IsNullPtr { get { return self.Handle == System.IntPtr.Zero; } }
+		public virtual bool IsValidPtr { get { return self.Handle != System.IntPtr.Zero; } }
 		
 		/// <summary>
 		/// Same reference-safe null handling as UltraleapBone.operator ==.
@@ -734,9 +741,34 @@ namespace Dravorix.Plugins
 		{
 			get { return InternalGetLength(); }
 		}
+		protected UltraleapHand InternalGetHand()
+		{
+			System.IntPtr ptr = Ultraleap_UltraleapFinger_getHand(self);
+			return ptr == System.IntPtr.Zero ? null : new UltraleapHand(ptr);
+		}
 		public UltraleapHand Hand
 		{
 			get { return InternalGetHand(); }
+		}
+		protected UltraleapBone InternalGetBoneMetacarpal()
+		{
+			System.IntPtr ptr = Ultraleap_UltraleapFinger_getBoneMetacarpal(self);
+			return ptr == System.IntPtr.Zero ? null : new UltraleapBone(ptr);
+		}
+		protected UltraleapBone InternalGetBoneProximal()
+		{
+			System.IntPtr ptr = Ultraleap_UltraleapFinger_getBoneProximal(self);
+			return ptr == System.IntPtr.Zero ? null : new UltraleapBone(ptr);
+		}
+		protected UltraleapBone InternalGetBoneIntermediate()
+		{
+			System.IntPtr ptr = Ultraleap_UltraleapFinger_getBoneIntermediate(self);
+			return ptr == System.IntPtr.Zero ? null : new UltraleapBone(ptr);
+		}
+		protected UltraleapBone InternalGetBoneDistal()
+		{
+			System.IntPtr ptr = Ultraleap_UltraleapFinger_getBoneDistal(self);
+			return ptr == System.IntPtr.Zero ? null : new UltraleapBone(ptr);
 		}
 		/// <summary>
 		/// Each bone getter returns the bone by its anatomical name, from the knuckle base

@@ -1,8 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace Dravorix.Plugins
-.IG
+namespace Dravorix.Plugins.IG
 {
 	public partial class Region
 	{
@@ -33,16 +32,16 @@ namespace Dravorix.Plugins
 			public void CleanUpNativeData(IntPtr ptr)
 			{
 			}
-			public void CleanUpManagedData(Object obj)
+			public void CleanUpManagedData(object obj)
 			{
 			}
-			public Object MarshalNativeToManaged(IntPtr ptr)
+			public object MarshalNativeToManaged(IntPtr ptr)
 			{
 				// Each native-to-managed call makes a new wrapper. Equality by pointer keeps such
 				// wrappers comparable.
 				return new Region(ptr);
 			}
-			public IntPtr MarshalManagedToNative(Object obj)
+			public IntPtr MarshalManagedToNative(object obj)
 			{
 				Region result = obj as Region;
 				// A null or non-Region object is sent as a zero pointer.
@@ -135,6 +134,7 @@ namespace Dravorix.Plugins
 		{
 			get { return self.Handle == IntPtr.Zero; }
 		}
+		public bool IsValidPtr { get { return self.Handle != IntPtr.Zero; } }
 
 		/// <summary>
 		/// The casts to object keep this from recursing. Two nulls are equal.
@@ -173,7 +173,7 @@ namespace Dravorix.Plugins
 			return self.Handle == other.self.Handle;
 		}
 
-		public override bool Equals(Object obj)
+		public override bool Equals(object obj)
 		{
 			return Equals(obj as Region);
 		}
@@ -197,9 +197,17 @@ namespace Dravorix.Plugins
 			return IG_Region_isEnabled(self);
 		}
 		public bool Enabled { get => InternalIsEnabled(); set => InternalSetEnabled(value); }
+		public WeatherLayer CreateLayer(long layer_id, WeatherLayer.WEATHER_LAYER_TYPE type)
+		{
+			return WeatherLayer.Marshaler.FromPtr(IG_Region_createLayer(self, layer_id, type));
+		}
 		public bool RemoveLayer(long layer_id)
 		{
 			return IG_Region_removeLayer(self, layer_id);
+		}
+		protected WeatherLayer InternalGetMainLayer()
+		{
+			return WeatherLayer.Marshaler.FromPtr(IG_Region_getMainLayer(self));
 		}
 		public WeatherLayer MainLayer { get => InternalGetMainLayer(); }
 		protected int InternalGetNumLayers()

@@ -332,6 +332,13 @@ namespace Dravorix
 				get { return InternalGetNumDevices(); }
 			}
 
+			public static UltraleapDevice GetDevice(int device_id)
+			{
+				GetPlugin();
+				IntPtr ptr = Ultraleap_Ultraleap_getDevice(self, device_id);
+				return ptr == IntPtr.Zero ? null : new UltraleapDevice(ptr);
+			}
+
 			protected static int InternalGetNumDevicesConnected()
 			{
 				GetPlugin();

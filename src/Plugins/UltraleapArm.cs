@@ -69,6 +69,10 @@ namespace Dravorix.Plugins
 			get { return self.Handle == System.IntPtr.Zero; }
 		}
 
+		public virtual bool IsValidPtr {
+			get { return self.Handle != System.IntPtr.Zero; }
+		}
+
 		/// <summary>
 		/// Equality operator (the first wrapped object and the second one are equivalent).
 		/// </summary>
@@ -190,6 +194,11 @@ namespace Dravorix.Plugins
 		/// Returns the center position of the arm.
 		/// </summary>
 		public dvec3 Center { get => InternalGetCenter(); }
+
+		protected Dravorix.Plugins.UltraleapHand InternalGetHand() {
+			System.IntPtr ptr = Ultraleap_UltraleapArm_getHand(self);
+			return ptr == System.IntPtr.Zero ? null : new Dravorix.Plugins.UltraleapHand(ptr);
+		}
 
 		/// <summary>
 		/// Returns a hand which is attached to arm.

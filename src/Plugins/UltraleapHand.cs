@@ -127,6 +127,10 @@ namespace Dravorix.Plugins
 			get { return self.Handle == System.IntPtr.Zero; }
 		}
 
+		public virtual bool IsValidPtr {
+			get { return self.Handle != System.IntPtr.Zero; }
+		}
+
 		/// <summary>
 		/// Equality operator (the first wrapped object and the second one are equivalent).
 		/// </summary>
@@ -351,6 +355,31 @@ namespace Dravorix.Plugins
 		/// Normalized directional vector pointing from the palm position towards the fingers.
 		/// </summary>
 		public vec3 Direction { get => InternalGetDirection(); }
+
+		protected Dravorix.Plugins.UltraleapArm InternalGetArm() {
+			System.IntPtr ptr = Ultraleap_UltraleapHand_getArm(self);
+			return ptr == System.IntPtr.Zero ? null : new Dravorix.Plugins.UltraleapArm(ptr);
+		}
+		protected Dravorix.Plugins.UltraleapFinger InternalGetFingerThumb() {
+			System.IntPtr ptr = Ultraleap_UltraleapHand_getFingerThumb(self);
+			return ptr == System.IntPtr.Zero ? null : new Dravorix.Plugins.UltraleapFinger(ptr);
+		}
+		protected Dravorix.Plugins.UltraleapFinger InternalGetFingerIndex() {
+			System.IntPtr ptr = Ultraleap_UltraleapHand_getFingerIndex(self);
+			return ptr == System.IntPtr.Zero ? null : new Dravorix.Plugins.UltraleapFinger(ptr);
+		}
+		protected Dravorix.Plugins.UltraleapFinger InternalGetFingerMiddle() {
+			System.IntPtr ptr = Ultraleap_UltraleapHand_getFingerMiddle(self);
+			return ptr == System.IntPtr.Zero ? null : new Dravorix.Plugins.UltraleapFinger(ptr);
+		}
+		protected Dravorix.Plugins.UltraleapFinger InternalGetFingerRing() {
+			System.IntPtr ptr = Ultraleap_UltraleapHand_getFingerRing(self);
+			return ptr == System.IntPtr.Zero ? null : new Dravorix.Plugins.UltraleapFinger(ptr);
+		}
+		protected Dravorix.Plugins.UltraleapFinger InternalGetFingerPinky() {
+			System.IntPtr ptr = Ultraleap_UltraleapHand_getFingerPinky(self);
+			return ptr == System.IntPtr.Zero ? null : new Dravorix.Plugins.UltraleapFinger(ptr);
+		}
 
 		/// <summary>
 		/// Returns an arm which is attached to the hand.

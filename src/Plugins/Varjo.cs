@@ -1364,43 +1364,44 @@ namespace Dravorix.Plugins {
 		[StructLayout(LayoutKind.Explicit)]
 		public struct MarkerObject {
 			/// <summary>
-			/// The transform occupies bytes 0 to 63, so size has to start at 64.
+			/// The transform, a dmat4 of twelve doubles, occupies bytes 0 to 95, so size has to
+			/// start at 96.
 			/// </summary>
 			[FieldOffset(0)]
 			public Dravorix.dmat4 transform;
 			/// <summary>
-			/// The vector fields are spaced 16 bytes apart (64, 80, 96, 112). That spacing is a
-			/// contract with the native struct, not something derived from the C# size of dvec3.
+			/// The vector fields are spaced 24 bytes apart (96, 120, 144, 168), the size of a dvec3
+			/// (three doubles).
 			/// </summary>
-			[FieldOffset(64)]
-			public Dravorix.dvec3 size;
-			[FieldOffset(80)]
-			public Dravorix.dvec3 velocity;
 			[FieldOffset(96)]
+			public Dravorix.dvec3 size;
+			[FieldOffset(120)]
+			public Dravorix.dvec3 velocity;
+			[FieldOffset(144)]
 			public Dravorix.dvec3 angular_velocity;
-			[FieldOffset(112)]
+			[FieldOffset(168)]
 			public Dravorix.dvec3 acceleration;
 			/// <summary>
-			/// timestamp at 128 and confidence at 136 are each 8 bytes, which puts the flag fields
-			/// at 144.
+			/// timestamp at 192 and confidence at 200 are each 8 bytes, which puts the flag fields
+			/// at 208.
 			/// </summary>
-			[FieldOffset(128)]
+			[FieldOffset(192)]
 			public ulong timestamp;
-			[FieldOffset(136)]
+			[FieldOffset(200)]
 			public double confidence;
 			/// <summary>
-			/// pose_flags is a 4-byte int bit set at 144. Test individual bits with &amp; against
+			/// pose_flags is a 4-byte int bit set at 208. Test individual bits with &amp; against
 			/// MARKER_POSE_FLAGS.
 			/// </summary>
-			[FieldOffset(144)]
+			[FieldOffset(208)]
 			public Dravorix.Plugins.Varjo.MARKER_POSE_FLAGS pose_flags;
-			[FieldOffset(148)]
+			[FieldOffset(212)]
 			public Dravorix.Plugins.Varjo.MARKER_FLAGS flags;
 			/// <summary>
 			/// id is a 32-bit int here, while the marker id overloads take ulong, so values have to
 			/// be widened when passed to them.
 			/// </summary>
-			[FieldOffset(152)]
+			[FieldOffset(216)]
 			public int id;
 			/// <summary>
 			/// Copies field by field. Any new field added to the struct has to be added here too,

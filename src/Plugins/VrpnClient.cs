@@ -53,6 +53,20 @@ namespace Dravorix.Plugins
 		#endregion
 		#region Methods
 
+		public static Dravorix.Plugins.VrpnAnalogDevice CreateAnalogDevice(string name)
+		{
+			GetPlugin();
+			System.IntPtr ptr = VrpnClient_VrpnClient_createAnalogDevice(self, name);
+			return ptr == System.IntPtr.Zero ? null : new VrpnAnalogDevice(ptr);
+		}
+
+		public static Dravorix.Plugins.VrpnButtonDevice CreateButtonDevice(string name)
+		{
+			GetPlugin();
+			System.IntPtr ptr = VrpnClient_VrpnClient_createButtonDevice(self, name);
+			return ptr == System.IntPtr.Zero ? null : new VrpnButtonDevice(ptr);
+		}
+
 		/// <summary>
 		/// A null device is sent as the zero handle from GetSelf; what native code does with it is
 		/// decided there.

@@ -85,6 +85,10 @@ namespace Dravorix.Plugins
 		{
 			get { return (self.Handle == IntPtr.Zero); }
 		}
+		public virtual bool IsValidPtr
+		{
+			get { return (self.Handle != IntPtr.Zero); }
+		}
 
 		// equality operators
 		public static bool operator ==(VrpnTrackerDevice left, VrpnTrackerDevice right)

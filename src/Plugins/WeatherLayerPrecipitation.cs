@@ -89,7 +89,7 @@ namespace Dravorix.Plugins
 			return self.Handle == other.self.Handle;
 		}
 
-		public override bool Equals(Object obj)
+		public override bool Equals(object obj)
 		{
 			return Equals(obj as WeatherLayerPrecipitation);
 		}

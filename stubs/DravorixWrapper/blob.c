@@ -74,6 +74,7 @@ void *Blob_create(uint32_t size)
 	return self;
 }
 
+void *Blob_getData(Blob *self) { return self->data; }
 uint32_t Blob_getSize(Blob *self) { return (uint32_t)self->size; }
 uint32_t Blob_tell(Blob *self) { return (uint32_t)self->position; }
 int Blob_eof(Blob *self) { return self->position >= self->size; }
@@ -131,3 +132,5 @@ char *Blob_getSHA1(Blob *self)
 		snprintf(hex + 8 * i, 9, "%08x", h[i]);
 	return str_dup(hex);
 }
+
+void Blob_clear(Blob *self) { self->size = self->position = 0; }

@@ -487,3 +487,6 @@ void *engine_proxy_callback(int features, int index)
 
 /* For input.c: the number of the frame being run (Engine_getFrame), 0 without an engine. */
 long long engine_frame(void) { return engine != NULL ? engine->frame : 0; }
+
+/* The running engine, or NULL (cigi.c adds its plugin to it). */
+void *Engine_get(void) { return engine; }

@@ -2,7 +2,8 @@
  * (a virtual path standing for a folder on the disk) and the extern packages that
  * C# gives (Package: four callbacks that list, select and read their files).
  * Names are looked up in the packages first, then on the disk through the mounts;
- * a name under no mount stays relative to the current directory. */
+ * a name under no mount stays relative to the current directory. A read-only
+ * mount opens its files for reading only. */
 #include <stdlib.h>
 #include <string.h>
 #include <sys/stat.h>
@@ -25,6 +26,8 @@ typedef struct Mount
 	char *data_path, *virtual_path;
 	int access;
 } Mount;
+
+enum { ACCESS_READONLY = 0, ACCESS_READWRITE = 1 };
 
 static Package **packages;
 static int num_packages;
@@ -129,6 +132,9 @@ FILE *filesystem_fopen(const char *name, const char *mode, void **buffer)
 		*buffer = NULL;
 		return NULL;
 	}
+	Mount *mount = name[0] != '/' ? mount_find(name) : NULL;
+	if (mount != NULL && mount->access == ACCESS_READONLY && strpbrk(mode, "wa+") != NULL)
+		return NULL;
 	char *path = filesystem_resolve(name);
 	FILE *file = fopen(path, mode);
 	free(path);
@@ -216,6 +222,7 @@ unsigned char FileSystem_removeMount(const char *path)
 }
 
 void FileSystemMount_dtor(Mount *self) { (void)self; }
+void *FileSystemMount_getPtr(Mount *self) { return self; }
 char *FileSystemMount_getDataPath(Mount *self) { return str_dup(self->data_path); }
 char *FileSystemMount_getVirtualPath(Mount *self) { return str_dup(self->virtual_path); }
 int FileSystemMount_getAccess(Mount *self) { return self->access; }

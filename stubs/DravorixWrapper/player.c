@@ -68,3 +68,6 @@ static Node *game_player;
 
 void Game_setPlayer(Node *player) { game_player = player; }
 Node *Game_getPlayer(void) { return game_player; }
+
+/* The fov a player keeps (import.c gives an imported camera its own). */
+STUB_VALUE(Player, Fov, float)

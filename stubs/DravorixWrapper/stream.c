@@ -35,6 +35,14 @@ static int stream_write(Stream *self, const void *data, size_t size)
 	return ok;
 }
 
+/* The stream C# passes for a null Stream: nothing to read, nothing written. */
+static size_t empty_read(Stream *self, void *data, size_t size) { (void)self; (void)data; (void)size; return 0; }
+static size_t empty_write(Stream *self, const void *data, size_t size) { (void)self; (void)data; (void)size; return 0; }
+static int empty_is_opened(Stream *self) { (void)self; return 0; }
+static const StreamOps empty_ops = { empty_read, empty_write, empty_is_opened, NULL };
+
+void *Stream_createEmptyPtr(void) { return stream_new(sizeof(Stream), STREAM_USER, "Stream", &empty_ops); }
+void *Stream_getPtr(Stream *self) { return self; }
 int Stream_getType(Stream *self) { return self->handle.type; }
 unsigned char Stream_isOpened(Stream *self) { return self->ops->is_opened(self) != 0; }
 unsigned char Stream_isError(Stream *self) { return self->error != 0; }
@@ -103,3 +111,13 @@ void Stream_dtor(Stream *self)
 	if (self != NULL && self->ops->release != NULL)
 		self->ops->release(self);
 }
+
+float Stream_readFloat(Stream *self)
+{
+	float value;
+	stream_read(self, &value, sizeof(value));
+	return value;
+}
+
+void Stream_readVec3(Stream *self, vec3 *ret) { stream_read(self, ret, sizeof(*ret)); }
+void Stream_readMat4(Stream *self, mat4 *ret) { stream_read(self, ret, sizeof(*ret)); }

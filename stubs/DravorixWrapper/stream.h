@@ -7,7 +7,7 @@
 #include "stub.h"
 
 /* Stream.TYPE: the handle's type, returned by Stream_getType. */
-enum { STREAM_BLOB = 0, STREAM_FILE = 1, STREAM_SOCKET = 2 };
+enum { STREAM_BLOB = 0, STREAM_FILE = 1, STREAM_SOCKET = 2, STREAM_USER = 3 };
 
 typedef struct Stream Stream;
 

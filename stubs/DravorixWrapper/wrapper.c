@@ -53,3 +53,5 @@ void wrapper_delete_int_array(int *array) { free(array); }
 void wrapper_delete_Mat4_array(void *array) { free(array); }
 void wrapper_delete_mat4_array(void *array) { free(array); }
 void wrapper_delete_FileSystemMount_array(void *array) { free(array); }
+void wrapper_delete_vec2_array(void *array) { free(array); }
+void wrapper_delete_ulong_array(void *array) { free(array); }

@@ -90,6 +90,7 @@ namespace Dravorix.Plugins.IG
 				return this.self.Handle == IntPtr.Zero;
 			}
 		}
+		public bool IsValidPtr { get { return this.self.Handle != IntPtr.Zero; } }
 		/// <summary>
 		/// Equality is by native address, so separate wrappers around the same part compare equal.
 		/// </summary>
@@ -123,7 +124,7 @@ namespace Dravorix.Plugins.IG
 			else
 				return this.self.Handle == other.self.Handle;
 		}
-		public override bool Equals(Object? obj)
+		public override bool Equals(object? obj)
 		{
 			return Equals(obj as ArticulatedPart);
 		}

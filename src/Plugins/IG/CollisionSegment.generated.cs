@@ -79,14 +79,14 @@ namespace Dravorix.Plugins.IG
 			public void CleanUpNativeData(IntPtr ptr)
 			{
 			}
-			public void CleanUpManagedData(Object obj)
+			public void CleanUpManagedData(object obj)
 			{
 			}
 			/// <summary>
 			/// Every call makes a new wrapper, so the same pointer gives separate objects that
 			/// still compare equal by handle.
 			/// </summary>
-			public Object MarshalNativeToManaged(IntPtr ptr)
+			public object MarshalNativeToManaged(IntPtr ptr)
 			{
 				return new Dravorix.Plugins.IG.CollisionSegment(ptr);
 			}
@@ -123,6 +123,7 @@ namespace Dravorix.Plugins.IG
 				return this.self.Handle == IntPtr.Zero;
 			}
 		}
+		public bool IsValidPtr { get { return this.self.Handle != IntPtr.Zero; } }
 		/// <summary>
 		/// Compares native handles, so wrappers built by the marshaler for one pointer are equal.
 		/// </summary>
@@ -156,7 +157,7 @@ namespace Dravorix.Plugins.IG
 			else
 				return this.self.Handle == other.self.Handle;
 		}
-		public override bool Equals(Object? obj)
+		public override bool Equals(object? obj)
 		{
 			return Equals(obj as CollisionSegment);
 		}
@@ -174,6 +175,11 @@ namespace Dravorix.Plugins.IG
 		public int ID
 		{
 			get {return InternalGetID(); }
+		}
+		protected Entity InternalGetEntity()
+		{
+			IntPtr _result = Dravorix.Plugins.IG.CollisionSegment.IG_CollisionSegment_getEntity(self);
+			return _result == IntPtr.Zero ? null : new Entity(_result);
 		}
 		public Entity Entity
 		{

@@ -55,6 +55,7 @@ namespace Dravorix.Plugins.IG
 		/// accessors.
 		/// </summary>
 		public virtual bool IsNullPtr { get { return self.Handle == IntPtr.Zero; } }
+		public bool IsValidPtr { get { return self.Handle != IntPtr.Zero; } }
 		
 		// marshaling
 		public class Marshaler : ICustomMarshaler {
@@ -106,6 +107,7 @@ namespace Dravorix.Plugins.IG
 		protected int InternalGetID() { return IG_CollisionVolume_getID(self);}
 		public int ID { get { return InternalGetID(); } }
 		// property entity
+		protected Entity InternalGetEntity() { IntPtr ptr = IG_CollisionVolume_getEntity(self); return ptr == IntPtr.Zero ? null : new Entity(ptr);}
 		public Entity Entity { get { return InternalGetEntity(); } }
 		// property enabled
 		protected void InternalSetEnabled(bool enabled) { IG_CollisionVolume_setEnabled(self, enabled);}

@@ -107,6 +107,7 @@ namespace Dravorix.Plugins.IG
 				return this.self.Handle == IntPtr.Zero;
 			}
 		}
+		public bool IsValidPtr { get { return this.self.Handle != IntPtr.Zero; } }
 		/// <summary>
 		/// Compares by native address, not by reference. Two wrappers made from the same pointer
 		/// are equal, two null references are equal, and a null reference is never equal to a
@@ -146,7 +147,7 @@ namespace Dravorix.Plugins.IG
 			else
 				return this.self.Handle == other.self.Handle;
 		}
-		public override bool Equals(Object? obj)
+		public override bool Equals(object? obj)
 		{
 			return Equals(obj as Component);
 		}
@@ -201,6 +202,11 @@ namespace Dravorix.Plugins.IG
 		public Node Node
 		{
 			get {return InternalGetNode(); }
+		}
+		protected Property InternalGetProperty()
+		{
+			IntPtr _result = Dravorix.Plugins.IG.Component.IG_Component_getProperty(self);
+			return _result == IntPtr.Zero ? null : new Property(_result);
 		}
 		public Property Property
 		{

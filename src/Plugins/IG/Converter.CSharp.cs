@@ -80,6 +80,7 @@ namespace Dravorix.Plugins.IG {
 		public virtual bool IsNullPtr { get {
 			return self.Handle == System.IntPtr.Zero;
 		} }
+		public bool IsValidPtr { get { return self.Handle != System.IntPtr.Zero; } }
 		/// <summary>
 		/// Handle-based equality: wrappers sharing a pointer compare equal, and null equals only
 		/// null.

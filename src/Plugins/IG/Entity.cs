@@ -275,6 +275,7 @@ namespace Dravorix.Plugins.IG
 		/// the object still exists.
 		/// </summary>
 		public virtual bool IsNullPtr { get { return self.Handle == IntPtr.Zero; } }
+		public bool IsValidPtr { get { return self.Handle != IntPtr.Zero; } }
 
 		/// <summary>
 		/// This uses "is null" and not "==" so the check does not call this operator again and
@@ -569,6 +570,12 @@ namespace Dravorix.Plugins.IG
 		}
 
 		public vec3 AngularAcceleration { get { return InternalGetAngularAcceleration(); }}
+
+		public ArticulatedPart GetArticulatedPart(int id, bool auto_create = false)
+		{
+			IntPtr ptr = IG_Entity_getArticulatedPart(self, id, auto_create);
+			return ptr == IntPtr.Zero ? null : new ArticulatedPart(ptr);
+		}
 
 		/// <summary>
 		/// This lets P/Invoke signatures take or return Entity directly, converting to and from the

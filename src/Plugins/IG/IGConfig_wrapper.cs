@@ -131,6 +131,7 @@ namespace Dravorix.Plugins.IG
 		{
 			get { return (self.Handle == IntPtr.Zero); }
 		}
+		public bool IsValidPtr { get { return self.Handle != IntPtr.Zero; } }
 
 		// equality operators
 		public static bool operator ==(IGConfig left, IGConfig right)

@@ -206,6 +206,12 @@ public partial class Manager {
 		get => InternalIsDatabaseLoaded();
 	}
 	
+	protected static IGConfig InternalGetConfig() {
+		GetPlugin();
+		IntPtr ptr = IG_Manager_getConfig(self);
+		return ptr == IntPtr.Zero ? null : new IGConfig(ptr);
+	}
+	
 	/// Returns a pointer to an IG configuration singleton.
 	///
 	/// <i> Available: always </i>
@@ -215,6 +221,12 @@ public partial class Manager {
 	/// @return An `IGConfig` object.
 	public static IGConfig Config {
 		get => InternalGetConfig();
+	}
+	
+	protected static SkyMap InternalGetSkyMap() {
+		GetPlugin();
+		IntPtr ptr = IG_Manager_getSkyMap(self);
+		return ptr == IntPtr.Zero ? null : new SkyMap(ptr);
 	}
 	
 	/// Returns a SkyMap singleton.
@@ -227,6 +239,12 @@ public partial class Manager {
 		get => InternalGetSkyMap();
 	}
 	
+	protected static Meteo InternalGetMeteo() {
+		GetPlugin();
+		IntPtr ptr = IG_Manager_getMeteo(self);
+		return ptr == IntPtr.Zero ? null : new Meteo(ptr);
+	}
+	
 	/// Returns a Meteorology singleton.
 	/// <i> Available: when `IsMaster` is `true` </i>
 	///
@@ -235,6 +253,12 @@ public partial class Manager {
 	/// @return A pointer to a meteorology object.
 	public static Meteo Meteo {
 		get => InternalGetMeteo();
+	}
+	
+	protected static LightController InternalGetLightController() {
+		GetPlugin();
+		IntPtr ptr = IG_Manager_getLightController(self);
+		return ptr == IntPtr.Zero ? null : new LightController(ptr);
 	}
 	
 	/// Returns a LightController singleton.
@@ -246,6 +270,12 @@ public partial class Manager {
 	/// @return A `LightController` object.
 	public static LightController LightController {
 		get => InternalGetLightController();
+	}
+	
+	protected static Converter InternalGetConverter() {
+		GetPlugin();
+		IntPtr ptr = IG_Manager_getConverter(self);
+		return ptr == IntPtr.Zero ? null : new Converter(ptr);
 	}
 	
 	/// Returns a global converter singleton.
@@ -310,6 +340,13 @@ public partial class Manager {
 		return IG_Manager_isViewExist(self, view_id);
 	}
 	
+	/// Returns a view with a specified ID; with `auto_create`, a missing view is created.
+	/// <i> Available: when `IsMaster` is `true` </i>
+	public static View GetView(int view_id, bool auto_create = false) {
+		GetPlugin();
+		return ViewBase.Marshaler.FromPtr(IG_Manager_getView(self, view_id, auto_create)) as View;
+	}
+	
 	/// Removes an existent view group with a specified Id.
 	/// `null`View Group with Id = 0 couldn't be removed.`null`
 	/// <i> Available: when `IsMaster` is `true` </i>
@@ -363,6 +400,14 @@ public partial class Manager {
 	public static bool IsEntityExist(long entity_id) {
 		GetPlugin();
 		return IG_Manager_isEntityExist(self, entity_id);
+	}
+	
+	/// Returns an entity with a specified ID; with `auto_create`, a missing entity is created.
+	/// <i> Available: when `IsMaster` is `true` </i>
+	public static Entity GetEntity(long entity_id, bool auto_create = false) {
+		GetPlugin();
+		IntPtr ptr = IG_Manager_getEntity(self, entity_id, auto_create);
+		return ptr == IntPtr.Zero ? null : new Entity(ptr);
 	}
 	
 	/// Performs IG entities removement from the manager array. Application isn't in freezed state.

@@ -107,6 +107,7 @@ namespace Dravorix.Plugins.IG {
 		public virtual bool IsNullPtr {
 			get { return self.Handle == IntPtr.Zero; }
 		}
+		public bool IsValidPtr { get { return self.Handle != IntPtr.Zero; } }
 		
 		/// <summary>
 		/// The casts to object stop recursion into this operator. Non-null operands are compared by
@@ -149,6 +150,11 @@ namespace Dravorix.Plugins.IG {
 			return self.GetHashCode();
 		}
 		
+		public Region GetRegion(long id, bool auto_create = false) {
+			var ptr = IG_Meteo_getRegion(self, id, auto_create);
+			return ptr == IntPtr.Zero ? null : new Region(ptr);
+		}
+		
 		/// <summary>
 		/// Returns the native result as is; the id is not checked here.
 		/// </summary>
@@ -159,6 +165,14 @@ namespace Dravorix.Plugins.IG {
 		
 		public void ClearRegions() {
 			IG_Meteo_clearRegions(self);
+		}
+		protected Region InternalGetGlobalRegion() {
+			var ptr = IG_Meteo_getGlobalRegion(self);
+			return ptr == IntPtr.Zero ? null : new Region(ptr);
+		}
+		protected MeteoCameraEffects InternalGetCameraEffects() {
+			var ptr = IG_Meteo_getCameraEffects(self);
+			return ptr == IntPtr.Zero ? null : new MeteoCameraEffects(ptr);
 		}
 		public Region GlobalRegion {
 			get { return InternalGetGlobalRegion(); }

@@ -65,6 +65,7 @@ namespace Dravorix.Plugins.IG {
 		public virtual bool IsNullPtr {
 			get { return self.Handle == IntPtr.Zero; }
 		}
+		public bool IsValidPtr { get { return self.Handle != IntPtr.Zero; } }
 		
 		/// <summary>
 		/// The casts to object stop this operator from calling itself, which would recurse without

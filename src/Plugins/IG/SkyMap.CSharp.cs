@@ -92,6 +92,7 @@ namespace Dravorix.Plugins.IG {
 		public virtual bool IsNullPtr { get {
 			return self.Handle == System.IntPtr.Zero;
 		} }
+		public bool IsValidPtr { get { return self.Handle != System.IntPtr.Zero; } }
 		/// <summary>
 		/// Compares by native handle, not by reference: two distinct wrappers around the same
 		/// pointer are equal, and two nulls are equal.

@@ -94,6 +94,7 @@ namespace Dravorix.Plugins.IG
 		public virtual bool IsNullPtr {
 			get { return (self.Handle == System.IntPtr.Zero); }
 		}
+		public bool IsValidPtr { get { return self.Handle != System.IntPtr.Zero; } }
 
 		public static bool operator ==(Water left, Water right) {
 			// Both operands are checked for null before Equals is called, so comparing null with
@@ -124,7 +125,7 @@ namespace Dravorix.Plugins.IG
 			return self.Handle == other.self.Handle;
 		}
 		
-		public override bool Equals(Object obj) {
+		public override bool Equals(object obj) {
 			return Equals(obj as Water);
 		}
 		

@@ -206,6 +206,7 @@ namespace Dravorix.Plugins.IG {
 		/// handle.
 		/// </summary>
 		public virtual bool IsNullPtr { get { return self.Handle == IntPtr.Zero; } }
+		public bool IsValidPtr { get { return self.Handle != IntPtr.Zero; } }
 		/// <summary>
 		/// The object casts compare references, so this operator does not call itself. Two nulls
 		/// are equal; otherwise equality is decided by the native handle.

@@ -72,13 +72,13 @@ namespace Dravorix.Plugins.Syncker
 		/// the call stack.
 		/// </summary>
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
-		internal static extern void Syncker_Projections_setDisplayTransform(HandleRef self, int num, in Math.dmat4 transform);
+		internal static extern void Syncker_Projections_setDisplayTransform(HandleRef self, int num, in dmat4 transform);
 		/// <summary>
 		/// The native side writes the matrix through the "out" reference. The managed wrappers read
 		/// it only after the call returns.
 		/// </summary>
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
-		internal static extern void Syncker_Projections_getDisplayTransform(HandleRef self, int num, out Math.dmat4 ret);
+		internal static extern void Syncker_Projections_getDisplayTransform(HandleRef self, int num, out dmat4 ret);
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Syncker_Projections_getNumProjectors(HandleRef self);
 		/// <summary>
@@ -99,9 +99,9 @@ namespace Dravorix.Plugins.Syncker
 		[return : MarshalAs (UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")]
 		internal static extern string Syncker_Projections_getProjectorName(HandleRef self, int num);
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
-		internal static extern void Syncker_Projections_setProjectorTransform(HandleRef self, int num, in Math.dmat4 transform);
+		internal static extern void Syncker_Projections_setProjectorTransform(HandleRef self, int num, in dmat4 transform);
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
-		internal static extern void Syncker_Projections_getProjectorTransform(HandleRef self, int num, out Math.dmat4 ret);
+		internal static extern void Syncker_Projections_getProjectorTransform(HandleRef self, int num, out dmat4 ret);
 		/// <summary>
 		/// Aspect ratio, field of view and offsets cross the boundary as 32-bit floats, not
 		/// doubles, so values set here are rounded to float precision.
@@ -154,6 +154,7 @@ namespace Dravorix.Plugins.Syncker
 		/// is true.
 		/// </summary>
 		public virtual bool IsNullPtr { get { return (self.Handle == IntPtr.Zero); } }
+		public bool IsValidPtr { get { return (self.Handle != IntPtr.Zero); } }
 
 		/// <summary>
 		/// Equality compares native pointers, not wrapper objects. Two separate wrappers around the
@@ -445,7 +446,7 @@ namespace Dravorix.Plugins.Syncker
 		// <li>int num</li>
 		// <li>Math::dmat4 transform</li>
 		// </ul>
-		public void SetDisplayTransform(int num, in Math.dmat4 transform)
+		public void SetDisplayTransform(int num, in dmat4 transform)
 		{
 			// The matrix is passed by reference to avoid copying it.
 			Syncker_Projections_setDisplayTransform(self, num, transform);
@@ -459,9 +460,9 @@ namespace Dravorix.Plugins.Syncker
 		// <ul>
 		// <li>Math::dmat4</li>
 		// </ul>
-		public Math.dmat4 GetDisplayTransform(int num)
+		public dmat4 GetDisplayTransform(int num)
 		{
-			Math.dmat4 tmpRet;
+			dmat4 tmpRet;
 			// tmpRet is fully assigned by the native call before it is returned.
 			Syncker_Projections_getDisplayTransform(self, num, out tmpRet);
 			return tmpRet;
@@ -552,7 +553,7 @@ namespace Dravorix.Plugins.Syncker
 		// <li>int num</li>
 		// <li>Math::dmat4 transform</li>
 		// </ul>
-		public void SetProjectorTransform(int num, in Math.dmat4 transform)
+		public void SetProjectorTransform(int num, in dmat4 transform)
 		{
 			Syncker_Projections_setProjectorTransform(self, num, transform);
 		}
@@ -565,9 +566,9 @@ namespace Dravorix.Plugins.Syncker
 		// <ul>
 		// <li>Math::dmat4</li>
 		// </ul>
-		public Math.dmat4 GetProjectorTransform(int num)
+		public dmat4 GetProjectorTransform(int num)
 		{
-			Math.dmat4 tmpRet;
+			dmat4 tmpRet;
 			// The native side fills tmpRet through the out reference.
 			Syncker_Projections_getProjectorTransform(self, num, out tmpRet);
 			return tmpRet;

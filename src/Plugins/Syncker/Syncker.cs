@@ -78,9 +78,6 @@ public partial class Syncker {
 	internal extern static void Syncker_Syncker_setExtrapolationPeriod(HandleRef self, double period);
 	[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 	internal extern static double Syncker_Syncker_getExtrapolationPeriod(HandleRef self);
-	/// <summary>
-	/// Returns a raw pointer; no managed wrapper for it is built in this class.
-	/// </summary>
 	[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 	internal extern static IntPtr Syncker_Syncker_getProjections(HandleRef self);
 	[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
@@ -122,6 +119,12 @@ public partial class Syncker {
 	public virtual bool IsNullPtr {
 		get {
 			return self.Handle == IntPtr.Zero;
+		}
+	}
+
+	public bool IsValidPtr {
+		get {
+			return self.Handle != IntPtr.Zero;
 		}
 	}
 
@@ -261,6 +264,15 @@ public partial class Syncker {
 		}
 		set {
 			InternalSetExtrapolationPeriod(value);
+		}
+	}
+	protected Projections InternalGetProjections() {
+		IntPtr ptr = Syncker_Syncker_getProjections(self);
+		return ptr == IntPtr.Zero ? null : new Projections(ptr);
+	}
+	public Projections Projections {
+		get {
+			return InternalGetProjections();
 		}
 	}
 	public void SetView(int display_num, string display_name) {

@@ -590,6 +590,14 @@ namespace Dravorix.Plugins.TeslaSuit
 			}
 		}
 		
+		public virtual bool IsValidPtr
+		{
+			get
+			{
+				return self.Handle != IntPtr.Zero;
+			}
+		}
+		
 		/// <summary>
 		/// The casts to object avoid calling this operator recursively. Two nulls are equal;
 		/// otherwise equality means the same native pointer.

@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Reflection.Emit;
 using System.Security;
-using Dravorix.Containers;
 
 namespace Dravorix.Plugins.IG.CIGI;
 

@@ -39,15 +39,15 @@ namespace Dravorix.Plugins.IG.CIGI
 			/// The wrapper does not own native memory, so there is nothing to free on either side.
 			/// </summary>
 			public void CleanUpNativeData(IntPtr ptr) { }
-			public void CleanUpManagedData(Object obj) { }
+			public void CleanUpManagedData(object obj) { }
 
-			public Object MarshalNativeToManaged(IntPtr ptr) {
+			public object MarshalNativeToManaged(IntPtr ptr) {
 				return (CigiHostPacket)FromPtr(ptr);
 			}
 			/// <summary>
 			/// A null or non-packet object is passed to native code as a null pointer.
 			/// </summary>
-			public IntPtr MarshalManagedToNative(Object obj) {
+			public IntPtr MarshalManagedToNative(object obj) {
 				var inst = obj as CigiHostPacket;
 				return (inst != null) ? inst.self.Handle : IntPtr.Zero;
 			}
@@ -122,6 +122,7 @@ namespace Dravorix.Plugins.IG.CIGI
 		internal static HandleRef GetSelf(CigiHostPacket obj) { return obj == null ? empty_self : obj.self; }
 		public virtual IntPtr GetPtr () { return self.Handle; }
 		public virtual bool IsNullPtr { get { return self.Handle == IntPtr.Zero; } }
+		public bool IsValidPtr { get { return self.Handle != IntPtr.Zero; } }
 
 		/// <summary>
 		/// Casting to object avoids recursing into this operator when checking for null.

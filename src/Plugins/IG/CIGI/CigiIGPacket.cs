@@ -37,9 +37,10 @@ public partial class CigiIGPacket {
 			return self.Handle == IntPtr.Zero;
 		}
 	}
+	public Boolean IsValidPtr { get { return self.Handle != IntPtr.Zero; } }
 	public static Boolean operator ==(CigiIGPacket left, CigiIGPacket right) {
-        if ((Object)left == null) {
-            if ((Object)right == null) return true;
+        if ((object)left == null) {
+            if ((object)right == null) return true;
             else return false;
         }
 		else return left.Equals(right);
@@ -51,10 +52,10 @@ public partial class CigiIGPacket {
 		return obj != null && obj.IsValidPtr;
 	}
 	public Boolean Equals(CigiIGPacket other) {
-		if ((Object)other == null) return false;
+		if ((object)other == null) return false;
 		return self.Handle == other.self.Handle;
 	}
-	public override Boolean Equals(Object obj) {
+	public override Boolean Equals(object obj) {
 		return this.Equals(obj as CigiIGPacket);
 	}
 	public override int GetHashCode() {
@@ -87,12 +88,12 @@ public class Marshaler : ICustomMarshaler {
 	/// </summary>
 	public void CleanUpNativeData(IntPtr ptr) {
 	}
-	public void CleanUpManagedData(Object obj) {
+	public void CleanUpManagedData(object obj) {
 	}
-	public Object MarshalNativeToManaged(IntPtr ptr) {
+	public object MarshalNativeToManaged(IntPtr ptr) {
 		return FromPtr(ptr);
 	}
-	public IntPtr MarshalManagedToNative(Object obj) {
+	public IntPtr MarshalManagedToNative(object obj) {
 	    CigiIGPacket _obj = obj as CigiIGPacket;
 		// A null or foreign object is sent as a zero pointer.
 		return _obj != null ? _obj.self.Handle : IntPtr.Zero;

@@ -41,8 +41,8 @@ public partial class CigiSymbolClone : CigiHostPacket {
 	}
 	public static Boolean operator ==(CigiSymbolClone left, CigiSymbolClone right) {
         // The Object cast avoids calling this operator again during the null check.
-        if ((Object)left == null) {
-            if ((Object)right == null) return true;
+        if ((object)left == null) {
+            if ((object)right == null) return true;
             else return false;
         }
 		else return left.Equals(right);
@@ -60,10 +60,10 @@ public partial class CigiSymbolClone : CigiHostPacket {
 	/// Equality is identity of the native pointer, not a comparison of field values.
 	/// </summary>
 	public Boolean Equals(CigiSymbolClone other) {
-		if ((Object)other == null) return false;
+		if ((object)other == null) return false;
 		return self.Handle == other.self.Handle;
 	}
-	public override Boolean Equals(Object obj) {
+	public override Boolean Equals(object obj) {
 		return this.Equals(obj as CigiSymbolClone);
 	}
 	public override int GetHashCode() {

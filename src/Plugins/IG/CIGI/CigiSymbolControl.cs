@@ -65,8 +65,8 @@ public partial class CigiSymbolControl : CigiHostPacket {
 	}
 	public static Boolean operator ==(CigiSymbolControl left, CigiSymbolControl right) {
         // Without the Object cast, the null test would call this operator again and recurse.
-        if ((Object)left == null) {
-            if ((Object)right == null) return true;
+        if ((object)left == null) {
+            if ((object)right == null) return true;
             else return false;
         }
 		else return left.Equals(right);
@@ -84,10 +84,10 @@ public partial class CigiSymbolControl : CigiHostPacket {
 	/// Wrappers compare equal when they share the native pointer.
 	/// </summary>
 	public Boolean Equals(CigiSymbolControl other) {
-		if ((Object)other == null) return false;
+		if ((object)other == null) return false;
 		return self.Handle == other.self.Handle;
 	}
-	public override Boolean Equals(Object obj) {
+	public override Boolean Equals(object obj) {
 		return this.Equals(obj as CigiSymbolControl);
 	}
 	public override int GetHashCode() {

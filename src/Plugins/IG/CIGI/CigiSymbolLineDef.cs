@@ -51,8 +51,8 @@ public partial class CigiSymbolLineDef : CigiHostPacket {
 	/// call the operator again and recurse without end.
 	/// </summary>
 	public static Boolean operator ==(CigiSymbolLineDef left, CigiSymbolLineDef right) {
-        if ((Object)left == null) {
-            if ((Object)right == null) return true;
+        if ((object)left == null) {
+            if ((object)right == null) return true;
             else return false;
         }
 		else return left.Equals(right);
@@ -72,10 +72,10 @@ public partial class CigiSymbolLineDef : CigiHostPacket {
 	/// managed objects.
 	/// </summary>
 	public Boolean Equals(CigiSymbolLineDef other) {
-		if ((Object)other == null) return false;
+		if ((object)other == null) return false;
 		return self.Handle == other.self.Handle;
 	}
-	public override Boolean Equals(Object obj) {
+	public override Boolean Equals(object obj) {
 		return this.Equals(obj as CigiSymbolLineDef);
 	}
 	/// <summary>

@@ -55,8 +55,8 @@ public partial class CigiSymbolShortControl : CigiHostPacket {
 	}
 	public static Boolean operator ==(CigiSymbolShortControl left, CigiSymbolShortControl right) {
         // The Object cast keeps the null check from calling this operator again.
-        if ((Object)left == null) {
-            if ((Object)right == null) return true;
+        if ((object)left == null) {
+            if ((object)right == null) return true;
             else return false;
         }
 		else return left.Equals(right);
@@ -74,10 +74,10 @@ public partial class CigiSymbolShortControl : CigiHostPacket {
 	/// Equality is decided only by the native pointer.
 	/// </summary>
 	public Boolean Equals(CigiSymbolShortControl other) {
-		if ((Object)other == null) return false;
+		if ((object)other == null) return false;
 		return self.Handle == other.self.Handle;
 	}
-	public override Boolean Equals(Object obj) {
+	public override Boolean Equals(object obj) {
 		return this.Equals(obj as CigiSymbolShortControl);
 	}
 	public override int GetHashCode() {

@@ -298,6 +298,13 @@ namespace Dravorix.Plugins.IG.CIGI
 			CIGIConnector_Connector_setProcessPacket(self, op_code, enabled);
 		}
 
+		/// <summary>Create an IG packet of the given opcode, to fill and pass to AddIGPacket.</summary>
+		public static CigiIGPacket CreateIGPacket(int ig_opcode)
+		{
+			GetPlugin();
+			return CigiIGPacket.Marshaler.FromPtr(CIGIConnector_Connector_createIGPacket(self, ig_opcode));
+		}
+
 		/// <summary>Add a packet to the queue of packets to send.</summary>
 		public static void AddIGPacket(CigiIGPacket packet)
 		{

@@ -1,0 +1,240 @@
+/* Stand-in for the native engine library: the IG plugin's manager (IG_Manager_*) and
+ * what it keeps: entities with their articulated parts, views, and the meteo with its
+ * regions and their weather layers. The manager and the meteo are one object each for
+ * the whole process, as the plugin's are. getX(id, auto_create) gives the object of that
+ * id, made when it is missing and auto_create is set, else NULL; an object keeps its id.
+ * A removed entity leaves the manager but is not freed, so a wrapper still holding it
+ * stays safe. Positions and rotations are kept as given (the timestamps that come with
+ * them are not used: the stand-in does not interpolate). A region's layer is made by
+ * createLayer with an id not yet used in that region (else NULL) and keeps its type
+ * (WeatherLayer.WEATHER_LAYER_TYPE) and its region's id. */
+#include <stdlib.h>
+#include "stub.h"
+
+enum { VIEW_TYPE_VIEW = 0 };
+enum { REGION_GLOBAL = 0, REGION_RECTANGLE = 1 };
+
+/* Objects by id, in the order they were made. */
+typedef struct IdList
+{
+	void **items;
+	long long *ids;
+	int num;
+} IdList;
+
+static void *idlist_find(IdList *list, long long id)
+{
+	for (int i = 0; i < list->num; i++)
+		if (list->ids[i] == id)
+			return list->items[i];
+	return NULL;
+}
+
+static void idlist_add(IdList *list, long long id, void *item)
+{
+	list->items = realloc(list->items, (list->num + 1) * sizeof(void *));
+	list->ids = realloc(list->ids, (list->num + 1) * sizeof(long long));
+	if (list->items == NULL || list->ids == NULL)
+		abort();
+	list->items[list->num] = item;
+	list->ids[list->num++] = id;
+}
+
+static int idlist_remove(IdList *list, long long id)
+{
+	for (int i = 0; i < list->num; i++)
+		if (list->ids[i] == id)
+		{
+			for (list->num--; i < list->num; i++)
+			{
+				list->items[i] = list->items[i + 1];
+				list->ids[i] = list->ids[i + 1];
+			}
+			return 1;
+		}
+	return 0;
+}
+
+typedef struct Entity
+{
+	Handle handle;
+	long long id;
+	IdList parts;
+} Entity;
+
+typedef struct Part
+{
+	Handle handle;
+	int id;
+} Part;
+
+typedef struct View
+{
+	Handle handle;
+	int id;
+	long long parent_id; /* -1: no parent entity */
+} View;
+
+typedef struct Region
+{
+	Handle handle;
+	long long id;
+	int type;
+	dvec2 size;
+	double corner_radius;
+	IdList layers;
+} Region;
+
+typedef struct Layer
+{
+	Handle handle; /* type: WEATHER_LAYER_TYPE */
+	long long id, region_id;
+} Layer;
+
+typedef struct Manager
+{
+	Handle handle;
+	IdList entities, views;
+} Manager;
+
+typedef struct Meteo
+{
+	Handle handle;
+	IdList regions;
+} Meteo;
+
+static Manager *manager;
+static Meteo *meteo;
+
+void *IG_Manager_get(void)
+{
+	if (manager == NULL)
+		manager = handle_new(sizeof(Manager), 0, "IG::Manager");
+	return manager;
+}
+
+void *IG_Manager_getEntity(Manager *m, long long id, unsigned char auto_create)
+{
+	Entity *entity = idlist_find(&m->entities, id);
+	if (entity == NULL && auto_create)
+	{
+		entity = handle_new(sizeof(Entity), 0, "IG::Entity");
+		entity->id = id;
+		idlist_add(&m->entities, id, entity);
+	}
+	return entity;
+}
+
+unsigned char IG_Manager_isEntityExist(Manager *m, long long id) { return idlist_find(&m->entities, id) != NULL; }
+unsigned char IG_Manager_removeEntity(Manager *m, long long id) { return idlist_remove(&m->entities, id); }
+
+void *IG_Manager_getView(Manager *m, int id, unsigned char auto_create)
+{
+	View *view = idlist_find(&m->views, id);
+	if (view == NULL && auto_create)
+	{
+		view = handle_new(sizeof(View), VIEW_TYPE_VIEW, "IG::View");
+		view->id = id;
+		view->parent_id = -1;
+		idlist_add(&m->views, id, view);
+	}
+	return view;
+}
+
+unsigned char IG_Manager_isViewExist(Manager *m, int id) { return idlist_find(&m->views, id) != NULL; }
+
+void *IG_Manager_getMeteo(Manager *m)
+{
+	if (meteo == NULL)
+		meteo = handle_new(sizeof(Meteo), 0, "IG::Meteo");
+	return meteo;
+}
+
+/* Entity */
+long long IG_Entity_getID(Entity *e) { return e->id; }
+STUB_VALUE(IG_Entity, Type, long long)
+void IG_Entity_setGeoPosition(Entity *e, const dvec3 *position, double timestamp) { prop_set(e, "GeoPosition", position, sizeof(dvec3)); }
+void IG_Entity_getGeoPosition(Entity *e, dvec3 *ret) { prop_get(e, "GeoPosition", ret, sizeof(dvec3)); }
+void IG_Entity_setRotationEuler(Entity *e, const vec3 *euler, double timestamp) { prop_set(e, "RotationEuler", euler, sizeof(vec3)); }
+void IG_Entity_getRotationEuler(Entity *e, vec3 *ret) { prop_get(e, "RotationEuler", ret, sizeof(vec3)); }
+
+void *IG_Entity_getArticulatedPart(Entity *e, int id, unsigned char auto_create)
+{
+	Part *part = idlist_find(&e->parts, id);
+	if (part == NULL && auto_create)
+	{
+		part = handle_new(sizeof(Part), 0, "IG::ArticulatedPart");
+		part->id = id;
+		idlist_add(&e->parts, id, part);
+	}
+	return part;
+}
+
+/* ArticulatedPart */
+int IG_ArticulatedPart_getID(Part *p) { return p->id; }
+STUB_STRUCT(IG_ArticulatedPart, Position, vec3)
+STUB_STRUCT(IG_ArticulatedPart, RotationEuler, vec3)
+
+/* View: one object is its ViewBase too. */
+int IG_ViewBase_getType(View *v) { return handle_type(v); }
+void *IG_View_getViewBase(View *v) { return v; }
+int IG_View_getID(View *v) { return v->id; }
+void IG_ViewBase_setParentEntity(View *v, Entity *entity) { v->parent_id = entity != NULL ? entity->id : -1; }
+long long IG_ViewBase_getParentEntityID(View *v) { return v->parent_id; }
+STUB_STRUCT(IG_ViewBase, Position, dvec3)
+STUB_STRUCT(IG_ViewBase, RotationEuler, vec3)
+
+/* Meteo */
+void *IG_Meteo_getRegion(Meteo *m, long long id, unsigned char auto_create)
+{
+	Region *region = idlist_find(&m->regions, id);
+	if (region == NULL && auto_create)
+	{
+		region = handle_new(sizeof(Region), 0, "IG::Region");
+		region->id = id;
+		idlist_add(&m->regions, id, region);
+	}
+	return region;
+}
+
+int IG_Meteo_getNumRegions(Meteo *m) { return m->regions.num; }
+
+/* Region */
+long long IG_Region_getID(Region *r) { return r->id; }
+int IG_Region_getNumLayers(Region *r) { return r->layers.num; }
+int IG_Region_getRegionType(Region *r) { return r->type; }
+void IG_Region_getShapeSize(Region *r, dvec2 *ret) { *ret = r->size; }
+double IG_Region_getShapeRectangleRadius(Region *r) { return r->corner_radius; }
+
+unsigned char IG_Region_setShapeAsRectangle(Region *r, const dvec2 *size, double corner_radius)
+{
+	r->type = REGION_RECTANGLE;
+	r->size = *size;
+	r->corner_radius = corner_radius;
+	return 1;
+}
+
+void *IG_Region_createLayer(Region *r, long long id, int type)
+{
+	if (idlist_find(&r->layers, id) != NULL)
+		return NULL;
+	Layer *layer = handle_new(sizeof(Layer), type, "IG::WeatherLayer");
+	layer->id = id;
+	layer->region_id = r->id;
+	idlist_add(&r->layers, id, layer);
+	return layer;
+}
+
+/* WeatherLayer: one object is its WeatherLayer and its cloud or precipitation layer. */
+void *IG_WeatherLayerCast(Layer *l) { return l; }
+int IG_WeatherLayer_getType(Layer *l) { return handle_type(l); }
+int IG_WeatherLayer_getLayerType(Layer *l) { return handle_type(l); }
+void *IG_WeatherLayerCloud_getWeatherLayer(Layer *l) { return l; }
+void *IG_WeatherLayerPrecipitation_getWeatherLayer(Layer *l) { return l; }
+long long IG_WeatherLayer_getID(Layer *l) { return l->id; }
+long long IG_WeatherLayer_getRegionID(Layer *l) { return l->region_id; }
+STUB_VALUE(IG_WeatherLayer, Elevation, double)
+STUB_VALUE(IG_WeatherLayer, Thickness, double)
+STUB_VALUE(IG_WeatherLayer, Coverage, float)
+void IG_WeatherLayerCloud_setCloudType(Layer *l, int cloud_type, unsigned char reset_cloud_to_default) { prop_set(l, "CloudType", &cloud_type, sizeof(int)); }
+int IG_WeatherLayerCloud_getCloudType(Layer *l) { int type; prop_get(l, "CloudType", &type, sizeof(int)); return type; }

@@ -1,0 +1,222 @@
+/* Stand-in for the native engine library: spline graphs. A SplineGraph keeps its points
+ * and its segments by index; a WorldSplineGraph is a node (node_new) whose SplinePoint and
+ * SplineSegment objects it keeps in the order made, with its point-added and
+ * segment-added callbacks. A segment joins a start and an end point with a tangent and an
+ * up vector at each; its curve is the cubic Bezier through the start point, the start point
+ * plus the start tangent, the end point minus the end tangent and the end point (both
+ * tangents point along the segment). Positions are taken as given (world coordinates). An
+ * index or a point that is not there gives -1, zeros or NULL and changes nothing. Wrappers
+ * share the objects, so a dtor releases nothing. */
+#include <stdlib.h>
+#include <string.h>
+#include "node.h"
+
+enum { WORLD_SPLINE_GRAPH = 5 }; /* Node.TYPE */
+enum { POINT_ADDED, SEGMENT_ADDED }; /* the callback lists */
+
+static void *grow(void *items, int num, size_t size)
+{
+	items = realloc(items, (num + 1) * size);
+	if (items == NULL)
+		abort();
+	return items;
+}
+
+static void bezier(const dvec3 *p0, const vec3 *t0, const vec3 *t1, const dvec3 *p1, float t, dvec3 *ret)
+{
+	double s = 1 - t;
+	for (int i = 0; i < 3; i++)
+		ret->v[i] = s * s * s * p0->v[i] + 3 * s * s * t * (p0->v[i] + t0->v[i])
+			+ 3 * s * t * t * (p1->v[i] - t1->v[i]) + t * t * t * p1->v[i];
+}
+
+/* SplineGraph */
+
+typedef struct
+{
+	int start, end;
+	vec3 start_tangent, start_up, end_tangent, end_up;
+} Segment;
+
+typedef struct
+{
+	Handle handle;
+	dvec3 *points;
+	int num_points;
+	Segment *segments;
+	int num_segments;
+} Graph;
+
+void *SplineGraph_create(void) { return handle_new(sizeof(Graph), 0, "SplineGraph"); }
+void SplineGraph_dtor(Graph *self) {}
+int SplineGraph_getNumPoints(Graph *self) { return self->num_points; }
+int SplineGraph_getNumSegments(Graph *self) { return self->num_segments; }
+
+int SplineGraph_addPoint(Graph *self, const dvec3 *point)
+{
+	self->points = grow(self->points, self->num_points, sizeof(dvec3));
+	self->points[self->num_points] = *point;
+	return self->num_points++;
+}
+
+static const dvec3 *graph_point(Graph *self, int index) { return index >= 0 && index < self->num_points ? &self->points[index] : NULL; }
+static Segment *graph_segment(Graph *self, int index) { return index >= 0 && index < self->num_segments ? &self->segments[index] : NULL; }
+
+static void copy_point(const dvec3 *point, dvec3 *ret)
+{
+	if (point != NULL)
+		*ret = *point;
+	else
+		memset(ret, 0, sizeof(*ret));
+}
+
+int SplineGraph_addSegment(Graph *self, int start_index, const vec3 *start_tangent, const vec3 *start_up,
+	int end_index, const vec3 *end_tangent, const vec3 *end_up)
+{
+	if (graph_point(self, start_index) == NULL || graph_point(self, end_index) == NULL)
+		return -1;
+	self->segments = grow(self->segments, self->num_segments, sizeof(Segment));
+	self->segments[self->num_segments] = (Segment){ start_index, end_index, *start_tangent, *start_up, *end_tangent, *end_up };
+	return self->num_segments++;
+}
+
+int SplineGraph_getSegmentStartPointIndex(Graph *self, int index) { Segment *s = graph_segment(self, index); return s ? s->start : -1; }
+int SplineGraph_getSegmentEndPointIndex(Graph *self, int index) { Segment *s = graph_segment(self, index); return s ? s->end : -1; }
+void SplineGraph_getSegmentStartPoint(Graph *self, int index, dvec3 *ret) { copy_point(graph_point(self, SplineGraph_getSegmentStartPointIndex(self, index)), ret); }
+void SplineGraph_getSegmentEndPoint(Graph *self, int index, dvec3 *ret) { copy_point(graph_point(self, SplineGraph_getSegmentEndPointIndex(self, index)), ret); }
+
+void SplineGraph_calcSegmentPoint(Graph *self, int index, float t, dvec3 *ret)
+{
+	Segment *s = graph_segment(self, index);
+	if (s != NULL)
+		bezier(&self->points[s->start], &s->start_tangent, &s->end_tangent, &self->points[s->end], t, ret);
+	else
+		memset(ret, 0, sizeof(*ret));
+}
+
+/* WorldSplineGraph, SplinePoint, SplineSegment */
+
+typedef struct
+{
+	Handle handle;
+	Node *parent;
+	dvec3 position;
+} Point;
+
+typedef struct
+{
+	Handle handle;
+	Node *parent;
+	Point *start, *end;
+	vec3 start_tangent, start_up, end_tangent, end_up;
+} Spline;
+
+/* What a WorldSplineGraph node keeps (its prop "SplineGraph"). */
+typedef struct
+{
+	Point **points;
+	int num_points;
+	Spline **segments;
+	int num_segments;
+	Callback *callbacks;
+} World;
+
+void *WorldSplineGraph_create(void)
+{
+	Node *node = node_new(WORLD_SPLINE_GRAPH, "WorldSplineGraph");
+	World *world = calloc(1, sizeof(World));
+	if (world == NULL)
+		abort();
+	prop_set(node, "SplineGraph", &world, sizeof(world));
+	return node;
+}
+
+static World *world_of(Node *node)
+{
+	World *world = NULL;
+	prop_get(node, "SplineGraph", &world, sizeof(world));
+	return world;
+}
+
+static void fire(Node *node, int index, void *item)
+{
+	for (Callback *callback = world_of(node)->callbacks, *next; callback != NULL; callback = next)
+	{
+		next = callback->next;
+		if (callback->index == index)
+			((void (*)(void *, void *))callback->func)(node, item);
+	}
+}
+
+void *WorldSplineGraph_addPointAddedCallback(Node *self, void *func, void *handle) { return callback_add(&world_of(self)->callbacks, POINT_ADDED, func, handle); }
+void *WorldSplineGraph_addSegmentAddedCallback(Node *self, void *func, void *handle) { return callback_add(&world_of(self)->callbacks, SEGMENT_ADDED, func, handle); }
+unsigned char WorldSplineGraph_removeSegmentAddedCallback(Node *self, void *id) { return callback_remove(&world_of(self)->callbacks, SEGMENT_ADDED, id); }
+
+void *WorldSplineGraph_createSplinePoint(Node *self, const dvec3 *position)
+{
+	World *world = world_of(self);
+	Point *point = handle_new(sizeof(Point), 0, "SplinePoint");
+	point->parent = self;
+	point->position = *position;
+	world->points = grow(world->points, world->num_points, sizeof(Point *));
+	world->points[world->num_points++] = point;
+	fire(self, POINT_ADDED, point);
+	return point;
+}
+
+void *WorldSplineGraph_createSplineSegment(Node *self, Point *start, const vec3 *start_tangent, const vec3 *start_up,
+	Point *end, const vec3 *end_tangent, const vec3 *end_up)
+{
+	World *world = world_of(self);
+	if (start == NULL || end == NULL || start->parent != self || end->parent != self)
+		return NULL;
+	Spline *segment = handle_new(sizeof(Spline), 0, "SplineSegment");
+	*segment = (Spline){ segment->handle, self, start, end, *start_tangent, *start_up, *end_tangent, *end_up };
+	world->segments = grow(world->segments, world->num_segments, sizeof(Spline *));
+	world->segments[world->num_segments++] = segment;
+	fire(self, SEGMENT_ADDED, segment);
+	return segment;
+}
+
+int WorldSplineGraph_getNumSplinePoints(Node *self) { return world_of(self)->num_points; }
+int WorldSplineGraph_getNumSplineSegments(Node *self) { return world_of(self)->num_segments; }
+
+/* A malloc'd copy of the pointers, freed by wrapper_delete_*_array. */
+static void **copy_array(void **items, int num)
+{
+	void **ret = malloc((num > 0 ? num : 1) * sizeof(void *));
+	if (ret == NULL)
+		abort();
+	memcpy(ret, items, num * sizeof(void *));
+	return ret;
+}
+
+void WorldSplineGraph_getSplinePoints(Node *self, void ***points, int *size)
+{
+	*points = copy_array((void **)world_of(self)->points, world_of(self)->num_points);
+	*size = world_of(self)->num_points;
+}
+
+void WorldSplineGraph_getSplineSegments(Node *self, void ***segments, int *size)
+{
+	*segments = copy_array((void **)world_of(self)->segments, world_of(self)->num_segments);
+	*size = world_of(self)->num_segments;
+}
+
+void wrapper_delete_SplinePoint_array(void **array) { free(array); }
+void wrapper_delete_SplineSegment_array(void **array) { free(array); }
+
+void *SplinePoint_getPtr(Point *self) { return self; }
+void SplinePoint_dtor(Point *self) {}
+void SplinePoint_getPosition(Point *self, dvec3 *ret) { *ret = self->position; }
+void *SplinePoint_getParent(Point *self) { return self->parent; }
+
+void *SplineSegment_getPtr(Spline *self) { return self; }
+void SplineSegment_dtor(Spline *self) {}
+void *SplineSegment_getStartPoint(Spline *self) { return self->start; }
+void *SplineSegment_getEndPoint(Spline *self) { return self->end; }
+
+void SplineSegment_calcPoint(Spline *self, float t, dvec3 *ret)
+{
+	bezier(&self->start->position, &self->start_tangent, &self->end_tangent, &self->end->position, t, ret);
+}

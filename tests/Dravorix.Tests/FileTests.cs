@@ -1,0 +1,215 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.InteropServices;
+using System.Security.Cryptography;
+using System.Text;
+using Dravorix;
+using Xunit;
+
+namespace Dravorix.Tests
+{
+	[Collection("Engine")]
+	public class FileTests
+	{
+		class Notes : Package
+		{
+			readonly string[] names = { "j20pkg/a.txt", "j20pkg/b.txt", "j20pkg/locked.txt" };
+			readonly string[] texts = { "alpha\n", "beta two\n", "" };
+			int selected;
+			public override int GetNumFiles() => names.Length;
+			public override string GetFileName(int num) => names[num];
+			public override bool SelectFile(string name, out int size)
+			{
+				selected = Array.IndexOf(names, name);
+				size = texts[selected].Length;
+				return !name.Contains("locked");
+			}
+			public override bool ReadFile(IntPtr data, int size)
+			{
+				Marshal.Copy(Encoding.UTF8.GetBytes(texts[selected]), 0, data, size);
+				return true;
+			}
+		}
+
+		// The file system keeps the package: it must live as long as the process.
+		static readonly Notes notes = new Notes();
+		static bool added;
+
+		static void AddNotes()
+		{
+			if (!added)
+				FileSystem.AddExternPackage(notes);
+			added = true;
+		}
+
+		static string NewRoot() => System.IO.Path.Combine(System.IO.Path.GetTempPath(), "j20-" + Guid.NewGuid().ToString("N"));
+
+		static File Write(string name, string text)
+		{
+			var file = new File(name, "wb");
+			Assert.Equal(text.Length, file.Puts(text));
+			Assert.True(file.Close());
+			return file;
+		}
+
+		[Fact]
+		public void FileJob()
+		{
+			string root = NewRoot();
+			var seen = new List<string>();
+			try
+			{
+				EngineRun.Run(() =>
+				{
+					Assert.True(Dir.Mkdir(root));
+					string notesPath = root + "/notes.txt";
+					var file = Write(notesPath, "first line\n");
+					Assert.True(file.Open(notesPath, "ab"));
+					Assert.Equal(6, file.Puts("second"));
+					Assert.True(file.Close());
+					Assert.True(file.Open(notesPath, "rb"));
+					Assert.Equal((17u, notesPath), (file.GetSize(), file.GetName()));
+					Assert.Equal(new[] { "first line\n", "second", null }, new[] { file.Gets(), file.Gets(), file.Gets() });
+					file.Dispose();
+
+					Assert.True(Dir.Mkdir(root + "/listed"));
+					foreach (string name in new[] { "c.txt", "a.txt", "bb.txt" })
+						Write(root + "/listed/" + name, name);
+					var dir = new Dir(root + "/listed");
+					Assert.True(dir.IsOpened);
+					Assert.Equal((3, 0), (dir.GetNumFiles(), dir.GetNumDirs()));
+					Assert.Equal(new[] { "a.txt", "bb.txt", "c.txt" }, Enumerable.Range(0, 3).Select(dir.GetFileName));
+					Assert.Equal(6u, dir.GetFileSize(1));
+
+					var blob = new Blob();
+					Assert.True(blob.WriteInt(7) && blob.WriteInt(-300) && blob.WriteString("blob text"));
+					Assert.Equal(0, blob.SeekSet(0));
+					Assert.Equal((7, -300, "blob text"), (blob.ReadInt(), blob.ReadInt(), blob.ReadString()));
+					byte[] bytes = new byte[blob.GetSize()];
+					Marshal.Copy(blob.GetData(), bytes, 0, bytes.Length);
+					Assert.Equal(Convert.ToHexString(SHA1.HashData(bytes)).ToLowerInvariant(), blob.GetSHA1());
+
+					AddNotes();
+					var a = new File("j20pkg/a.txt", "rb");
+					var b = new File("j20pkg/b.txt", "rb");
+					Assert.Equal((6u, "alpha\n"), (a.GetSize(), a.Gets()));
+					Assert.Equal((9u, "beta two\n"), (b.GetSize(), b.Gets()));
+					Assert.True(FileSystem.IsPackageFile("j20pkg/b.txt"));
+
+					Assert.True(Dir.Mkdir(root + "/assets"));
+					Write(root + "/assets/data.txt", "mounted");
+					var mount = FileSystem.CreateMount(root + "/assets", "j20mount", FileSystemMount.ACCESS_READWRITE);
+					Assert.Equal((root + "/assets", "j20mount"), (mount.DataPath, mount.VirtualPath));
+					Assert.Equal(root + "/assets/data.txt", FileSystem.GetAbsolutePath("j20mount/data.txt"));
+					Assert.Equal("mounted", new File("j20mount/data.txt", "rb").Gets());
+					var mounts = new List<FileSystemMount>();
+					FileSystem.GetMounts(mounts);
+					Assert.Contains(mount, mounts);
+					Assert.True(FileSystem.RemoveMount("j20mount"));
+
+					var image = new Image();
+					Assert.True(image.Create2D(3, 2, Image.FORMAT_RGBA8) && image.Save(root + "/pic.image"));
+					AsyncQueue.CallbackDelegate onFile = (name, id) => { lock (seen) seen.Add($"file {name} {id}"); };
+					AsyncQueue.CallbackDelegate onImage = (name, id) => { lock (seen) seen.Add($"image {name} {id}"); };
+					IntPtr fileCallback = AsyncQueue.AddCallback(AsyncQueue.CALLBACK_INDEX.FILE_LOADED, onFile);
+					IntPtr imageCallback = AsyncQueue.AddCallback(AsyncQueue.CALLBACK_INDEX.IMAGE_LOADED, onImage);
+					int fileId = AsyncQueue.LoadFile(notesPath);
+					int imageId = AsyncQueue.LoadImage(root + "/pic.image");
+					Assert.Equal((1, 1), (AsyncQueue.ForceFile(fileId), AsyncQueue.ForceImage(imageId)));
+					Assert.Equal(1, AsyncQueue.CheckFile(fileId));
+					Assert.Equal((3, 2), (AsyncQueue.GetImage(imageId).Width, AsyncQueue.GetImage(imageId).Height));
+					lock (seen)
+						Assert.Equal(new[] { $"file {notesPath} {fileId}", $"image {root}/pic.image {imageId}" }, seen.OrderBy(s => s));
+					Assert.True(AsyncQueue.RemoveCallback(AsyncQueue.CALLBACK_INDEX.FILE_LOADED, fileCallback));
+					Assert.True(AsyncQueue.RemoveCallback(AsyncQueue.CALLBACK_INDEX.IMAGE_LOADED, imageCallback));
+					Assert.Equal(1, AsyncQueue.RemoveFile(fileId));
+
+					var server = new Socket(Socket.SOCKET_STREAM, "127.0.0.1", 0);
+					Assert.Equal((1, 1), (server.Bind(), server.Listen(1)));
+					var client = new Socket(Socket.SOCKET_STREAM, "127.0.0.1", server.GetPort());
+					Assert.Equal(1, client.Connect());
+					var peer = new Socket(Socket.SOCKET_STREAM);
+					Assert.Equal(1, server.Accept(peer));
+					Assert.True(client.WriteInt(42) && client.WriteString("ping"));
+					Assert.Equal(12, client.Send(64));
+					Assert.Equal(12, peer.Recv(64));
+					Assert.Equal((42, "ping"), (peer.ReadInt(), peer.ReadString()));
+					Assert.True(peer.WriteString("pong!"));
+					Assert.Equal(9, peer.Send(64));
+					Assert.Equal(9, client.Recv(64));
+					Assert.Equal("pong!", client.ReadString());
+					foreach (var socket in new[] { client, peer, server })
+						socket.Dispose();
+
+					var missing = new File();
+					Assert.False(missing.Open(root + "/none.txt", "rb"));
+					Assert.False(missing.IsOpened);
+					Assert.Equal(-1, FileSystem.GetFileSize(root + "/none.txt"));
+				});
+			}
+			finally
+			{
+				System.IO.Directory.Delete(root, true);
+			}
+		}
+
+		[Fact]
+		public void MissingOrRefusedItemsGiveTheCodesAnswer()
+		{
+			string root = NewRoot();
+			System.IO.Directory.CreateDirectory(root);
+			try
+			{
+				AddNotes();
+				Assert.True(FileSystem.IsFileExist("j20pkg/a.txt"));
+				Assert.False(new File().Open("j20pkg/locked.txt", "rb"));
+
+				Assert.Null(FileSystem.CreateMount(root + "/none", "j20none", FileSystemMount.ACCESS_READWRITE));
+				Assert.NotNull(FileSystem.CreateMount(root, "j20ro", FileSystemMount.ACCESS_READONLY));
+				Assert.False(new File().Open("j20ro/x.txt", "wb"));
+				Assert.False(Dir.IsFile(root + "/x.txt"));
+				Assert.True(FileSystem.RemoveMount("j20ro"));
+				Assert.False(FileSystem.RemoveMount("j20ro"));
+
+				var dir = new Dir(root + "/none");
+				Assert.Equal((false, 0, (string)null), (dir.IsOpened, dir.GetNumFiles(), dir.GetFileName(0)));
+
+				int calls = 0;
+				AsyncQueue.CallbackDelegate onFile = (name, id) => calls++;
+				IntPtr callback = AsyncQueue.AddCallback(AsyncQueue.CALLBACK_INDEX.FILE_LOADED, onFile);
+				int missing = AsyncQueue.LoadFile(root + "/none.txt");
+				Assert.Equal((0, 0, 0), (AsyncQueue.ForceFile(missing), AsyncQueue.CheckFile(missing), calls));
+				Assert.Equal((1, 0), (AsyncQueue.RemoveFile(missing), AsyncQueue.RemoveFile(missing)));
+				Assert.True(AsyncQueue.RemoveCallback(AsyncQueue.CALLBACK_INDEX.FILE_LOADED, callback));
+				Assert.False(AsyncQueue.RemoveCallback(AsyncQueue.CALLBACK_INDEX.FILE_LOADED, callback));
+				Assert.Equal(IntPtr.Zero, AsyncQueue.AddCallback(AsyncQueue.CALLBACK_INDEX.FILE_LOADED, null));
+
+				var server = new Socket(Socket.SOCKET_STREAM, "127.0.0.1", 0);
+				Assert.Equal(0, server.Accept(null));
+				Assert.Equal(0, new Socket(Socket.SOCKET_STREAM, "no host", 1).Connect());
+				server.Dispose();
+			}
+			finally
+			{
+				System.IO.Directory.Delete(root, true);
+			}
+		}
+
+		[Fact]
+		public void BlobMarshalerSharesTheNativeBlob()
+		{
+			var marshaler = Wrapper.BlobMarshaler.GetInstance("");
+			Assert.Null(marshaler.MarshalNativeToManaged(IntPtr.Zero));
+			Assert.Equal(IntPtr.Zero, marshaler.MarshalManagedToNative(null));
+			var blob = new Blob();
+			Assert.True(blob.WriteInt(5));
+			var back = (Blob)marshaler.MarshalNativeToManaged(marshaler.MarshalManagedToNative(blob));
+			Assert.Equal(blob, back);
+			Assert.Equal(0, back.SeekSet(0));
+			Assert.Equal(5, back.ReadInt());
+			Assert.Equal(0, blob.ReadInt());
+			Assert.True(blob.IsError());
+		}
+	}
+}

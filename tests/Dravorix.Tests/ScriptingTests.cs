@@ -1,0 +1,154 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using Dravorix;
+using Xunit;
+
+namespace Dravorix.Tests
+{
+	[Collection("Engine")]
+	public class ScriptingTests
+	{
+		[Fact]
+		public void ExternFunctionRunsFromExpressionAndEngineWithVariablesAndArrays()
+		{
+			EngineRun.Run(() =>
+			{
+				var seen = new List<string>();
+				Interpreter.AddExternFunction("j23_scale", (v, k) =>
+				{
+					seen.Add(v.TypeName + " " + k.TypeName);
+					return new Variable(v.Vec3 * k.Float);
+				});
+				Assert.Throws<ArgumentNullException>(() => Interpreter.AddExternFunction("j23_scale", (Interpreter.Function2v)null));
+				Interpreter.AddExternVariable("j23_gain", 2.5f);
+				Variable gain = Engine.GetSystemVariable("j23_gain");
+				Assert.Equal(Variable.TYPE.FLOAT, gain.Type);
+				Assert.Equal(2, gain.Int);
+				Assert.Equal("2.5", gain.String);
+
+				var expression = new Expression(Engine.GetSystemInterpreter(), "j23_scale(offset, j23_gain)");
+				Assert.Equal(1, expression.IsCompiled);
+				Assert.True(expression.IsVariable("offset"));
+				expression.SetVariable("offset", new Variable(new vec3(1, 2, -4)));
+				Assert.Equal(new vec3(2.5f, 5, -10), expression.Run().Vec3);
+				Engine.SetSystemVariable("j23_gain", new Variable(-1));
+				Assert.Equal(new vec3(-1, -2, 4), expression.Run().Vec3);
+				int id = Engine.GetSystemFunction("j23_scale", 2);
+				Assert.Equal(new vec3(0, 3, 0), Engine.RunSystemFunction(id, new Variable(new vec3(0, 1, 0)), new Variable("3")).Vec3);
+				Assert.Equal(new[] { "vec3 float", "vec3 int", "vec3 string" }, seen);
+
+				Assert.False(Engine.IsSystemFunction("j23_missing", 0));
+				Assert.Equal(-1, Engine.GetSystemFunction("j23_missing", 0));
+				Assert.True(Engine.RunSystemFunction(new Variable("j23_missing")).IsNull);
+				Assert.Equal("Engine::runSystemFunction(): unknown function \"j23_missing\" with 0 arguments", Console.LastError);
+
+				IntPtr system = Engine.GetSystemInterpreter();
+				ArrayVector list = ArrayVector.Get(system, new Variable("j23_list"));
+				list.Append(new Variable(7));
+				list.Append(new Variable("seven"));
+				list.Append(1, new Variable(0.5f));
+				list.Append(new Variable(new vec3(1, 2, 3)));
+				Assert.Equal(1, list.Find(new Variable(0.5)));
+				Assert.Equal(0, list.Find(new Variable(7f)));
+				Assert.Equal(-1, list.Find(new Variable("7")));
+				Assert.Equal(3, list.Find(new Variable(new vec3(1, 2, 3))));
+				Assert.Equal("1 2 3", list.Get(3).String);
+				list.Remove(0);
+				ArrayVector same = ArrayVector.Get(system, new Variable("j23_list"));
+				Assert.Equal(3, same.Size);
+				Assert.Equal(0.5f, same.Get(0).Float);
+
+				ArrayMap ages = ArrayMap.Get(system, new Variable("j23_ages"));
+				ages.Append(new Variable("ann"), new Variable(31));
+				ages.Append(new Variable(2), new Variable("two"));
+				ages.Set(new Variable("ann"), new Variable(32));
+				Assert.Equal(2, ages.Size);
+				Assert.Equal(32, ages.Get(new Variable("ann")).Int);
+				Assert.Equal("two", ages.Get(new Variable(2.0)).String);
+				ages.Remove(new Variable("ann"));
+				Assert.Equal(1, ages.Size);
+
+				Interpreter.RemoveExternFunction("j23_scale");
+				Interpreter.RemoveExternVariable("j23_gain");
+				Assert.False(Engine.IsSystemFunction("j23_scale", 2));
+				Assert.False(Engine.IsSystemVariable("j23_gain"));
+				Assert.True(expression.Run().IsNull);
+			});
+		}
+
+		[Fact]
+		public void ReturnTypeOfTheCallbackPicksTheNativeShape()
+		{
+			EngineRun.Run(() =>
+			{
+				int calls = 0;
+				Interpreter.AddExternFunction("j23_int", () => 5);
+				Interpreter.AddExternFunction("j23_float", () => 1.5f);
+				Interpreter.AddExternFunction("j23_double", () => 0.5);
+				Interpreter.AddExternFunction("j23_string", () => "five");
+				Interpreter.AddExternFunction("j23_void", () => { calls++; });
+				var results = new List<string>();
+				foreach (string name in new[] { "j23_int", "j23_float", "j23_double", "j23_string", "j23_void" })
+				{
+					Variable result = Engine.RunSystemFunction(new Variable(name));
+					results.Add(result.IsNull ? "null" : result.TypeName + " " + result.String);
+					Interpreter.RemoveExternFunction(name);
+				}
+				Assert.Equal(new[] { "int 5", "float 1.5", "double 0.5", "string five", "null" }, results);
+				Assert.Equal(1, calls);
+			});
+		}
+
+		// Out of line, so that no frame of the test holds the delegate.
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		static void AddSum(string name, int offset)
+		{
+			Interpreter.AddExternFunction(name, (a, b) => a.Int + b.Int + offset);
+		}
+
+		[Fact]
+		public void RegistryKeepsOneLiveCallbackPerName()
+		{
+			EngineRun.Run(() =>
+			{
+				Interpreter.AddExternFunction("j23_add", (a, b) => new Variable(a.Int + b.Int));
+				Interpreter.AddExternFunction("j23_add", (a, b) => a.Int + b.Int + 1000);
+				Interpreter.AddExternFunction("j23_add", () => 0.5);
+				Assert.False(Engine.IsSystemFunction("j23_add", 2));
+				int id = Engine.GetSystemFunction("j23_add", 0);
+				AddSum("j23_add", 0);
+				Assert.True(Engine.RunSystemFunction(id).IsNull);
+				GC.Collect();
+				GC.WaitForPendingFinalizers();
+				GC.Collect();
+				Assert.Equal(42, Engine.RunSystemFunction(new Variable("j23_add"), new Variable(2), new Variable("40")).Int);
+				Interpreter.RemoveExternFunction("j23_add");
+				Assert.False(Engine.IsSystemFunction("j23_add", 2));
+				Interpreter.RemoveExternFunction("j23_add");
+				Assert.Throws<ArgumentNullException>(() => Interpreter.RemoveExternFunction(null));
+			});
+		}
+
+		[Fact]
+		public void ExternVariableOverloadPicksTheNativeType()
+		{
+			EngineRun.Run(() =>
+			{
+				Interpreter.AddExternVariable("j23_char", 'A');
+				Interpreter.AddExternVariable("j23_long", 16777217L);
+				Interpreter.AddExternVariable("j23_double", 3.0);
+				Interpreter.AddExternVariable("j23_variable", new Variable(new vec3(1, 0, 0)));
+				Assert.Equal(Variable.TYPE.INT, Engine.GetSystemVariable("j23_char").Type);
+				Assert.Equal(65, Engine.GetSystemVariable("j23_char").Int);
+				Assert.Equal(Variable.TYPE.FLOAT, Engine.GetSystemVariable("j23_long").Type);
+				Assert.Equal(16777216L, Engine.GetSystemVariable("j23_long").Long);
+				Assert.Equal(Variable.TYPE.DOUBLE, Engine.GetSystemVariable("j23_double").Type);
+				Assert.Equal(new vec3(1, 0, 0), Engine.GetSystemVariable("j23_variable").Vec3);
+				foreach (string name in new[] { "j23_char", "j23_long", "j23_double", "j23_variable" })
+					Interpreter.RemoveExternVariable(name);
+				Assert.True(Engine.GetSystemVariable("j23_char").IsNull);
+			});
+		}
+	}
+}

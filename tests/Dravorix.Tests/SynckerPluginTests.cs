@@ -1,0 +1,154 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Runtime.ExceptionServices;
+using Dravorix;
+using Dravorix.Plugins;
+using Dravorix.Plugins.Syncker;
+using Xunit;
+
+namespace Dravorix.Tests
+{
+	[Collection("Engine")]
+	public class SynckerPluginTests
+	{
+		const Syncker.SWAP_SYNC_MODE Mode = Syncker.SWAP_SYNC_MODE.DEFAULT;
+
+		class Proxy : CustomSystemProxy
+		{
+			public Proxy() : base((int)SYSTEM_PROXY_FEATURES.DISPLAYS) { }
+			protected override int getNumDisplays() => 3;
+		}
+
+		class JobLogic : WorldLogic
+		{
+			public Action job;
+			public Exception error;
+			public override bool Init()
+			{
+				try { job(); } catch (Exception e) { error = e; }
+				finally { Manager.DestroySyncker(); }
+				Engine.Quit();
+				return true;
+			}
+		}
+
+		// EngineRun.Run on a system with three displays; the syncker goes at the end.
+		static void Run(Action job)
+		{
+			var logic = new JobLogic { job = job };
+			Engine.Init(new Engine.InitParameters { app_path = AppContext.BaseDirectory, home_path = AppContext.BaseDirectory }, new string[0], new Proxy());
+			Engine.Main(null, logic, null);
+			Engine.Shutdown();
+			if (logic.error != null)
+				ExceptionDispatchInfo.Capture(logic.error).Throw();
+		}
+
+		static Blob Message(string text) { var b = new Blob(); b.WriteString(text); return b; }
+
+		[Fact]
+		public void MasterSlaveMessagesViewsProjectionsWarpWallAndMonitors()
+		{
+			Run(() =>
+			{
+				var a = new NodeDummy();
+				var b = new NodeDummy();
+				var events = new List<string>();
+				Master master = Manager.InitMasterBroadcast(1, "127.0.0.1", 25000, Mode);
+				Assert.True(master && Manager.IsMasterInitialized);
+				master.AddSyncNodes(new Node[] { a, b });
+				master.AddCallback(Master.CALLBACK_INDEX.SLAVE_CONNECTED, (Master.Callback1Delegate)(n => events.Add("slave " + n)));
+				master.AddCallback(Master.CALLBACK_INDEX.SESSION_STARTED, (Master.Callback0Delegate)(() => events.Add("session")));
+				Assert.False(master.SendMessage("chat", Message("nobody")));
+
+				Slave slave = Manager.InitSlaveBroadcast("127.0.0.1", 25000, Mode);
+				Assert.Equal(new[] { "slave 0", "session" }, events);
+				Assert.Equal((1, slave.ID, "127.0.0.1", 25000), (master.NumSlaves, master.GetSlaveID(0), master.GetSlaveAddress(0), master.GetSlavePort(0)));
+				Assert.Equal((2, b, (byte)3), (master.NumSyncNodes, master.GetSyncNode(1), master.GetSyncNodeMask(a)));
+
+				string got = null;
+				slave.SetMessageReceivedCallback("chat", m => got = m.ReadString());
+				master.SetMessageReceivedCallback("reply", m => got += " / " + m.ReadString());
+				Assert.True(master.SendMessage("chat", Message("hello"), Syncker.DELIVERY_METHOD.UNRELIABLE));
+				Assert.True(slave.SendMessage("reply", Message("hi")));
+				Assert.Equal("hello / hi", got);
+
+				slave.SetView(1, "left");
+				Assert.Equal(("left", ""), (master.GetSlaveView(0, 1), master.GetSlaveView(0, 0)));
+				var player = new PlayerDummy();
+				Assert.True(master.SetSlavePlayer(0, player));
+				Assert.False(master.SetSlavePlayer(1, player));
+
+				Projections p = slave.Projections;
+				var t = MathLib.Translate(new dvec3(1, 2, 3));
+				int left = p.AddProjector("left"), right = p.AddProjector("right");
+				p.SetProjectorTransform(right, t);
+				p.SetProjectorVFOV(right, 45);
+				Assert.Equal((2, "right", t, 45f), (p.NumProjectors, p.GetProjectorName(right), p.GetProjectorTransform(right), p.GetProjectorVFOV(right)));
+
+				var grid = new[] { new vec2(0, 0), new vec2(1, 0), new vec2(0, 1), new vec2(1.1f, 0.9f) };
+				var copy = new List<vec2> { new vec2(9, 9) };
+				Projection.SetWarpPoints(1, grid, 2, 2);
+				Projection.GetWarpPoints(1, copy, out int columns, out int rows);
+				Assert.Equal(grid, copy);
+				Assert.Equal((2, 2), (columns, rows));
+
+				Wall.SetEnabled(1, 0, 0);
+				Assert.Equal((3, 1, 1, 0), (Wall.WallWidth, Wall.WallHeight, Wall.IsEnabled(2, 0), Wall.IsEnabled(1, 0)));
+				int cards = Directory.Exists("/sys/class/drm") ? Directory.GetDirectories("/sys/class/drm", "card*").Count(d => System.IO.Path.GetFileName(d)[4..].All(char.IsDigit)) : 0;
+				Assert.Equal(cards, GPUMonitorPlugin.NumMonitors);
+			});
+		}
+
+		// The wrappers: a zero pointer is false, equality is by pointer; the code's own checks.
+		[Fact]
+		public void WrappersOverNoSynckerAndTheCodesChecks()
+		{
+			Run(() =>
+			{
+				Assert.False(Manager.Slave);
+				Master master = Manager.InitMasterBroadcast(2, "127.0.0.1", 25001, Mode);
+				Assert.False(Manager.InitMasterBroadcast(2, "127.0.0.1", 25002, Mode));
+				Assert.True(Manager.Master == master && Manager.Master.Equals((object)master));
+				Assert.Equal(IntPtr.Zero, master.AddCallback(Master.CALLBACK_INDEX.SLAVE_CONNECTED, (Master.Callback1Delegate)null));
+
+				var a = new NodeDummy();
+				master.AddSyncNodes(new Node[] { null, a }, (byte)Master.SYNC_MASK.TRANSFORM);
+				master.AddSyncNode(null);
+				Assert.Equal((1, a, (byte)2), (master.NumSyncNodes, master.GetSyncNode(0), master.GetSyncNodeMask(a)));
+
+				Manager.InitSlaveBroadcast("127.0.0.1", 25001, Mode);
+				Assert.False(master.SendMessage("chat", null));
+			});
+		}
+
+		// A channel keeps the callback set last; messages on other channels go nowhere.
+		[Fact]
+		public void ACallbackReplacesTheChannelsOne()
+		{
+			Run(() =>
+			{
+				var got = new List<string>();
+				Master master = Manager.InitMasterBroadcast(1, "127.0.0.1", 25003, Mode);
+				Slave slave = Manager.InitSlaveBroadcast("127.0.0.1", 25003, Mode);
+				slave.SetMessageReceivedCallback("chat", m => got.Add("first " + m.ReadString()));
+				slave.SetMessageReceivedCallback("chat", m => got.Add("second " + m.ReadString()));
+				GC.Collect();
+				GC.WaitForPendingFinalizers();
+				master.SendMessage("chat", Message("a"));
+				master.SendMessage("news", Message("b"));
+				Assert.Equal(new[] { "second a" }, got);
+			});
+		}
+
+		// Warp points read into a collection replace what it held; none set gives none.
+		[Fact]
+		public void WarpPointsOfAProjectorWithoutAGrid()
+		{
+			var copy = new List<vec2> { new vec2(1, 1) };
+			Projection.GetWarpPoints(7, copy, out int columns, out int rows);
+			Assert.Equal((0, 0, 0), (copy.Count, columns, rows));
+		}
+	}
+}

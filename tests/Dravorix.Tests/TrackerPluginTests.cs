@@ -1,0 +1,162 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Runtime.InteropServices;
+using System.Text;
+using System.Threading.Tasks;
+using Dravorix;
+using Dravorix.Plugins;
+using Dravorix.Plugins.TeslaSuit;
+using Xunit;
+
+namespace Dravorix.Tests
+{
+	[Collection("Engine")]
+	public class TrackerPluginTests
+	{
+		// The devices' side of the stand-in: what the trackers see and the servers give.
+		const string Lib = "DravorixWrapper_double_x64d";
+		[DllImport(Lib)] static extern void StandIn_LeapMotion_setHands(int num, int[] ids_types, float[] values);
+		[DllImport(Lib)] static extern IntPtr StandIn_Ultraleap_connectDevice(string serial);
+		[DllImport(Lib)] static extern void StandIn_Ultraleap_setHand(IntPtr device, int type, float[] values);
+		[DllImport(Lib)] static extern void StandIn_Vrpn_setAnalog(string name, int num, double[] channels);
+		[DllImport(Lib)] static extern void StandIn_Vrpn_setButtons(string name, int num, int[] states);
+		[DllImport(Lib)] static extern ulong StandIn_TeslaSuit_connect(string name, string serial);
+
+		// A hand at x, palm down, pointing to -z; its fingers straight, 20 apart, of bones 25 long.
+		static float[] Hand(float x)
+		{
+			var v = new List<float> { 80, x, 200, 0, 0, 0, 10, 0, -1, 0, 0, 0, -1, 60, x, 180, 260, x, 195, 40 };
+			for (int f = 0; f < 5; f++)
+			{
+				v.Add(18 - f);
+				for (int j = 0; j < 5; j++)
+					v.AddRange(new float[] { x - 40 + 20 * f, 200, 30 - 25 * j });
+			}
+			return v.ToArray();
+		}
+
+		static (float, float, float) T(vec3 v) => (v.x, v.y, v.z);
+		static (double, double, double) T(dvec3 v) => (v.x, v.y, v.z);
+
+		[Fact]
+		public void HandsTrackerVrpnDevicesAndSuitsReportWhatTheDevicesGive()
+		{
+			EngineRun.Run(() =>
+			{
+				StandIn_LeapMotion_setHands(2, new[] { 3, 0, 8, 1 }, Hand(-50).Concat(Hand(50)).ToArray());
+				Dictionary<int, LeapMotion.Hand> hands = LeapMotion.GetHands();
+				Assert.Equal(new[] { 3, 8 }, hands.Keys.OrderBy(k => k));
+				LeapMotion.Hand right = hands[8];
+				Assert.Equal((1, 80f, (50f, 200f, 0f)), (right.type, right.palm_width, T(right.palm_position)));
+				Assert.Equal(((50f, 180f, 260f), (50f, 187.5f, 150f), 60f), (T(right.arm.elbow_position), T(right.arm.center), right.arm.width));
+				LeapMotion.Finger index = right.fingers[81];
+				Assert.Equal((5, 1, 75f, 1, (30f, 200f, -70f)), (right.fingers.Count, index.type, index.length, index.is_extended, T(index.tip_position)));
+				LeapMotion.Bone bone = index.bones[(int)LeapMotion.Bone.TYPE.INTERMEDIATE];
+				Assert.Equal((2, 25f, 17f, (30f, 200f, -20f), (30f, 200f, -45f), (0f, 0f, -1f)),
+					(bone.type, bone.length, bone.width, T(bone.prev_joint), T(bone.next_joint), T(bone.direction)));
+				Assert.False(hands.ContainsKey(5));
+				Assert.Throws<KeyNotFoundException>(() => hands[5]);
+
+				IntPtr leap = StandIn_Ultraleap_connectDevice("LP-0042");
+				StandIn_Ultraleap_setHand(leap, 1, Hand(50));
+				UltraleapDevice device = Ultraleap.GetDevice(Ultraleap.NumDevices - 1);
+				Assert.Equal(("LP-0042", false, true), (device.Serial, device.LeftHand.IsVisible, device.RightHand.IsVisible));
+				UltraleapFinger finger = device.RightHand.FingerIndex;
+				Assert.Equal((UltraleapFinger.TYPE.INDEX, 75.0, true), (finger.Type, finger.Length, finger.IsExtended));
+				Assert.True(finger.Hand == device.RightHand && finger.Hand != device.LeftHand);
+				Assert.Equal((30.0, 200.0, -70.0), T(finger.BoneDistal.JointEndPosition));
+				Assert.Equal(((50.0, 180.0, 260.0), UltraleapHand.TYPE.RIGHT), (T(device.RightHand.Arm.PositionElbow), device.RightHand.Arm.Hand.Type));
+				Assert.Null(Ultraleap.GetDevice(Ultraleap.NumDevices));
+
+				var controller = new TcpListener(IPAddress.Loopback, 50105);
+				controller.Start();
+				Task<string> commands = Task.Run(() =>
+				{
+					string got = "";
+					for (int i = 0; i < 2; i++)
+					{
+						using TcpClient client = controller.AcceptTcpClient();
+						var buffer = new byte[64];
+						got += Encoding.ASCII.GetString(buffer, 0, client.GetStream().Read(buffer));
+						client.GetStream().Write(Encoding.ASCII.GetBytes("dtrack2 ok\0"));
+					}
+					return got;
+				});
+				var probe = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
+				int port = ((IPEndPoint)probe.Client.LocalEndPoint).Port;
+				probe.Close();
+				Assert.Equal(1, ARTTracker.Init("127.0.0.1", port));
+				Assert.True(ARTTracker.Start());
+				byte[] frame = Encoding.ASCII.GetBytes("fr 12\r\nts 3.5\r\n6dcal 3\r\n6d 1 [2 0.98][105.5 -20 300 0 0 90][0 1 0 -1 0 0 0 0 1]\r\n" +
+					"6df2 1 1 [0 1.000 3 2][10 20 30][1 0 0 0 1 0 0 0 1][5 0.5 -0.25]\r\n");
+				using (var tracker = new UdpClient())
+					tracker.Send(frame, frame.Length, "127.0.0.1", port);
+				Assert.True(ARTTracker.Receive());
+				Assert.Equal((12, 3.5, 3, 2, 0.98, -1.0), (ARTTracker.FrameCounter, ARTTracker.TimeStamp, ARTTracker.NumBody,
+					ARTTracker.GetBodyID(2), ARTTracker.GetBodyQuality(2), ARTTracker.GetBodyQuality(0)));
+				Assert.Equal((105.5, -20.0, 300.0), T(ARTTracker.GetBodyLocation(2)));
+				Assert.Equal((1.0, -1.0), (ARTTracker.GetBodyRotation(2).m10, ARTTracker.GetBodyRotation(2).m01));
+				Assert.Equal((1, 1, 0, 1, -0.25), (ARTTracker.NumFlyStick, ARTTracker.GetFlyStickButton(0, 0),
+					ARTTracker.GetFlyStickButton(0, 1), ARTTracker.GetFlyStickButton(0, 2), ARTTracker.GetFlyStickJoyStick(0, 1)));
+				Assert.True(ARTTracker.Stop());
+				Assert.Equal("dtrack2 tracking start\0dtrack2 tracking stop\0", commands.Result);
+				controller.Stop();
+
+				StandIn_Vrpn_setAnalog("Stick0@127.0.0.1", 3, new[] { 0.5, -1.0, 0.25 });
+				StandIn_Vrpn_setButtons("Stick0@127.0.0.1", 2, new[] { 1, 0 });
+				VrpnAnalogDevice analog = VrpnClient.CreateAnalogDevice("Stick0@127.0.0.1");
+				VrpnButtonDevice buttons = VrpnClient.CreateButtonDevice("Stick0@127.0.0.1");
+				analog.Update();
+				buttons.Update();
+				Assert.Equal((true, 3, -1.0), (analog.HasChanges(), analog.NumChannels, analog.GetChannel(1)));
+				analog.Update();
+				Assert.False(analog.HasChanges());
+				Assert.Equal((2, 1, 0, -1), (buttons.NumButtons, buttons.GetButtonState(0), buttons.GetButtonState(1), buttons.GetButtonState(2)));
+				VrpnClient.DeleteAnalogDevice(analog);
+				VrpnClient.DeleteButtonDevice(buttons);
+
+				StandIn_TeslaSuit_connect("Jacket", "TS-001");
+				StandIn_TeslaSuit_connect("Trousers", "TS-002");
+				SuitManager manager = TeslaSuitGeneral.GetSuitManager();
+				List<Suit> suits = Enumerable.Range(0, (int)SuitManager.SUIT_NUM.MAX_SUITS)
+					.Select(n => manager.GetSuit((SuitManager.SUIT_NUM)n)).Where(s => s).ToList();
+				Assert.Equal(new[] { "TS-001", "TS-002" }, suits.Select(s => s.GetSerial()));
+				string path = System.IO.Path.GetTempFileName();
+				System.IO.File.WriteAllText(path, "pulse");
+				ulong asset = TeslaSuitGeneral.LoadAsset(path, false, false, 0);
+				System.IO.File.Delete(path);
+				Assert.Equal((uint)Suit.TSP_R_CODE.TSP_SUCCESS, suits[0].PlayAsset(asset));
+				Assert.Equal((true, false), (suits[0].IsPlayingAsset(asset), suits[1].IsPlayingAsset(asset)));
+				Assert.Equal((uint)Suit.TSP_R_CODE.TSP_FAIL_ARG, suits[1].PlayAsset(asset + 100));
+				Assert.Equal(0UL, TeslaSuitGeneral.LoadAsset(path, false, false, 0));
+			});
+		}
+
+		[Fact]
+		public void RepeatedHandIdStopsTheDecodeAndEachFrameRefillsTheSameDictionary()
+		{
+			StandIn_LeapMotion_setHands(1, new[] { 4, 0 }, Hand(0));
+			Dictionary<int, LeapMotion.Hand> first = LeapMotion.GetHands();
+			StandIn_LeapMotion_setHands(2, new[] { 6, 1, 6, 0 }, Hand(0).Concat(Hand(90)).ToArray());
+			Assert.Throws<ArgumentException>(() => LeapMotion.GetHands());
+			Assert.Equal(1, first[6].type);
+			Assert.Single(first);
+			StandIn_LeapMotion_setHands(0, new int[0], new float[0]);
+			Assert.Same(first, LeapMotion.GetHands());
+			Assert.Empty(first);
+		}
+
+		[Fact]
+		public void SuitMarshalerHandsTheNativeSuitBothWays()
+		{
+			var marshaler = Suit.Marshaler.GetInstance(null);
+			var suit = (Suit)marshaler.MarshalNativeToManaged(new IntPtr(0x5a10));
+			Assert.Equal(new IntPtr(0x5a10), marshaler.MarshalManagedToNative(suit));
+			Assert.Equal(IntPtr.Zero, marshaler.MarshalManagedToNative("not a suit"));
+			Assert.False((Suit)marshaler.MarshalNativeToManaged(IntPtr.Zero));
+		}
+	}
+}
