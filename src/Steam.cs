@@ -595,6 +595,24 @@ namespace Dravorix
 
 
 			/// <summary>
+			/// Creates a leaderboard object with the specified name; its Find or FindOrCreate looks the leaderboard up.
+			/// </summary>
+			public static SteamLeaderboard CreateLeaderboard(string name) {
+				GetPlugin();
+				IntPtr ptr = Steam_Steam_createLeaderboard(self, name);
+				return ptr == IntPtr.Zero ? null : new SteamLeaderboard(ptr);
+			}
+
+			/// <summary>
+			/// Returns the leaderboard with the specified ID (the ID passed to the leaderboard callbacks), or null.
+			/// </summary>
+			public static SteamLeaderboard GetLeaderboard(int id) {
+				GetPlugin();
+				IntPtr ptr = Steam_Steam_getLeaderboard(self, id);
+				return ptr == IntPtr.Zero ? null : new SteamLeaderboard(ptr);
+			}
+
+			/// <summary>
 			/// Deletes the specified leaderboard.
 			/// </summary>
 			public static void DeleteLeaderboard(SteamLeaderboard leaderboard) {

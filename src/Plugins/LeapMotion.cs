@@ -4,8 +4,8 @@ using System.Runtime.InteropServices;
 namespace Dravorix.Plugins
 {
 	/// <summary>
-	/// Static entry point to the native hand-tracking plugin. Every member except GetHands first
-	/// calls GetPlugin, so the native instance is fetched lazily on first use.
+	/// Static entry point to the native hand-tracking plugin. Every member first calls
+	/// GetPlugin, so the native instance is fetched lazily on first use.
 	/// </summary>
 	public class LeapMotion
 	{
@@ -335,7 +335,7 @@ namespace Dravorix.Plugins
 		/// <summary>
 		/// Shared across all calls. The blob is cleared and refilled each frame.
 		/// </summary>
-		static Blob blob = new Blob(0);
+		static Blob blob = new Blob(0u);
 		/// <summary>
 		/// This same dictionary instance is returned by every GetHands call and cleared first. A
 		/// caller that keeps the reference sees its contents replaced on the next call, so copy it
@@ -354,6 +354,7 @@ namespace Dravorix.Plugins
 			// Clears the blob before the native write so that stale bytes from the previous frame
 			// never follow the new data.
 			blob.Clear();
+			GetPlugin();
 			LeapMotion_saveHandsToStream(self,Stream.GetSelf(blob));
 			
 			// Rewinds to the start, since the native write leaves the position at the end.

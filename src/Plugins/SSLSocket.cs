@@ -90,6 +90,7 @@ namespace Dravorix.Plugins
 
 		public virtual IntPtr GetPtr() { return self.Handle; }
 		public virtual bool IsNullPtr { get { return self.Handle == IntPtr.Zero; } }
+		public virtual bool IsValidPtr { get { return self.Handle != IntPtr.Zero; } }
 
 		/// <summary>
 		/// The casts to object force reference comparison, so this operator does not call itself

@@ -31,6 +31,12 @@ namespace Dravorix.Plugins
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void SSLSocket_SSLSocketPlugin_deleteSSLSocket(IntPtr self, HandleRef socket);
 
+		public static SSLSocket CreateSSLSocket() {
+			GetPlugin();
+			IntPtr ptr = SSLSocket_SSLSocketPlugin_createSSLSocket(self);
+			return ptr == IntPtr.Zero ? null : new SSLSocket(ptr);
+		}
+
 		/// <summary>
 		/// Frees the native socket; the passed wrapper keeps its old handle, so it must not be used
 		/// afterward.

@@ -113,6 +113,7 @@ namespace Dravorix.Plugins
 
 		public virtual IntPtr GetPtr() { return self.Handle; }
 		public virtual bool IsNullPtr { get { return self.Handle == IntPtr.Zero; } }
+		public bool IsValidPtr { get { return self.Handle != IntPtr.Zero; } }
 
 		/// <summary>
 		/// The casts to object force reference comparison, so the null checks do not recurse into

@@ -1,5 +1,5 @@
 /* Stand-in for the native engine library: the LeapMotion plugin. It keeps the hands of
- * the current frame, which the run describes through StandIn_LeapMotion_setHands (the
+ * the current frame, which the run describes through leapmotion_set_hands (the
  * tracker's side), and writes them into a stream in the order LeapMotion.GetHands reads
  * them: the hand count, then each hand with its arm, its finger count and each finger
  * with its four bones. Nothing is written for a null plugin instance. Also the hand
@@ -99,7 +99,7 @@ void *LeapMotion_LeapMotion_get(void)
 
 /* The tracker's side: the hands of the frame (ids_types: id and type of each hand;
  * values: TRACKED_HAND_FLOATS for each hand). */
-void StandIn_LeapMotion_setHands(int num, const int *ids_types, const float *values)
+void leapmotion_set_hands(int num, const int *ids_types, const float *values)
 {
 	LeapMotion *self = LeapMotion_LeapMotion_get();
 	free(self->hands);

@@ -1,7 +1,7 @@
 /* Stand-in for the native engine library: the hand model that the hand trackers
  * (leapmotion.c, ultraleap.c) share. No camera is read: the run plays the tracker and
- * describes each hand it sees by its joints (StandIn_* entry points); what the
- * tracker reports beyond that is plain geometry of those joints. */
+ * describes each hand it sees by its joints (leapmotion_set_hands, ultraleap_set_hand); what
+ * the tracker reports beyond that is plain geometry of those joints. */
 #ifndef DRAVORIX_LEAPMOTION_H
 #define DRAVORIX_LEAPMOTION_H
 

@@ -1,9 +1,9 @@
 /* Stand-in for the native engine library: the TeslaSuit plugin. No suit service is run:
- * the run plays it through StandIn_TeslaSuit_connect, which connects a suit (its name and
- * serial) into the first free of the manager's 8 slots. An asset is loaded from a file that must open (its id, counting
- * from 1, or 0); a suit plays a loaded asset until it is stopped, and answers the
- * TSP_R_CODE of each call: TSP_SUCCESS, or TSP_FAIL_ARG for an asset id never loaded or
- * removed. */
+ * the run plays it through teslasuit_connect, which connects a suit (its name and serial)
+ * into the first free of the manager's 8 slots. An asset is loaded from a file that must
+ * open (its id, counting from 1, or 0); a suit plays a loaded asset until it is stopped,
+ * and answers the TSP_R_CODE of each call: TSP_SUCCESS, or TSP_FAIL_ARG for an asset id
+ * never loaded or removed. */
 #include <stdint.h>
 #include <stdlib.h>
 #include <string.h>
@@ -100,7 +100,7 @@ uint32_t TeslaSuit_TeslaSuitGeneral_removeAsset(TeslaSuitGeneral *self, uint64_t
 }
 
 /* The service's side: a suit comes in; its id, or 0 when every slot is taken. */
-uint64_t StandIn_TeslaSuit_connect(const char *name, const char *serial)
+uint64_t teslasuit_connect(const char *name, const char *serial)
 {
 	TeslaSuitGeneral *general = TeslaSuit_TeslaSuitGeneral_get();
 	SuitManager *manager = general->manager;

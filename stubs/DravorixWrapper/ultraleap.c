@@ -1,7 +1,7 @@
 /* Stand-in for the native engine library: the Ultraleap plugin. Its devices are the ones
- * the run connects through StandIn_Ultraleap_connectDevice (the tracking service's side,
+ * the run connects through ultraleap_connect_device (the tracking service's side,
  * numbered in that order); each device has a left and a right hand, visible once the run
- * describes it through StandIn_Ultraleap_setHand (the hand model of leapmotion.h). A
+ * describes it through ultraleap_set_hand (the hand model of leapmotion.h). A
  * hand's arm, fingers and bones are parts of it, each knowing what it belongs to. */
 #include <stdint.h>
 #include <stdlib.h>
@@ -68,7 +68,7 @@ void *Ultraleap_Ultraleap_getDevice(Ultraleap *self, int device_id)
 }
 
 /* The service's side: a device comes in, its hands not seen yet. */
-void *StandIn_Ultraleap_connectDevice(const char *serial)
+void *ultraleap_connect_device(const char *serial)
 {
 	Ultraleap *self = Ultraleap_Ultraleap_get();
 	UltraleapDevice **devices = realloc(self->devices, (self->num_devices + 1) * sizeof(*devices));
@@ -96,7 +96,7 @@ void *StandIn_Ultraleap_connectDevice(const char *serial)
 
 /* The service's side: the device sees its hand of the type (0 left, 1 right) as the
  * TRACKED_HAND_FLOATS values describe it. */
-void StandIn_Ultraleap_setHand(UltraleapDevice *device, int type, const float *values)
+void ultraleap_set_hand(UltraleapDevice *device, int type, const float *values)
 {
 	UltraleapHand *hand = &device->hands[type];
 	tracked_hand_set(&hand->data, 0, type, values);

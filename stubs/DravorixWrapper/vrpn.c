@@ -1,5 +1,5 @@
 /* Stand-in for the native engine library: the VRPN client plugin. The VRPN servers are
- * not run: the run plays them through StandIn_Vrpn_setAnalog / StandIn_Vrpn_setButtons,
+ * not run: the run plays them through vrpn_set_analog / vrpn_set_buttons,
  * which set the channels or buttons a server gives under a device name
  * ("Device@host[:port]"). A client device made for a name takes that server's values
  * on update (nothing while no server gives the name); an analog device has changes when
@@ -48,7 +48,7 @@ static void *copy(const void *data, size_t size)
 	return ret;
 }
 
-void StandIn_Vrpn_setAnalog(const char *name, int num, const double *channels)
+void vrpn_set_analog(const char *name, int num, const double *channels)
 {
 	Server *server = server_get(name, 1);
 	free(server->channels);
@@ -56,7 +56,7 @@ void StandIn_Vrpn_setAnalog(const char *name, int num, const double *channels)
 	server->channels = copy(channels, server->num_channels * sizeof(double));
 }
 
-void StandIn_Vrpn_setButtons(const char *name, int num, const int *states)
+void vrpn_set_buttons(const char *name, int num, const int *states)
 {
 	Server *server = server_get(name, 1);
 	free(server->buttons);

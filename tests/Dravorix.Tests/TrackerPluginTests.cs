@@ -18,12 +18,12 @@ namespace Dravorix.Tests
 	{
 		// The devices' side of the stand-in: what the trackers see and the servers give.
 		const string Lib = "DravorixWrapper_double_x64d";
-		[DllImport(Lib)] static extern void StandIn_LeapMotion_setHands(int num, int[] ids_types, float[] values);
-		[DllImport(Lib)] static extern IntPtr StandIn_Ultraleap_connectDevice(string serial);
-		[DllImport(Lib)] static extern void StandIn_Ultraleap_setHand(IntPtr device, int type, float[] values);
-		[DllImport(Lib)] static extern void StandIn_Vrpn_setAnalog(string name, int num, double[] channels);
-		[DllImport(Lib)] static extern void StandIn_Vrpn_setButtons(string name, int num, int[] states);
-		[DllImport(Lib)] static extern ulong StandIn_TeslaSuit_connect(string name, string serial);
+		[DllImport(Lib)] static extern void leapmotion_set_hands(int num, int[] ids_types, float[] values);
+		[DllImport(Lib)] static extern IntPtr ultraleap_connect_device(string serial);
+		[DllImport(Lib)] static extern void ultraleap_set_hand(IntPtr device, int type, float[] values);
+		[DllImport(Lib)] static extern void vrpn_set_analog(string name, int num, double[] channels);
+		[DllImport(Lib)] static extern void vrpn_set_buttons(string name, int num, int[] states);
+		[DllImport(Lib)] static extern ulong teslasuit_connect(string name, string serial);
 
 		// A hand at x, palm down, pointing to -z; its fingers straight, 20 apart, of bones 25 long.
 		static float[] Hand(float x)
@@ -46,7 +46,7 @@ namespace Dravorix.Tests
 		{
 			EngineRun.Run(() =>
 			{
-				StandIn_LeapMotion_setHands(2, new[] { 3, 0, 8, 1 }, Hand(-50).Concat(Hand(50)).ToArray());
+				leapmotion_set_hands(2, new[] { 3, 0, 8, 1 }, Hand(-50).Concat(Hand(50)).ToArray());
 				Dictionary<int, LeapMotion.Hand> hands = LeapMotion.GetHands();
 				Assert.Equal(new[] { 3, 8 }, hands.Keys.OrderBy(k => k));
 				LeapMotion.Hand right = hands[8];
@@ -60,8 +60,8 @@ namespace Dravorix.Tests
 				Assert.False(hands.ContainsKey(5));
 				Assert.Throws<KeyNotFoundException>(() => hands[5]);
 
-				IntPtr leap = StandIn_Ultraleap_connectDevice("LP-0042");
-				StandIn_Ultraleap_setHand(leap, 1, Hand(50));
+				IntPtr leap = ultraleap_connect_device("LP-0042");
+				ultraleap_set_hand(leap, 1, Hand(50));
 				UltraleapDevice device = Ultraleap.GetDevice(Ultraleap.NumDevices - 1);
 				Assert.Equal(("LP-0042", false, true), (device.Serial, device.LeftHand.IsVisible, device.RightHand.IsVisible));
 				UltraleapFinger finger = device.RightHand.FingerIndex;
@@ -105,8 +105,8 @@ namespace Dravorix.Tests
 				Assert.Equal("dtrack2 tracking start\0dtrack2 tracking stop\0", commands.Result);
 				controller.Stop();
 
-				StandIn_Vrpn_setAnalog("Stick0@127.0.0.1", 3, new[] { 0.5, -1.0, 0.25 });
-				StandIn_Vrpn_setButtons("Stick0@127.0.0.1", 2, new[] { 1, 0 });
+				vrpn_set_analog("Stick0@127.0.0.1", 3, new[] { 0.5, -1.0, 0.25 });
+				vrpn_set_buttons("Stick0@127.0.0.1", 2, new[] { 1, 0 });
 				VrpnAnalogDevice analog = VrpnClient.CreateAnalogDevice("Stick0@127.0.0.1");
 				VrpnButtonDevice buttons = VrpnClient.CreateButtonDevice("Stick0@127.0.0.1");
 				analog.Update();
@@ -118,8 +118,8 @@ namespace Dravorix.Tests
 				VrpnClient.DeleteAnalogDevice(analog);
 				VrpnClient.DeleteButtonDevice(buttons);
 
-				StandIn_TeslaSuit_connect("Jacket", "TS-001");
-				StandIn_TeslaSuit_connect("Trousers", "TS-002");
+				teslasuit_connect("Jacket", "TS-001");
+				teslasuit_connect("Trousers", "TS-002");
 				SuitManager manager = TeslaSuitGeneral.GetSuitManager();
 				List<Suit> suits = Enumerable.Range(0, (int)SuitManager.SUIT_NUM.MAX_SUITS)
 					.Select(n => manager.GetSuit((SuitManager.SUIT_NUM)n)).Where(s => s).ToList();
@@ -138,13 +138,13 @@ namespace Dravorix.Tests
 		[Fact]
 		public void RepeatedHandIdStopsTheDecodeAndEachFrameRefillsTheSameDictionary()
 		{
-			StandIn_LeapMotion_setHands(1, new[] { 4, 0 }, Hand(0));
+			leapmotion_set_hands(1, new[] { 4, 0 }, Hand(0));
 			Dictionary<int, LeapMotion.Hand> first = LeapMotion.GetHands();
-			StandIn_LeapMotion_setHands(2, new[] { 6, 1, 6, 0 }, Hand(0).Concat(Hand(90)).ToArray());
+			leapmotion_set_hands(2, new[] { 6, 1, 6, 0 }, Hand(0).Concat(Hand(90)).ToArray());
 			Assert.Throws<ArgumentException>(() => LeapMotion.GetHands());
 			Assert.Equal(1, first[6].type);
 			Assert.Single(first);
-			StandIn_LeapMotion_setHands(0, new int[0], new float[0]);
+			leapmotion_set_hands(0, new int[0], new float[0]);
 			Assert.Same(first, LeapMotion.GetHands());
 			Assert.Empty(first);
 		}

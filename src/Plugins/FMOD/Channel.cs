@@ -103,6 +103,7 @@ namespace Dravorix.Plugins.FMOD
 		}
 
 		public virtual bool IsNullPtr { get { return self.Handle == IntPtr.Zero; } }
+		public bool IsValidPtr { get { return self.Handle != IntPtr.Zero; } }
 
 		public static bool operator ==(Channel left, Channel right)
 		{
@@ -127,7 +128,7 @@ namespace Dravorix.Plugins.FMOD
 			// compare equal.
 			return self.Handle == other.self.Handle;
 		}
-		public override bool Equals(Object obj){
+		public override bool Equals(object obj){
 			return Equals(obj as Channel);
 		}
 		public override int GetHashCode() {
@@ -294,6 +295,23 @@ namespace Dravorix.Plugins.FMOD
 		/// <param name="velocity">Channel velocity.</param>
 		public void SetVelocity(in dvec3 velocity){
 			FMOD_Channel_setVelocity(self,velocity);
+		}
+		/// <summary>
+		/// This function adds a DSP unit to the chain.
+		/// </summary>
+		/// <param name="index"> Position in the chain.</param>
+		/// <param name="dsp_type"> DSP type.</param>
+		/// <returns>The added DSP unit.</returns>
+		public DSP AddDSP(int index,DSPType.TYPE dsp_type){
+			return new DSP(FMOD_Channel_addDSP(self,index,dsp_type));
+		}
+		/// <summary>
+		/// This function gets a DSP unit in the chain.
+		/// </summary>
+		/// <param name="index"> DSP unit index.</param>
+		/// <returns>The DSP unit.</returns>
+		public DSP GetDSP(int index){
+			return new DSP(FMOD_Channel_getDSP(self,index));
 		}
 		/// <summary>
 		/// This function removes DSP unis in the chain.

@@ -24,6 +24,8 @@ namespace Dravorix.Plugins.FMOD
 
 		public virtual bool IsNullPtr => (this.self.Handle == IntPtr.Zero);
 
+		public bool IsValidPtr => (this.self.Handle != IntPtr.Zero);
+
 		/// <summary>
 		/// Wrappers are equal when their native pointers match. Null equals only null.
 		/// </summary>

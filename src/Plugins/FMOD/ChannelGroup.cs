@@ -44,6 +44,7 @@ namespace Dravorix.Plugins.FMOD
 		}
 
 		public virtual bool IsNullPtr { get { return self.Handle == IntPtr.Zero; } }
+		public bool IsValidPtr { get { return self.Handle != IntPtr.Zero; } }
 
 		public static bool operator ==(ChannelGroup left, ChannelGroup right)
 		{
@@ -67,7 +68,7 @@ namespace Dravorix.Plugins.FMOD
 			// Groups are equal when they wrap the same native pointer.
 			return self.Handle == other.self.Handle;
 		}
-		public override bool Equals(Object obj){
+		public override bool Equals(object obj){
 			return Equals(obj as ChannelGroup);
 		}
 		public override int GetHashCode() {

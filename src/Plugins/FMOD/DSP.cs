@@ -50,6 +50,7 @@ namespace Dravorix.Plugins.FMOD
 		}
 
 		public virtual bool IsNullPtr { get { return self.Handle == IntPtr.Zero; } }
+		public bool IsValidPtr { get { return self.Handle != IntPtr.Zero; } }
 
 		public static bool operator ==(DSP left, DSP right)
 		{
@@ -76,7 +77,7 @@ namespace Dravorix.Plugins.FMOD
 			// different managed objects.
 			return self.Handle == other.self.Handle;
 		}
-		public override bool Equals(Object obj){
+		public override bool Equals(object obj){
 			return Equals(obj as DSP);
 		}
 		public override int GetHashCode() {

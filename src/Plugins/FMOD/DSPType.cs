@@ -29,6 +29,8 @@ namespace Dravorix.Plugins.FMOD
 
 		public virtual bool IsNullPtr => (this.self.Handle == IntPtr.Zero);
 
+		public bool IsValidPtr => (this.self.Handle != IntPtr.Zero);
+
 		/// <summary>
 		/// Equality compares native pointers. Two different wrappers around the same pointer count
 		/// as equal, and two nulls are equal.

@@ -121,6 +121,16 @@ namespace Dravorix.Plugins.FMOD
 			return FMOD_Bank_getVCACount(self);
 		}
 
+		public Bus GetBus(int index)
+		{
+			return new Bus(FMOD_Bank_getBus(self, index));
+		}
+
+		public VCA GetVCA(int index)
+		{
+			return new VCA(FMOD_Bank_getVCA(self, index));
+		}
+
 		/// <summary>
 		/// Sample data is loaded and unloaded through separate calls from the bank itself. This
 		/// call reports no result to the caller.
@@ -198,6 +208,14 @@ namespace Dravorix.Plugins.FMOD
 			get
 			{
 				return self.Handle == IntPtr.Zero;
+			}
+		}
+
+		public bool IsValidPtr
+		{
+			get
+			{
+				return self.Handle != IntPtr.Zero;
 			}
 		}
 

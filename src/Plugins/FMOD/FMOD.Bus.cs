@@ -153,6 +153,14 @@ namespace Dravorix.Plugins.FMOD
 			}
 		}
 
+		public bool IsValidPtr
+		{
+			get
+			{
+				return self.Handle != IntPtr.Zero;
+			}
+		}
+
 		/// <summary>
 		/// Equality is by native handle, not by reference. Two wrappers around the same pointer
 		/// compare equal, and two null references are equal.

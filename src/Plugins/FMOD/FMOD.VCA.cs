@@ -108,6 +108,14 @@ namespace Dravorix.Plugins.FMOD
 			}
 		}
 
+		public bool IsValidPtr
+		{
+			get
+			{
+				return self.Handle != IntPtr.Zero;
+			}
+		}
+
 		/// <summary>
 		/// Two VCA wrappers are equal when they hold the same native pointer. A null left operand
 		/// is equal only to null.

@@ -56,6 +56,7 @@ namespace Dravorix.Plugins.FMOD
 		}
 
 		public virtual bool IsNullPtr { get { return self.Handle == IntPtr.Zero; } }
+		public bool IsValidPtr { get { return self.Handle != IntPtr.Zero; } }
 
 		public static bool operator ==(FMODCore left, FMODCore right)
 		{
@@ -79,7 +80,7 @@ namespace Dravorix.Plugins.FMOD
 			// Equal when both wrappers hold the same native system pointer.
 			return self.Handle == other.self.Handle;
 		}
-		public override bool Equals(Object obj){
+		public override bool Equals(object obj){
 			return Equals(obj as FMODCore);
 		}
 		public override int GetHashCode() {
@@ -117,6 +118,25 @@ namespace Dravorix.Plugins.FMOD
 			// Per the flags documentation, the flags set the coordinate system and channel
 			// behaviour.
 			FMOD_FMODCore_initCore(self,max_channels,flags);
+		}
+		/// <summary>
+		/// This function creates a sound from a file.
+		/// </summary>
+		/// <param name="name_of_data"> Path to the sound file.</param>
+		/// <param name="mode"> Playback mode flags.</param>
+		/// <returns>The sound; its pointer is null when the sound could not be created.</returns>
+		public Sound CreateSound(string name_of_data,FMODEnums.FMOD_MODE mode){
+			return new Sound(FMOD_FMODCore_createSound(self,name_of_data,mode));
+		}
+		/// <summary>
+		/// This function plays a sound on a new channel.
+		/// </summary>
+		/// <param name="sound"> The sound to play.</param>
+		/// <param name="channel_group"> The channel group to play in, or null.</param>
+		/// <param name="paused"> Whether the channel starts paused.</param>
+		/// <returns>The channel playing the sound.</returns>
+		public Channel PlaySound(Sound sound,ChannelGroup channel_group,bool paused){
+			return new Channel(FMOD_FMODCore_playSound(self,Sound.GetSelf(sound),ChannelGroup.GetSelf(channel_group),paused));
 		}
 		/// <summary>
 		/// This function sets listener 3D attributes.

@@ -23,6 +23,8 @@ namespace Dravorix.Plugins.FMOD
 
 		public virtual bool IsNullPtr => (this.self.Handle == IntPtr.Zero);
 
+		public bool IsValidPtr => (this.self.Handle != IntPtr.Zero);
+
 		/// <summary>
 		/// Compares by native pointer. Null equals only null.
 		/// </summary>

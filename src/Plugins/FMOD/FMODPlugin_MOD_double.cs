@@ -154,6 +154,8 @@ public partial class EventInstance
 	/// </summary>
 	public virtual bool IsNullPtr => self.Handle == System.IntPtr.Zero;
 
+	public bool IsValidPtr => self.Handle != System.IntPtr.Zero;
+
 	/// <summary>
 	/// Each side is cast to object so that the null test uses reference comparison; using the
 	/// overloaded == here would recurse forever.
@@ -413,6 +415,8 @@ public partial class EventDescription
 	/// loaded is answered by IsValid.
 	/// </summary>
 	public virtual bool IsNullPtr => self.Handle == System.IntPtr.Zero;
+
+	public bool IsValidPtr => self.Handle != System.IntPtr.Zero;
 
 	/// <summary>
 	/// The object casts keep the null tests from recursing into this operator.

@@ -27,6 +27,8 @@ namespace Dravorix.Plugins.FMOD
 
 		public virtual bool IsNullPtr => (this.self.Handle == IntPtr.Zero);
 
+		public bool IsValidPtr => (this.self.Handle != IntPtr.Zero);
+
 		/// <summary>
 		/// Two Geometry wrappers are equal when they hold the same native pointer. Null equals only
 		/// null.

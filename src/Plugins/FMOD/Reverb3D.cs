@@ -30,6 +30,8 @@ namespace Dravorix.Plugins.FMOD
 
 		public virtual bool IsNullPtr => (this.self.Handle == IntPtr.Zero);
 
+		public bool IsValidPtr => (this.self.Handle != IntPtr.Zero);
+
 		/// <summary>
 		/// Equality compares native pointers, so separate wrappers around one reverb object are
 		/// equal. Null equals only null.

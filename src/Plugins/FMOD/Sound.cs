@@ -42,6 +42,7 @@ namespace Dravorix.Plugins.FMOD
 		}
 
 		public virtual bool IsNullPtr { get { return self.Handle == IntPtr.Zero; } }
+		public bool IsValidPtr { get { return self.Handle != IntPtr.Zero; } }
 
 		public static bool operator ==(Sound left, Sound right)
 		{
@@ -65,7 +66,7 @@ namespace Dravorix.Plugins.FMOD
 			// Equal when both wrappers hold the same native sound pointer.
 			return self.Handle == other.self.Handle;
 		}
-		public override bool Equals(Object obj){
+		public override bool Equals(object obj){
 			return Equals(obj as Sound);
 		}
 		public override int GetHashCode() {

@@ -1,0 +1,115 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Dravorix;
+using Dravorix.Plugins.FMOD;
+using Xunit;
+
+namespace Dravorix.Tests
+{
+	[Collection("Engine")]
+	public class FMODPluginTests
+	{
+		// A bank file for the stand-in: one event, bus or VCA path a line.
+		static string TempFile(string name, params string[] lines)
+		{
+			string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "fmod-" + Guid.NewGuid().ToString("N") + "-" + name);
+			System.IO.File.WriteAllLines(path, lines);
+			return path;
+		}
+
+		[Fact]
+		public void PlaysStudioEventsAndCoreSounds()
+		{
+			EngineRun.Run(() =>
+			{
+				string path = TempFile("Master.bank", "event:/Ambience/Wind", "event:/Weapons/Shot", "bus:/SFX", "bus:/Music", "vca:/Master");
+				Bank bank = FMOD.Studio.LoadBank(path);
+				Assert.True(bank && bank.IsLoaded);
+				Assert.Equal((path, 2, 2, 1), (bank.GetPath(), bank.GetEventDescriptionCount(), bank.GetBusCount(), bank.GetVCACount()));
+
+				EventInstance shot = FMOD.Studio.GetEvent("event:/Weapons/Shot");
+				shot.SetParameter("Distance", 12.5f);
+				shot.SetParameter("Surface", 2.0f);
+				Assert.Equal((12.5f, 2.0f, 0.0f), (shot.GetParameter("Distance"), shot.GetParameter("Surface"), FMOD.Studio.GetEvent("event:/Weapons/Shot").GetParameter("Distance")));
+				Assert.False(shot.IsPlaying);
+				shot.Play();
+				Assert.True(shot.IsPlaying);
+				Assert.Equal("event:/Weapons/Shot", shot.GetDescriptionPath());
+				shot.Stop();
+				Assert.False(shot.IsPlaying);
+
+				Bus music = bank.GetBus(1);
+				music.Volume = 0.4f;
+				VCA master = bank.GetVCA(0);
+				master.Volume = 0.7f;
+				Assert.Equal(("bus:/Music", 0.4f, 1.0f, "vca:/Master", 0.7f), (music.GetPath(), bank.GetBus(1).Volume, bank.GetBus(0).Volume, master.GetPath(), bank.GetVCA(0).Volume));
+
+				EventInstance missing = FMOD.Studio.GetEvent("event:/Weapons/Laser");
+				Assert.False(missing);
+				Assert.True(missing.IsNullPtr);
+
+				FMODCore core = FMOD.Core;
+				core.InitCore(32, FMODEnums.INIT_FLAGS.NORMAL);
+				var sound = core.CreateSound(TempFile("engine.wav", "RIFF"), FMODEnums.FMOD_MODE._3D | FMODEnums.FMOD_MODE.LOOP_NORMAL);
+				Channel channel = core.PlaySound(sound, null, true);
+				Assert.True(channel && channel.IsPlaying && channel.Paused);
+				channel.Volume = 0.6f;
+				channel.Paused = false;
+				Assert.Equal((0.6f, false), (channel.Volume, channel.Paused));
+				DSP echo = channel.AddDSP(0, DSPType.TYPE.ECHO);
+				DSP lowpass = channel.AddDSP(0, DSPType.TYPE.LOWPASS);
+				Assert.True(echo && channel.GetDSP(0) == lowpass && channel.GetDSP(1) == echo);
+				channel.Stop();
+				Assert.False(channel.IsPlaying);
+			});
+		}
+
+		[Fact]
+		public void WhatCannotBeLoadedIsANullWrapper()
+		{
+			EngineRun.Run(() =>
+			{
+				string none = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "fmod-no-such");
+				Bank bank = FMOD.Studio.LoadBank(none + ".bank");
+				Assert.False(bank);
+				Assert.True(bank.IsNullPtr);
+				Assert.False(FMOD.Core.CreateSound(none + ".wav", FMODEnums.FMOD_MODE.DEFAULT));
+				Assert.False(FMOD.Core.PlaySound(null, null, false));
+				Assert.False(FMOD.Studio.LoadBank(TempFile("Empty.bank")).GetBus(0));
+				Assert.False((Channel)null);
+			});
+		}
+
+		[Fact]
+		public void WrappersCompareByNativePointer()
+		{
+			EngineRun.Run(() =>
+			{
+				Bank bank = FMOD.Studio.LoadBank(TempFile("Sfx.bank", "bus:/SFX", "bus:/UI"));
+				Assert.True(bank == FMOD.Studio.LoadBank(bank.GetPath()) && bank.GetBus(0) == bank.GetBus(0) && bank.GetBus(0) != bank.GetBus(1));
+				Assert.False(bank.GetBus(0) == null || null != (Bus)null);
+				Assert.Single(new HashSet<Bus> { bank.GetBus(1), bank.GetBus(1) });
+				Assert.Equal(FMOD.Core, FMOD.Core);
+
+				Channel channel = FMOD.Core.PlaySound(FMOD.Core.CreateSound(TempFile("hit.wav", "RIFF"), FMODEnums.FMOD_MODE.DEFAULT), null, false);
+				DSP dsp = channel.AddDSP(0, DSPType.TYPE.FADER);
+				Assert.True(dsp.Equals((object)channel.GetDSP(0)) && !dsp.Equals((object)channel));
+				Assert.Single(new HashSet<object> { channel.GetDSP(0), dsp });
+			});
+		}
+
+		[Fact]
+		public void NamesAndPathsKeepNonAsciiCharacters()
+		{
+			EngineRun.Run(() =>
+			{
+				Bank bank = FMOD.Studio.LoadBank(TempFile("Música.bank", "event:/Música/Überfall", "bus:/Ñandú"));
+				EventInstance theme = FMOD.Studio.GetEvent("event:/Música/Überfall");
+				theme.SetParameter("Stärke", 0.25f);
+				Assert.Equal(("event:/Música/Überfall", 0.25f, "bus:/Ñandú"), (theme.GetDescriptionPath(), theme.GetParameter("Stärke"), bank.GetBus(0).GetPath()));
+				Assert.EndsWith("Música.bank", bank.GetPath());
+			});
+		}
+	}
+}
