@@ -19,14 +19,6 @@ static const double identity[12] = { 1, 0, 0, 0, 1, 0, 0, 0, 1, 0, 0, 0 };
 
 void Node_setWorldPosition(Node *self, const dvec3 *position);
 
-static void *grow(void *items, int num, size_t size)
-{
-	items = realloc(items, (num + 1) * size);
-	if (items == NULL)
-		abort();
-	return items;
-}
-
 static Body *body_new(int type, const char *type_name, Node *object)
 {
 	Body *body = handle_new(sizeof(Body), type, type_name);
@@ -38,7 +30,7 @@ static Body *body_new(int type, const char *type_name, Node *object)
 			old->object = NULL;
 		prop_set(object, "Body", &body, sizeof(body));
 	}
-	bodies = grow(bodies, num_bodies, sizeof(Body *));
+	bodies = array_grow(bodies, num_bodies, sizeof(Body *));
 	bodies[num_bodies++] = body;
 	return body;
 }
@@ -53,14 +45,14 @@ void body_transform(const Body *body, double *ret)
 
 void body_add_shape(Body *body, Shape *shape)
 {
-	body->shapes = grow(body->shapes, body->num_shapes, sizeof(Shape *));
+	body->shapes = array_grow(body->shapes, body->num_shapes, sizeof(Shape *));
 	body->shapes[body->num_shapes++] = shape;
 	shape->body = body;
 }
 
 void body_add_joint(Body *body, Joint *joint)
 {
-	body->joints = grow(body->joints, body->num_joints, sizeof(Joint *));
+	body->joints = array_grow(body->joints, body->num_joints, sizeof(Joint *));
 	body->joints[body->num_joints++] = joint;
 }
 

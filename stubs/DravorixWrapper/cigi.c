@@ -39,14 +39,6 @@ typedef struct Packet
 	unsigned char data[256]; /* data[0] opcode, data[1] size */
 } Packet;
 
-typedef struct ReceiveCallback
-{
-	int opcode;
-	void (*func)(void *packet); /* NULL once removed */
-	void *gchandle;
-	intptr_t id;
-} ReceiveCallback;
-
 typedef struct Connector
 {
 	Handle handle;
@@ -55,8 +47,7 @@ typedef struct Connector
 	unsigned int host_frame, ig_frame;
 	void *plugin, *engine; /* the engine the plugin is in, or NULL */
 	Packet *received, *to_send, *last_to_send;
-	ReceiveCallback *callbacks;
-	int num_callbacks, dispatching;
+	HandlerList callbacks; /* keyed by the opcode they take */
 	intptr_t last_callback_id;
 } Connector;
 
@@ -91,27 +82,15 @@ static void packets_free(Packet **list)
 }
 
 /* Callbacks removed while packets are handed out are dropped once that is done. */
-static void callbacks_drop_removed(Connector *c)
-{
-	if (c->dispatching)
-		return;
-	int num = 0;
-	for (int i = 0; i < c->num_callbacks; i++)
-		if (c->callbacks[i].func != NULL)
-			c->callbacks[num++] = c->callbacks[i];
-		else if (wrapper_free_handle != NULL)
-			wrapper_free_handle(c->callbacks[i].gchandle);
-	c->num_callbacks = num;
-}
-
 static void dispatch(Connector *c, Packet *packet)
 {
-	c->dispatching = 1;
-	for (int i = 0; i < c->num_callbacks; i++)
-		if (c->callbacks[i].func != NULL && c->callbacks[i].opcode == handle_type(packet))
-			c->callbacks[i].func(packet);
-	c->dispatching = 0;
-	callbacks_drop_removed(c);
+	HandlerList *list = &c->callbacks;
+	list->calling = 1;
+	for (int i = 0; i < list->num; i++)
+		if (list->items[i].func != NULL && list->items[i].key == handle_type(packet))
+			((void (*)(void *))list->items[i].func)(packet);
+	list->calling = 0;
+	handlers_drop_removed(list);
 }
 
 /* The plugin: update receives, post update sends. */
@@ -225,33 +204,11 @@ unsigned int CIGIConnector_Connector_getIGFrame(Connector *c) { return c->ig_fra
 
 void *Connector_addOnReceivePacketCallback(Connector *c, int opcode, void (*func)(void *packet), void *gchandle)
 {
-	if (func == NULL)
-		return NULL;
-	c->callbacks = realloc(c->callbacks, (c->num_callbacks + 1) * sizeof(ReceiveCallback));
-	if (c->callbacks == NULL)
-		abort();
-	c->callbacks[c->num_callbacks++] = (ReceiveCallback){ opcode, func, gchandle, ++c->last_callback_id };
-	return (void *)c->last_callback_id;
+	return func != NULL ? handlers_add(&c->callbacks, func, gchandle, ++c->last_callback_id, opcode) : NULL;
 }
 
-unsigned char Connector_removeOnReceivePacketCallback(Connector *c, void *id)
-{
-	for (int i = 0; i < c->num_callbacks; i++)
-		if (c->callbacks[i].func != NULL && c->callbacks[i].id == (intptr_t)id)
-		{
-			c->callbacks[i].func = NULL;
-			callbacks_drop_removed(c);
-			return 1;
-		}
-	return 0;
-}
-
-void Connector_clearOnReceivePacketCallbacks(Connector *c)
-{
-	for (int i = 0; i < c->num_callbacks; i++)
-		c->callbacks[i].func = NULL;
-	callbacks_drop_removed(c);
-}
+unsigned char Connector_removeOnReceivePacketCallback(Connector *c, void *id) { return handlers_remove(&c->callbacks, id); }
+void Connector_clearOnReceivePacketCallbacks(Connector *c) { handlers_clear(&c->callbacks); }
 
 void *CIGIConnector_Connector_createIGPacket(Connector *c, int opcode)
 {

@@ -32,20 +32,12 @@ typedef struct Line
 	char *text;
 } Line;
 
-/* A registered output callback; its address is the id returned to C#. */
-typedef struct Output
-{
-	void (*func)(const char *text, int level);
-	void *gchandle;
-	struct Output *next;
-} Output;
-
 static Variable *variables;
 static Command *commands;
 static Line *lines;
 static int num_lines;
 static int line_open; /* the last line has had no line break yet */
-static Output *outputs;
+static Listener *outputs; /* the output callbacks */
 
 static void variable_set(const char *name, int type, const char *value);
 
@@ -142,8 +134,8 @@ void console_output(int level, const char *text)
 	fputs(text, stream);
 	fflush(stream);
 	lines_add(level, text);
-	for (Output *o = outputs; o != NULL; o = o->next)
-		o->func(text, level);
+	for (Listener *o = outputs; o != NULL; o = o->next)
+		((void (*)(const char *, int))o->func)(text, level);
 }
 
 void Console_write_2(int level, const char *text) { console_output(level, text); }
@@ -189,27 +181,25 @@ void Console_getMessages(char ***messages, int *messages_size, int **levels, int
 	*messages_size = *levels_size = num;
 }
 
-void *Console_addOutputCallback(void (*func)(const char *, int), void *gchandle)
+Listener *listener_add(Listener **list, void *func, void *gchandle)
 {
-	Output **last = &outputs;
-	while (*last != NULL)
-		last = &(*last)->next;
-	*last = calloc(1, sizeof(Output));
-	if (*last == NULL)
+	while (*list != NULL)
+		list = &(*list)->next;
+	*list = calloc(1, sizeof(Listener));
+	if (*list == NULL)
 		abort();
-	(*last)->func = func;
-	(*last)->gchandle = gchandle;
-	return *last;
+	(*list)->func = func;
+	(*list)->gchandle = gchandle;
+	return *list;
 }
 
-/* Unregisters the callback and frees the GCHandle that kept its delegate. */
-unsigned char Console_removeOutputCallback(void *id)
+unsigned char listener_remove(Listener **list, void *id)
 {
-	for (Output **o = &outputs; *o != NULL; o = &(*o)->next)
-		if (*o == id)
+	for (; *list != NULL; list = &(*list)->next)
+		if (*list == id)
 		{
-			Output *removed = *o;
-			*o = removed->next;
+			Listener *removed = *list;
+			*list = removed->next;
 			if (removed->gchandle != NULL && wrapper_free_handle != NULL)
 				wrapper_free_handle(removed->gchandle);
 			free(removed);
@@ -217,6 +207,10 @@ unsigned char Console_removeOutputCallback(void *id)
 		}
 	return 0;
 }
+
+void *Console_addOutputCallback(void (*func)(const char *, int), void *gchandle) { return listener_add(&outputs, func, gchandle); }
+/* Unregisters the callback and frees the GCHandle that kept its delegate. */
+unsigned char Console_removeOutputCallback(void *id) { return listener_remove(&outputs, id); }
 
 static Command **command_find(const char *name)
 {

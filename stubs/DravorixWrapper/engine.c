@@ -66,20 +66,6 @@ typedef struct SystemProxy
 	void *callbacks[NUM_PROXY_CALLBACKS];
 } SystemProxy;
 
-/* A callback of Engine.AddCallback; func is NULL once removed. */
-typedef struct Callback
-{
-	void (*func)(void);
-	void *gchandle; /* freed through Wrapper_setFreeHandle's function when the callback goes */
-	intptr_t id;
-} Callback;
-
-typedef struct CallbackList
-{
-	Callback *items;
-	int num;
-} CallbackList;
-
 typedef struct Engine
 {
 	Handle handle;
@@ -94,8 +80,7 @@ typedef struct Engine
 	LogicList world_logics;
 	LogicList editor_logics;
 	LogicList plugins;
-	CallbackList callbacks[NUM_CALLBACKS];
-	int calling; /* the stage whose callbacks are being called, or -1 */
+	HandlerList callbacks[NUM_CALLBACKS]; /* the callbacks of Engine.AddCallback, by stage */
 	intptr_t last_callback_id;
 	long long frame;
 	double frame_start; /* seconds */
@@ -291,13 +276,11 @@ int Engine_findPlugin(Engine *e, const char *name)
 	return -1;
 }
 
-/* Callbacks by stage. A removed callback is only marked while its stage is being called, and
- * dropped (its GCHandle freed) once the stage is done. */
-static void callbacks_drop_removed(Engine *e, int index)
+/* Callback lists (stub.h) */
+void handlers_drop_removed(HandlerList *list)
 {
-	if (e->calling == index)
+	if (list->calling)
 		return;
-	CallbackList *list = &e->callbacks[index];
 	int num = 0;
 	for (int i = 0; i < list->num; i++)
 		if (list->items[i].func != NULL)
@@ -307,57 +290,67 @@ static void callbacks_drop_removed(Engine *e, int index)
 	list->num = num;
 }
 
-void *Engine_addCallback(Engine *e, int index, void (*func)(void), void *gchandle)
+void *handlers_add(HandlerList *list, void *func, void *gchandle, intptr_t id, int key)
 {
-	if (index < 0 || index >= NUM_CALLBACKS || func == NULL)
-		return NULL;
-	CallbackList *list = &e->callbacks[index];
-	list->items = realloc(list->items, (list->num + 1) * sizeof(Callback));
+	list->items = realloc(list->items, (list->num + 1) * sizeof(Handler));
 	if (list->items == NULL)
 		abort();
-	list->items[list->num].func = func;
-	list->items[list->num].gchandle = gchandle;
-	list->items[list->num].id = ++e->last_callback_id;
-	return (void *)list->items[list->num++].id;
+	list->items[list->num++] = (Handler){ func, gchandle, id, key };
+	return (void *)id;
 }
 
-unsigned char Engine_removeCallback(Engine *e, int index, void *id)
+unsigned char handlers_remove(HandlerList *list, void *id)
 {
-	if (index < 0 || index >= NUM_CALLBACKS)
-		return 0;
-	CallbackList *list = &e->callbacks[index];
 	for (int i = 0; i < list->num; i++)
 		if (list->items[i].func != NULL && list->items[i].id == (intptr_t)id)
 		{
 			list->items[i].func = NULL;
-			callbacks_drop_removed(e, index);
+			handlers_drop_removed(list);
 			return 1;
 		}
 	return 0;
 }
 
+void handlers_clear(HandlerList *list)
+{
+	for (int i = 0; i < list->num; i++)
+		list->items[i].func = NULL;
+	handlers_drop_removed(list);
+}
+
+/* Callbacks by stage. */
+void *Engine_addCallback(Engine *e, int index, void (*func)(void), void *gchandle)
+{
+	if (index < 0 || index >= NUM_CALLBACKS || func == NULL)
+		return NULL;
+	return handlers_add(&e->callbacks[index], func, gchandle, ++e->last_callback_id, 0);
+}
+
+unsigned char Engine_removeCallback(Engine *e, int index, void *id)
+{
+	return index >= 0 && index < NUM_CALLBACKS && handlers_remove(&e->callbacks[index], id);
+}
+
 void Engine_clearCallbacks(Engine *e, int index)
 {
-	if (index < 0 || index >= NUM_CALLBACKS)
-		return;
-	for (int i = 0; i < e->callbacks[index].num; i++)
-		e->callbacks[index].items[i].func = NULL;
-	callbacks_drop_removed(e, index);
+	if (index >= 0 && index < NUM_CALLBACKS)
+		handlers_clear(&e->callbacks[index]);
 }
 
 /* Calls the callbacks of a stage in the order they were added; those added meanwhile wait for the next frame. */
 static void callbacks_call(Engine *e, int index)
 {
-	int num = e->callbacks[index].num;
-	e->calling = index;
+	HandlerList *list = &e->callbacks[index];
+	int num = list->num;
+	list->calling = 1;
 	for (int i = 0; i < num; i++)
 	{
-		void (*func)(void) = e->callbacks[index].items[i].func;
+		void (*func)(void) = list->items[i].func;
 		if (func != NULL)
 			func();
 	}
-	e->calling = -1;
-	callbacks_drop_removed(e, index);
+	list->calling = 0;
+	handlers_drop_removed(list);
 }
 
 /* The work of the engine at a stage, run after the stage's callbacks. */
@@ -404,7 +397,6 @@ void *Engine_init(int compilation_flags, SystemProxy *system_proxy, const char *
 		engine->argv[i] = str_dup(argv[i]);
 	if (title != NULL)
 		BootConfig_setWindowTitle(title);
-	engine->calling = -1;
 	engine->frame_start = now();
 	return engine;
 }

@@ -76,3 +76,19 @@ uint32_t File_getSize(File *self)
 
 int File_seekSet(File *self, uint32_t offset) { return self->file != NULL ? fseek(self->file, offset, SEEK_SET) : -1; }
 uint32_t File_tell(File *self) { return self->file != NULL ? (uint32_t)ftell(self->file) : 0; }
+
+char *file_read_text(const char *path)
+{
+	FILE *file = fopen(path, "rb");
+	if (file == NULL)
+		return NULL;
+	fseek(file, 0, SEEK_END);
+	long size = ftell(file);
+	fseek(file, 0, SEEK_SET);
+	char *text = malloc(size + 1);
+	if (text == NULL)
+		abort();
+	text[fread(text, 1, size, file)] = '\0';
+	fclose(file);
+	return text;
+}

@@ -56,15 +56,6 @@ static void ecf_transform(const Spheroid *s, const double *g, double *m)
 	to_ecf(s, g, m + 9);
 }
 
-static void mul(const double *a, const double *b, double *ret)
-{
-	double m[12];
-	for (int c = 0; c < 4; c++)
-		for (int r = 0; r < 3; r++)
-			m[c * 3 + r] = a[r] * b[c * 3] + a[3 + r] * b[c * 3 + 1] + a[6 + r] * b[c * 3 + 2] + (c == 3 ? a[9 + r] : 0);
-	memcpy(ret, m, sizeof(m));
-}
-
 /* World transform of geodetic point g for a frame whose origin (geodetic) sits at world. */
 static void frame_to_world(const Spheroid *s, const double *origin, const double *world, const double *g, double *ret)
 {
@@ -72,8 +63,8 @@ static void frame_to_world(const Spheroid *s, const double *origin, const double
 	ecf_transform(s, origin, local);
 	mat_inverse(local, local);
 	ecf_transform(s, g, point);
-	mul(local, point, point);
-	mul(world, point, ret);
+	mat_mul(local, point, point);
+	mat_mul(world, point, ret);
 }
 
 static void frame_to_geodetic(const Spheroid *s, const double *origin, const double *world, const double *position, double *ret)

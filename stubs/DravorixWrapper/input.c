@@ -148,9 +148,7 @@ void *InputEventJoyDevice_create_2(unsigned long long timestamp, const ivec2 *mo
 
 void *InputEventPadButton_create_2(unsigned long long timestamp, const ivec2 *mouse_pos, int action, int connection_id, int button)
 {
-	void *event = event_new(PAD_BUTTON, "InputEventPadButton");
-	prop_set(event, "Action", &action, sizeof(action));
-	prop_set(event, "ConnectionID", &connection_id, sizeof(connection_id));
+	void *event = device_event(PAD_BUTTON, "InputEventPadButton", action, connection_id);
 	prop_set(event, "Button", &button, sizeof(button));
 	return event;
 }

@@ -5,7 +5,7 @@
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
-#include "stub.h"
+#include "stream.h"
 
 enum { JSON_NULL, JSON_BOOL, JSON_NUMBER, JSON_STRING, JSON_ARRAY, JSON_OBJECT };
 
@@ -225,17 +225,9 @@ int Json_parse(Json *self, const char *src)
 
 int Json_load(Json *self, const char *path)
 {
-	FILE *file = fopen(path, "rb");
-	if (file == NULL)
-		return 0;
-	fseek(file, 0, SEEK_END);
-	long size = ftell(file);
-	fseek(file, 0, SEEK_SET);
-	char *source = malloc(size + 1);
+	char *source = file_read_text(path);
 	if (source == NULL)
-		abort();
-	source[fread(source, 1, size, file)] = '\0';
-	fclose(file);
+		return 0;
 	int ret = Json_parse(self, source);
 	free(source);
 	return ret;

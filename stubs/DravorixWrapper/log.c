@@ -9,20 +9,12 @@ enum { LEVEL_NORMAL, LEVEL_WARNING, LEVEL_ERROR }; /* Console.LEVEL */
 
 void console_output(int level, const char *text); /* console.c */
 
-/* A registered callback; its address is the id returned to C#. */
-typedef struct Callback
-{
-	void (*func)(const char *str);
-	void *gchandle;
-	struct Callback *next;
-} Callback;
-
-static Callback *callbacks[NUM_CALLBACKS];
+static Listener *callbacks[NUM_CALLBACKS]; /* by kind (stub.h's lists) */
 
 static void log_write(int index, int level, const char *str)
 {
-	for (Callback *c = callbacks[index]; c != NULL; c = c->next)
-		c->func(str ? str : "");
+	for (Listener *c = callbacks[index]; c != NULL; c = c->next)
+		((void (*)(const char *))c->func)(str ? str : "");
 	console_output(level, str);
 }
 
@@ -35,45 +27,20 @@ void *Log_addCallback(int index, void (*func)(const char *), void *gchandle)
 {
 	if (index < 0 || index >= NUM_CALLBACKS || func == NULL)
 		return NULL;
-	Callback **last = &callbacks[index];
-	while (*last != NULL)
-		last = &(*last)->next;
-	*last = calloc(1, sizeof(Callback));
-	if (*last == NULL)
-		abort();
-	(*last)->func = func;
-	(*last)->gchandle = gchandle;
-	return *last;
+	return listener_add(&callbacks[index], func, gchandle);
 }
 
-/* Unlinks *c and frees it with the GCHandle that kept its delegate. */
-static void callback_remove(Callback **c)
-{
-	Callback *removed = *c;
-	*c = removed->next;
-	if (removed->gchandle != NULL && wrapper_free_handle != NULL)
-		wrapper_free_handle(removed->gchandle);
-	free(removed);
-}
-
+/* Frees the GCHandle that kept the callback's delegate. */
 unsigned char Log_removeCallback(int index, void *id)
 {
-	if (index < 0 || index >= NUM_CALLBACKS)
-		return 0;
-	for (Callback **c = &callbacks[index]; *c != NULL; c = &(*c)->next)
-		if (*c == id)
-		{
-			callback_remove(c);
-			return 1;
-		}
-	return 0;
+	return index >= 0 && index < NUM_CALLBACKS && listener_remove(&callbacks[index], id);
 }
 
 void Log_clearCallbacks(int index)
 {
 	if (index >= 0 && index < NUM_CALLBACKS)
 		while (callbacks[index] != NULL)
-			callback_remove(&callbacks[index]);
+			listener_remove(&callbacks[index], callbacks[index]);
 }
 
 unsigned char Log_hasCallbacks(int index) { return index >= 0 && index < NUM_CALLBACKS && callbacks[index] != NULL; }

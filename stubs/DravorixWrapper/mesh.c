@@ -412,14 +412,6 @@ void *ObjectMeshCluster_create(const char *path, unsigned char unique)
 	return node;
 }
 
-/* ret = a * b for transforms (3x4, column by column). */
-static void transform_mul(const double *a, const double *b, double *ret)
-{
-	for (int c = 0; c < 4; c++)
-		for (int r = 0; r < 3; r++)
-			ret[c * 3 + r] = a[r] * b[c * 3] + a[3 + r] * b[c * 3 + 1] + a[6 + r] * b[c * 3 + 2] + (c == 3 ? a[9 + r] : 0);
-}
-
 void ObjectMeshCluster_createMeshes(Node *self, const double (*transforms)[12], int num)
 {
 	MeshObject *object = mesh_object(self);
@@ -429,7 +421,7 @@ void ObjectMeshCluster_createMeshes(Node *self, const double (*transforms)[12], 
 	object->num_instances = 0;
 	object->instances = grow(object->instances, 0, num, sizeof(*object->instances));
 	for (int i = 0; i < num; i++)
-		transform_mul(inverse, transforms[i], object->instances[object->num_instances++]);
+		mat_mul(inverse, transforms[i], object->instances[object->num_instances++]);
 }
 
 int ObjectMeshCluster_getNumMeshes(Node *self) { return mesh_object(self)->num_instances; }
@@ -460,7 +452,7 @@ unsigned char ObjectMeshCluster_getClusterWorldTransforms(Node *self, const Worl
 	for (int i = 0; i < object->num_instances; i++)
 	{
 		double *transform = (*ret)[*size];
-		transform_mul(world, object->instances[i], transform);
+		mat_mul(world, object->instances[i], transform);
 		int inside = 1;
 		for (int k = 0; k < 3; k++)
 			inside = inside && transform[9 + k] >= bounds->minimum.v[k] && transform[9 + k] <= bounds->maximum.v[k];

@@ -98,7 +98,7 @@ void Node_clearCallbacks(int index) { callback_clear(&node_callbacks, index); }
 
 /* transforms */
 
-static void mat_mul(const double *a, const double *b, double *ret)
+void mat_mul(const double *a, const double *b, double *ret)
 {
 	double m[12];
 	for (int c = 0; c < 4; c++)

@@ -35,6 +35,8 @@ extern int world_num_nodes;
 void node_world_transform(const Node *node, double *ret);
 /* Enabled with all its parents. */
 int node_enabled(const Node *node);
+/* ret = a * b (ret may be a or b). */
+void mat_mul(const double *a, const double *b, double *ret);
 void mat_inverse(const double *m, double *ret);
 /* ret = m * p for a point p. */
 void mat_apply(const double *m, const double *p, double *ret);
@@ -47,6 +49,14 @@ Node *ray_intersection(const dvec3 *p0, const dvec3 *p1, Node *only, void *inter
 /* World triggers look at what moved (trigger.c); called after any node moved, changed
  * its parent or enabled flag, or came or went. */
 void world_triggers_update(void);
+
+/* Runs update unless it runs already: a call made meanwhile (by a callback of update)
+ * only has it run once more when done (trigger.c; physics.c uses it too). */
+typedef struct UpdateGuard
+{
+	int busy, again;
+} UpdateGuard;
+void guarded_update(UpdateGuard *guard, void (*update)(void));
 
 /* Registered callbacks: the C# function, its GCHandle and the index it listens to. */
 typedef struct Callback
@@ -62,5 +72,25 @@ void *callback_add(Callback **list, int index, void *func, void *handle);
 /* Removes the entry of that index and frees its GCHandle; returns whether it was there. */
 unsigned char callback_remove(Callback **list, int index, void *id);
 void callback_clear(Callback **list, int index);
+
+/* A trigger node's state (trigger.c; physical.c keeps a list of its own): what is inside
+ * it (nodes, or bodies for a physical trigger) and its callbacks. */
+typedef struct Trigger
+{
+	Node *node;
+	void **inside;
+	int num_inside;
+	Callback *callbacks;
+	struct Trigger *next;
+} Trigger;
+
+/* The callback indices of a trigger. */
+enum { TRIGGER_ENTER, TRIGGER_LEAVE };
+
+/* The node's trigger in list, made when it has none. */
+Trigger *trigger_get(Trigger **list, Node *node);
+/* Has the trigger hold inside (malloc'd, num items) instead of what it held, then calls
+ * its leave callbacks for each item gone and its enter callbacks for each item new. */
+void trigger_set_inside(Trigger *trigger, void **inside, int num);
 
 #endif

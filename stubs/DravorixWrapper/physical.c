@@ -9,34 +9,7 @@
 #include <stdlib.h>
 #include "physics.h"
 
-enum { ENTER };
-
-typedef struct Trigger
-{
-	Node *node;
-	Body **inside;
-	int num_inside;
-	Callback *callbacks;
-	struct Trigger *next;
-} Trigger;
-
 static Trigger *triggers;
-
-static Trigger *trigger_get(Node *node)
-{
-	Trigger *trigger = triggers;
-	while (trigger != NULL && trigger->node != node)
-		trigger = trigger->next;
-	if (trigger != NULL)
-		return trigger;
-	trigger = calloc(1, sizeof(Trigger));
-	if (trigger == NULL)
-		abort();
-	trigger->node = node;
-	trigger->next = triggers;
-	triggers = trigger;
-	return trigger;
-}
 
 static int trigger_touches(Node *node, const double *center, double radius)
 {
@@ -80,43 +53,23 @@ static int body_in(Node *node, Body *body)
 	return 0;
 }
 
-static int contains(Body **items, int num, Body *body)
-{
-	for (int i = 0; i < num; i++)
-		if (items[i] == body)
-			return 1;
-	return 0;
-}
-
 static void update(Trigger *trigger)
 {
-	Body **inside = malloc((num_bodies + 1) * sizeof(Body *));
+	void **inside = malloc((num_bodies + 1) * sizeof(void *));
 	int num = 0;
 	if (inside == NULL)
 		abort();
 	for (int i = 0; node_enabled(trigger->node) && i < num_bodies; i++)
 		if ((bodies[i]->object == NULL || node_enabled(bodies[i]->object)) && body_in(trigger->node, bodies[i]))
 			inside[num++] = bodies[i];
-	Body **old = trigger->inside;
-	int num_old = trigger->num_inside;
-	trigger->inside = inside;
-	trigger->num_inside = num;
-	for (int i = 0; i < num; i++)
-		if (!contains(old, num_old, inside[i]))
-			for (Callback *callback = trigger->callbacks, *next; callback != NULL; callback = next)
-			{
-				next = callback->next;
-				if (callback->index == ENTER)
-					((void (*)(void *))callback->func)(inside[i]);
-			}
-	free(old);
+	trigger_set_inside(trigger, inside, num);
 }
 
 void physical_triggers_update(void)
 {
 	for (int i = 0; i < world_num_nodes; i++)
 		if (handle_type(world_nodes[i]) == PHYSICAL_TRIGGER)
-			update(trigger_get(world_nodes[i]));
+			update(trigger_get(&triggers, world_nodes[i]));
 }
 
 void *PhysicalTrigger_create(int type, const vec3 *size)
@@ -131,9 +84,9 @@ void *PhysicalTrigger_create(int type, const vec3 *size)
 
 void *PhysicalTrigger_getBody(Node *self, int num)
 {
-	Trigger *trigger = trigger_get(self);
+	Trigger *trigger = trigger_get(&triggers, self);
 	return num >= 0 && num < trigger->num_inside ? trigger->inside[num] : NULL;
 }
 
-void *PhysicalTrigger_addEnterCallback(Node *self, void *func, void *handle) { return callback_add(&trigger_get(self)->callbacks, ENTER, func, handle); }
-unsigned char PhysicalTrigger_removeEnterCallback(Node *self, void *id) { return callback_remove(&trigger_get(self)->callbacks, ENTER, id); }
+void *PhysicalTrigger_addEnterCallback(Node *self, void *func, void *handle) { return callback_add(&trigger_get(&triggers, self)->callbacks, TRIGGER_ENTER, func, handle); }
+unsigned char PhysicalTrigger_removeEnterCallback(Node *self, void *id) { return callback_remove(&trigger_get(&triggers, self)->callbacks, TRIGGER_ENTER, id); }

@@ -86,19 +86,8 @@ static void update(void)
 
 void physics_update(void)
 {
-	static int busy, again;
-	if (busy)
-	{
-		again = 1;
-		return;
-	}
-	busy = 1;
-	do
-	{
-		again = 0;
-		update();
-	} while (again);
-	busy = 0;
+	static UpdateGuard guard;
+	guarded_update(&guard, update);
 }
 
 /* intersections */

@@ -102,17 +102,23 @@ void *Socket_create(int type)
 	return self;
 }
 
+int socket_open_fd(int type)
+{
+	int fd = socket(AF_INET, type, 0);
+	if (fd < 0)
+		return -1;
+	int yes = 1;
+	setsockopt(fd, SOL_SOCKET, SO_REUSEADDR, &yes, sizeof(yes));
+	return fd;
+}
+
 int Socket_open_1(Socket *self, const char *host, int port)
 {
 	Socket_close(self);
 	str_set(&self->host, host != NULL ? host : "");
 	self->port = port;
-	self->fd = socket(AF_INET, self->type == SOCKET_DGRAM ? SOCK_DGRAM : SOCK_STREAM, 0);
-	if (self->fd < 0)
-		return 0;
-	int yes = 1;
-	setsockopt(self->fd, SOL_SOCKET, SO_REUSEADDR, &yes, sizeof(yes));
-	return 1;
+	self->fd = socket_open_fd(self->type == SOCKET_DGRAM ? SOCK_DGRAM : SOCK_STREAM);
+	return self->fd >= 0;
 }
 
 int Socket_open(Socket *self, int port) { return Socket_open_1(self, NULL, port); }
@@ -131,30 +137,44 @@ void *Socket_create_2(int type, const char *host, int port)
 	return self;
 }
 
-/* The socket's host and port as an address; 0 when the host is no IPv4 address. */
-static int socket_address(Socket *self, struct sockaddr_in *address)
+int socket_address(const char *host, int port, struct sockaddr_in *address)
 {
 	memset(address, 0, sizeof(*address));
 	address->sin_family = AF_INET;
-	address->sin_port = htons((unsigned short)self->port);
-	if (self->host == NULL || self->host[0] == '\0')
+	address->sin_port = htons((unsigned short)port);
+	if (host == NULL || host[0] == '\0')
 	{
 		address->sin_addr.s_addr = htonl(INADDR_LOOPBACK);
 		return 1;
 	}
-	return inet_pton(AF_INET, self->host, &address->sin_addr) == 1;
+	return inet_pton(AF_INET, host, &address->sin_addr) == 1;
 }
 
-int Socket_bind(Socket *self)
+int socket_bind(int fd, const char *host, int *port)
 {
 	struct sockaddr_in address;
 	socklen_t length = sizeof(address);
-	if (self->fd < 0 || !socket_address(self, &address) || bind(self->fd, (struct sockaddr *)&address, sizeof(address)) != 0)
+	if (fd < 0 || !socket_address(host, *port, &address) || bind(fd, (struct sockaddr *)&address, sizeof(address)) != 0)
 		return 0;
-	if (getsockname(self->fd, (struct sockaddr *)&address, &length) == 0)
-		self->port = ntohs(address.sin_port);
+	if (getsockname(fd, (struct sockaddr *)&address, &length) == 0)
+		*port = ntohs(address.sin_port);
 	return 1;
 }
+
+int socket_accept(int fd, char **host, int *port)
+{
+	struct sockaddr_in address;
+	socklen_t length = sizeof(address);
+	int accepted = accept(fd, (struct sockaddr *)&address, &length);
+	if (accepted < 0)
+		return -1;
+	char text[INET_ADDRSTRLEN];
+	str_set(host, inet_ntop(AF_INET, &address.sin_addr, text, sizeof(text)));
+	*port = ntohs(address.sin_port);
+	return accepted;
+}
+
+int Socket_bind(Socket *self) { return socket_bind(self->fd, self->host, &self->port); }
 
 int Socket_listen(Socket *self, int num) { return self->fd >= 0 && listen(self->fd, num) == 0; }
 
@@ -162,23 +182,18 @@ int Socket_accept(Socket *self, Socket *socket)
 {
 	if (self->fd < 0 || socket == NULL || socket->stream.handle.type != STREAM_SOCKET)
 		return 0;
-	struct sockaddr_in address;
-	socklen_t length = sizeof(address);
-	int fd = accept(self->fd, (struct sockaddr *)&address, &length);
+	int fd = socket_accept(self->fd, &socket->host, &socket->port);
 	if (fd < 0)
 		return 0;
 	Socket_close(socket);
 	socket->fd = fd;
-	char host[INET_ADDRSTRLEN];
-	str_set(&socket->host, inet_ntop(AF_INET, &address.sin_addr, host, sizeof(host)));
-	socket->port = ntohs(address.sin_port);
 	return 1;
 }
 
 int Socket_connect(Socket *self)
 {
 	struct sockaddr_in address;
-	return self->fd >= 0 && socket_address(self, &address) && connect(self->fd, (struct sockaddr *)&address, sizeof(address)) == 0;
+	return self->fd >= 0 && socket_address(self->host, self->port, &address) && connect(self->fd, (struct sockaddr *)&address, sizeof(address)) == 0;
 }
 
 int Socket_send(Socket *self, int size)

@@ -14,14 +14,6 @@
 enum { WORLD_SPLINE_GRAPH = 5 }; /* Node.TYPE */
 enum { POINT_ADDED, SEGMENT_ADDED }; /* the callback lists */
 
-static void *grow(void *items, int num, size_t size)
-{
-	items = realloc(items, (num + 1) * size);
-	if (items == NULL)
-		abort();
-	return items;
-}
-
 static void bezier(const dvec3 *p0, const vec3 *t0, const vec3 *t1, const dvec3 *p1, float t, dvec3 *ret)
 {
 	double s = 1 - t;
@@ -54,7 +46,7 @@ int SplineGraph_getNumSegments(Graph *self) { return self->num_segments; }
 
 int SplineGraph_addPoint(Graph *self, const dvec3 *point)
 {
-	self->points = grow(self->points, self->num_points, sizeof(dvec3));
+	self->points = array_grow(self->points, self->num_points, sizeof(dvec3));
 	self->points[self->num_points] = *point;
 	return self->num_points++;
 }
@@ -75,7 +67,7 @@ int SplineGraph_addSegment(Graph *self, int start_index, const vec3 *start_tange
 {
 	if (graph_point(self, start_index) == NULL || graph_point(self, end_index) == NULL)
 		return -1;
-	self->segments = grow(self->segments, self->num_segments, sizeof(Segment));
+	self->segments = array_grow(self->segments, self->num_segments, sizeof(Segment));
 	self->segments[self->num_segments] = (Segment){ start_index, end_index, *start_tangent, *start_up, *end_tangent, *end_up };
 	return self->num_segments++;
 }
@@ -158,7 +150,7 @@ void *WorldSplineGraph_createSplinePoint(Node *self, const dvec3 *position)
 	Point *point = handle_new(sizeof(Point), 0, "SplinePoint");
 	point->parent = self;
 	point->position = *position;
-	world->points = grow(world->points, world->num_points, sizeof(Point *));
+	world->points = array_grow(world->points, world->num_points, sizeof(Point *));
 	world->points[world->num_points++] = point;
 	fire(self, POINT_ADDED, point);
 	return point;
@@ -172,7 +164,7 @@ void *WorldSplineGraph_createSplineSegment(Node *self, Point *start, const vec3 
 		return NULL;
 	Spline *segment = handle_new(sizeof(Spline), 0, "SplineSegment");
 	*segment = (Spline){ segment->handle, self, start, end, *start_tangent, *start_up, *end_tangent, *end_up };
-	world->segments = grow(world->segments, world->num_segments, sizeof(Spline *));
+	world->segments = array_grow(world->segments, world->num_segments, sizeof(Spline *));
 	world->segments[world->num_segments++] = segment;
 	fire(self, SEGMENT_ADDED, segment);
 	return segment;

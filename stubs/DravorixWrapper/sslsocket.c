@@ -149,12 +149,8 @@ int SSLSocket_SSLSocket_open_1(SSLSocket *self, const char *host, int port)
 	SSLSocket_SSLSocket_close(self);
 	str_set(&self->host, host != NULL ? host : "");
 	self->port = port;
-	self->fd = socket(AF_INET, SOCK_STREAM, 0);
-	if (self->fd < 0)
-		return 0;
-	int yes = 1;
-	setsockopt(self->fd, SOL_SOCKET, SO_REUSEADDR, &yes, sizeof(yes));
-	return set_mode(self);
+	self->fd = socket_open_fd(SOCK_STREAM);
+	return self->fd >= 0 && set_mode(self);
 }
 
 int SSLSocket_SSLSocket_open(SSLSocket *self, int port) { return SSLSocket_SSLSocket_open_1(self, NULL, port); }
@@ -171,30 +167,7 @@ int SSLSocket_SSLSocket_block(SSLSocket *self)
 	return self->fd >= 0 && set_mode(self);
 }
 
-/* The socket's host and port as an address; 0 when the host is no IPv4 address. */
-static int socket_address(SSLSocket *self, struct sockaddr_in *address)
-{
-	memset(address, 0, sizeof(*address));
-	address->sin_family = AF_INET;
-	address->sin_port = htons((unsigned short)self->port);
-	if (self->host == NULL || self->host[0] == '\0')
-	{
-		address->sin_addr.s_addr = htonl(INADDR_LOOPBACK);
-		return 1;
-	}
-	return inet_pton(AF_INET, self->host, &address->sin_addr) == 1;
-}
-
-int SSLSocket_SSLSocket_bind(SSLSocket *self)
-{
-	struct sockaddr_in address;
-	socklen_t length = sizeof(address);
-	if (self->fd < 0 || !socket_address(self, &address) || bind(self->fd, (struct sockaddr *)&address, sizeof(address)) != 0)
-		return 0;
-	if (getsockname(self->fd, (struct sockaddr *)&address, &length) == 0)
-		self->port = ntohs(address.sin_port);
-	return 1;
-}
+int SSLSocket_SSLSocket_bind(SSLSocket *self) { return socket_bind(self->fd, self->host, &self->port); }
 
 int SSLSocket_SSLSocket_listen(SSLSocket *self, int num) { return self->fd >= 0 && listen(self->fd, num) == 0; }
 
@@ -215,7 +188,7 @@ static int ssl_start(SSLSocket *self, SSL_CTX *ctx, int server)
 int SSLSocket_SSLSocket_connect(SSLSocket *self)
 {
 	struct sockaddr_in address;
-	if (self->fd < 0 || !socket_address(self, &address))
+	if (self->fd < 0 || !socket_address(self->host, self->port, &address))
 		return 0;
 	if (connect(self->fd, (struct sockaddr *)&address, sizeof(address)) != 0 && !(self->nonblock && errno == EINPROGRESS))
 		return 0;
@@ -226,18 +199,13 @@ int SSLSocket_SSLSocket_accept(SSLSocket *self, SSLSocket *socket)
 {
 	if (self->fd < 0 || socket == NULL)
 		return 0;
-	struct sockaddr_in address;
-	socklen_t length = sizeof(address);
-	int fd = accept(self->fd, (struct sockaddr *)&address, &length);
+	int fd = socket_accept(self->fd, &socket->host, &socket->port);
 	if (fd < 0)
 		return 0;
 	SSLSocket_SSLSocket_close(socket);
 	socket->fd = fd;
 	socket->nonblock = self->nonblock;
 	set_mode(socket);
-	char host[INET_ADDRSTRLEN];
-	str_set(&socket->host, inet_ntop(AF_INET, &address.sin_addr, host, sizeof(host)));
-	socket->port = ntohs(address.sin_port);
 	return ssl_start(socket, self->ctx, 1);
 }
 

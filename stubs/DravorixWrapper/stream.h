@@ -38,4 +38,21 @@ FILE *filesystem_fopen(const char *name, const char *mode, void **buffer);
  * current directory. */
 char *filesystem_resolve(const char *name);
 
+/* IPv4 sockets (socket.c), shared with sslsocket.c. An empty or NULL host stands for
+ * 127.0.0.1. */
+struct sockaddr_in;
+/* A new socket of SOCK_STREAM or SOCK_DGRAM with SO_REUSEADDR set; -1 on an error. */
+int socket_open_fd(int type);
+/* host:port as an address; 0 when host is no IPv4 address. */
+int socket_address(const char *host, int port, struct sockaddr_in *address);
+/* Binds fd to host:port and sets *port to the port bound (a free one for port 0); 1 or 0. */
+int socket_bind(int fd, const char *host, int *port);
+/* The fd of a connection accepted on fd (-1 on an error); the peer's address goes into
+ * *host and *port. */
+int socket_accept(int fd, char **host, int *port);
+
+/* The whole of a disk file (opened by its path as given, not through the mounts) as a
+ * malloc'd string, for json.c and xml.c (file.c); NULL when it can't be opened. */
+char *file_read_text(const char *path);
+
 #endif

@@ -5,6 +5,7 @@
 #define DRAVORIX_STUB_H
 
 #include <stddef.h>
+#include <stdint.h>
 
 /* First member of every object given to C#. */
 typedef struct Handle
@@ -25,6 +26,8 @@ int handle_type(const void *handle);
 char *str_dup(const char *s);
 /* Setter helper: replaces *field with a copy of s. */
 void str_set(char **field, const char *s);
+/* items (num elements of size bytes, or NULL) reallocated to hold one more. */
+void *array_grow(void *items, int num, size_t size);
 
 /* A new node of the given Node.TYPE (node.c): every node kind is made by it, so the
  * Node_* entry points work on all of them; a kind's own state goes in props. */
@@ -32,6 +35,46 @@ void *node_new(int type, const char *type_name);
 
 /* The function C# gave through Wrapper_setFreeHandle (frees a GCHandle). */
 extern void (*wrapper_free_handle)(void *gchandle);
+
+/* A callback C# added to a plain list (console.c; log.c uses it too): appended at the end,
+ * its address is the id returned to C#. */
+typedef struct Listener
+{
+	void *func;
+	void *gchandle;
+	struct Listener *next;
+} Listener;
+
+Listener *listener_add(Listener **list, void *func, void *gchandle);
+/* Unlinks the callback of that id and frees it with the GCHandle that kept its delegate;
+ * whether it was there. */
+unsigned char listener_remove(Listener **list, void *id);
+
+/* Callbacks C# added, kept in the order added (engine.c; window.c and cigi.c use them too).
+ * func is NULL once removed: a removed callback is only marked while its list is being
+ * called, and dropped (its GCHandle freed through wrapper_free_handle) once that is over. */
+typedef struct Handler
+{
+	void *func;
+	void *gchandle;
+	intptr_t id; /* what C# keeps */
+	int key; /* what the owner tells its callbacks apart by (cigi.c: the opcode), else 0 */
+} Handler;
+
+typedef struct HandlerList
+{
+	Handler *items;
+	int num;
+	int calling; /* set while the owner calls the list */
+} HandlerList;
+
+/* Appends a callback and returns its id. */
+void *handlers_add(HandlerList *list, void *func, void *gchandle, intptr_t id, int key);
+/* Marks the callback of that id removed; whether it was there. */
+unsigned char handlers_remove(HandlerList *list, void *id);
+void handlers_clear(HandlerList *list);
+/* Drops the removed callbacks, unless the list is being called. */
+void handlers_drop_removed(HandlerList *list);
 
 /* Plain per-object state (props.c): a value stored under an object and a name. */
 void prop_set(const void *owner, const char *name, const void *data, size_t size);

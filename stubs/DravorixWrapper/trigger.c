@@ -11,22 +11,11 @@
 #include <string.h>
 #include "node.h"
 
-enum { ENTER, LEAVE };
-
-typedef struct Trigger
-{
-	Node *node;
-	Node **inside;
-	int num_inside;
-	Callback *callbacks;
-	struct Trigger *next;
-} Trigger;
-
 static Trigger *triggers;
 
-static Trigger *trigger_get(Node *node)
+Trigger *trigger_get(Trigger **list, Node *node)
 {
-	Trigger *trigger = triggers;
+	Trigger *trigger = *list;
 	while (trigger != NULL && trigger->node != node)
 		trigger = trigger->next;
 	if (trigger != NULL)
@@ -35,27 +24,58 @@ static Trigger *trigger_get(Node *node)
 	if (trigger == NULL)
 		abort();
 	trigger->node = node;
-	trigger->next = triggers;
-	triggers = trigger;
+	trigger->next = *list;
+	*list = trigger;
 	return trigger;
 }
 
-static int contains(Node **nodes, int num, Node *node)
+static int contains(void **items, int num, void *item)
 {
 	for (int i = 0; i < num; i++)
-		if (nodes[i] == node)
+		if (items[i] == item)
 			return 1;
 	return 0;
 }
 
-static void call(Trigger *trigger, int index, Node *node)
+static void call(Trigger *trigger, int index, void *item)
 {
 	for (Callback *callback = trigger->callbacks, *next; callback != NULL; callback = next)
 	{
 		next = callback->next;
 		if (callback->index == index)
-			((void (*)(void *))callback->func)(node);
+			((void (*)(void *))callback->func)(item);
 	}
+}
+
+void trigger_set_inside(Trigger *trigger, void **inside, int num)
+{
+	void **old = trigger->inside;
+	int num_old = trigger->num_inside;
+	trigger->inside = inside;
+	trigger->num_inside = num;
+	for (int i = 0; i < num_old; i++)
+		if (!contains(inside, num, old[i]))
+			call(trigger, TRIGGER_LEAVE, old[i]);
+	for (int i = 0; i < num; i++)
+		if (!contains(old, num_old, inside[i]))
+			call(trigger, TRIGGER_ENTER, inside[i]);
+	free(old);
+}
+
+void guarded_update(UpdateGuard *guard, void (*update)(void))
+{
+	if (guard->busy)
+	{
+		guard->again = 1;
+		return;
+	}
+	guard->busy = 1;
+	do
+	{
+		guard->again = 0;
+		update();
+	} while (guard->again);
+	guard->busy = 0;
 }
 
 static void update(Trigger *trigger)
@@ -66,7 +86,7 @@ static void update(Trigger *trigger)
 	prop_get(self, "Size", &size, sizeof(size));
 	node_world_transform(self, box);
 	mat_inverse(box, box);
-	Node **inside = malloc((world_num_nodes + 1) * sizeof(Node *));
+	void **inside = malloc((world_num_nodes + 1) * sizeof(void *));
 	int num = 0;
 	if (inside == NULL)
 		abort();
@@ -84,36 +104,20 @@ static void update(Trigger *trigger)
 		if (in)
 			inside[num++] = node;
 	}
-	Node **old = trigger->inside;
-	int num_old = trigger->num_inside;
-	trigger->inside = inside;
-	trigger->num_inside = num;
-	for (int i = 0; i < num_old; i++)
-		if (!contains(inside, num, old[i]))
-			call(trigger, LEAVE, old[i]);
-	for (int i = 0; i < num; i++)
-		if (!contains(old, num_old, inside[i]))
-			call(trigger, ENTER, inside[i]);
-	free(old);
+	trigger_set_inside(trigger, inside, num);
+}
+
+static void update_all(void)
+{
+	for (int i = 0; i < world_num_nodes; i++)
+		if (handle_type(world_nodes[i]) == WORLD_TRIGGER)
+			update(trigger_get(&triggers, world_nodes[i]));
 }
 
 void world_triggers_update(void)
 {
-	static int busy, again;
-	if (busy)
-	{
-		again = 1;
-		return;
-	}
-	busy = 1;
-	do
-	{
-		again = 0;
-		for (int i = 0; i < world_num_nodes; i++)
-			if (handle_type(world_nodes[i]) == WORLD_TRIGGER)
-				update(trigger_get(world_nodes[i]));
-	} while (again);
-	busy = 0;
+	static UpdateGuard guard;
+	guarded_update(&guard, update_all);
 }
 
 void WorldTrigger_setSize(Node *self, const vec3 *size)
@@ -134,17 +138,17 @@ STUB_STRING(WorldTrigger, EnterCallbackName)
 STUB_STRING(WorldTrigger, LeaveCallbackName)
 
 void WorldTrigger_getSize(Node *self, vec3 *ret) { prop_get(self, "Size", ret, sizeof(vec3)); }
-int WorldTrigger_getNumNodes(Node *self) { return trigger_get(self)->num_inside; }
+int WorldTrigger_getNumNodes(Node *self) { return trigger_get(&triggers, self)->num_inside; }
 
 void *WorldTrigger_getNode(Node *self, int num)
 {
-	Trigger *trigger = trigger_get(self);
+	Trigger *trigger = trigger_get(&triggers, self);
 	return num >= 0 && num < trigger->num_inside ? trigger->inside[num] : NULL;
 }
 
-void *WorldTrigger_addEnterCallback(Node *self, void *func, void *handle) { return callback_add(&trigger_get(self)->callbacks, ENTER, func, handle); }
-unsigned char WorldTrigger_removeEnterCallback(Node *self, void *id) { return callback_remove(&trigger_get(self)->callbacks, ENTER, id); }
-void WorldTrigger_clearEnterCallbacks(Node *self) { callback_clear(&trigger_get(self)->callbacks, ENTER); }
-void *WorldTrigger_addLeaveCallback(Node *self, void *func, void *handle) { return callback_add(&trigger_get(self)->callbacks, LEAVE, func, handle); }
-unsigned char WorldTrigger_removeLeaveCallback(Node *self, void *id) { return callback_remove(&trigger_get(self)->callbacks, LEAVE, id); }
-void WorldTrigger_clearLeaveCallbacks(Node *self) { callback_clear(&trigger_get(self)->callbacks, LEAVE); }
+void *WorldTrigger_addEnterCallback(Node *self, void *func, void *handle) { return callback_add(&trigger_get(&triggers, self)->callbacks, TRIGGER_ENTER, func, handle); }
+unsigned char WorldTrigger_removeEnterCallback(Node *self, void *id) { return callback_remove(&trigger_get(&triggers, self)->callbacks, TRIGGER_ENTER, id); }
+void WorldTrigger_clearEnterCallbacks(Node *self) { callback_clear(&trigger_get(&triggers, self)->callbacks, TRIGGER_ENTER); }
+void *WorldTrigger_addLeaveCallback(Node *self, void *func, void *handle) { return callback_add(&trigger_get(&triggers, self)->callbacks, TRIGGER_LEAVE, func, handle); }
+unsigned char WorldTrigger_removeLeaveCallback(Node *self, void *id) { return callback_remove(&trigger_get(&triggers, self)->callbacks, TRIGGER_LEAVE, id); }
+void WorldTrigger_clearLeaveCallbacks(Node *self) { callback_clear(&trigger_get(&triggers, self)->callbacks, TRIGGER_LEAVE); }

@@ -27,21 +27,6 @@ enum { TYPE_WINDOW_EVENT, TYPE_WINDOW_EVENT_GENERIC, TYPE_WINDOW_EVENT_DROP };
 enum { RESIZED, MOVED, SIZE_CHANGED, FOCUS_GAINED, FOCUS_LOST, MOUSE_ENTER, MOUSE_LEAVE, SHOWN, HIDDEN };
 enum { ITEMS_DROP_BEGIN, ITEM_DROP, ITEMS_DROP_END };
 
-/* A callback of EngineWindow.AddCallback; func is NULL once removed. */
-typedef struct Callback
-{
-	void (*func)(void *arg);
-	void *gchandle; /* freed through Wrapper_setFreeHandle's function when the callback goes */
-	intptr_t id;
-} Callback;
-
-typedef struct CallbackList
-{
-	Callback *items;
-	int num;
-	int calling;
-} CallbackList;
-
 typedef struct Window
 {
 	Handle handle;
@@ -59,7 +44,7 @@ typedef struct Window
 	int num_modals;
 	char **dropped;
 	int num_dropped;
-	CallbackList callbacks[NUM_WINDOW_CALLBACKS];
+	HandlerList callbacks[NUM_WINDOW_CALLBACKS]; /* the callbacks of EngineWindow.AddCallback, by index */
 } Window;
 
 typedef struct Event
@@ -85,42 +70,23 @@ static intptr_t last_callback_id;
 
 static void *proxy(int index) { return engine_proxy_callback(WINDOWS, index); }
 
-/* Window callbacks. A removed callback is only marked while its list is being called, and dropped
- * (its GCHandle freed) once the call is over. */
-static void callbacks_drop_removed(CallbackList *list)
-{
-	if (list->calling)
-		return;
-	int num = 0;
-	for (int i = 0; i < list->num; i++)
-		if (list->items[i].func != NULL)
-			list->items[num++] = list->items[i];
-		else if (wrapper_free_handle != NULL)
-			wrapper_free_handle(list->items[i].gchandle);
-	list->num = num;
-}
-
-static void callbacks_call(CallbackList *list, void *arg)
+/* Window callbacks (stub.h's lists). */
+static void callbacks_call(HandlerList *list, void *arg)
 {
 	int num = list->num;
 	list->calling = 1;
 	for (int i = 0; i < num; i++)
 		if (list->items[i].func != NULL)
-			list->items[i].func(arg);
+			((void (*)(void *))list->items[i].func)(arg);
 	list->calling = 0;
-	callbacks_drop_removed(list);
+	handlers_drop_removed(list);
 }
 
 static void *callback_add(Window *w, int index, void (*func)(void *), void *gchandle)
 {
 	if (index < 0 || index >= NUM_WINDOW_CALLBACKS || func == NULL)
 		return NULL;
-	CallbackList *list = &w->callbacks[index];
-	list->items = realloc(list->items, (list->num + 1) * sizeof(Callback));
-	if (list->items == NULL)
-		abort();
-	list->items[list->num] = (Callback){ func, gchandle, ++last_callback_id };
-	return (void *)list->items[list->num++].id;
+	return handlers_add(&w->callbacks[index], func, gchandle, ++last_callback_id, 0);
 }
 
 void *EngineWindow_addCallback0(Window *w, int index, void (*func)(void *), void *gchandle) { return callback_add(w, index, func, gchandle); }
@@ -129,26 +95,13 @@ void *EngineWindow_addCallback2(Window *w, int index, void (*func)(void *), void
 
 unsigned char EngineWindow_removeCallback(Window *w, int index, void *id)
 {
-	if (index < 0 || index >= NUM_WINDOW_CALLBACKS)
-		return 0;
-	CallbackList *list = &w->callbacks[index];
-	for (int i = 0; i < list->num; i++)
-		if (list->items[i].func != NULL && list->items[i].id == (intptr_t)id)
-		{
-			list->items[i].func = NULL;
-			callbacks_drop_removed(list);
-			return 1;
-		}
-	return 0;
+	return index >= 0 && index < NUM_WINDOW_CALLBACKS && handlers_remove(&w->callbacks[index], id);
 }
 
 void EngineWindow_clearCallbacks(Window *w, int index)
 {
-	if (index < 0 || index >= NUM_WINDOW_CALLBACKS)
-		return;
-	for (int i = 0; i < w->callbacks[index].num; i++)
-		w->callbacks[index].items[i].func = NULL;
-	callbacks_drop_removed(&w->callbacks[index]);
+	if (index >= 0 && index < NUM_WINDOW_CALLBACKS)
+		handlers_clear(&w->callbacks[index]);
 }
 
 /* Windows */

@@ -41,6 +41,14 @@ void str_set(char **field, const char *s)
 	*field = copy;
 }
 
+void *array_grow(void *items, int num, size_t size)
+{
+	items = realloc(items, (num + 1) * size);
+	if (items == NULL)
+		abort();
+	return items;
+}
+
 /* Frees the arrays handed to C# (Console_getMessages and the like). */
 void wrapper_delete_string_array(char **array, int len)
 {

@@ -6,7 +6,7 @@
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
-#include "stub.h"
+#include "stream.h"
 
 typedef struct Xml
 {
@@ -19,14 +19,6 @@ typedef struct Xml
 	struct Xml **children;
 	int num_children;
 } Xml;
-
-static void *grow(void *array, int count, size_t size)
-{
-	array = realloc(array, (count + 1) * size);
-	if (array == NULL)
-		abort();
-	return array;
-}
 
 static Xml *xml_new(const char *name)
 {
@@ -49,8 +41,8 @@ unsigned char Xml_setArg(Xml *self, const char *name, const char *value)
 	int i = find_arg(self, name);
 	if (i < 0)
 	{
-		self->arg_names = grow(self->arg_names, self->num_args, sizeof(char *));
-		self->arg_values = grow(self->arg_values, self->num_args, sizeof(char *));
+		self->arg_names = array_grow(self->arg_names, self->num_args, sizeof(char *));
+		self->arg_values = array_grow(self->arg_values, self->num_args, sizeof(char *));
 		i = self->num_args++;
 		self->arg_names[i] = str_dup(name);
 		self->arg_values[i] = NULL;
@@ -108,7 +100,7 @@ int Xml_getIntArg(Xml *self, const char *name)
 void *Xml_addChild_1(Xml *self, const char *name, const char *args)
 {
 	Xml *child = Xml_create_1(name, args);
-	self->children = grow(self->children, self->num_children, sizeof(Xml *));
+	self->children = array_grow(self->children, self->num_children, sizeof(Xml *));
 	self->children[self->num_children++] = child;
 	return child;
 }
@@ -285,7 +277,7 @@ static Xml *parse_xml(const char **s)
 		if (stop > start)
 		{
 			size_t length = strlen(xml->data);
-			xml->data = grow(xml->data, length + (stop - start), 1);
+			xml->data = array_grow(xml->data, length + (stop - start), 1);
 			memcpy(xml->data + length, start, stop - start);
 			xml->data[length + (stop - start)] = '\0';
 		}
@@ -303,7 +295,7 @@ static Xml *parse_xml(const char **s)
 		Xml *child = parse_xml(s);
 		if (child == NULL)
 			return NULL;
-		xml->children = grow(xml->children, xml->num_children, sizeof(Xml *));
+		xml->children = array_grow(xml->children, xml->num_children, sizeof(Xml *));
 		xml->children[xml->num_children++] = child;
 	}
 }
@@ -323,17 +315,9 @@ unsigned char Xml_parse(Xml *self, const char *src)
 
 unsigned char Xml_load(Xml *self, const char *name, unsigned char skip_errors)
 {
-	FILE *file = fopen(name, "rb");
-	if (file == NULL)
-		return 0;
-	fseek(file, 0, SEEK_END);
-	long size = ftell(file);
-	fseek(file, 0, SEEK_SET);
-	char *source = malloc(size + 1);
+	char *source = file_read_text(name);
 	if (source == NULL)
-		abort();
-	source[fread(source, 1, size, file)] = '\0';
-	fclose(file);
+		return 0;
 	unsigned char ret = Xml_parse(self, source);
 	free(source);
 	return ret;
