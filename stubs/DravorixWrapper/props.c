@@ -66,3 +66,14 @@ char *prop_get_string(const void *owner, const char *name)
 	Prop *prop = *prop_find(owner, name);
 	return str_dup(prop ? (const char *)prop->data : "");
 }
+
+const void *class_owner(const char *class_name)
+{
+	static char **names;
+	static int num;
+	for (int i = 0; i < num; i++)
+		if (strcmp(names[i], class_name) == 0)
+			return names[i];
+	names = array_grow(names, num, sizeof(char *));
+	return names[num++] = str_dup(class_name);
+}

@@ -83,6 +83,8 @@ int prop_get(const void *owner, const char *name, void *data, size_t size);
 void prop_set_string(const void *owner, const char *name, const char *value);
 /* A malloc'd copy of the stored string ("" when none). */
 char *prop_get_string(const void *owner, const char *name);
+/* The owner of a static class's values (Engine, Render, Console...): one per class name. */
+const void *class_owner(const char *class_name);
 
 /* The value types as C# lays them out. */
 typedef struct { float v[2]; } vec2;
