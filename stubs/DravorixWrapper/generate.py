@@ -13,6 +13,8 @@ What a generated function does, by its name alone, on the per-object state of pr
 - X_set<Name>(self, keys..., value) stores the value; X_get<Name>/X_is<Name>(self, keys...)
   and X_get<Name>(self, keys..., out T) give it back (zeros or "" when none). A static class
   (no self) keeps its values under class_owner(X).
+- X_add<Name>(self, value) appends to a plain list under the object (prop_list_add), which
+  X_getNum<Names>, X_get<Name>(self, num), X_remove<Name> and X_clear<Names> act on.
 - getType, getTypeName, getPtr, isValidPtr, isNullPtr: from the handle; dtor and the delete
   calls do nothing.
 - any other call zeroes its out parameters and returns zero, false, null or "".
@@ -331,6 +333,20 @@ def generate(src, decls, defined):
             out.append("%s;\n" % protos[ep])
         return "%s(%s)" % (ep, ", ".join(args))
 
+    adds = set()  # (class, Name) of the X_add<Name>(self, value) calls: a plain list each
+    for ep, (ret, params) in decls.items():
+        cls, method = split_name(ep)
+        rest = params[1:] if has_self(params) else params
+        if re.match(r"add[A-Z]", method) and len(rest) == 1 and not rest[0].array and rest[0].by_ref != "out":
+            adds.add((cls, method[3:]))
+
+    def listed(cls, plural):
+        """The item name of the list that plural (Surfaces, Children, Vertices...) counts, if any."""
+        for name in (plural, plural[:-1], plural[:-2], plural[:-3] + "y", plural[:-4] + "ex", plural[:-3]):
+            if (cls, name) in adds:
+                return name
+        return None
+
     for ep in sorted(decls):
         if ep in defined:
             continue
@@ -377,10 +393,31 @@ def generate(src, decls, defined):
             result = "a0"
         elif method in ("isValidPtr", "isNullPtr") and self_ and ret:
             result = "a0 %s NULL" % ("!=" if method == "isValidPtr" else "==")
+        elif re.match(r"add[A-Z]", method) and (cls, method[3:]) in adds and len(rest) == 1:
+            v = rest[0]
+            data = (v.v, "strlen(%s ? %s : \"\") + 1" % (v.v, v.v)) if v.kind == "string" else \
+                (v.v, v.size) if v.by_ref else ("&" + v.v, "sizeof(%s)" % v.v)
+            if v.kind == "string":
+                body += "\tif (!%s) %s = \"\";\n" % (v.v, v.v)
+            result = "prop_list_add(%s, \"%s\", %s, %s)" % (owner, method[3:], data[0], data[1])
+            if ret is None or ret.kind != "scalar":
+                body, result = body + "\t%s;\n" % result, None
+        elif re.match(r"remove[A-Z]", method) and (cls, method[6:]) in adds and len(rest) == 1 and not rest[0].by_ref:
+            v = rest[0]
+            by_num = v.kind == "scalar" and v.name in ("num", "index", "i", "n", "id") and v.c == "int"
+            data = "NULL, 0" if by_num else "%s, strlen(%s ? %s : \"\") + 1" % (v.v, v.v, v.v) if v.kind == "string" \
+                else "&%s, sizeof(%s)" % (v.v, v.v)
+            result = "prop_list_remove(%s, \"%s\", %s, %s)" % (owner, method[6:], v.v if by_num else "-1", data)
+            if ret is None or ret.kind != "scalar":
+                body, result = body + "\t%s;\n" % result, None
+        elif re.match(r"clear[A-Z]", method) and not rest and listed(cls, method[5:]):
+            body += "\tprop_list_clear(%s, \"%s\");\n" % (owner, listed(cls, method[5:]))
         elif re.match(r"set[A-Z0-9]", method) and rest and not rest[-1].array and rest[-1].by_ref != "out":
             body += key_code(method[3:], rest[:-1]) + store(owner, "k", rest[-1])
         elif re.match(r"(get|is)[A-Z0-9]", method):
             name = method[3:] if method.startswith("get") else method[2:]
+            if name.startswith("Num") and not rest and listed(cls, name[3:]):
+                name = "Num" + listed(cls, name[3:])
             if ret is not None and not outs:
                 body += key_code(name, rest)
                 if ret.kind == "string":

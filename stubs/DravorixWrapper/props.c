@@ -2,6 +2,7 @@
  * its value under the object and the property's name; the matching getter gives it
  * back, or zeros when nothing was set. */
 #include <stdint.h>
+#include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
 #include "stub.h"
@@ -65,6 +66,57 @@ char *prop_get_string(const void *owner, const char *name)
 {
 	Prop *prop = *prop_find(owner, name);
 	return str_dup(prop ? (const char *)prop->data : "");
+}
+
+static int list_count(const void *owner, const char *name, char *key)
+{
+	int num;
+	snprintf(key, 512, "Num%s", name);
+	prop_get(owner, key, &num, sizeof(num));
+	return num;
+}
+
+int prop_list_add(const void *owner, const char *name, const void *data, size_t size)
+{
+	char key[512], item[512];
+	int num = list_count(owner, name, key), next = num + 1;
+	prop_set(owner, key, &next, sizeof(next));
+	snprintf(item, sizeof(item), "%s/%d", name, num);
+	prop_set(owner, item, data, size);
+	return num;
+}
+
+int prop_list_remove(const void *owner, const char *name, int num, const void *data, size_t size)
+{
+	char key[512], item[512];
+	int count = list_count(owner, name, key);
+	for (int i = 0; num < 0 && i < count; i++)
+	{
+		snprintf(item, sizeof(item), "%s/%d", name, i);
+		Prop *prop = *prop_find(owner, item);
+		if (prop != NULL && prop->size >= size && memcmp(prop->data, data, size) == 0)
+			num = i;
+	}
+	if (num < 0 || num >= count)
+		return 0;
+	for (int i = num; i + 1 < count; i++)
+	{
+		snprintf(item, sizeof(item), "%s/%d", name, i + 1);
+		Prop *prop = *prop_find(owner, item);
+		snprintf(item, sizeof(item), "%s/%d", name, i);
+		prop_set(owner, item, prop->data, prop->size);
+	}
+	count--;
+	prop_set(owner, key, &count, sizeof(count));
+	return 1;
+}
+
+void prop_list_clear(const void *owner, const char *name)
+{
+	char key[512];
+	int zero = 0;
+	list_count(owner, name, key);
+	prop_set(owner, key, &zero, sizeof(zero));
 }
 
 const void *class_owner(const char *class_name)

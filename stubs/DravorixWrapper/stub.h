@@ -83,6 +83,12 @@ int prop_get(const void *owner, const char *name, void *data, size_t size);
 void prop_set_string(const void *owner, const char *name, const char *value);
 /* A malloc'd copy of the stored string ("" when none). */
 char *prop_get_string(const void *owner, const char *name);
+/* A plain list under an owner (the generated add/remove/clear family): items name/0, name/1...
+ * and their count Num<name>. add returns the new item's index; remove drops item num (or,
+ * num < 0, the first item whose bytes are data) and moves the later ones down. */
+int prop_list_add(const void *owner, const char *name, const void *data, size_t size);
+int prop_list_remove(const void *owner, const char *name, int num, const void *data, size_t size);
+void prop_list_clear(const void *owner, const char *name);
 /* The owner of a static class's values (Engine, Render, Console...): one per class name. */
 const void *class_owner(const char *class_name);
 
