@@ -8,13 +8,16 @@ What a generated function does, by its name alone, on the per-object state of pr
   _DravorixCreateUtils.cs: X's own hand-written X_create()/X_ctor() when there is one, else the
   hand-written <family>_new(type, type_name) of its nearest C# ancestor that has one (node_new
   for every node kind), else a plain handle; each constructor argument goes to the class's
-  setter of that name (X_set<Arg>).
+  setter of that name (X_set<Arg>). X_createEmptyPtr gives null: the "empty" object C# passes
+  for a null argument.
 - any other X_m that a C# ancestor A of X defines by hand as A_m with the same signature: A_m.
 - X_set<Name>(self, keys..., value) stores the value; X_get<Name>/X_is<Name>(self, keys...)
   and X_get<Name>(self, keys..., out T) give it back (zeros or "" when none). A static class
   (no self) keeps its values under class_owner(X).
 - X_add<Name>(self, value) appends to a plain list under the object (prop_list_add), which
   X_getNum<Names>, X_get<Name>(self, num), X_remove<Name> and X_clear<Names> act on.
+- X_add...Callback(self, keys..., func, gchandle) keeps the callback (nothing calls it) and
+  returns its id; X_remove...Callback and X_clear...Callbacks drop it and free its GCHandle.
 - getType, getTypeName, getPtr, isValidPtr, isNullPtr: from the handle; dtor and the delete
   calls do nothing.
 - any other call zeroes its out parameters and returns zero, false, null or "".
@@ -372,7 +375,7 @@ def generate(src, decls, defined):
                 break
         if result is not None:
             pass
-        elif (method == "ctor" or method.startswith("create")) and ret is not None and ret.kind == "ptr" \
+        elif (method == "ctor" or method.startswith("create") and method != "createEmptyPtr") and ret is not None and ret.kind == "ptr" \
                 and not (params and params[0].cs == "HandleRef"):
             body += "\tvoid *self = %s;\n" % make(src, cls, simple, chain, decls, defined, call, out, protos)
             for p in params:
@@ -393,6 +396,20 @@ def generate(src, decls, defined):
             result = "a0"
         elif method in ("isValidPtr", "isNullPtr") and self_ and ret:
             result = "a0 %s NULL" % ("!=" if method == "isValidPtr" else "==")
+        elif re.match(r"(add|remove|clear)\w*Callbacks?\d*$", method) and (
+                rest[-2:] and all(p.kind == "ptr" for p in rest[-2:]) if method.startswith("add") else
+                rest[-1:] and rest[-1].kind == "ptr" if method.startswith("remove") else True):
+            keys = rest[:-2] if method.startswith("add") else rest[:-1] if method.startswith("remove") else rest
+            body += key_code(re.sub(r"^(add|remove|clear)|s?\d*$", "", method), keys)
+            body += "\tListener *list;\n\tprop_get(%s, k, &list, sizeof(list));\n" % owner
+            if method.startswith("add"):
+                body += "\tvoid *id = listener_add(&list, %s, %s);\n" % (rest[-2].v, rest[-1].v)
+            elif method.startswith("remove"):
+                body += "\tunsigned char removed = listener_remove(&list, %s);\n" % rest[-1].v
+            else:
+                body += "\twhile (list != NULL)\n\t\tlistener_remove(&list, list);\n"
+            body += "\tprop_set(%s, k, &list, sizeof(list));\n" % owner
+            result = "id" if method.startswith("add") and ret else "removed" if method.startswith("remove") and ret else None
         elif re.match(r"add[A-Z]", method) and (cls, method[3:]) in adds and len(rest) == 1:
             v = rest[0]
             data = (v.v, "strlen(%s ? %s : \"\") + 1" % (v.v, v.v)) if v.kind == "string" else \
