@@ -7,8 +7,8 @@ What a generated function does, by its name alone, on the per-object state of pr
 - X_ctor, X_create*: a new object of class X, with its type number from the factories of
   _DravorixCreateUtils.cs: X's own hand-written X_create()/X_ctor() when there is one, else the
   hand-written <family>_new(type, type_name) of its nearest C# ancestor that has one (node_new
-  for every node kind), else a plain handle; each constructor argument goes to the class's
-  setter of that name (X_set<Arg>). X_createEmptyPtr gives null: the "empty" object C# passes
+  for every node kind), else a plain handle; each constructor argument goes to the setter of
+  that name (X_set<Arg>) of the class or its nearest ancestor, or is stored under that name. X_createEmptyPtr gives null: the "empty" object C# passes
   for a null argument.
 - any other X_m that a C# ancestor A of X defines by hand as A_m with the same signature: A_m.
 - X_set<Name>(self, keys..., value) stores the value; X_get<Name>/X_is<Name>(self, keys...)
@@ -226,7 +226,7 @@ def parse(src):
     decls = {}
     for path, text in src.files.items():
         aliases = dict((a, b.strip()) for a, b in re.findall(r"\busing\s+(\w+)\s*=\s*([\w.]+)\s*;", text))
-        for m in re.finditer(r"\[\s*DllImport\s*\(", text):
+        for m in re.finditer(r"\[\s*(?:[\w.]+\.)?DllImport\s*\(", text):
             end = text.find(";", m.end())
             decl = text[m.end():end]
             args = decl[:decl.find(")]")] if ")]" in decl else ""
@@ -376,17 +376,16 @@ def generate(src, decls, defined):
         if result is not None:
             pass
         elif (method == "ctor" or method.startswith("create") and method != "createEmptyPtr") and ret is not None and ret.kind == "ptr" \
-                and not (params and params[0].cs == "HandleRef"):
+                and not (params and params[0].name == "self"):
             body += "\tvoid *self = %s;\n" % make(src, cls, simple, chain, decls, defined, call, out, protos)
             for p in params:
                 if p.kind == "ptr" and p.cs != "IntPtr" or p.array or p.by_ref == "out":
                     continue
-                setter = "%s_set%s" % (cls, "".join(w[:1].upper() + w[1:] for w in p.name.split("_")))
-                if setter in decls and has_self(decls[setter][1]) and len(decls[setter][1]) == 2 \
-                        and decls[setter][1][1].decl() == p.decl():
-                    body += "\t%s;\n" % call(setter, ["self", p.v])
-                else:
-                    body += store("self", "\"%s\"" % setter[len(cls) + 4:], p)
+                name = "".join(w[:1].upper() + w[1:] for w in p.name.split("_"))
+                setter = next((c for c in ["%s_set%s" % (cls, name)] + ["%s_set%s" % (a, name) for a in chain[1:]]
+                               if c in decls and has_self(decls[c][1]) and len(decls[c][1]) == 2
+                               and decls[c][1][1].decl() == p.decl()), None)
+                body += "\t%s;\n" % call(setter, ["self", p.v]) if setter else store("self", "\"%s\"" % name, p)
             result = "self"
         elif method == "getType" and params and params[0].kind == "ptr" and ret and ret.kind == "scalar":
             result = "handle_type(a0)"
@@ -430,7 +429,14 @@ def generate(src, decls, defined):
         elif re.match(r"clear[A-Z]", method) and not rest and listed(cls, method[5:]):
             body += "\tprop_list_clear(%s, \"%s\");\n" % (owner, listed(cls, method[5:]))
         elif re.match(r"set[A-Z0-9]", method) and rest and not rest[-1].array and rest[-1].by_ref != "out":
-            body += key_code(method[3:], rest[:-1]) + store(owner, "k", rest[-1])
+            # the keys are the parameters the getter has too, in its order; the value is the other one
+            getter = next((decls[g] for g in ("%s_get%s" % (cls, method[3:]), "%s_is%s" % (cls, method[3:])) if g in decls), None)
+            known = [p.name for p in (getter[1][1:] if getter and has_self(getter[1]) else getter[1] if getter else [])
+                     if p.by_ref != "out"]
+            keys = sorted((p for p in rest if p.name in known), key=lambda p: known.index(p.name))
+            value = [p for p in rest if p not in keys]
+            keys, value = (keys, value[0]) if len(value) == 1 else (rest[:-1], rest[-1])
+            body += key_code(method[3:], keys) + store(owner, "k", value)
         elif re.match(r"(get|is)[A-Z0-9]", method):
             name = method[3:] if method.startswith("get") else method[2:]
             if name.startswith("Num") and not rest and listed(cls, name[3:]):
