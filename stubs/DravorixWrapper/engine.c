@@ -2,10 +2,12 @@
  * Engine_init keeps what it is given (arguments, paths, window title, system proxy).
  * Engine_iterate runs one frame: it walks the stages of Engine.CALLBACK_INDEX in their
  * order, calling the callbacks registered for each stage and, at the stages of the logics
- * and plugins, their callbacks in the order they were added. Engine_main runs frames until
+ * and plugins, their callbacks in the order they were added; the render and gui stages
+ * run once for each open engine window (window.c), with it. Engine_main runs frames until
  * Engine_quit. A logic gets Init before the first frame after it was added, and Shutdown
- * when the loop of Engine_main ends or at Engine_shutdown; a plugin gets Init when added
- * and Shutdown when removed or at Engine_shutdown. */
+ * when the loop of Engine_main ends or at Engine_shutdown (an editor logic also hears of
+ * the world, always loaded here: WorldInit after its Init, WorldShutdown before its
+ * Shutdown); a plugin gets Init when added and Shutdown when removed or at Engine_shutdown. */
 #include <stdint.h>
 #include <stdlib.h>
 #include <string.h>
@@ -16,7 +18,8 @@
 enum { SYSTEM_INIT, SYSTEM_SHUTDOWN, SYSTEM_UPDATE, SYSTEM_POST_UPDATE, NUM_SYSTEM_CALLBACKS };
 enum { WORLD_INIT, WORLD_SHUTDOWN, WORLD_UPDATE_ASYNC_THREAD, WORLD_UPDATE_SYNC_THREAD, WORLD_UPDATE,
 	WORLD_POST_UPDATE, WORLD_UPDATE_PHYSICS, WORLD_SWAP, WORLD_SAVE, WORLD_RESTORE, NUM_WORLD_CALLBACKS };
-enum { EDITOR_INIT, EDITOR_SHUTDOWN, EDITOR_UPDATE, EDITOR_POST_UPDATE, NUM_EDITOR_CALLBACKS = 26 };
+enum { EDITOR_INIT, EDITOR_SHUTDOWN, EDITOR_UPDATE, EDITOR_POST_UPDATE, EDITOR_RENDER, EDITOR_WORLD_INIT,
+	EDITOR_WORLD_SHUTDOWN, NUM_EDITOR_CALLBACKS = 26 };
 enum { PLUGIN_GET_NAME, PLUGIN_GET_DATA, PLUGIN_GET_ORDER, PLUGIN_INIT, PLUGIN_SHUTDOWN, PLUGIN_UPDATE,
 	PLUGIN_POST_UPDATE, PLUGIN_RENDER, PLUGIN_GUI, PLUGIN_UPDATE_PHYSICS, PLUGIN_SWAP, PLUGIN_LOAD_WORLD,
 	PLUGIN_SAVE_WORLD, PLUGIN_SAVE_STATE, PLUGIN_RESTORE_STATE, NUM_PLUGIN_CALLBACKS };
@@ -89,10 +92,15 @@ typedef struct Engine
 
 static Engine *engine;
 
+/* The stand-in's version (console.c's engine_version_info tells it too). */
+const char engine_version[] = "0.1.0";
+
 /* The boot config (config.c) keeps the window title, which Engine_init's title replaces. */
 void BootConfig_setWindowTitle(const char *title);
-/* The windows (window.c) are closed when the engine shuts down. */
+/* The windows (window.c) are closed when the engine shuts down; the open ones are rendered. */
 void windows_shutdown(void);
+int WindowManager_getNumWindows(void);
+void *WindowManager_getWindow(int index);
 
 static double now(void)
 {
@@ -170,11 +178,11 @@ Logic *Engine_getSystemLogic(Engine *e, int num) { return logic_get(&e->system_l
 Logic *Engine_getWorldLogic(Engine *e, int num) { return logic_get(&e->world_logics, num); }
 Logic *Engine_getEditorLogic(Engine *e, int num) { return logic_get(&e->editor_logics, num); }
 
-/* How a callback slot is called. */
-enum { RETURNS_INT, THREAD, RETURNS_VOID };
+/* How a callback slot is called: the WINDOW kinds take the window rendered. */
+enum { RETURNS_INT, THREAD, RETURNS_VOID, WINDOW_RETURNS_INT, WINDOW_RETURNS_VOID };
 
 /* Calls one slot of a logic or plugin; a zero result asks the engine to exit. */
-static void call_one(Engine *e, Logic *logic, int slot, int kind)
+static void call_one(Engine *e, Logic *logic, int slot, int kind, void *window)
 {
 	void *func = logic->callbacks[slot];
 	if (kind == RETURNS_INT)
@@ -184,13 +192,20 @@ static void call_one(Engine *e, Logic *logic, int slot, int kind)
 	}
 	else if (kind == THREAD)
 		((void (*)(int, int))func)(0, 1); /* thread 0 of 1: the stand-in has one thread */
+	else if (kind == WINDOW_RETURNS_INT)
+	{
+		if (((int (*)(void *))func)(window) == 0)
+			e->quit = 1;
+	}
+	else if (kind == WINDOW_RETURNS_VOID)
+		((void (*)(void *))func)(window);
 	else
 		((void (*)(void))func)();
 }
 
 /* Calls one slot of every started logic of the list, in their order. The list is copied
  * first, since a callback may add or remove logics. */
-static void call(Engine *e, LogicList *list, int slot, int kind)
+static void call_list(Engine *e, LogicList *list, int slot, int kind, void *window)
 {
 	int num = list->num;
 	if (num == 0)
@@ -201,35 +216,49 @@ static void call(Engine *e, LogicList *list, int slot, int kind)
 	memcpy(items, list->items, num * sizeof(Logic *));
 	for (int i = 0; i < num; i++)
 		if (items[i]->started)
-			call_one(e, items[i], slot, kind);
+			call_one(e, items[i], slot, kind, window);
 	free(items);
 }
 
-/* Calls Init (started 0) or Shutdown (started 1) of each logic of the list that needs it. */
-static void start_or_stop(Engine *e, LogicList *list, int started, int slot)
+static void call(Engine *e, LogicList *list, int slot, int kind) { call_list(e, list, slot, kind, NULL); }
+
+/* Calls a render or gui slot once for each open window, in the manager's order. */
+static void call_windows(Engine *e, LogicList *list, int slot, int kind)
+{
+	for (int i = 0; i < WindowManager_getNumWindows(); i++)
+		call_list(e, list, slot, kind, WindowManager_getWindow(i));
+}
+
+/* Calls Init (started 0) or Shutdown (started 1) of each logic of the list that needs it,
+ * and its world slot (-1 for none) after Init or before Shutdown. */
+static void start_or_stop(Engine *e, LogicList *list, int started, int slot, int world_slot)
 {
 	for (int i = 0; i < list->num; i++)
 		if (list->items[i]->started == started)
 		{
 			Logic *logic = list->items[i];
 			logic->started = !started;
-			call_one(e, logic, slot, RETURNS_INT);
+			if (started && world_slot >= 0)
+				call_one(e, logic, world_slot, RETURNS_INT, NULL);
+			call_one(e, logic, slot, RETURNS_INT, NULL);
+			if (!started && world_slot >= 0)
+				call_one(e, logic, world_slot, RETURNS_INT, NULL);
 			i = -1; /* the callback may have changed the list: look again from the start */
 		}
 }
 
 static void start_logics(Engine *e)
 {
-	start_or_stop(e, &e->system_logics, 0, SYSTEM_INIT);
-	start_or_stop(e, &e->world_logics, 0, WORLD_INIT);
-	start_or_stop(e, &e->editor_logics, 0, EDITOR_INIT);
+	start_or_stop(e, &e->system_logics, 0, SYSTEM_INIT, -1);
+	start_or_stop(e, &e->world_logics, 0, WORLD_INIT, -1);
+	start_or_stop(e, &e->editor_logics, 0, EDITOR_INIT, EDITOR_WORLD_INIT);
 }
 
 static void stop_logics(Engine *e)
 {
-	start_or_stop(e, &e->editor_logics, 1, EDITOR_SHUTDOWN);
-	start_or_stop(e, &e->world_logics, 1, WORLD_SHUTDOWN);
-	start_or_stop(e, &e->system_logics, 1, SYSTEM_SHUTDOWN);
+	start_or_stop(e, &e->editor_logics, 1, EDITOR_SHUTDOWN, EDITOR_WORLD_SHUTDOWN);
+	start_or_stop(e, &e->world_logics, 1, WORLD_SHUTDOWN, -1);
+	start_or_stop(e, &e->system_logics, 1, SYSTEM_SHUTDOWN, -1);
 }
 
 /* Plugins: Init when added (a plugin whose Init fails is not added), Shutdown when removed. */
@@ -261,6 +290,13 @@ char *Engine_getPluginName(Engine *e, int num)
 {
 	Logic *plugin = logic_get(&e->plugins, num);
 	return plugin ? plugin_name(plugin) : NULL;
+}
+
+/* The plugin's order as its GetOrder gives it; 0 for no plugin. */
+int Engine_getPluginOrder(Engine *e, int num)
+{
+	Logic *plugin = logic_get(&e->plugins, num);
+	return plugin ? ((int (*)(void))plugin->callbacks[PLUGIN_GET_ORDER])() : 0;
 }
 
 int Engine_findPlugin(Engine *e, const char *name)
@@ -375,6 +411,9 @@ static void stage(Engine *e, int index)
 		call(e, &e->world_logics, WORLD_UPDATE_PHYSICS, RETURNS_INT);
 		call(e, &e->plugins, PLUGIN_UPDATE_PHYSICS, RETURNS_VOID);
 		break;
+	case BEGIN_EDITOR_RENDER: call_windows(e, &e->editor_logics, EDITOR_RENDER, WINDOW_RETURNS_INT); break;
+	case BEGIN_PLUGINS_RENDER: call_windows(e, &e->plugins, PLUGIN_RENDER, WINDOW_RETURNS_VOID); break;
+	case BEGIN_PLUGINS_GUI: call_windows(e, &e->plugins, PLUGIN_GUI, WINDOW_RETURNS_VOID); break;
 	case BEGIN_WORLD_SWAP: call(e, &e->world_logics, WORLD_SWAP, RETURNS_INT); break;
 	case BEGIN_PLUGINS_SWAP: call(e, &e->plugins, PLUGIN_SWAP, RETURNS_VOID); break;
 	}
@@ -404,6 +443,11 @@ void *Engine_init(int compilation_flags, SystemProxy *system_proxy, const char *
 int Engine_isInitialized(void) { return engine != NULL; }
 int Engine_getNumArgs(Engine *e) { return e->argc; }
 char *Engine_getArg(Engine *e, int num) { return num >= 0 && num < e->argc ? str_dup(e->argv[num]) : NULL; }
+/* The argument read as a number, 0 when there is none or it is not a number. */
+int Engine_getArgi(Engine *e, int num) { return num >= 0 && num < e->argc ? atoi(e->argv[num]) : 0; }
+float Engine_getArgf(Engine *e, int num) { return num >= 0 && num < e->argc ? strtof(e->argv[num], NULL) : 0.0f; }
+char *Engine_getVersion(void) { return str_dup(engine_version); }
+int Engine_getPrecision(void) { return 1; } /* Engine.PRECISION_DOUBLE: this is the _double_ library */
 char *Engine_getAppPath(Engine *e) { return str_dup(e->app_path); }
 char *Engine_getHomePath(Engine *e) { return str_dup(e->home_path); }
 char *Engine_getDataPath(Engine *e) { return str_dup(e->data_path); }

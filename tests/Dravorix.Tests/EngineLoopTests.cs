@@ -49,6 +49,33 @@ namespace Dravorix.Tests
 			public override bool Shutdown() { Log.MessageLine("loop_plugin: shutdown"); calls.Add("plugin shutdown"); return true; }
 		}
 
+		// Every stage a plugin and an editor logic have, as each frame runs them.
+		class StagePlugin : Plugin
+		{
+			public readonly List<string> calls = new List<string>();
+			public override int GetOrder() { return 3; }
+			public override void Update() { calls.Add("plugin update"); }
+			public override void PostUpdate() { calls.Add("plugin post update"); }
+			public override void UpdatePhysics() { calls.Add("plugin physics"); }
+			public override void Render(EngineWindow window) { calls.Add("plugin render " + window.Title); }
+			public override void Gui(EngineWindow window) { calls.Add("plugin gui " + window.Title); }
+			public override void Swap() { calls.Add("plugin swap"); }
+		}
+
+		class StageEditor : EditorLogic
+		{
+			readonly List<string> calls;
+			public bool stop;
+			public StageEditor(List<string> calls) { this.calls = calls; }
+			public override bool Init() { calls.Add("editor init"); return true; }
+			public override bool WorldInit() { calls.Add("editor world init"); return true; }
+			public override bool Update() { calls.Add("editor update"); return true; }
+			public override bool PostUpdate() { calls.Add("editor post update"); return true; }
+			public override bool Render(EngineWindow window) { calls.Add("editor render " + window.Title); return !stop; }
+			public override bool WorldShutdown() { calls.Add("editor world shutdown"); return true; }
+			public override bool Shutdown() { calls.Add("editor shutdown"); return true; }
+		}
+
 		static int Count(List<string> calls, string call) { return calls.FindAll(c => c == call).Count; }
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -116,6 +143,45 @@ namespace Dravorix.Tests
 			Assert.Equal(5, proxy.updates);
 			Assert.Equal(new[] { 2, 5, 5, 5 }, new[] { Count(calls, "a update"), Count(calls, "b update"), Count(calls, "editor update"), Count(calls, "plugin update") });
 			Assert.Equal(new[] { "editor shutdown", "b shutdown", "plugin shutdown" }, calls.GetRange(calls.Count - 3, 3));
+		}
+
+		[Fact]
+		public void PluginAndEditorRunEachStageOfAFrameWithEachWindow()
+		{
+			var plugin = new StagePlugin();
+			var calls = plugin.calls;
+			EngineRun.Run(() =>
+			{
+				new EngineWindow("a", 320, 240);
+				new EngineWindow("b", 320, 240);
+				Assert.Equal(3, Engine.GetPluginOrder(Engine.AddPlugin(plugin)));
+				Engine.AddEditorLogic(new StageEditor(calls));
+				Engine.Iterate();
+			});
+			Assert.Equal(new[] { "editor init", "editor world init", "plugin update", "editor update", "editor post update",
+				"plugin post update", "plugin physics", "editor render a", "editor render b", "plugin render a", "plugin render b",
+				"plugin gui a", "plugin gui b", "plugin swap", "editor world shutdown", "editor shutdown" }, calls);
+		}
+
+		[Fact]
+		public void OnlyOpenWindowsAreRenderedAndAFailingEditorRenderQuits()
+		{
+			var calls = new List<string>();
+			EngineRun.Run(() =>
+			{
+				var editor = new StageEditor(calls);
+				Engine.AddEditorLogic(editor);
+				Engine.Iterate();
+				var window = new EngineWindow("kept", 320, 240);
+				new EngineWindow("closed", 320, 240).DeleteForce();
+				Engine.Iterate();
+				Assert.False(Engine.IsQuit);
+				editor.stop = true;
+				window.Title = "last";
+				Engine.Iterate();
+				Assert.True(Engine.IsQuit);
+			});
+			Assert.Equal(new[] { "editor render kept", "editor render last" }, calls.FindAll(c => c.StartsWith("editor render")));
 		}
 
 		[Fact]

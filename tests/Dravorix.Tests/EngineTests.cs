@@ -53,5 +53,24 @@ namespace Dravorix.Tests
 			expected.AddRange(new[] { "world shutdown", "system shutdown" });
 			Assert.Equal(expected, system.calls);
 		}
+
+		[Fact]
+		public void ArgumentsReadAsNumbersAndTheVersionIsTheConsoles()
+		{
+			Engine.Init(new[] { "-count", "17", "-scale", "2.5", "-name", "x" });
+			try
+			{
+				Assert.Equal(17, Engine.GetArgi(1));
+				Assert.Equal(2.5f, Engine.GetArgf(3));
+				Assert.Equal((0, 0f), (Engine.GetArgi(5), Engine.GetArgf(5)));
+				Assert.Equal((0, 0f), (Engine.GetArgi(6), Engine.GetArgf(-1)));
+				Assert.StartsWith(Engine.Version + " ", Console.GetString("engine_version_info"));
+				Assert.Equal(Engine.PRECISION.PRECISION_DOUBLE, Engine.Precision());
+			}
+			finally
+			{
+				Engine.Shutdown();
+			}
+		}
 	}
 }
