@@ -26,19 +26,14 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void Log_fatal([MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Dravorix.Wrapper.UTF8Marshaler))]string str);
 		
-		static string Format(string format, object[] args)
-		{
-			return args.Length == 0 ? format : String.Format(format, args);
-		}
 		/// <summary>
-		/// With arguments, the text is built with String.Format before crossing to native code:
-		/// literal braces in format must then be written as {{ and }}, and a malformed format
-		/// throws FormatException before anything is logged. Without arguments the text is logged
-		/// as it is.
+		/// The text is built with String.Format before crossing to native code. Literal braces in
+		/// format must therefore be written as {{ and }}, and a malformed format throws
+		/// FormatException before anything is logged.
 		/// </summary>
 		public static void Message(string format, params object[] args)
 		{
-			Log_message_0(Format(format, args));
+			Log_message_0(String.Format(format, args));
 		}
 		/// <summary>
 		/// color is passed by reference only because the native signature takes it that way; the
@@ -46,7 +41,7 @@ namespace Dravorix
 		/// </summary>
 		public static void Message(vec4 color, string format, params object[] args)
 		{
-			Log_message_1(ref color, Format(format, args));
+			Log_message_1(ref color, String.Format(format, args));
 		}
 		/// <summary>
 		/// Console warning output.
@@ -54,7 +49,7 @@ namespace Dravorix
 		/// <param name="format"> Output Text.</param>
 		public static void Warning(string format, params object[] args)
 		{
-			Log_warning(Format(format, args));
+			Log_warning(String.Format(format, args));
 		}
 
 		// error
@@ -64,7 +59,7 @@ namespace Dravorix
 		/// <param name="format"> Output Text.</param>
 		public static void Error(string format, params object[] args)
 		{
-			Log_error(Format(format, args));
+			Log_error(String.Format(format, args));
 		}
 
 		// fatal
@@ -74,18 +69,18 @@ namespace Dravorix
 		/// <param name="format"> Output Text.</param>
 		public static void Fatal(string format, params object[] args)
 		{
-			Log_fatal(Format(format, args));
+			Log_fatal(String.Format(format, args));
 		}
 
 		public static void MessageLine(string format, params object[] args)
 		{
 			// The Line variants append a single "\n", while the plain variants add nothing, so
 			// consecutive Message calls run together on one line.
-			Log_message_0(Format(format, args) + "\n");
+			Log_message_0(String.Format(format, args) + "\n");
 		}
 		public static void MessageLine(vec4 color, string format, params object[] args)
 		{
-			Log_message_1(ref color, Format(format, args) + "\n");
+			Log_message_1(ref color, String.Format(format, args) + "\n");
 		}
 		
 		/// <summary>
@@ -94,7 +89,7 @@ namespace Dravorix
 		/// <param name="format"> Output Text.</param>
 		public static void WarningLine(string format, params object[] args)
 		{
-			Log_warning(Format(format, args) + "\n");
+			Log_warning(String.Format(format, args) + "\n");
 		}
 
 		// error
@@ -104,7 +99,7 @@ namespace Dravorix
 		/// <param name="format"> Output Text.</param>
 		public static void ErrorLine(string format, params object[] args)
 		{
-			Log_error(Format(format, args) + "\n");
+			Log_error(String.Format(format, args) + "\n");
 		}
 
 		// fatal
@@ -114,7 +109,7 @@ namespace Dravorix
 		/// <param name="format"> Output Text.</param>
 		public static void FatalLine(string format, params object[] args)
 		{
-			Log_fatal(Format(format, args) + "\n");
+			Log_fatal(String.Format(format, args) + "\n");
 		}
 		
 		/// <summary>

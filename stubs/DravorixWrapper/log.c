@@ -19,6 +19,8 @@ static void log_write(int index, int level, const char *str)
 }
 
 void Log_message_0(const char *str) { log_write(MESSAGE, LEVEL_NORMAL, str); }
+/* The stand-in draws no colours: a message with one is a message. */
+void Log_message_1(const vec4 *color, const char *str) { log_write(MESSAGE, LEVEL_NORMAL, str); }
 void Log_warning(const char *str) { log_write(WARNING, LEVEL_WARNING, str); }
 void Log_error(const char *str) { log_write(ERROR, LEVEL_ERROR, str); }
 

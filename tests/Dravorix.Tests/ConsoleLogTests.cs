@@ -39,7 +39,7 @@ namespace Dravorix.Tests
 				Assert.Equal("3 of 40000000000 bytes", Console.LastMessage);
 
 				Log.MessageLine("log {0}", 1);
-				Log.Warning("plain {text}\n");
+				Log.Warning("plain {{text}}\n");
 				Assert.Equal(new[] { "message log 1\n", "warning plain {text}\n" }, logged);
 				Assert.True(Log.removeCallback(Log.CALLBACK_INDEX.MESSAGE, messageId));
 				Assert.True(Log.removeCallback(Log.CALLBACK_INDEX.WARNING, warningId));
@@ -86,20 +86,92 @@ namespace Dravorix.Tests
 		}
 
 		[Fact]
-		public void LogFormatsOnlyWithArgumentsAndRemovesEachCallbackOnce()
+		public void LogFormatsAsTheConsoleAndRemovesEachCallbackOnce()
 		{
 			var logged = new List<string>();
 			Log.CallbackDelegate add = s => logged.Add(s);
 			Assert.Equal(IntPtr.Zero, Log.addCallback(Log.CALLBACK_INDEX.COUNT, add));
 			IntPtr id = Log.addCallback(Log.CALLBACK_INDEX.ERROR, add);
 			Log.ErrorLine("{0}+{0}", 2);
-			Log.ErrorLine("{not a format}");
+			Log.ErrorLine("{{literal}}");
+			Console.ErrorLine("{{literal}}");
+			Assert.Equal("{literal}", Console.LastError);
+			Assert.Throws<FormatException>(() => Log.ErrorLine("{not a format}"));
+			Assert.Throws<FormatException>(() => Console.ErrorLine("{not a format}"));
 			Assert.Throws<FormatException>(() => Log.ErrorLine("{0} {1}", 1));
-			Assert.Equal(new[] { "2+2\n", "{not a format}\n" }, logged);
+			Assert.Equal(new[] { "2+2\n", "{literal}\n" }, logged);
+			Log.MessageLine(new vec4(1, 0, 0, 1), "{0} in red", 1);
+			Assert.Equal("1 in red", Console.LastMessage);
+			Console.WriteLine(new vec4(0, 1, 0, 1), "written");
+			Assert.Equal("written", Console.LastMessage);
 			Assert.True(Log.hasCallbacks(Log.CALLBACK_INDEX.ERROR));
 			Assert.True(Log.removeCallback(Log.CALLBACK_INDEX.ERROR, id));
 			Assert.False(Log.removeCallback(Log.CALLBACK_INDEX.ERROR, id));
 			Assert.False(Log.hasCallbacks(Log.CALLBACK_INDEX.ERROR));
+		}
+
+		[Fact]
+		public void VariablesAndCommandsAreCountedAndAVariableNameRunsAsACommand()
+		{
+			EngineRun.Run(() =>
+			{
+				int commands = Console.NumCommands, variables = Console.NumVariables;
+				Console.SetFloat("h36_factor", 2.5f);
+				Console.SetString("h36_name", "first");
+				Console.SetVec3("h36_offset", new vec3(1, 2, 3));
+				Console.AddCommand("h36_cmd", "does nothing", (argc, argv) => { });
+				Assert.Equal((commands + 1, "h36_cmd", "does nothing"), (Console.NumCommands, Console.GetCommandName(commands), Console.GetCommandDescription("h36_cmd")));
+				Assert.Equal((variables + 3, "h36_offset"), (Console.NumVariables, Console.GetVariableName(variables + 2)));
+				Assert.True(Console.IsFloat("h36_factor") && Console.IsString("h36_name") && Console.IsVec3("h36_offset") && !Console.IsFloat("h36_name"));
+
+				Console.Run("h36_factor 8");
+				Console.Run("h36_name second word");
+				Console.Run("h36_offset 4 5 6");
+				Engine.Iterate();
+				Assert.Equal((8f, "second word", new vec3(4, 5, 6)), (Console.GetFloat("h36_factor"), Console.GetString("h36_name"), Console.GetVec3("h36_offset")));
+				Console.Run("h36_factor");
+				Assert.Equal("h36_factor = 8", Console.LastMessage);
+
+				Log.Warning("h36 first\n");
+				Log.Warning("h36 second\n");
+				Console.Message("h36 message\n");
+				Assert.Equal("h36 second", Console.LastWarning);
+				var warnings = new List<string>();
+				Console.GetWarnings(warnings, 2);
+				Assert.Equal(new[] { "h36 first", "h36 second" }, warnings);
+				Assert.True(Console.RemoveCommand("h36_cmd"));
+				Assert.Equal(commands, Console.NumCommands);
+			});
+		}
+
+		[Fact]
+		public void ACommandWinsOverAVariableAndAnIntVariableTakesIntegers()
+		{
+			var calls = new List<string>();
+			Console.SetInt("h36_both", 1);
+			Console.AddCommand("h36_both", "", (argc, argv) => calls.Add(argv[1]));
+			Console.Run("h36_both 5");
+			Assert.Equal(new[] { "5" }, calls);
+			Assert.Equal(1, Console.GetInt("h36_both"));
+			Console.RemoveCommand("h36_both");
+			Console.Run("h36_both 7.9");
+			Assert.True(Console.IsInt("h36_both"));
+			Assert.Equal(7, Console.GetInt("h36_both"));
+			Assert.Null(Console.GetVariableName(Console.NumVariables));
+			Assert.Null(Console.GetCommandName(-1));
+		}
+
+		[Fact]
+		public void RegExpSearchesAndReplacesInItsInput()
+		{
+			var pair = new RegExp("([a-z]+)=([0-9]+)");
+			Assert.Equal(1, pair.Search("set: key=42; rest"));
+			Assert.Equal(("key", "42"), (pair.GetGroup(0), pair.GetGroup(1)));
+			Assert.Equal(0, pair.Match("set: key=42; rest"));
+			Assert.Equal(0, pair.Search("no pairs here"));
+			Assert.Equal("set: #; # rest", pair.Replace("set: key=42; a=1 rest", "#"));
+			Assert.Equal("-a-b-", new RegExp("x*").Replace("ab", "-"));
+			Assert.Equal("^a b", new RegExp("^ *").Replace("  a b", "^"));
 		}
 
 		[Fact]
@@ -116,6 +188,28 @@ namespace Dravorix.Tests
 			Console.Run("j24_cmd y");
 			Assert.Single(calls);
 			Assert.Equal("Console::run(): unknown command \"j24_cmd\"", Console.LastError);
+		}
+
+		[Fact]
+		public void BootConfigSavesItsSettingsAndListsAndLoadsThemBack()
+		{
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "h36_" + Guid.NewGuid().ToString("N") + ".boot");
+			BootConfig.Path = file;
+			BootConfig.VideoApp = "null";
+			BootConfig.ScreenWidth = 640;
+			BootConfig.ScreenBackgroundColor = new vec4(0.25f, 0.5f, 1, 1);
+			BootConfig.SetPluginPath(0, "plugins/a");
+			BootConfig.SetPluginPath(1, "plugins/b");
+			BootConfig.SetPluginPath(3, "plugins/skipped");
+			Assert.True(BootConfig.Save());
+			BootConfig.VideoApp = "vulkan";
+			BootConfig.SwapPluginPath(0, 1);
+			BootConfig.RemovePluginPath(1);
+			Assert.Equal((1, "plugins/b"), (BootConfig.NumPluginPaths, BootConfig.GetPluginPath(0)));
+			BootConfig.Reset();
+			System.IO.File.Delete(file);
+			Assert.Equal(("null", 640, new vec4(0.25f, 0.5f, 1, 1)), (BootConfig.VideoApp, BootConfig.ScreenWidth, BootConfig.ScreenBackgroundColor));
+			Assert.Equal((2, "plugins/a", "plugins/b"), (BootConfig.NumPluginPaths, BootConfig.GetPluginPath(0), BootConfig.GetPluginPath(1)));
 		}
 
 		[Fact]
