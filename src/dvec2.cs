@@ -394,8 +394,8 @@ namespace Dravorix
 		public static bool operator <(in dvec2 v0, in dvec2 v1) { return MathLib.Less(v0, v1); }
 		public static bool operator >=(in dvec2 v0, in dvec2 v1) { return MathLib.MoreOrEqual(v0, v1); }
 		public static bool operator <=(in dvec2 v0, in dvec2 v1) { return MathLib.LessOrEqual(v0, v1); }
-		public static bool operator true(in dvec2 v) { return !MathLib.IsNull(v) || !MathLib.IsNaN(v); }
-		public static bool operator false(in dvec2 v) { return MathLib.IsNull(v) && MathLib.IsNaN(v); }
+		public static bool operator true(in dvec2 v) { return !MathLib.IsNull(v) && !MathLib.IsNaN(v); }
+		public static bool operator false(in dvec2 v) { return MathLib.IsNull(v) || MathLib.IsNaN(v); }
 
 		#endregion
 

@@ -831,13 +831,13 @@ public struct quat : IFormattable, IEquatable<quat>, IEnumerable<float>
 	/// </summary>
 	/// <param name="v">quaternion to check.</param>
 	/// <returns>true if the quaternion is not null (quat.ZERO) nor NaN (quat.NAN); otherwise, false.</returns>
-	public static bool operator true(in quat v) => !MathLib.IsNull(v) || !MathLib.IsNaN(v);
+	public static bool operator true(in quat v) => !MathLib.IsNull(v) && !MathLib.IsNaN(v);
 	/// <summary>
 	/// Checks null (quat.ZERO) and NaN (quat.NAN).
 	/// </summary>
 	/// <param name="v">quaternion to check.</param>
 	/// <returns>true if the quaternion is null (quat.ZERO) or NaN (quat.NAN); otherwise, false.</returns>
-	public static bool operator false(in quat v) => MathLib.IsNull(v) && MathLib.IsNaN(v);
+	public static bool operator false(in quat v) => MathLib.IsNull(v) || MathLib.IsNaN(v);
 
 	/// <summary>
 	/// Performs unary negation of a quaternion.

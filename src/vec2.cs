@@ -676,9 +676,9 @@ namespace Dravorix
 		public static bool operator <=(in vec2 v0, in vec2 v1) { return MathLib.LessOrEqual(v0,v1); }
 
 		/// <exclude/>
-		public static bool operator true(in vec2 v) { return !MathLib.IsNull(v) || !MathLib.IsNaN(v); }
+		public static bool operator true(in vec2 v) { return !MathLib.IsNull(v) && !MathLib.IsNaN(v); }
 		/// <exclude/>
-		public static bool operator false(in vec2 v) { return MathLib.IsNull(v) && MathLib.IsNaN(v); }
+		public static bool operator false(in vec2 v) { return MathLib.IsNull(v) || MathLib.IsNaN(v); }
 
 		// index operations...
 		/// <exclude/>

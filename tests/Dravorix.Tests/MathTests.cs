@@ -185,6 +185,14 @@ namespace Dravorix.Tests
 		}
 
 		[Fact]
+		public void VectorsAndQuatsAreTrueOnlyWhenNeitherNullNorNaN()
+		{
+			Assert.Equal(new[] { false, false, true }, new[] { quat.ZERO ? true : false, new quat(new vec4(float.NaN, 0, 0, 1)) ? true : false, quat.IDENTITY ? true : false });
+			Assert.Equal(new[] { false, false, true }, new[] { vec2.ZERO ? true : false, new vec2(float.NaN, 1) ? true : false, new vec2(0, 1) ? true : false });
+			Assert.Equal(new[] { false, false, true }, new[] { dvec2.ZERO ? true : false, new dvec2(double.NaN, 1) ? true : false, new dvec2(0, 1) ? true : false });
+		}
+
+		[Fact]
 		public void DoubleClampKeepsDoubleBounds()
 		{
 			const double max = 1.0000000001;
