@@ -39,6 +39,7 @@ namespace Dravorix
 
 			public override bool Update()
 			{
+				DropDeleted();
 				foreach (var component in components.ToArray())
 					if (component.node_owner != null) component.RefreshEnabled();
 
@@ -52,9 +53,9 @@ namespace Dravorix
 				return true;
 			}
 
-			public override bool PostUpdate() { Invoke(POST_UPDATE, components.ToArray()); return true; }
-			public override bool UpdatePhysics() { Invoke(UPDATE_PHYSICS, components.ToArray()); return true; }
-			public override bool Swap() { Invoke(SWAP, components.ToArray()); return true; }
+			public override bool PostUpdate() { DropDeleted(); Invoke(POST_UPDATE, components.ToArray()); return true; }
+			public override bool UpdatePhysics() { DropDeleted(); Invoke(UPDATE_PHYSICS, components.ToArray()); return true; }
+			public override bool Swap() { DropDeleted(); Invoke(SWAP, components.ToArray()); return true; }
 
 			public override bool Shutdown()
 			{
@@ -183,9 +184,20 @@ namespace Dravorix
 		}
 
 		/// <summary>
+		/// Removes the components whose node was deleted, each after its Shutdown, before a stage
+		/// runs (the threaded stages only skip them).
+		/// </summary>
+		static void DropDeleted()
+		{
+			foreach (var component in components.FindAll((v) => v.node_owner.IsDeleted))
+				Remove(component);
+		}
+
+		/// <summary>
 		/// Calls the methods of one stage, order by order across all the components given; a thread
-		/// of a threaded stage takes every count-th component. Removed components are skipped, as
-		/// are components before their Init, and disabled ones unless the method is InvokeDisabled.
+		/// of a threaded stage takes every count-th component. Removed components and, but for their
+		/// Shutdown, those of a deleted node are skipped, as are components before their Init, and
+		/// disabled ones unless the method is InvokeDisabled.
 		/// </summary>
 		static void Invoke(int stage, Component[] list, int thread_id = 0, int num_threads = 1)
 		{
@@ -197,7 +209,7 @@ namespace Dravorix
 					for (int j = 0; j < handles.Count; j++)
 					{
 						var handle = handles[j];
-						if (handle.order_index != order_index || component.node_owner == null || (stage != INIT && !component.initialized))
+						if (handle.order_index != order_index || component.node_owner == null || (stage != SHUTDOWN && component.node_owner.IsDeleted) || (stage != INIT && !component.initialized))
 							continue;
 						if (!component.enabled && !GetMethods(classes[handle.class_index], stage)[handle.id].invoke_disabled)
 							continue;

@@ -561,7 +561,7 @@ namespace Dravorix
 
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.U1)]
-		internal static extern bool Xml_getIntArrayArg(HandleRef self, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string name, ref int[] dest, int size);
+		internal static extern bool Xml_getIntArrayArg(HandleRef self, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string name, [MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 3)] ref int[] dest, int size);
 
 		public bool GetIntArrayArg(string name, ref int[] dest) {
 			// dest must be allocated by the caller; its Length is the capacity handed to native
@@ -605,7 +605,7 @@ namespace Dravorix
 
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.U1)]
-		internal static extern bool Xml_getFloatArrayArg(HandleRef self, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string name, ref float[] dest, int size);
+		internal static extern bool Xml_getFloatArrayArg(HandleRef self, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string name, [MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 3)] ref float[] dest, int size);
 
 		public bool GetFloatArrayArg(string name, ref float[] dest) {
 			// Capacity is the caller's array length; allocate it to the expected element count
@@ -649,7 +649,7 @@ namespace Dravorix
 
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.U1)]
-		internal static extern bool Xml_getDoubleArrayArg(HandleRef self, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string name, ref double[] dest, int size);
+		internal static extern bool Xml_getDoubleArrayArg(HandleRef self, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string name, [MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 3)] ref double[] dest, int size);
 
 		public bool GetDoubleArrayArg(string name, ref double[] dest) {
 			// The native side fills at most dest.Length values; the array is never grown here.
@@ -1014,7 +1014,7 @@ namespace Dravorix
 
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.U1)]
-		internal static extern bool Xml_getIntArrayData(HandleRef self, ref int[] dest, int size);
+		internal static extern bool Xml_getIntArrayData(HandleRef self, [MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 2)] ref int[] dest, int size);
 
 		public bool GetIntArrayData(ref int[] dest) {
 			// The caller presizes dest; its length bounds how many ints are written.
@@ -1064,7 +1064,7 @@ namespace Dravorix
 
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.U1)]
-		internal static extern bool Xml_getFloatArrayData(HandleRef self, ref float[] dest, int size);
+		internal static extern bool Xml_getFloatArrayData(HandleRef self, [MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 2)] ref float[] dest, int size);
 
 		public bool GetFloatArrayData(ref float[] dest) {
 			// dest.Length bounds the write, so presize the array.
@@ -1098,7 +1098,7 @@ namespace Dravorix
 
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.U1)]
-		internal static extern bool Xml_getDoubleArrayData(HandleRef self, ref double[] dest, int size);
+		internal static extern bool Xml_getDoubleArrayData(HandleRef self, [MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 2)] ref double[] dest, int size);
 
 		public bool GetDoubleArrayData(ref double[] dest) {
 			// dest.Length bounds the write; presize the array.

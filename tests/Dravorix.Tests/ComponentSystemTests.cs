@@ -71,6 +71,17 @@ namespace Dravorix.Tests
 		protected override void OnDisable() { ComponentTrace.calls.Add("Sleeper.OnDisable"); }
 	}
 
+	public class Spawner : Component
+	{
+		public enum Mode { Once, Repeat, Forever }
+
+		public int count = 7;
+		public double interval = 0.125;
+		public vec3 offset = new vec3(1, -2, 0.5f);
+		public ivec2 grid = new ivec2(3, 4);
+		public Mode mode = Mode.Forever;
+	}
+
 	[Collection("Engine")]
 	public class ComponentSystemTests
 	{
@@ -157,6 +168,46 @@ namespace Dravorix.Tests
 			Assert.True(gone);
 			Assert.Equal(0, removed_again);
 			Assert.Contains("<parameter name=\"speed\" type=\"float\">0.5</parameter>", property);
+		}
+
+		[Fact]
+		public void PropertyFileHoldsTypedParametersAndReadsThemBack()
+		{
+			Xml property = null;
+			Run(1, () =>
+			{
+				property = new Xml();
+				Assert.True(property.Load(System.IO.Path.Combine(Engine.DataPath, "Spawner.prop")));
+			}, (frame) => { });
+
+			Xml Parameter(string name)
+			{
+				for (int i = 0; i < property.NumChildren; i++)
+					if (property.GetChild(i).GetArg("name") == name)
+						return property.GetChild(i);
+				return null;
+			}
+			Assert.Equal((7, 0.125, 2), (Parameter("count").GetIntData(), Parameter("interval").DoubleData, Parameter("mode").GetIntData()));
+			Assert.Equal(new vec3(1, -2, 0.5f), Parameter("offset").Vec3Data);
+			Assert.Equal(new ivec2(3, 4), Parameter("grid").IVec2Data);
+		}
+
+		[Fact]
+		public void ComponentsOfADeletedNodeShutDownBeforeTheNextStage()
+		{
+			Node node = null;
+			Run(3, () =>
+			{
+				node = new NodeDummy();
+				node.AddComponent<Mover>();
+			}, (frame) =>
+			{
+				if (frame == 1)
+					node.DeleteLater();
+			});
+
+			Assert.Equal(new[] { "Mover.Init", "Mover.Update", "post update 1", "Mover.Shutdown", "post update 2", "post update 3" }, ComponentTrace.calls);
+			Assert.Null(node.GetComponent<Mover>());
 		}
 
 		[Fact]
