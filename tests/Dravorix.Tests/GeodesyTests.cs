@@ -59,6 +59,52 @@ namespace Dravorix.Tests
 			});
 		}
 
+		[Fact]
+		public void EllipsoidGivesLocalFramesBearingsDistancesAndItsFigures()
+		{
+			EngineRun.Run(() =>
+			{
+				var wgs84 = new Ellipsoid(A, F);
+				Assert.Equal(6371008.7714, wgs84.MeanRadius, 4);
+				Assert.Equal(6.69437999014e-3, wgs84.SemimajorEccentricitySqr, 14);
+				Assert.Equal(6.73949674228e-3, wgs84.SemiminorEccentricitySqr, 14);
+
+				var geneva = Rad(6.1432, 46.2044, 375);
+				var point = Rad(6.15, 46.21, 500);
+				var enu = wgs84.ToENU(geneva, point);
+				Near(wgs84.ToECF(point), MathLib.Mul(wgs84.GetENUWorldTransform(geneva), enu), 1e-6);
+				Near(new dvec3(0, 0, 100), wgs84.ToENU(geneva, geneva + new dvec3(0, 0, 100)), 1e-6);
+				Near(new dvec3(enu.y, enu.x, -enu.z), wgs84.ToNED(geneva, point), 1e-6);
+				Near(wgs84.ToECF(point), MathLib.Mul(wgs84.GetNEDWorldTransform(geneva), wgs84.ToNED(geneva, point)), 1e-6);
+
+				// the quarter meridian, and Vincenty's own example: Flinders Peak to Buninyong
+				wgs84.SolveGeodeticInverse(Rad(10, 0, 0), Rad(10, 90, 0), out double bearing, out double distance);
+				Assert.Equal((0, 10001965.729), (Math.Round(bearing, 12), Math.Round(distance, 3)));
+				var flinders = Rad(144 + 25 / 60.0 + 29.5244 / 3600, -(37 + 57 / 60.0 + 3.7203 / 3600), 0);
+				var buninyong = Rad(143 + 55 / 60.0 + 35.3839 / 3600, -(37 + 39 / 60.0 + 10.1561 / 3600), 0);
+				wgs84.SolveGeodeticInverse(flinders, buninyong, out bearing, out distance);
+				Assert.Equal(54972.271, distance, 3);
+				Assert.Equal(306 + 52 / 60.0 + 5.37 / 3600, bearing * 180 / Math.PI + 360, 5);
+				NearGeodetic(buninyong, wgs84.SolveGeodeticDirect(flinders, bearing, distance));
+			});
+		}
+
+		[Fact]
+		public void PivotTakesSinglePrecisionTransformsAndIsANode()
+		{
+			EngineRun.Run(() =>
+			{
+				var pivot = new GeodeticPivot { Origin = Rad(6.1432, 46.2044, 375), OriginBasis = GeodeticPivot.ORIGIN_BASIS_ENU };
+				var world = pivot.ToWorld(Rad(6.15, 46.21, 400));
+				var geodetic = pivot.ToGeodetic(world);
+				Near(new dvec3(geodetic.x * A, geodetic.y * A, geodetic.z), pivot.ToGeodetic(new mat4(world)) * new dvec3(A, A, 1), 1e-3);
+				Assert.Equal(GeodeticPivot.ORIGIN_BASIS_ENU, pivot.OriginBasis);
+				Assert.True(pivot);
+				pivot.DeleteForce();
+				Assert.True(pivot.IsDeleted && !pivot);
+			});
+		}
+
 		[Theory]
 		[InlineData("WGS72", 1)]
 		[InlineData("GEOGCS[\"no ellipsoid\"]", 0)]
