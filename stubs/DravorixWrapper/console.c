@@ -343,6 +343,12 @@ void *Console_addOutputCallback(void (*func)(const char *, int), void *gchandle)
 /* Unregisters the callback and frees the GCHandle that kept its delegate. */
 unsigned char Console_removeOutputCallback(void *id) { return listener_remove(&outputs, id); }
 
+void Console_clearOutputCallbacks(void)
+{
+	while (outputs != NULL)
+		listener_remove(&outputs, outputs);
+}
+
 static Command **command_find(const char *name)
 {
 	Command **c = &commands;

@@ -141,6 +141,11 @@ namespace Dravorix.Tests
 				Assert.Equal(new[] { "h36 first", "h36 second" }, warnings);
 				Assert.True(Console.RemoveCommand("h36_cmd"));
 				Assert.Equal(commands, Console.NumCommands);
+				var output = new List<string>();
+				Console.AddOutputCallback((text, level) => output.Add(text));
+				Console.clearOutputCallbacks();
+				Console.Message("h36 unheard\n");
+				Assert.Empty(output);
 			});
 		}
 
