@@ -21,7 +21,17 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64d", EntryPoint = "NodeExtern_getClassID", CallingConvention = CallingConvention.Cdecl)] internal extern static int NodeExtern_getClassID(HandleRef self);
 		
 		bool disposed = false;
+		// The C# object made for each native node, so a user's subclass comes back as itself.
+		static System.Collections.Generic.Dictionary<IntPtr, NodeExtern> instances = new System.Collections.Generic.Dictionary<IntPtr, NodeExtern>();
 		internal NodeExtern(IntPtr ptr) : base(ptr) {}
+		
+		internal static NodeExtern get(IntPtr ptr)
+		{
+			NodeExtern res;
+			if(instances.TryGetValue(ptr, out res) == false)
+				res = new NodeExtern(ptr);
+			return res;
+		}
 		
 		public override IntPtr GetPtr()
 		{
@@ -73,7 +83,7 @@ namespace Dravorix
 		/// <summary>
 		/// The class id is passed straight to native creation; this code does no range check.
 		/// </summary>
-		public NodeExtern(int class_id) : this(NodeExtern_create(class_id)) {}
+		public NodeExtern(int class_id) : this(NodeExtern_create(class_id)) { instances[self.Handle] = this; }
 		
 		/// <summary>
 		/// Reads the class id stored by the native node, which may differ from any id cached on the

@@ -47,6 +47,14 @@ namespace Dravorix
 		/// create through here.
 		/// </summary>
 		internal ObjectExtern(System.IntPtr ptr) : base(ptr) {}
+		// The C# object made for each native object, so a user's subclass comes back as itself.
+		private static System.Collections.Generic.Dictionary<System.IntPtr, ObjectExtern> instances = new System.Collections.Generic.Dictionary<System.IntPtr, ObjectExtern>();
+		internal static ObjectExtern get(System.IntPtr ptr) {
+			ObjectExtern res;
+			if(instances.TryGetValue(ptr, out res) == false)
+				res = new ObjectExtern(ptr);
+			return res;
+		}
 		public override System.IntPtr GetPtr() {
 			return ObjectExtern_getPtr(self);
 		}
@@ -77,7 +85,7 @@ namespace Dravorix
 		/// 
 		/// </summary>
 		/// <param name="class_id">Class ID.</param>
-		public ObjectExtern(int class_id) : this(ObjectExtern_create(class_id)) {}
+		public ObjectExtern(int class_id) : this(ObjectExtern_create(class_id)) { instances[self.Handle] = this; }
 		
 		/// <summary>
 		/// Method returning the class ID.<br>

@@ -199,6 +199,33 @@ namespace Dravorix
 		}
 
 		/// <summary>
+		/// Returns the property of that number, or null.
+		/// </summary>
+		public static Property GetProperty(int num)
+		{
+			IntPtr ptr = Properties_getProperty(num);
+			return ptr == IntPtr.Zero ? null : new Property(ptr);
+		}
+
+		/// <summary>
+		/// Returns the property of that name, or null.
+		/// </summary>
+		public static Property FindProperty(string name)
+		{
+			IntPtr ptr = Properties_findProperty(name);
+			return ptr == IntPtr.Zero ? null : new Property(ptr);
+		}
+
+		/// <summary>
+		/// Loads a property file and adds the property to the list; null when it cannot be loaded.
+		/// </summary>
+		public static Property LoadProperty(string path)
+		{
+			IntPtr ptr = Properties_loadProperty(path);
+			return ptr == IntPtr.Zero ? null : new Property(ptr);
+		}
+
+		/// <summary>
 		/// Determines whether a property with a specified name exists.
 		/// </summary>
 		public static bool IsProperty(string name)

@@ -130,7 +130,7 @@ namespace Dravorix
 				case Node.TYPE.OBJECT_TEXT: return new ObjectText(ptr);
 				case Node.TYPE.OBJECT_WATER_GLOBAL: return new ObjectWaterGlobal(ptr);
 				case Node.TYPE.OBJECT_CLOUD_LAYER: return new ObjectCloudLayer(ptr);
-				case Node.TYPE.OBJECT_EXTERN: return new ObjectExtern(ptr);
+				case Node.TYPE.OBJECT_EXTERN: return ObjectExtern.get(ptr);
 				case Node.TYPE.FIELD_ANIMATION: return new FieldAnimation(ptr);
 				case Node.TYPE.FIELD_HEIGHT: return new FieldHeight(ptr);
 				case Node.TYPE.FIELD_WEATHER: return new FieldWeather(ptr);
@@ -161,7 +161,7 @@ namespace Dravorix
 				case Node.TYPE.NODE_LAYER: return new NodeLayer(ptr);
 				case Node.TYPE.NODE_REFERENCE: return new NodeReference(ptr);
 				case Node.TYPE.NODE_TRIGGER: return new NodeTrigger(ptr);
-				case Node.TYPE.NODE_EXTERN: return new NodeExtern(ptr);
+				case Node.TYPE.NODE_EXTERN: return NodeExtern.get(ptr);
 				case Node.TYPE.WORLD_TRIGGER: return new WorldTrigger(ptr);
 				case Node.TYPE.WORLD_CLUTTER: return new WorldClutter(ptr);
 				case Node.TYPE.WORLD_OCCLUDER: return new WorldOccluder(ptr);

@@ -4,8 +4,10 @@
  * reads: a node line (name, parent name or "-" for the root exported, local position)
  * for every node, a mesh line (named as the node) with the surfaces of a mesh object, a
  * light line with the kind and colour of a LightOmni/LightProj/LightWorld and a camera
- * line with the fov of a player. The directories of the output path are made when
- * missing. An exporter keeps its parameters (import.h); Init has nothing to set up.
+ * line with the fov of a player. Names are written so that the importer reads them back
+ * (quoted when empty, "-" or holding blanks); a tree with a name the file cannot hold
+ * ('"', '#', a line break, 128 bytes or more) or with two nodes of one name is not
+ * written (false). The directories of the output path are made when missing. An exporter keeps its parameters (import.h); Init has nothing to set up.
  * No root node, an unknown type or extension, or a file that cannot be written gives
  * false (a null exporter or type). Wrappers share the exporter: its dtor releases nothing. */
 #include <errno.h>
@@ -16,7 +18,7 @@
 #include <sys/stat.h>
 #include "import.h"
 
-enum { LIGHT_OMNI = 24, LIGHT_WORLD = 26, PLAYER_BEGIN = 56, PLAYER_END = 58 }; /* Node.TYPE */
+enum { LIGHT_OMNI = 24, LIGHT_WORLD = 26, PLAYER_BEGIN = 56, PLAYER_END = 59 }; /* Node.TYPE */
 
 /* mesh.c */
 int Object_getNumSurfaces(Node *self);
@@ -55,17 +57,51 @@ static int supported(const char *extension)
 	return extension != NULL && strcasecmp(extension, exporter_extension) == 0;
 }
 
+static int name_fits(const char *name) { return name != NULL && strlen(name) < 128 && strpbrk(name, "\"#\r\n") == NULL; }
+
+/* Whether the subtree's names fit and differ from each other and from those of the
+ * nodes before it (names, num). */
+static int names_fit(Node *node, const char ***names, int *num)
+{
+	int surfaces = Object_getNumSurfaces(node), fit = name_fits(node->name);
+	for (int i = 0; fit && i < *num; i++)
+		fit = strcmp((*names)[i], node->name) != 0;
+	for (int i = 0; fit && i < surfaces; i++)
+	{
+		char *name = Object_getSurfaceName(node, i);
+		fit = name_fits(name);
+		free(name);
+	}
+	*names = array_grow(*names, *num, sizeof(char *));
+	(*names)[(*num)++] = node->name;
+	for (int i = 0; fit && i < node->num_children; i++)
+		fit = names_fit(node->children[i], names, num);
+	return fit;
+}
+
+static void write_name(FILE *file, const char *name)
+{
+	int quote = !*name || strcmp(name, "-") == 0 || strpbrk(name, " \t") != NULL;
+	fprintf(file, quote ? " \"%s\"" : " %s", name);
+}
+
 static void write_node(FILE *file, Node *node, const char *parent)
 {
 	int type = handle_type(node), surfaces = Object_getNumSurfaces(node);
-	fprintf(file, "node %s %s %.17g %.17g %.17g\n", node->name, parent, node->transform[9], node->transform[10], node->transform[11]);
+	fprintf(file, "node");
+	write_name(file, node->name);
+	if (parent != NULL)
+		write_name(file, parent);
+	fprintf(file, "%s %.17g %.17g %.17g\n", parent != NULL ? "" : " -", node->transform[9], node->transform[10], node->transform[11]);
 	if (surfaces > 0)
 	{
-		fprintf(file, "mesh %s %s", node->name, node->name);
+		fprintf(file, "mesh");
+		write_name(file, node->name);
+		write_name(file, node->name);
 		for (int i = 0; i < surfaces; i++)
 		{
 			char *name = Object_getSurfaceName(node, i);
-			fprintf(file, " %s", name);
+			write_name(file, name);
 			free(name);
 		}
 		fputc('\n', file);
@@ -75,13 +111,17 @@ static void write_node(FILE *file, Node *node, const char *parent)
 		static const char *const kinds[] = { "omni", "proj", "world" };
 		vec4 color;
 		prop_get(node, "Color", &color, sizeof(color));
-		fprintf(file, "light %s %s %.9g %.9g %.9g\n", node->name, kinds[type - LIGHT_OMNI], color.v[0], color.v[1], color.v[2]);
+		fprintf(file, "light");
+		write_name(file, node->name);
+		fprintf(file, " %s %.9g %.9g %.9g\n", kinds[type - LIGHT_OMNI], color.v[0], color.v[1], color.v[2]);
 	}
 	if (type >= PLAYER_BEGIN && type <= PLAYER_END)
 	{
 		float fov;
 		prop_get(node, "Fov", &fov, sizeof(fov));
-		fprintf(file, "camera %s %.9g\n", node->name, fov);
+		fprintf(file, "camera");
+		write_name(file, node->name);
+		fprintf(file, " %.9g\n", fov);
 	}
 	for (int i = 0; i < node->num_children; i++)
 		write_node(file, node->children[i], node->name);
@@ -89,10 +129,13 @@ static void write_node(FILE *file, Node *node, const char *parent)
 
 static unsigned char export_scene(Node *root, const char *path)
 {
-	FILE *file = root != NULL && path != NULL && make_dirs(path, 0) ? fopen(path, "w") : NULL;
+	const char **names = NULL;
+	int num = 0, fit = root != NULL && names_fit(root, &names, &num);
+	free(names);
+	FILE *file = fit && path != NULL && make_dirs(path, 0) ? fopen(path, "w") : NULL;
 	if (file == NULL)
 		return 0;
-	write_node(file, root, "-");
+	write_node(file, root, NULL);
 	return fclose(file) == 0;
 }
 

@@ -2,12 +2,13 @@
  * importer, "SceneText" of vendor "Dravorix" (priority 1), for the extension "sct" (an
  * extension is matched without its leading dot, in any case). Its scene text file has
  * one item a line ('#' starts a comment):
- *   node NAME PARENT X Y Z         (PARENT is "-" for a root; X Y Z its local position)
+ *   node NAME PARENT X Y Z         (PARENT is - for a root; X Y Z its local position)
  *   mesh NODE NAME SURFACE...      (one geometry with these surfaces, on that node)
  *   light NODE omni|proj|world R G B
  *   camera NODE FOV
  * Init reads it into the importer's ImportScene: nodes always, meshes, lights and cameras
- * only when their IMPORT_* flag is set; positions are multiplied by the importer's
+ * only when their IMPORT_* flag is set. A name is a word, or any text but '"' and '#'
+ * between quotes ("" for none, "-" for a node named -). Positions are multiplied by the importer's
  * parameter "scale" when one is set. An unknown item, a bad line or a node named before
  * it is made fails Init, which leaves the scene as it was. Parameters: import.h.
  * ConvertNode makes the world nodes of an ImportNode tree: an ObjectMeshStatic for a node
@@ -15,8 +16,8 @@
  * PlayerDummy with the fov for a camera, else a NodeDummy, each named and placed as its
  * ImportNode, and hands the importer to the processor; the processor's mesh callback
  * saves each mesh (Mesh_save's format) as OUTPUT_PATH/NAME.mesh when the processor has an
- * output path, its other callbacks have nothing to do. Import(path) makes the folder and
- * saves every mesh of the scene there. The empty objects C# passes for null are null
+ * output path (as ProcessMesh and Importer.ImportMesh do), its other callbacks have
+ * nothing to do. Import(path) makes the folder and saves every mesh of the scene there. The empty objects C# passes for null are null
  * pointers; wrappers share the objects, dtors release nothing. */
 #include <stdio.h>
 #include <stdlib.h>
@@ -122,6 +123,25 @@ static ImportItem *item_new(List *list, ImportNode *node, const char *type_name)
 	return item;
 }
 
+/* Reads the name at *s into name and moves *s past it: 1 for a word, 2 for a quoted
+ * name, 0 for none. */
+static int read_name(char **s, char *name, size_t size)
+{
+	char *c = *s + strspn(*s, " \t"), *end;
+	int quoted = *c == '"';
+	if (quoted && (end = strchr(++c, '"')) != NULL)
+		*s = end + 1;
+	else if (!quoted && *c)
+		*s = end = c + strcspn(c, " \t");
+	else
+		return 0;
+	if ((size_t)(end - c) >= size)
+		return 0;
+	memcpy(name, c, (size_t)(end - c));
+	name[end - c] = 0;
+	return quoted ? 2 : 1;
+}
+
 /* Reads one line into the scene; returns whether it was well formed. */
 static int read_line(ImportScene *scene, char *line, int flags, double scale)
 {
@@ -135,8 +155,9 @@ static int read_line(ImportScene *scene, char *line, int flags, double scale)
 	{
 		double p[3];
 		ImportNode *parent = NULL;
-		if (sscanf(rest, "%127s %127s %lf %lf %lf", name, other, &p[0], &p[1], &p[2]) != 5 || node_find(scene, name) != NULL
-			|| (strcmp(other, "-") != 0 && (parent = node_find(scene, other)) == NULL))
+		int parent_name = read_name(&rest, name, sizeof(name)) ? read_name(&rest, other, sizeof(other)) : 0;
+		if (!parent_name || sscanf(rest, "%lf %lf %lf", &p[0], &p[1], &p[2]) != 3 || node_find(scene, name) != NULL
+			|| ((parent_name == 2 || strcmp(other, "-") != 0) && (parent = node_find(scene, other)) == NULL))
 			return 0;
 		ImportNode *node = handle_new(sizeof(ImportNode), 0, "ImportNode");
 		prop_set_string(node, "Name", name);
@@ -148,15 +169,14 @@ static int read_line(ImportScene *scene, char *line, int flags, double scale)
 		list_add(&scene->nodes, node);
 		return 1;
 	}
-	if (sscanf(rest, "%127s%n", name, &used) != 1)
+	if (!read_name(&rest, name, sizeof(name)))
 		return 0;
 	ImportNode *node = node_find(scene, name);
-	rest += used;
 	if (node == NULL)
 		return 0;
 	if (strcmp(item, "mesh") == 0)
 	{
-		if (sscanf(rest, "%127s%n", other, &used) != 1)
+		if (!read_name(&rest, other, sizeof(other)))
 			return 0;
 		if (!(flags & IMPORT_MESHES))
 			return 1;
@@ -165,10 +185,10 @@ static int read_line(ImportScene *scene, char *line, int flags, double scale)
 		prop_set_string(mesh, "Name", other);
 		list_add(&mesh->nodes, node);
 		list_add(&mesh->geometries, geometry);
-		for (char *surface = strtok(rest + used, " \t"); surface != NULL; surface = strtok(NULL, " \t"))
+		while (read_name(&rest, name, sizeof(name)))
 		{
 			void *s = handle_new(sizeof(Handle), 0, "ImportSurface");
-			prop_set_string(s, "Name", surface);
+			prop_set_string(s, "Name", name);
 			list_add(&geometry->surfaces, s);
 		}
 		node->mesh = mesh;
@@ -247,11 +267,11 @@ int Importer_getFlags(Importer *self) { return self->flags; }
 
 /* Fills a mesh with the surfaces of an ImportMesh and, when output_path is not empty,
  * saves it there as NAME.mesh (the processor's mesh callback). */
-static int import_mesh(const char *output_path, void *mesh, ImportMesh *import_mesh)
+static int import_mesh(const char *output_path, void *mesh, ImportMesh *item)
 {
-	for (int g = 0; g < import_mesh->geometries.num; g++)
+	for (int g = 0; g < item->geometries.num; g++)
 	{
-		ImportGeometry *geometry = import_mesh->geometries.item[g];
+		ImportGeometry *geometry = item->geometries.item[g];
 		for (int s = 0; s < geometry->surfaces.num; s++)
 		{
 			char *name = prop_get_string(geometry->surfaces.item[s], "Name");
@@ -261,7 +281,7 @@ static int import_mesh(const char *output_path, void *mesh, ImportMesh *import_m
 	}
 	if (!*output_path)
 		return 1;
-	char *name = prop_get_string(import_mesh, "Name");
+	char *name = prop_get_string(item, "Name");
 	char *file = malloc(strlen(output_path) + strlen(name) + 7);
 	sprintf(file, "%s/%s.mesh", output_path, name);
 	int ok = Mesh_save(mesh, file);
@@ -383,3 +403,34 @@ void ImportProcessor_dtor(ImportProcessor *self) { (void)self; }
 STUB_STRING(ImportProcessor, OutputPath)
 void ImportProcessor_setImporter(ImportProcessor *self, Importer *importer) { self->importer = importer; }
 void *ImportProcessor_getImporter(ImportProcessor *self) { return self->importer; }
+
+unsigned char ImportProcessor_processMesh(ImportProcessor *self, void *mesh, ImportMesh *item)
+{
+	if (mesh == NULL || item == NULL)
+		return 0;
+	char *output_path = prop_get_string(self, "OutputPath");
+	int ok = import_mesh(output_path, mesh, item);
+	free(output_path);
+	return (unsigned char)ok;
+}
+
+/* Through the processor; without one the mesh is only filled. */
+unsigned char Importer_importMesh(Importer *self, ImportProcessor *processor, void *mesh, ImportMesh *item)
+{
+	if (processor != NULL)
+		return ImportProcessor_processMesh(processor, mesh, item);
+	return mesh != NULL && item != NULL && import_mesh("", mesh, item);
+}
+
+/* What the wrappers of these items ask of their pointers. */
+#define IMPORT_ITEM(Class) \
+	void *Class##_createEmptyPtr(void) { return NULL; } \
+	unsigned char Class##_isValidPtr(void *self) { return self != NULL; } \
+	unsigned char Class##_isNullPtr(void *self) { return self == NULL; } \
+	unsigned char Class##_isDeletedPtr(void *self) { return 0; } \
+	void Class##_deleteLaterPtr(void *self) {} \
+	void Class##_deleteForcePtr(void *self) {}
+
+IMPORT_ITEM(Importer)
+IMPORT_ITEM(ImportLight)
+IMPORT_ITEM(ImportCamera)

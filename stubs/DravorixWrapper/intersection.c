@@ -31,7 +31,7 @@ STUB_VALUE(ObjectIntersection, Instance, int)
 STUB_STRUCT(ObjectIntersectionNormal, Normal, vec3)
 STUB_STRUCT(ObjectIntersectionTexCoord, TexCoord, vec4)
 
-/* The object's own ray query: whether the segment crosses its origin (surface unused). */
-unsigned char Object_getIntersection_6(Node *self, const dvec3 *p0, const dvec3 *p1, void *v, int surface) { return ray_intersection(p0, p1, self, v) != NULL; }
-unsigned char Object_getIntersection_7(Node *self, const dvec3 *p0, const dvec3 *p1, void *v, int surface) { return ray_intersection(p0, p1, self, v) != NULL; }
-unsigned char Object_getIntersection_8(Node *self, const dvec3 *p0, const dvec3 *p1, void *v, int surface) { return ray_intersection(p0, p1, self, v) != NULL; }
+/* The object's own ray query: whether the segment crosses its bounds (that surface's when surface >= 0). */
+unsigned char Object_getIntersection_6(Node *self, const dvec3 *p0, const dvec3 *p1, void *v, int surface) { return ray_intersection(p0, p1, ~0, self, surface, NULL, 0, v) != NULL; }
+unsigned char Object_getIntersection_7(Node *self, const dvec3 *p0, const dvec3 *p1, void *v, int surface) { return ray_intersection(p0, p1, ~0, self, surface, NULL, 0, v) != NULL; }
+unsigned char Object_getIntersection_8(Node *self, const dvec3 *p0, const dvec3 *p1, void *v, int surface) { return ray_intersection(p0, p1, ~0, self, surface, NULL, 0, v) != NULL; }

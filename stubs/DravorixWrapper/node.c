@@ -4,8 +4,9 @@
  * deleted; a deleted node (and its subtree) leaves the world and its parent but its
  * memory stays, so wrappers can still ask IsValidPtr / IsDeleted. DeleteLater deletes
  * at once: the stand-in has no end of frame to wait for. The "empty" node that C#
- * passes for null is a null pointer. A node kind's own state goes in props. Wrappers
- * share the node, so a dtor leaves it alone. */
+ * passes for null is a null pointer. A node kind's own state goes in props: a clone
+ * copies them (and the node's properties, property.c). Wrappers share the node, so a
+ * dtor leaves it alone; every node kind's wrapper asks its pointer here. */
 #include <math.h>
 #include <stdlib.h>
 #include <string.h>
@@ -325,6 +326,46 @@ void Node_getWorldScale(Node *self, vec3 *ret)
 		ret->v[i] = (float)scale[i];
 }
 
+/* translate moves the node along its own axes, worldTranslate along the world's. */
+void Node_translate(Node *self, const dvec3 *t)
+{
+	double m[12];
+	memcpy(m, self->transform, sizeof(m));
+	mat_apply(self->transform, t->v, m + 9);
+	set_transform(self, m);
+}
+
+void Node_translate_1(Node *self, double x, double y, double z) { dvec3 t = { { x, y, z } }; Node_translate(self, &t); }
+
+void Node_worldTranslate(Node *self, const dvec3 *t)
+{
+	double m[12];
+	node_world_transform(self, m);
+	for (int i = 0; i < 3; i++)
+		m[9 + i] += t->v[i];
+	set_world_transform(self, m);
+}
+
+void Node_worldTranslate_1(Node *self, double x, double y, double z) { dvec3 t = { { x, y, z } }; Node_worldTranslate(self, &t); }
+
+/* A point of the node's own frame in the world, and back. */
+void Node_toWorld(Node *self, const vec3 *p, dvec3 *ret)
+{
+	double m[12], point[3] = { p->v[0], p->v[1], p->v[2] };
+	node_world_transform(self, m);
+	mat_apply(m, point, ret->v);
+}
+
+void Node_toLocal(Node *self, const dvec3 *p, vec3 *ret)
+{
+	double m[12], point[3];
+	node_world_transform(self, m);
+	mat_inverse(m, m);
+	mat_apply(m, p->v, point);
+	for (int i = 0; i < 3; i++)
+		ret->v[i] = (float)point[i];
+}
+
 /* identity and kinds */
 
 void *Node_createEmptyPtr(void) { return NULL; }
@@ -361,6 +402,32 @@ NODE_KIND(WorldTransformPath)
 NODE_KIND(WorldExtern)
 NODE_KIND(ObjectDummy)
 NODE_KIND(ObjectExtern)
+
+/* The same for the kinds of other files, weak so that a kind's own file may define them. */
+#define WEAK __attribute__((weak))
+#define NODE_KIND_WEAK(Class) \
+	WEAK void *Class##_getPtr(Node *self) { return self; } \
+	WEAK unsigned char Class##_isValidPtr(Node *self) { return self != NULL && !self->deleted; } \
+	WEAK unsigned char Class##_isNullPtr(Node *self) { return self == NULL; } \
+	WEAK void Class##_deleteLaterPtr(Node *self) { node_delete(self); } \
+	WEAK unsigned char Class##_isDeletedPtr(Node *self) { return self != NULL && self->deleted; } \
+	WEAK void Class##_deleteForcePtr(Node *self) { node_delete(self); } \
+	WEAK void Class##_dtor(Node *self) {}
+
+NODE_KIND_WEAK(Decal) NODE_KIND_WEAK(DecalMesh) NODE_KIND_WEAK(DecalOrtho) NODE_KIND_WEAK(DecalProj) NODE_KIND_WEAK(Field)
+NODE_KIND_WEAK(FieldAnimation) NODE_KIND_WEAK(FieldHeight) NODE_KIND_WEAK(FieldShoreline) NODE_KIND_WEAK(FieldSpacer) NODE_KIND_WEAK(FieldWeather)
+NODE_KIND_WEAK(GeodeticPivot) NODE_KIND_WEAK(LandscapeLayerMap) NODE_KIND_WEAK(Light) NODE_KIND_WEAK(LightEnvironmentProbe) NODE_KIND_WEAK(LightOmni)
+NODE_KIND_WEAK(LightPlanarProbe) NODE_KIND_WEAK(LightProj) NODE_KIND_WEAK(LightVoxelProbe) NODE_KIND_WEAK(LightWorld) NODE_KIND_WEAK(Navigation)
+NODE_KIND_WEAK(NavigationMesh) NODE_KIND_WEAK(NavigationSector) NODE_KIND_WEAK(Object) NODE_KIND_WEAK(ObjectBillboards) NODE_KIND_WEAK(ObjectCloudLayer)
+NODE_KIND_WEAK(ObjectDynamic) NODE_KIND_WEAK(ObjectGrass) NODE_KIND_WEAK(ObjectGui) NODE_KIND_WEAK(ObjectGuiMesh) NODE_KIND_WEAK(ObjectLandscapeTerrain)
+NODE_KIND_WEAK(ObjectMeshCluster) NODE_KIND_WEAK(ObjectMeshClutter) NODE_KIND_WEAK(ObjectMeshDynamic) NODE_KIND_WEAK(ObjectMeshSkinned) NODE_KIND_WEAK(ObjectMeshSplineCluster)
+NODE_KIND_WEAK(ObjectMeshStatic) NODE_KIND_WEAK(ObjectParticles) NODE_KIND_WEAK(ObjectSky) NODE_KIND_WEAK(ObjectTerrainGlobal) NODE_KIND_WEAK(ObjectText)
+NODE_KIND_WEAK(ObjectVolumeBox) NODE_KIND_WEAK(ObjectVolumeOmni) NODE_KIND_WEAK(ObjectVolumeProj) NODE_KIND_WEAK(ObjectVolumeSphere) NODE_KIND_WEAK(ObjectWaterGlobal)
+NODE_KIND_WEAK(ObjectWaterMesh) NODE_KIND_WEAK(Obstacle) NODE_KIND_WEAK(ObstacleBox) NODE_KIND_WEAK(ObstacleCapsule) NODE_KIND_WEAK(ObstacleSphere)
+NODE_KIND_WEAK(Physical) NODE_KIND_WEAK(PhysicalForce) NODE_KIND_WEAK(PhysicalNoise) NODE_KIND_WEAK(PhysicalTrigger) NODE_KIND_WEAK(PhysicalWater)
+NODE_KIND_WEAK(PhysicalWind) NODE_KIND_WEAK(Player) NODE_KIND_WEAK(PlayerActor) NODE_KIND_WEAK(PlayerDummy) NODE_KIND_WEAK(PlayerPersecutor)
+NODE_KIND_WEAK(PlayerSpectator) NODE_KIND_WEAK(SoundReverb) NODE_KIND_WEAK(SoundSource) NODE_KIND_WEAK(WorldClutter) NODE_KIND_WEAK(WorldOccluder)
+NODE_KIND_WEAK(WorldOccluderMesh) NODE_KIND_WEAK(WorldSplineGraph)
 
 void *NodeDummy_create(void) { return node_new(NODE_DUMMY, "NodeDummy"); }
 void *NodeTrigger_create(void) { return node_new(NODE_TRIGGER, "NodeTrigger"); }
@@ -411,6 +478,32 @@ void *WorldExtern_create(int id) { return node_extern(WORLD_EXTERN, "WorldExtern
 int WorldExtern_getClassID(Node *self) { return class_id(self); }
 void *ObjectExtern_create(int id) { return node_extern(OBJECT_EXTERN, "ObjectExtern", id); }
 int ObjectExtern_getClassID(Node *self) { return class_id(self); }
+STUB_VALUE(ObjectExtern, MaterialNodeType, int)
+
+/* Kinds are ranges of Node.TYPE. */
+static unsigned char type_in(Node *node, int begin, int end) { return handle_type(node) >= begin && handle_type(node) <= end; }
+unsigned char Node_isWorld(Node *self) { return type_in(self, 5, 14); }
+unsigned char Node_isGeodetic(Node *self) { return type_in(self, 15, 15); }
+unsigned char Node_isField(Node *self) { return type_in(self, 16, 20); }
+unsigned char Node_isLight(Node *self) { return type_in(self, 21, 26); }
+unsigned char Node_isDecal(Node *self) { return type_in(self, 27, 29); }
+unsigned char Node_isLandscapeLayer(Node *self) { return type_in(self, 30, 30); }
+unsigned char Node_isObject(Node *self) { return type_in(self, OBJECT_BEGIN, OBJECT_END); }
+unsigned char Node_isPlayer(Node *self) { return type_in(self, 56, 59); }
+unsigned char Node_isPhysical(Node *self) { return type_in(self, 60, 64); }
+unsigned char Node_isNavigation(Node *self) { return type_in(self, 65, 66); }
+unsigned char Node_isObstacle(Node *self) { return type_in(self, 67, 69); }
+unsigned char Node_isSound(Node *self) { return type_in(self, 70, 71); }
+unsigned char Node_isExtern(Node *self)
+{
+	return type_in(self, NODE_EXTERN, NODE_EXTERN) || type_in(self, WORLD_EXTERN, WORLD_EXTERN) || type_in(self, OBJECT_EXTERN, OBJECT_EXTERN);
+}
+
+/* The nodes of the world by id. */
+void *World_getNodeByID(int id);
+void *Node_getNode(int id) { return World_getNodeByID(id); }
+int Node_isNode(Node *node) { return node != NULL && !node->deleted; }
+int Node_isNode_1(int id) { return World_getNodeByID(id) != NULL; }
 
 /* enabled */
 
@@ -521,32 +614,116 @@ void *Node_findNode(Node *self, const char *name, int recursive)
 	return NULL;
 }
 
+/* The topmost parent, the node itself when it has none. */
+void *Node_getRootNode(Node *self)
+{
+	while (self->parent != NULL)
+		self = self->parent;
+	return self;
+}
+
+/* Whether n is in the node's subtree, at any depth. */
+unsigned char Node_isChild(Node *self, Node *n)
+{
+	for (Node *parent = n != NULL ? n->parent : NULL; parent != NULL; parent = parent->parent)
+		if (parent == self)
+			return 1;
+	return 0;
+}
+
+/* Ancestor 0 is the parent, 1 its parent... */
+int Node_getNumAncestors(Node *self)
+{
+	int num = 0;
+	for (Node *parent = self->parent; parent != NULL; parent = parent->parent)
+		num++;
+	return num;
+}
+
+void *Node_getAncestor(Node *self, int num)
+{
+	Node *parent = self->parent;
+	for (int i = 0; parent != NULL && i < num; i++)
+		parent = parent->parent;
+	return num >= 0 ? parent : NULL;
+}
+
+int Node_findAncestor(Node *self, const char *name)
+{
+	int num = 0;
+	for (Node *parent = self->parent; parent != NULL; parent = parent->parent, num++)
+		if (strcmp(parent->name, name ? name : "") == 0)
+			return num;
+	return -1;
+}
+
+int Node_findAncestor_1(Node *self, int type)
+{
+	int num = 0;
+	for (Node *parent = self->parent; parent != NULL; parent = parent->parent, num++)
+		if (handle_type(parent) == type)
+			return num;
+	return -1;
+}
+
+int Node_getChildIndex(Node *self, Node *n)
+{
+	for (int i = 0; i < self->num_children; i++)
+		if (self->children[i] == n)
+			return i;
+	return -1;
+}
+
+/* Moves the child n to index (clamped to the children). */
+void Node_setChildIndex(Node *self, Node *n, int index)
+{
+	int i = Node_getChildIndex(self, n);
+	if (i < 0)
+		return;
+	index = index < 0 ? 0 : index >= self->num_children ? self->num_children - 1 : index;
+	for (; i < index; i++)
+		self->children[i] = self->children[i + 1];
+	for (; i > index; i--)
+		self->children[i] = self->children[i - 1];
+	self->children[index] = n;
+}
+
+static void hierarchy(Node *node, Node **nodes, int *num)
+{
+	nodes[(*num)++] = node;
+	for (int i = 0; i < node->num_children; i++)
+		hierarchy(node->children[i], nodes, num);
+}
+
+/* The node and its subtree, depth first, in a malloc'd array (freed by wrapper_delete_Node_array). */
+void Node_getHierarchy(Node *self, Node ***nodes, int *num)
+{
+	*nodes = malloc((world_num_nodes + 1) * sizeof(Node *));
+	if (*nodes == NULL)
+		abort();
+	*num = 0;
+	hierarchy(self, *nodes, num);
+}
+
 /* clone and delete */
 
-/* The props a kind of this file keeps, copied into a clone (0: a string). */
-static const struct { const char *name; size_t size; } kind_props[] = {
-	{ "NodePath", 0 }, { "BoneName", 0 }, { "PathName", 0 }, { "PathUnique", sizeof(int) },
-	{ "ClassID", sizeof(int) }, { "Size", sizeof(vec3) } };
+/* A clone has no body of its own and gets its property slots from property.c; a mesh
+ * object's surfaces (mesh.c's "MeshObject") are shared with the clone, not copied. */
+static void copy_prop(const char *name, const void *data, size_t size, void *copy)
+{
+	if (strcmp(name, "Body") != 0 && strcmp(name, "PropertySlots") != 0)
+		prop_set(copy, name, data, size);
+}
 
+/* The clone keeps what its kind keeps in props and its own values of the node's properties. */
 static Node *clone(Node *node)
 {
 	Node *copy = node_new(handle_type(node), node->handle.type_name);
 	copy->enabled = node->enabled;
 	memcpy(copy->transform, node->transform, sizeof(node->transform));
 	str_set(&copy->name, node->name);
-	for (size_t i = 0; i < sizeof(kind_props) / sizeof(kind_props[0]); i++)
-	{
-		unsigned char value[sizeof(vec3)];
-		if (kind_props[i].size == 0)
-		{
-			char *s = prop_get_string(node, kind_props[i].name);
-			if (*s)
-				prop_set_string(copy, kind_props[i].name, s);
-			free(s);
-		}
-		else if (prop_get(node, kind_props[i].name, value, kind_props[i].size))
-			prop_set(copy, kind_props[i].name, value, kind_props[i].size);
-	}
+	prop_each(node, copy_prop, copy);
+	node_properties_copy(node, copy);
 	for (int i = 0; i < node->num_children; i++)
 		attach(clone(node->children[i]), copy);
 	return copy;

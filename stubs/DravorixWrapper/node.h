@@ -1,9 +1,10 @@
-/* Stand-in for the native engine library: the node as node.c, world.c, trigger.c and
- * intersection.c share it. Transforms are dmat4 as C# lays them out: 12 doubles, 3 rows
+/* Stand-in for the native engine library: the node as node.c, world.c, trigger.c,
+ * intersection.c and property.c share it. Transforms are dmat4 as C# lays them out: 12 doubles, 3 rows
  * by 4 columns, column by column (m[column * 3 + row]); the last column is the position. */
 #ifndef DRAVORIX_STUB_NODE_H
 #define DRAVORIX_STUB_NODE_H
 
+#include <stdio.h>
 #include "stub.h"
 
 /* Node.TYPE values the stand-in makes or tells apart. */
@@ -41,10 +42,18 @@ void mat_inverse(const double *m, double *ret);
 /* ret = m * p for a point p. */
 void mat_apply(const double *m, const double *p, double *ret);
 
-/* The enabled object nearest p0 whose origin lies on the segment p0-p1 (world.c), only
- * that node when only is set; fills the intersection (its Point, and its Normal when it
- * has one) when there is one. */
-Node *ray_intersection(const dvec3 *p0, const dvec3 *p1, Node *only, void *intersection);
+/* The enabled object nearest p0 whose bounds the segment p0-p1 crosses (world.c), none
+ * for a mask of 0; only that node when only is set, only that surface of it when surface
+ * >= 0, none of the num_exclude nodes of exclude. Fills the intersection (its Point, and
+ * its Normal when it has one) when there is one. */
+Node *ray_intersection(const dvec3 *p0, const dvec3 *p1, int mask, Node *only, int surface, Node **exclude, int num_exclude,
+	void *intersection);
+
+/* A node's property slots (property.c): copied into a clone; written to a world file as
+ * lines that node_properties_read takes back (it returns whether the line was one). */
+void node_properties_copy(const void *from, void *to);
+void node_properties_write(FILE *file, const void *node);
+int node_properties_read(void *node, const char *line);
 
 /* World triggers look at what moved (trigger.c); called after any node moved, changed
  * its parent or enabled flag, or came or went. */

@@ -1,14 +1,18 @@
 /* Stand-in for the native engine library: properties and their parameters. A
  * property keeps its name, its parent and a tree of parameters loaded from a
- * property file (<property name=".."><parameter name=".." type="..">value</parameter>...).
- * A property given a parent gets the parent's parameters; each shows the parent's
- * value until it is set here (overridden). A node's property slot holds the property
- * added and the node's own property inheriting from it, so each node keeps its
- * own values. An empty property or parameter is the null object; wrappers share
- * the objects, so a dtor leaves them. */
+ * property file (<property name=".." parent_name=".."><parameter name=".." type="..">value</parameter>...).
+ * Properties.LoadProperty keeps the properties it loaded in a list, in the order loaded
+ * (a path loaded again gives the property loaded from it); a property file's parent_name
+ * names a property of that list as its parent. A property given a parent gets the
+ * parent's parameters; each shows the parent's value until it is set here (overridden).
+ * A node's property slot holds the property added and the node's own property
+ * inheriting from it, so each node keeps its own values; a slot found by name takes the
+ * loaded property of that name. An empty property or parameter is the null object;
+ * wrappers share the objects, so a dtor leaves them. */
+#include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
-#include "stub.h"
+#include "node.h"
 
 /* xml.c */
 void *Xml_create(void);
@@ -21,8 +25,8 @@ void *Xml_getChild(void *self, int num);
 
 /* Property.PARAMETER_* in order, and how each keeps its value. */
 enum { KIND_NONE, KIND_INT, KIND_FLOAT, KIND_DOUBLE, KIND_STRING };
-enum { PARAMETER_INT = 0, PARAMETER_FLOAT = 1, PARAMETER_SWITCH = 4, PARAMETER_STRING = 5, PARAMETER_VEC3 = 8,
-	PARAMETER_FILE = 17, PARAMETER_STRUCT = 23 };
+enum { PARAMETER_INT = 0, PARAMETER_FLOAT = 1, PARAMETER_DOUBLE = 2, PARAMETER_TOGGLE = 3, PARAMETER_SWITCH = 4,
+	PARAMETER_STRING = 5, PARAMETER_VEC3 = 8, PARAMETER_FILE = 17, PARAMETER_STRUCT = 23 };
 static const struct { const char *name; int kind, count; } types[] = {
 	{ "int", KIND_INT, 1 }, { "float", KIND_FLOAT, 1 }, { "double", KIND_DOUBLE, 1 }, { "toggle", KIND_INT, 1 },
 	{ "switch", KIND_INT, 1 }, { "string", KIND_STRING, 1 }, { "color", KIND_FLOAT, 4 }, { "vec2", KIND_FLOAT, 2 },
@@ -52,6 +56,7 @@ typedef struct Property
 {
 	Handle handle;
 	char *name;
+	char *path; /* the file it was loaded from, "" for none */
 	struct Property *parent;
 	Param *root;
 } Property;
@@ -174,6 +179,7 @@ static Property *property_new(const char *name)
 {
 	Property *property = handle_new(sizeof(Property), 0, "Property");
 	property->name = str_dup(name);
+	property->path = str_dup("");
 	property->root = param_new(property, NULL, "", PARAMETER_STRUCT);
 	return property;
 }
@@ -186,21 +192,69 @@ void *Property_getPtr(Property *self) { return self; }
 void Property_setName(Property *self, const char *name) { str_set(&self->name, name); }
 char *Property_getName(Property *self) { return str_dup(self->name); }
 
-/* Loads the property's name and parameters from a property file. */
+/* Properties: the properties loaded, in the order loaded. */
+static Property **loaded;
+static int num_loaded;
+
+static Property *find_loaded(const char *name)
+{
+	for (int i = 0; i < num_loaded; i++)
+		if (strcmp(loaded[i]->name, name ? name : "") == 0)
+			return loaded[i];
+	return NULL;
+}
+
+int Property_setParent(Property *self, Property *parent, unsigned char save_all_values);
+
+/* Loads the property's name and parameters from a property file, and its parent when
+ * the file names one that is loaded. */
 unsigned char Property_load(Property *self, const char *path)
 {
 	void *xml = Xml_create();
-	char *tag = NULL, *name = NULL;
+	char *tag = NULL, *name = NULL, *parent_name = NULL;
 	int loaded = Xml_load(xml, path, 0) && strcmp(tag = Xml_getName(xml), "property") == 0;
 	if (loaded)
 	{
 		str_set(&self->name, name = Xml_getArg(xml, "name"));
+		self->parent = NULL;
 		self->root = param_new(self, NULL, "", PARAMETER_STRUCT);
 		load_parameters(self, self->root, xml);
+		Property *parent = find_loaded(parent_name = Xml_getArg(xml, "parent_name"));
+		if (parent != NULL)
+			Property_setParent(self, parent, 0);
 	}
 	free(tag);
 	free(name);
+	free(parent_name);
 	return loaded;
+}
+
+void *Properties_loadProperty(const char *path)
+{
+	for (int i = 0; i < num_loaded; i++)
+		if (strcmp(loaded[i]->path, path ? path : "") == 0)
+			return loaded[i];
+	Property *property = property_new("");
+	if (!Property_load(property, path))
+		return NULL;
+	str_set(&property->path, path);
+	loaded = array_grow(loaded, num_loaded, sizeof(Property *));
+	loaded[num_loaded++] = property;
+	return property;
+}
+
+int Properties_getNumProperties(void) { return num_loaded; }
+void *Properties_getProperty(int num) { return num >= 0 && num < num_loaded ? loaded[num] : NULL; }
+char *Properties_getPropertyName(int num) { return num >= 0 && num < num_loaded ? str_dup(loaded[num]->name) : NULL; }
+unsigned char Properties_isProperty(const char *name) { return find_loaded(name) != NULL; }
+void *Properties_findProperty(const char *name) { return find_loaded(name); }
+
+void *Properties_findPropertyByPath(const char *path)
+{
+	for (int i = 0; i < num_loaded; i++)
+		if (strcmp(loaded[i]->path, path ? path : "") == 0)
+			return loaded[i];
+	return NULL;
 }
 
 /* The property takes the parent's parameters, keeping the values set here that
@@ -276,6 +330,27 @@ int PropertyParameter_getValueInt(Param *self) { return *(const int *)param_get(
 float PropertyParameter_getValueFloat(Param *self) { return *(const float *)param_get(self, PARAMETER_FLOAT, -1)->value; }
 char *PropertyParameter_getValueString(Param *self) { return str_dup(param_get(self, PARAMETER_STRING, PARAMETER_FILE)->string); }
 void PropertyParameter_getValueVec3(Param *self, vec3 *ret) { memcpy(ret, param_get(self, PARAMETER_VEC3, -1)->value, sizeof(*ret)); }
+void PropertyParameter_setValue_2(Param *self, double value) { param_set(self, PARAMETER_DOUBLE, -1, &value, sizeof(value)); }
+double PropertyParameter_getValueDouble(Param *self) { return *(const double *)param_get(self, PARAMETER_DOUBLE, -1)->value; }
+
+/* The Value properties act as setValue does. */
+void PropertyParameter_setValueInt(Param *self, int value) { PropertyParameter_setValue(self, value); }
+void PropertyParameter_setValueFloat(Param *self, float value) { PropertyParameter_setValue_1(self, value); }
+void PropertyParameter_setValueDouble(Param *self, double value) { PropertyParameter_setValue_2(self, value); }
+
+void PropertyParameter_setValueToggle(Param *self, unsigned char toggle)
+{
+	int value = toggle != 0;
+	param_set(self, PARAMETER_TOGGLE, -1, &value, sizeof(value));
+}
+
+unsigned char PropertyParameter_getValueToggle(Param *self) { return *(const int *)param_get(self, PARAMETER_TOGGLE, -1)->value != 0; }
+
+unsigned char PropertyParameter_isValidPtr(Param *self) { return self != NULL; }
+unsigned char PropertyParameter_isNullPtr(Param *self) { return self == NULL; }
+unsigned char PropertyParameter_isDeletedPtr(Param *self) { return 0; }
+void PropertyParameter_deleteLaterPtr(Param *self) {}
+void PropertyParameter_deleteForcePtr(Param *self) {}
 
 /* node property slots: the property added and the node's own one inheriting from it */
 
@@ -283,10 +358,11 @@ typedef struct Slots
 {
 	Property **added;
 	Property **own;
+	unsigned char *enabled;
 	int num;
 } Slots;
 
-static Slots *node_slots(void *node)
+static Slots *node_slots(const void *node)
 {
 	Slots *slots;
 	if (!prop_get(node, "PropertySlots", &slots, sizeof(slots)))
@@ -299,22 +375,52 @@ static Slots *node_slots(void *node)
 	return slots;
 }
 
-int Node_addProperty_2(void *self, Property *property)
+/* Puts property into slot num: a new slot there when insert (num past the end adds at
+ * the end), else in place of that slot's property. Returns the slot, -1 for none. */
+static int slot_put(void *node, int num, Property *property, int insert)
 {
-	if (property == NULL)
+	Slots *slots = node_slots(node);
+	if (property == NULL || num < 0 || (!insert && num >= slots->num))
 		return -1;
-	Slots *slots = node_slots(self);
+	if (insert)
+	{
+		num = num > slots->num ? slots->num : num;
+		slots->added = array_grow(slots->added, slots->num, sizeof(Property *));
+		slots->own = array_grow(slots->own, slots->num, sizeof(Property *));
+		slots->enabled = array_grow(slots->enabled, slots->num, 1);
+		memmove(&slots->added[num + 1], &slots->added[num], (slots->num - num) * sizeof(Property *));
+		memmove(&slots->own[num + 1], &slots->own[num], (slots->num - num) * sizeof(Property *));
+		memmove(&slots->enabled[num + 1], &slots->enabled[num], slots->num - num);
+		slots->num++;
+	}
 	Property *own = property_new(property->name);
 	Property_setParent(own, property, 0);
-	slots->added = realloc(slots->added, (slots->num + 1) * sizeof(Property *));
-	slots->own = realloc(slots->own, (slots->num + 1) * sizeof(Property *));
-	if (slots->added == NULL || slots->own == NULL)
-		abort();
-	slots->added[slots->num] = property;
-	slots->own[slots->num] = own;
-	return slots->num++;
+	slots->added[num] = property;
+	slots->own[num] = own;
+	slots->enabled[num] = 1;
+	return num;
 }
 
+static void slot_remove(void *node, int num)
+{
+	Slots *slots = node_slots(node);
+	if (num < 0 || num >= slots->num)
+		return;
+	slots->num--;
+	memmove(&slots->added[num], &slots->added[num + 1], (slots->num - num) * sizeof(Property *));
+	memmove(&slots->own[num], &slots->own[num + 1], (slots->num - num) * sizeof(Property *));
+	memmove(&slots->enabled[num], &slots->enabled[num + 1], slots->num - num);
+}
+
+int Node_addProperty_2(void *self, Property *property) { return slot_put(self, node_slots(self)->num, property, 1); }
+int Node_addProperty(void *self, const char *name) { return Node_addProperty_2(self, find_loaded(name)); }
+int Node_insertProperty(void *self, int num, const char *name) { return slot_put(self, num, find_loaded(name), 1); }
+int Node_insertProperty_2(void *self, int num, Property *property) { return slot_put(self, num, property, 1); }
+/* setProperty replaces slot num (the first for the calls without num), or adds the first. */
+int Node_setProperty_5(void *self, int num, Property *property) { return slot_put(self, num, property, num == 0 && node_slots(self)->num == 0); }
+int Node_setProperty_3(void *self, int num, const char *name) { return Node_setProperty_5(self, num, find_loaded(name)); }
+int Node_setProperty_2(void *self, Property *property) { return Node_setProperty_5(self, 0, property); }
+int Node_setProperty(void *self, const char *name) { return Node_setProperty_5(self, 0, find_loaded(name)); }
 int Node_getNumProperties(void *self) { return node_slots(self)->num; }
 
 void *Node_getProperty(void *self, int num)
@@ -333,7 +439,7 @@ int Node_findProperty(void *self, const char *name)
 {
 	Slots *slots = node_slots(self);
 	for (int i = 0; i < slots->num; i++)
-		if (strcmp(slots->added[i]->name, name) == 0)
+		if (strcmp(slots->added[i]->name, name ? name : "") == 0)
 			return i;
 	return -1;
 }
@@ -347,13 +453,114 @@ int Node_findProperty_2(void *self, Property *property)
 	return -1;
 }
 
-void Node_removeProperty_3(void *self, Property *property)
+void Node_removeProperty(void *self, int num) { slot_remove(self, num); }
+void Node_removeProperty_1(void *self, const char *name) { slot_remove(self, Node_findProperty(self, name)); }
+void Node_removeProperty_3(void *self, Property *property) { slot_remove(self, Node_findProperty_2(self, property)); }
+void Node_clearProperties(void *self) { node_slots(self)->num = 0; }
+
+void Node_swapProperty(void *self, int from_num, int to_num)
 {
 	Slots *slots = node_slots(self);
-	int i = Node_findProperty_2(self, property);
-	if (i < 0)
+	if (from_num < 0 || to_num < 0 || from_num >= slots->num || to_num >= slots->num)
 		return;
-	slots->num--;
-	memmove(&slots->added[i], &slots->added[i + 1], (slots->num - i) * sizeof(Property *));
-	memmove(&slots->own[i], &slots->own[i + 1], (slots->num - i) * sizeof(Property *));
+	Property *added = slots->added[from_num], *own = slots->own[from_num];
+	unsigned char enabled = slots->enabled[from_num];
+	slots->added[from_num] = slots->added[to_num], slots->own[from_num] = slots->own[to_num], slots->enabled[from_num] = slots->enabled[to_num];
+	slots->added[to_num] = added, slots->own[to_num] = own, slots->enabled[to_num] = enabled;
+}
+
+void Node_setPropertyEnabled(void *self, int num, unsigned char enable)
+{
+	Slots *slots = node_slots(self);
+	if (num >= 0 && num < slots->num)
+		slots->enabled[num] = enable != 0;
+}
+
+unsigned char Node_isPropertyEnabled(void *self, int num)
+{
+	Slots *slots = node_slots(self);
+	return num >= 0 && num < slots->num && slots->enabled[num];
+}
+
+/* clone and world file */
+
+void node_properties_copy(const void *from, void *to)
+{
+	Slots *slots = node_slots(from);
+	for (int i = 0; i < slots->num; i++)
+	{
+		int num = slot_put(to, i, slots->added[i], 1);
+		param_keep(node_slots(to)->own[num]->root, slots->own[i]->root, 1);
+		node_slots(to)->enabled[num] = slots->enabled[i];
+	}
+}
+
+/* "value PATH TEXT" for each value set on the node's own parameters (PATH: the names
+ * from the property's root, joined by '/'). */
+static void write_values(FILE *file, const Param *param, const char *path)
+{
+	for (int i = 0; i < param->num_children; i++)
+	{
+		const Param *child = param->children[i];
+		char *child_path = malloc(strlen(path) + strlen(child->name) + 2);
+		if (child_path == NULL)
+			abort();
+		sprintf(child_path, "%s%s%s", path, *path ? "/" : "", child->name);
+		if (child->set && child->type >= 0 && child->type < NUM_TYPES && types[child->type].kind != KIND_NONE)
+		{
+			fprintf(file, "value %s ", child_path);
+			int kind = types[child->type].kind;
+			for (int k = 0; kind != KIND_STRING && k < types[child->type].count; k++)
+				if (kind == KIND_INT)
+					fprintf(file, k ? " %d" : "%d", ((const int *)child->value)[k]);
+				else if (kind == KIND_FLOAT)
+					fprintf(file, k ? " %.9g" : "%.9g", ((const float *)child->value)[k]);
+				else
+					fprintf(file, k ? " %.17g" : "%.17g", ((const double *)child->value)[k]);
+			fprintf(file, "%s\n", kind == KIND_STRING ? child->string : "");
+		}
+		write_values(file, child, child_path);
+		free(child_path);
+	}
+}
+
+/* "property ENABLED NAME" for each slot, then its values. */
+void node_properties_write(FILE *file, const void *node)
+{
+	Slots *slots = node_slots(node);
+	for (int i = 0; i < slots->num; i++)
+	{
+		fprintf(file, "property %d %s\n", slots->enabled[i], slots->added[i]->name);
+		write_values(file, slots->own[i]->root, "");
+	}
+}
+
+/* A slot takes the loaded property of its name; the values of a property that is not
+ * loaded are dropped. */
+int node_properties_read(void *node, const char *line)
+{
+	static Property *own;
+	int enabled, used = 0;
+	if (sscanf(line, "property %d %n", &enabled, &used) == 1 && used > 0)
+	{
+		int num = slot_put(node, node_slots(node)->num, find_loaded(line + used), 1);
+		own = num >= 0 ? node_slots(node)->own[num] : NULL;
+		if (num >= 0)
+			node_slots(node)->enabled[num] = enabled != 0;
+		return 1;
+	}
+	if (strncmp(line, "value ", 6) != 0)
+		return 0;
+	char path[512];
+	if (own == NULL || sscanf(line + 6, "%511s %n", path, &used) != 1)
+		return 1;
+	Param *param = own->root;
+	for (char *name = strtok(path, "/"); param != NULL && name != NULL; name = strtok(NULL, "/"))
+	{
+		int i = PropertyParameter_findChild(param, name);
+		param = i >= 0 ? param->children[i] : NULL;
+	}
+	if (param != NULL)
+		param_parse(param, line + 6 + used);
+	return 1;
 }

@@ -1,6 +1,7 @@
 /* Stand-in for the native engine library: plain per-object state. A setter stores
  * its value under the object and the property's name; the matching getter gives it
- * back, or zeros when nothing was set. */
+ * back, or zeros when nothing was set. All the values of an owner can be walked (a
+ * clone copies them, a world file saves them). */
 #include <stdint.h>
 #include <stdio.h>
 #include <stdlib.h>
@@ -117,6 +118,14 @@ void prop_list_clear(const void *owner, const char *name)
 	int zero = 0;
 	list_count(owner, name, key);
 	prop_set(owner, key, &zero, sizeof(zero));
+}
+
+void prop_each(const void *owner, void (*func)(const char *name, const void *data, size_t size, void *context), void *context)
+{
+	for (int i = 0; i < NUM_BUCKETS; i++)
+		for (Prop *prop = buckets[i]; prop != NULL; prop = prop->next)
+			if (prop->owner == owner)
+				func(prop->name, prop->data, prop->size, context);
 }
 
 const void *class_owner(const char *class_name)

@@ -89,6 +89,9 @@ char *prop_get_string(const void *owner, const char *name);
 int prop_list_add(const void *owner, const char *name, const void *data, size_t size);
 int prop_list_remove(const void *owner, const char *name, int num, const void *data, size_t size);
 void prop_list_clear(const void *owner, const char *name);
+/* Calls func with each value stored under owner (in no set order); func may store values
+ * under other owners. */
+void prop_each(const void *owner, void (*func)(const char *name, const void *data, size_t size, void *context), void *context);
 /* The owner of a static class's values (Engine, Render, Console...): one per class name. */
 const void *class_owner(const char *class_name);
 

@@ -94,6 +94,54 @@ namespace Dravorix.Tests
 		}
 
 		[Fact]
+		public void ProcessMeshWritesTheMeshAsImportDoes()
+		{
+			InTempDir((dir, file) =>
+			{
+				var importer = Import.CreateImporterByFileName(file);
+				Assert.True(importer.Init(file));
+				ImportMesh table = importer.GetScene().GetNode(3).Mesh;
+				var processor = new MeshWriter(IOPath.Combine(dir, "meshes"));
+				var mesh = new Mesh();
+				Assert.True(processor.ProcessMesh(mesh, table));
+				Assert.Equal((2, "legs"), (mesh.NumSurfaces, mesh.GetSurfaceName(1)));
+				Assert.Equal(2, new ObjectMeshCluster(IOPath.Combine(dir, "meshes", "table_mesh.mesh")).NumSurfaces);
+				var unsaved = new Mesh();
+				Assert.True(importer.ImportMesh(null, unsaved, table));
+				Assert.Equal(2, unsaved.NumSurfaces);
+				Assert.False(processor.ProcessMesh(null, table));
+			});
+		}
+
+		[Fact]
+		public void ExportedNamesReadBackOrExportRefuses()
+		{
+			InTempDir((dir, file) =>
+			{
+				var root = new NodeDummy();
+				var lamp = new LightOmni(new vec4(1, 1, 1, 1), 1, "desk lamp");
+				var dash = new NodeDummy { Name = "-" };
+				root.AddChild(lamp);
+				root.AddChild(dash);
+				string path = IOPath.Combine(dir, "names.sct");
+				Assert.True(Export.DoExport(root, path));
+				var importer = Import.CreateImporterByFileName(path);
+				Assert.True(importer.Init(path));
+				var scene = importer.GetScene();
+				Assert.Equal(("", "desk lamp", "-"), (scene.GetNode(0).Name, scene.GetNode(1).Name, scene.GetNode(2).Name));
+				Assert.Equal(scene.GetNode(0), scene.GetNode(2).Parent);
+				Assert.NotNull(scene.GetNode(1).Light);
+
+				var twin = new NodeDummy { Name = "desk lamp" };
+				root.AddChild(twin);
+				Assert.False(Export.DoExport(root, IOPath.Combine(dir, "twins.sct")));
+				twin.Name = "lamp #2";
+				Assert.False(Export.DoExport(root, IOPath.Combine(dir, "hash.sct")));
+				Assert.False(IOFile.Exists(IOPath.Combine(dir, "hash.sct")));
+			});
+		}
+
+		[Fact]
 		public void FlagsLeaveOutWhatIsNotAsked()
 		{
 			InTempDir((dir, file) =>

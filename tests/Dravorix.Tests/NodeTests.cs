@@ -13,6 +13,26 @@ namespace Dravorix.Tests
 			public Lamp() : base(7) { }
 		}
 
+		// A user's node and object kinds, with state of their own.
+		class Beacon : NodeExtern
+		{
+			public string Signal = "sos";
+			public Beacon() : base(31) { }
+		}
+
+		class Rock : ObjectExtern
+		{
+			public Rock() : base(32) { }
+		}
+
+		static ObjectMeshStatic Crate(string name)
+		{
+			var mesh = new Mesh();
+			mesh.AddBoxSurface("box", new vec3(2, 2, 2));
+			mesh.CreateBounds();
+			return new ObjectMeshStatic(mesh) { Name = name };
+		}
+
 		static void Near(dvec3 expected, dvec3 actual)
 		{
 			Assert.Equal(expected.x, actual.x, 5);
@@ -126,6 +146,163 @@ namespace Dravorix.Tests
 				parent.Enabled = false;
 				Assert.False(local.Enabled);
 				Assert.True(local.IsEnabledSelf());
+			});
+		}
+
+		[Fact]
+		public void UserExternKindsComeBackAsThemselves()
+		{
+			EngineRun.Run(() =>
+			{
+				var beacon = new Beacon { Name = "j37 beacon" };
+				var rock = new Rock();
+				var parent = new NodeDummy();
+				parent.AddChild(beacon);
+				parent.AddChild(rock);
+				Assert.Same(beacon, World.GetNodeByName("j37 beacon"));
+				Assert.Equal("sos", Assert.IsType<Beacon>(parent.GetChild(0)).Signal);
+				Assert.Same(rock, World.GetNodeByID(rock.ID));
+			});
+		}
+
+		[Fact]
+		public void SavedWorldLoadsBackWithTheSameNodes()
+		{
+			EngineRun.Run(() =>
+			{
+				string path = System.IO.Path.Combine(Engine.DataPath, "j37.world");
+				var hall = new NodeDummy { Name = "j37 hall", Position = new dvec3(1, 2, 3) };
+				var lamp = new LightOmni(new vec4(1, 0.5f, 0.25f, 1), 10, "j37 lamp") { Enabled = false };
+				var door = new NodeExtern(5) { Name = "j37 front door" };
+				hall.AddChild(lamp);
+				hall.AddChild(door);
+				lamp.WorldPosition = new dvec3(0, 0, 4);
+				var nodes = new List<Node>();
+				World.GetNodes(nodes);
+				int count = nodes.Count;
+				Assert.True(World.SaveWorld(path));
+				Assert.True(World.SaveNode(path + ".node", door));
+
+				Assert.True(World.LoadWorld(path));
+				Assert.True(hall.IsDeleted);
+				World.GetNodes(nodes);
+				Assert.Equal(count, nodes.Count);
+				Node loaded = World.GetNodeByName("j37 hall");
+				Assert.True(World.IsNode("j37 lamp") && World.IsNode(loaded.ID));
+				var light = Assert.IsType<LightOmni>(loaded.GetChild(0));
+				Assert.Equal((new vec4(1, 0.5f, 0.25f, 1), 10f, false), (light.Color, light.AttenuationDistance, light.IsEnabledSelf()));
+				Near(new dvec3(0, 0, 4), light.WorldPosition);
+				Assert.Equal(5, Assert.IsType<NodeExtern>(loaded.GetChild(1)).GetClassID());
+				Assert.Equal("j37 front door", loaded.GetChild(1).Name);
+				World.SaveWorld();
+				Assert.True(World.ReloadWorld());
+				Assert.True(loaded.IsDeleted);
+				Assert.Equal(path, World.Path);
+
+				Node again = World.LoadNode(path + ".node");
+				Assert.Equal(("j37 front door", 5), (again.Name, ((NodeExtern)again).GetClassID()));
+				System.IO.File.WriteAllText(path + ".bad", "node 0 4 1 NodeDummy orphan\n");
+				Assert.False(World.LoadWorld(path + ".bad"));
+				Assert.False(World.LoadWorld(path + ".missing"));
+				Assert.True(World.IsNode("j37 hall"));
+				Assert.Null(World.LoadNode(path + ".missing"));
+			});
+		}
+
+		[Fact]
+		public void HierarchyQueriesFollowTheTree()
+		{
+			EngineRun.Run(() =>
+			{
+				var top = new NodeDummy { Name = "j37 top", Position = new dvec3(10, 0, 0) };
+				top.SetRotation(new quat(0, 0, 90));
+				var middle = new NodeDummy { Name = "j37 middle" };
+				var leaf = new ObjectDummy();
+				var other = new NodeDummy();
+				top.AddChild(middle);
+				top.AddChild(other);
+				middle.AddChild(leaf);
+				Assert.True(leaf.RootNode == top && top.RootNode == top);
+				Assert.True(top.IsChild(leaf) && top.IsChild(middle));
+				Assert.False(middle.IsChild(top) || middle.IsChild(other));
+				Assert.True(leaf.IsObject && !middle.IsObject && new LightOmni(new vec4(1, 1, 1, 1), 1).IsLight);
+				Assert.Equal((2, "j37 top", 1, -1), (leaf.NumAncestors, leaf.GetAncestor(1).Name, leaf.FindAncestor("j37 top"), leaf.FindAncestor("j37 leaf")));
+				top.SetChildIndex(other, 0);
+				Assert.Equal((0, 1), (top.GetChildIndex(other), top.GetChildIndex(middle)));
+				var all = new List<Node>();
+				top.GetHierarchy(all);
+				Assert.Equal(new Node[] { top, other, middle, leaf }, all);
+
+				middle.Translate(new dvec3(1, 0, 0));
+				Near(new dvec3(10, 1, 0), middle.WorldPosition);
+				middle.WorldTranslate(new dvec3(1, 0, 0));
+				Near(new dvec3(11, 1, 0), middle.WorldPosition);
+				Near(new dvec3(11, 3, 0), middle.ToWorld(new vec3(2, 0, 0)));
+				Assert.Equal(2, middle.ToLocal(new dvec3(11, 3, 0)).x, 5);
+			});
+		}
+
+		[Fact]
+		public void CloneKeepsWhatEachKindKeeps()
+		{
+			EngineRun.Run(() =>
+			{
+				var lamp = new LightOmni(new vec4(0, 1, 0, 1), 5, "j37 clone lamp");
+				var crate = Crate("j37 crate");
+				lamp.AddChild(crate);
+				var copy = (LightOmni)lamp.Clone();
+				Assert.Equal((new vec4(0, 1, 0, 1), 5f), (copy.Color, copy.AttenuationDistance));
+				var crateCopy = Assert.IsType<ObjectMeshStatic>(copy.GetChild(0));
+				Assert.Equal((1, "box"), (crateCopy.NumSurfaces, crateCopy.GetSurfaceName(0)));
+				copy.Color = new vec4(1, 1, 1, 1);
+				Assert.Equal(new vec4(0, 1, 0, 1), lamp.Color);
+			});
+		}
+
+		[Fact]
+		public void EveryKindIsValidUntilDeleted()
+		{
+			EngineRun.Run(() =>
+			{
+				Node[] kinds = { new LightOmni(new vec4(1, 1, 1, 1), 1), Crate("j37 valid"), new PlayerDummy(), new ObjectExtern(2) };
+				foreach (var kind in kinds)
+				{
+					Assert.True(kind);
+					kind.DeleteLater();
+					Assert.False(kind);
+					Assert.True(kind.IsDeleted);
+				}
+			});
+		}
+
+		[Fact]
+		public void RaysHitSurfacesAndQueriesFindBounds()
+		{
+			EngineRun.Run(() =>
+			{
+				var near = Crate("j37 near");
+				var far = Crate("j37 far");
+				near.WorldPosition = new dvec3(7300, 0, 0);
+				far.WorldPosition = new dvec3(7300, 0, 10);
+				near.SetWorldRotation(new quat(0, 0, 45));
+				var hit = new WorldIntersectionNormal();
+				// Off the centre, through the box turned 45 degrees: in at y = 0.5 - sqrt(2), by the face turned to +x -y.
+				var p0 = new dvec3(7300.5, -10, 0);
+				Assert.True(World.GetIntersection(p0, new dvec3(7300.5, 10, 0), ~0, hit) == near);
+				Assert.Equal(-(System.Math.Sqrt(2) - 0.5), hit.Point.y, 5);
+				Assert.Equal(-System.Math.Sqrt(0.5), hit.Normal.y, 5);
+				Assert.Null(World.GetIntersection(p0, new dvec3(7300.5, 10, 0), 0, hit));
+				Assert.Null(World.GetIntersection(new dvec3(7302, -10, 0), new dvec3(7302, 10, 0), ~0, hit));
+				Assert.True(World.GetIntersection(new dvec3(7300, 0, -10), new dvec3(7300, 0, 20), ~0, new Node[] { near }, hit) == far);
+				Assert.Equal(9, hit.Point.z, 5);
+
+				var objects = new List<Object>();
+				Assert.True(World.GetIntersection(new WorldBoundBox(new dvec3(7299, -1, 10.5), new dvec3(7301, 1, 12)), objects));
+				Assert.True(objects.Count == 1 && objects[0] == far);
+				var nodes = new List<Node>();
+				Assert.True(World.GetIntersection(new WorldBoundSphere(new dvec3(7300, 0, 5), 4.2), nodes));
+				Assert.True(nodes.Count == 2 && nodes.Contains(near) && nodes.Contains(far));
+				Assert.False(World.GetIntersection(new WorldBoundSphere(new dvec3(7300, 0, 5), 3.9), Node.TYPE.OBJECT_MESH_STATIC, nodes));
 			});
 		}
 

@@ -1,5 +1,7 @@
 using Dravorix;
 using Xunit;
+using IOFile = System.IO.File;
+using IOPath = System.IO.Path;
 
 namespace Dravorix.Tests
 {
@@ -80,6 +82,102 @@ namespace Dravorix.Tests
 				Assert.Equal(0, a.NumProperties);
 				Assert.Equal(-1, a.FindProperty("vehicle"));
 				Assert.Equal(0, b.FindProperty("vehicle"));
+			});
+		}
+
+		static string Write(string name, string text)
+		{
+			string path = IOPath.Combine(Engine.DataPath, name);
+			IOFile.WriteAllText(path, text);
+			return path;
+		}
+
+		[Fact]
+		public void LoadedPropertiesAreListedAndFoundByName()
+		{
+			EngineRun.Run(() =>
+			{
+				string vehicle = Write("j37_vehicle.prop", "<property name=\"j37 vehicle\">\n"
+					+ "\t<parameter name=\"wheels\" type=\"int\">4</parameter>\n\t<parameter name=\"armoured\" type=\"toggle\">1</parameter>\n</property>\n");
+				string truck = Write("j37_truck.prop", "<property name=\"j37 truck\" parent_name=\"j37 vehicle\">\n"
+					+ "\t<parameter name=\"wheels\" type=\"int\">6</parameter>\n</property>\n");
+				int before = Properties.NumProperties;
+				Property loaded = Properties.LoadProperty(vehicle);
+				Property child = Properties.LoadProperty(truck);
+				Assert.Equal(before + 2, Properties.NumProperties);
+				Assert.Equal("j37 truck", Properties.GetPropertyName(before + 1));
+				Assert.True(Properties.IsProperty("j37 vehicle"));
+				Assert.Equal(loaded, Properties.FindProperty("j37 vehicle"));
+				Assert.Equal(child, Properties.GetProperty(before + 1));
+				Assert.Equal(loaded, Properties.LoadProperty(vehicle));
+				Assert.Equal(before + 2, Properties.NumProperties);
+				Assert.Equal(loaded, child.Parent);
+				Assert.Equal(6, Param(child, "wheels").ValueInt);
+				Assert.True(Param(child, "armoured").ValueToggle);
+				Assert.Null(Properties.LoadProperty(IOPath.Combine(Engine.DataPath, "j37_missing.prop")));
+				Assert.Null(Properties.FindProperty("j37 none"));
+				Assert.False(Properties.IsProperty("j37 none"));
+
+				var node = new NodeDummy();
+				Assert.Equal(0, node.AddProperty("j37 truck"));
+				Assert.Equal(-1, node.AddProperty("j37 none"));
+				Assert.Equal(0, node.InsertProperty(0, "j37 vehicle"));
+				Assert.Equal(("j37 vehicle", "j37 truck"), (node.GetPropertyName(0), node.GetPropertyName(1)));
+				node.SwapProperty(0, 1);
+				node.SetPropertyEnabled(1, false);
+				Assert.Equal((0, false, true), (node.FindProperty("j37 truck"), node.IsPropertyEnabled(1), node.IsPropertyEnabled(0)));
+				node.RemoveProperty("j37 truck");
+				Assert.Equal(("j37 vehicle", 1), (node.GetPropertyName(0), node.NumProperties));
+				node.ClearProperties();
+				Assert.Equal(0, node.NumProperties);
+			});
+		}
+
+		[Fact]
+		public void ValueAccessorsActAsSetValue()
+		{
+			EngineRun.Run(() =>
+			{
+				var property = new Property();
+				Assert.True(property.Load(Write("j37_values.prop", "<property name=\"j37 values\">\n"
+					+ "\t<parameter name=\"count\" type=\"int\">1</parameter>\n\t<parameter name=\"ratio\" type=\"float\">1</parameter>\n"
+					+ "\t<parameter name=\"span\" type=\"double\">1</parameter>\n\t<parameter name=\"lit\" type=\"toggle\">0</parameter>\n</property>\n")));
+				PropertyParameter count = Param(property, "count"), ratio = Param(property, "ratio"), span = Param(property, "span"), lit = Param(property, "lit");
+				count.ValueInt = 3;
+				ratio.ValueFloat = 1.5f;
+				span.ValueDouble = 2.25;
+				lit.ValueToggle = true;
+				Assert.Equal((3, 1.5f, 2.25, true), (count.ValueInt, ratio.ValueFloat, span.ValueDouble, lit.ValueToggle));
+				span.SetValue(0.5);
+				Assert.Equal(0.5, span.ValueDouble);
+				count.ValueFloat = 9f;
+				span.ValueInt = 9;
+				Assert.Equal((3, 0f, 0.5, 0), (count.ValueInt, count.ValueFloat, span.ValueDouble, span.ValueInt));
+			});
+		}
+
+		[Fact]
+		public void CloneAndWorldFileKeepTheNodesOwnValues()
+		{
+			EngineRun.Run(() =>
+			{
+				Property vehicle = LoadVehicle();
+				var node = new NodeDummy();
+				node.AddProperty(vehicle);
+				Param(node.GetProperty(0), "speed").SetValue(9f);
+				Param(node.GetProperty(0), "label").SetValue("van");
+				var copy = node.Clone();
+				Assert.Equal((1, 9f), (copy.NumProperties, Param(copy.GetProperty(0), "speed").ValueFloat));
+				Param(copy.GetProperty(0), "speed").SetValue(1f);
+				Assert.Equal(9f, Param(node.GetProperty(0), "speed").ValueFloat);
+
+				Properties.LoadProperty(IOPath.Combine(Engine.DataPath, "vehicle.prop"));
+				string path = IOPath.Combine(Engine.DataPath, "j37_van.node");
+				Assert.True(World.SaveNode(path, node));
+				Node loaded = World.LoadNode(path);
+				Assert.Equal(("vehicle", 9f, "van"), (loaded.GetPropertyName(0), Param(loaded.GetProperty(0), "speed").ValueFloat,
+					Param(loaded.GetProperty(0), "label").ValueString));
+				Assert.Equal(4, Param(loaded.GetProperty(0), "wheels").ValueInt);
 			});
 		}
 
