@@ -95,7 +95,8 @@ namespace Dravorix
 			if (ptr == IntPtr.Zero)
 				return null;
 			// The kind is asked of the native side on every call, so wrapping the same handle
-			// twice yields two distinct managed objects. Identity comparisons between wrappers
+			// twice yields two distinct managed objects (except a NodeExtern or ObjectExtern made
+			// in C#, which comes back as that object). Identity comparisons between wrappers
 			// must not be relied on.
 			Node.TYPE type = CreateUtils.Node_getType(ptr);
 			switch (type)
