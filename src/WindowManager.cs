@@ -12,13 +12,25 @@ namespace Dravorix
 		[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
 		public delegate int EventsFilterCallback([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+WindowEventMarshaler")] WindowEvent e);
 		/// <summary>
-		/// Meant to hold a handle that keeps the events filter delegate alive while native code
-		/// holds its pointer.
+		/// Holds the handle that keeps the events filter delegate alive while native code holds its
+		/// pointer.
 		/// </summary>
 		static System.Runtime.InteropServices.GCHandle eventsFilterHandle;
 
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void WindowManager_setEventsFilter(IntPtr func);
+		/// <summary>
+		/// Sets the function the engine calls with each window event before delivering it; an event
+		/// it returns 0 for is dropped. null removes the filter.
+		/// </summary>
+		public static void SetEventsFilter(EventsFilterCallback func)
+		{
+			WindowManager_setEventsFilter(func == null ? IntPtr.Zero : Marshal.GetFunctionPointerForDelegate(func));
+			if (eventsFilterHandle.IsAllocated)
+				eventsFilterHandle.Free();
+			if (func != null)
+				eventsFilterHandle = GCHandle.Alloc(func);
+		}
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.U1)]
 		internal static extern bool WindowManager_isMultipleWindowsSupported();

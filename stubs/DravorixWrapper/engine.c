@@ -356,6 +356,7 @@ static void callbacks_call(Engine *e, int index)
 /* The work of the engine at a stage, run after the stage's callbacks. */
 static void stage(Engine *e, int index)
 {
+	void windows_stage(int stage); windows_stage(index); /* the windows' per-frame callbacks (window.c) */
 	switch (index)
 	{
 	case BEGIN_PLUGINS_UPDATE: call(e, &e->plugins, PLUGIN_UPDATE, RETURNS_VOID); break;

@@ -1,14 +1,21 @@
 /* Stand-in for the native engine library: input. An input event is a plain object of its
- * InputEvent.TYPE keeping the values of it that the input reads. Input_sendEvent takes the event as
- * it is (no copy): it keeps it in the events buffer under the frame being run, applies it
- * to the state of the keys, mouse buttons, wheel, gamepads and joysticks, and calls the
- * input callbacks of its kind and those of IMMEDIATE_INPUT. A key or button is down in
- * the frame it went down in and pressed until it goes up. Gamepads and joysticks take the
- * first free slot when their device connects (their number) and keep their connection id;
- * the state bindings of ControlsApp (controls.c) follow the keys. Nothing is read from a
- * real device. */
+ * InputEvent.TYPE keeping its timestamp, mouse position and the values of it that the input reads.
+ * Input_sendEvent takes the event as it is (no copy): the events filter may drop it; else it keeps
+ * it in the events buffer under the frame being run, applies it to the state of the keys, mouse
+ * buttons, mouse position, wheel, touches, gamepads and joysticks, and calls the input callbacks of
+ * its kind (with the event, or its button, key, wheel or character as the callback takes) and those
+ * of IMMEDIATE_INPUT. A key or button is down in the frame it went down in, pressed until it goes
+ * up, and up in the frame it went up in; the mouse delta and wheel add up over a frame. A touch
+ * takes the first free slot (its index) when it goes down and keeps its touch id until it goes up.
+ * Gamepads and joysticks take the first free slot when their device connects (their number) and
+ * keep their connection id; the state bindings of ControlsApp (controls.c) follow the keys. Key and
+ * mouse button names are the names of Input.KEY and Input.MOUSE_BUTTON. Characters of keys and
+ * modifiers come from a custom system proxy with the KEYBOARD feature (none without one). Nothing
+ * is read from a real device. */
 #include <stdint.h>
 #include <stdlib.h>
+#include <string.h>
+#include <strings.h>
 #include "stub.h"
 
 /* InputEvent.TYPE */
@@ -18,23 +25,61 @@ enum { INPUT_EVENT, MOUSE_BUTTON, MOUSE_WHEEL, MOUSE_MOTION, KEYBOARD, TEXT, TOU
 enum { CB_MOUSE_DOWN, CB_MOUSE_UP, CB_MOUSE_WHEEL, CB_MOUSE_WHEEL_HORIZONTAL, CB_MOUSE_MOTION, CB_KEY_DOWN,
 	CB_KEY_UP, CB_KEY_REPEAT, CB_TEXT_PRESS, CB_TOUCH_DOWN, CB_TOUCH_UP, CB_TOUCH_MOTION, CB_IMMEDIATE_INPUT,
 	NUM_CALLBACKS };
-/* Input.NUM_KEYS, MOUSE_NUM_BUTTONS, NUM_GAME_PADS, NUM_JOYSTICKS; InputGamePad.NUM_BUTTONS; the axes a joystick keeps */
-enum { NUM_KEYS = 134, NUM_MOUSE_BUTTONS = 9, NUM_GAME_PADS = 4, NUM_JOYSTICKS = 16, NUM_PAD_BUTTONS = 14,
-	NUM_JOY_AXES = 32 };
-/* The ACTION of keyboard events (DOWN, REPEAT, UP); the other events' DOWN/CONNECTED is 0, UP/DISCONNECTED 1. */
+/* Input.NUM_KEYS, MOUSE_NUM_BUTTONS, NUM_TOUCHES, NUM_GAME_PADS, NUM_JOYSTICKS; InputGamePad.NUM_BUTTONS; the
+ * axes a joystick keeps */
+enum { NUM_KEYS = 134, NUM_MOUSE_BUTTONS = 9, NUM_TOUCHES = 16, NUM_GAME_PADS = 4, NUM_JOYSTICKS = 16,
+	NUM_PAD_BUTTONS = 14, NUM_JOY_AXES = 32 };
+/* The ACTION of keyboard events (DOWN, REPEAT, UP) and of touch events (DOWN, MOTION, UP); the other events'
+ * DOWN/CONNECTED is 0, UP/DISCONNECTED 1. */
 enum { KEY_DOWN, KEY_REPEAT, KEY_UP };
+enum { TOUCH_DOWN, TOUCH_MOTION, TOUCH_UP };
+/* CustomSystemProxy.SYSTEM_PROXY_FEATURES.KEYBOARD and the places of its callbacks. */
+enum { FEATURE_KEYBOARD = 1 << 2 };
+enum { IS_KEYBOARD_MODIFIER_ENABLED = 41, KEY_TO_UNICODE, UNICODE_TO_KEY };
 
-/* For the frames: the number of the frame being run (engine.c). */
+/* For the frames: the number of the frame being run; the custom system proxy's callbacks (engine.c). */
 long long engine_frame(void);
-/* ControlsApp (controls.c): the states bound to a key follow it. */
+void *engine_proxy_callback(int features, int index);
+/* ControlsApp (controls.c): the states bound to a key or mouse button follow it. */
 void controls_app_key(int key, int pressed);
+void controls_app_mouse_button(int button, int pressed);
 
-/* A key or a button; the frame is stored plus one, so 0 means never. */
+/* The names of Input.KEY and Input.MOUSE_BUTTON. */
+static const char *key_names[NUM_KEYS] = {
+	"UNKNOWN", "ESC", "F1", "F2", "F3", "F4", "F5", "F6", "F7", "F8", "F9", "F10", "F11", "F12", "PRINTSCREEN",
+	"SCROLL_LOCK", "PAUSE", "BACK_QUOTE", "DIGIT_1", "DIGIT_2", "DIGIT_3", "DIGIT_4", "DIGIT_5", "DIGIT_6",
+	"DIGIT_7", "DIGIT_8", "DIGIT_9", "DIGIT_0", "MINUS", "EQUALS", "BACKSPACE", "TAB", "Q", "W", "E", "R", "T",
+	"Y", "U", "I", "O", "P", "LEFT_BRACKET", "RIGHT_BRACKET", "ENTER", "CAPS_LOCK", "A", "S", "D", "F", "G",
+	"H", "J", "K", "L", "SEMICOLON", "QUOTE", "BACK_SLASH", "LEFT_SHIFT", "LESS", "Z", "X", "C", "V", "B", "N",
+	"M", "COMMA", "DOT", "SLASH", "RIGHT_SHIFT", "LEFT_CTRL", "LEFT_CMD", "LEFT_ALT", "SPACE", "RIGHT_ALT",
+	"RIGHT_CMD", "MENU", "RIGHT_CTRL", "INSERT", "DELETE", "HOME", "END", "PGUP", "PGDOWN", "UP", "LEFT",
+	"DOWN", "RIGHT", "NUM_LOCK", "NUMPAD_DIVIDE", "NUMPAD_MULTIPLY", "NUMPAD_MINUS", "NUMPAD_DIGIT_7",
+	"NUMPAD_DIGIT_8", "NUMPAD_DIGIT_9", "NUMPAD_PLUS", "NUMPAD_DIGIT_4", "NUMPAD_DIGIT_5", "NUMPAD_DIGIT_6",
+	"NUMPAD_DIGIT_1", "NUMPAD_DIGIT_2", "NUMPAD_DIGIT_3", "NUMPAD_ENTER", "NUMPAD_DIGIT_0", "NUMPAD_DOT",
+	"ANY_SHIFT", "ANY_CTRL", "ANY_ALT", "ANY_CMD", "ANY_UP", "ANY_LEFT", "ANY_DOWN", "ANY_RIGHT", "ANY_ENTER",
+	"ANY_DELETE", "ANY_INSERT", "ANY_HOME", "ANY_END", "ANY_PGUP", "ANY_PGDOWN", "ANY_DIGIT_1", "ANY_DIGIT_2",
+	"ANY_DIGIT_3", "ANY_DIGIT_4", "ANY_DIGIT_5", "ANY_DIGIT_6", "ANY_DIGIT_7", "ANY_DIGIT_8", "ANY_DIGIT_9",
+	"ANY_DIGIT_0", "ANY_MINUS", "ANY_EQUALS", "ANY_DOT",
+};
+static const char *mouse_button_names[NUM_MOUSE_BUTTONS] = {
+	"UNKNOWN", "LEFT", "MIDDLE", "RIGHT", "DCLICK", "AUX_0", "AUX_1", "AUX_2", "AUX_3",
+};
+
+/* A key or a button; the frames are stored plus one, so 0 means never. */
 typedef struct Button
 {
 	int pressed;
 	long long down_frame;
+	long long up_frame;
 } Button;
+
+typedef struct Touch
+{
+	Button button;
+	long long id; /* the touch id of the event that put it down */
+	ivec2 position;
+	ivec2 delta;
+} Touch;
 
 typedef struct GamePad
 {
@@ -51,19 +96,27 @@ typedef struct Joystick
 	float axes[NUM_JOY_AXES];
 } Joystick;
 
+/* args: what the callback takes (the number of Input.CallbackNDelegate: 0 a button, 1 two ints, 2 a key,
+ * 3 a character, 4 the event). */
 typedef struct Callback
 {
-	void (*func)(void *event);
+	void *func;
 	void *gchandle;
 	intptr_t id;
+	int args;
 } Callback;
 
 static struct
 {
 	Button keys[NUM_KEYS];
 	Button mouse_buttons[NUM_MOUSE_BUTTONS];
+	ivec2 mouse_position;
+	ivec2 mouse_delta;
+	long long mouse_delta_frame;
 	int wheel;
+	int wheel_h;
 	long long wheel_frame;
+	Touch touches[NUM_TOUCHES];
 	GamePad *pads[NUM_GAME_PADS];
 	Joystick joysticks[NUM_JOYSTICKS];
 	void **events; /* every event sent, with its frame */
@@ -72,6 +125,7 @@ static struct
 	Callback *callbacks[NUM_CALLBACKS];
 	int num_callbacks[NUM_CALLBACKS];
 	intptr_t last_callback_id;
+	int (*events_filter)(void *event);
 } input;
 
 static long long frame(void) { return engine_frame() + 1; }
@@ -80,6 +134,8 @@ static void button_set(Button *button, int pressed)
 {
 	if (pressed && !button->pressed)
 		button->down_frame = frame();
+	if (!pressed && button->pressed)
+		button->up_frame = frame();
 	button->pressed = pressed;
 }
 
@@ -90,7 +146,14 @@ static int event_int(void *event, const char *name)
 	return value;
 }
 
-static void *event_new(int type, const char *type_name) { return handle_new(sizeof(Handle), type, type_name); }
+static void *event_new(int type, const char *type_name, unsigned long long timestamp, const ivec2 *mouse_pos)
+{
+	void *event = handle_new(sizeof(Handle), type, type_name);
+	prop_set(event, "Timestamp", &timestamp, sizeof(timestamp));
+	if (mouse_pos != NULL)
+		prop_set(event, "MousePosition", mouse_pos, sizeof(ivec2));
+	return event;
+}
 
 /* InputEvent: what every kind shares. The stand-in's events are never freed (an event sent
  * stays in the events buffer), so a wrapper's dtor releases nothing. */
@@ -98,11 +161,10 @@ int InputEvent_getType(void *self) { return handle_type(self); }
 void *InputEvent_getPtr(void *self) { return self; }
 void InputEvent_dtor(void *self) {}
 
-/* The mouse, the keyboard and the devices: their create_2 keeps the fields the input reads
- * (not the timestamp, mouse position, horizontal wheel, player index or model). */
+/* The kinds' constructors keep the fields the input reads (not the player index or model). */
 void *InputEventKeyboard_create_2(unsigned long long timestamp, const ivec2 *mouse_pos, int action, int key)
 {
-	void *event = event_new(KEYBOARD, "InputEventKeyboard");
+	void *event = event_new(KEYBOARD, "InputEventKeyboard", timestamp, mouse_pos);
 	prop_set(event, "Action", &action, sizeof(action));
 	prop_set(event, "Key", &key, sizeof(key));
 	return event;
@@ -111,7 +173,7 @@ STUB_VALUE(InputEventKeyboard, Key, int)
 
 void *InputEventMouseButton_create_2(unsigned long long timestamp, const ivec2 *mouse_pos, int action, int button)
 {
-	void *event = event_new(MOUSE_BUTTON, "InputEventMouseButton");
+	void *event = event_new(MOUSE_BUTTON, "InputEventMouseButton", timestamp, mouse_pos);
 	prop_set(event, "Action", &action, sizeof(action));
 	prop_set(event, "Button", &button, sizeof(button));
 	return event;
@@ -120,15 +182,51 @@ STUB_VALUE(InputEventMouseButton, Button, int)
 
 void *InputEventMouseWheel_create_2(unsigned long long timestamp, const ivec2 *mouse_pos, int wheel, int wheel_h)
 {
-	void *event = event_new(MOUSE_WHEEL, "InputEventMouseWheel");
+	void *event = event_new(MOUSE_WHEEL, "InputEventMouseWheel", timestamp, mouse_pos);
 	prop_set(event, "Wheel", &wheel, sizeof(wheel));
+	prop_set(event, "WheelHorizontal", &wheel_h, sizeof(wheel_h));
 	return event;
 }
 STUB_VALUE(InputEventMouseWheel, Wheel, int)
 
-static void *device_event(int type, const char *type_name, int action, int connection_id)
+void *InputEventMouseMotion_create_2(unsigned long long timestamp, const ivec2 *mouse_pos, const ivec2 *delta)
 {
-	void *event = event_new(type, type_name);
+	void *event = event_new(MOUSE_MOTION, "InputEventMouseMotion", timestamp, mouse_pos);
+	prop_set(event, "Delta", delta, sizeof(ivec2));
+	return event;
+}
+
+void *InputEventText_create_2(unsigned long long timestamp, const ivec2 *mouse_pos, unsigned int unicode)
+{
+	void *event = event_new(TEXT, "InputEventText", timestamp, mouse_pos);
+	prop_set(event, "Unicode", &unicode, sizeof(unicode));
+	return event;
+}
+
+void *InputEventTouch_create_2(unsigned long long timestamp, const ivec2 *mouse_pos, int action, long long device_id,
+	long long touch_id)
+{
+	void *event = event_new(TOUCH, "InputEventTouch", timestamp, mouse_pos);
+	prop_set(event, "Action", &action, sizeof(action));
+	prop_set(event, "DeviceID", &device_id, sizeof(device_id));
+	prop_set(event, "TouchID", &touch_id, sizeof(touch_id));
+	return event;
+}
+
+void *InputEventTouch_create_3(unsigned long long timestamp, const ivec2 *mouse_pos, int action, long long device_id,
+	long long touch_id, const ivec2 *position, const ivec2 *delta, float pressure)
+{
+	void *event = InputEventTouch_create_2(timestamp, mouse_pos, action, device_id, touch_id);
+	prop_set(event, "Position", position, sizeof(ivec2));
+	prop_set(event, "Delta", delta, sizeof(ivec2));
+	prop_set(event, "Pressure", &pressure, sizeof(pressure));
+	return event;
+}
+
+static void *device_event(int type, const char *type_name, unsigned long long timestamp, const ivec2 *mouse_pos, int action,
+	int connection_id)
+{
+	void *event = event_new(type, type_name, timestamp, mouse_pos);
 	prop_set(event, "Action", &action, sizeof(action));
 	prop_set(event, "ConnectionID", &connection_id, sizeof(connection_id));
 	return event;
@@ -137,41 +235,49 @@ static void *device_event(int type, const char *type_name, int action, int conne
 void *InputEventPadDevice_create_2(unsigned long long timestamp, const ivec2 *mouse_pos, int action, int connection_id,
 	int player_index, const char *model_guid)
 {
-	return device_event(PAD_DEVICE, "InputEventPadDevice", action, connection_id);
+	return device_event(PAD_DEVICE, "InputEventPadDevice", timestamp, mouse_pos, action, connection_id);
 }
 
 void *InputEventJoyDevice_create_2(unsigned long long timestamp, const ivec2 *mouse_pos, int action, int connection_id,
 	int player_index, const char *model_guid)
 {
-	return device_event(JOY_DEVICE, "InputEventJoyDevice", action, connection_id);
+	return device_event(JOY_DEVICE, "InputEventJoyDevice", timestamp, mouse_pos, action, connection_id);
 }
 
 void *InputEventPadButton_create_2(unsigned long long timestamp, const ivec2 *mouse_pos, int action, int connection_id, int button)
 {
-	void *event = device_event(PAD_BUTTON, "InputEventPadButton", action, connection_id);
+	void *event = device_event(PAD_BUTTON, "InputEventPadButton", timestamp, mouse_pos, action, connection_id);
 	prop_set(event, "Button", &button, sizeof(button));
 	return event;
 }
 
 void *InputEventJoyAxisMotion_create_2(unsigned long long timestamp, const ivec2 *mouse_pos, int connection_id, int axis, float value)
 {
-	void *event = event_new(JOY_AXIS_MOTION, "InputEventJoyAxisMotion");
+	void *event = event_new(JOY_AXIS_MOTION, "InputEventJoyAxisMotion", timestamp, mouse_pos);
 	prop_set(event, "ConnectionID", &connection_id, sizeof(connection_id));
 	prop_set(event, "Axis", &axis, sizeof(axis));
 	prop_set(event, "Value", &value, sizeof(value));
 	return event;
 }
 
-/* Every other kind, made empty by its default constructor. */
+/* Every kind made empty by its default constructor, or with only its timestamp and mouse position. */
 #define EVENT_CREATE(Class, type) \
-	void *Class##_create(void) { return event_new(type, #Class); }
+	void *Class##_create(void) { return event_new(type, #Class, 0, NULL); } \
+	void *Class##_create_1(unsigned long long timestamp, const ivec2 *mouse_pos) { return event_new(type, #Class, timestamp, mouse_pos); }
+EVENT_CREATE(InputEventMouseButton, MOUSE_BUTTON)
+EVENT_CREATE(InputEventMouseWheel, MOUSE_WHEEL)
 EVENT_CREATE(InputEventMouseMotion, MOUSE_MOTION)
+EVENT_CREATE(InputEventKeyboard, KEYBOARD)
 EVENT_CREATE(InputEventText, TEXT)
 EVENT_CREATE(InputEventTouch, TOUCH)
+EVENT_CREATE(InputEventJoyDevice, JOY_DEVICE)
 EVENT_CREATE(InputEventJoyButton, JOY_BUTTON)
+EVENT_CREATE(InputEventJoyAxisMotion, JOY_AXIS_MOTION)
 EVENT_CREATE(InputEventJoyPovMotion, JOY_POV_MOTION)
+EVENT_CREATE(InputEventPadDevice, PAD_DEVICE)
+EVENT_CREATE(InputEventPadButton, PAD_BUTTON)
 EVENT_CREATE(InputEventPadAxisMotion, PAD_AXIS_MOTION)
-EVENT_CREATE(InputEventSystem, SYSTEM)
+void *InputEventSystem_create(void) { return event_new(SYSTEM, "InputEventSystem", 0, NULL); }
 
 /* Gamepads and joysticks: the slot of a connection id, or -1. */
 static int pad_slot(int connection_id)
@@ -234,10 +340,40 @@ static void joystick_device(void *event)
 		}
 }
 
+/* Touches: the slot of a touch id that is down, or -1; a new touch takes the first free slot. */
+static int touch_slot(long long id, int down)
+{
+	for (int i = 0; i < NUM_TOUCHES; i++)
+		if (input.touches[i].button.pressed && input.touches[i].id == id)
+			return i;
+	for (int i = 0; down && i < NUM_TOUCHES; i++)
+		if (!input.touches[i].button.pressed)
+		{
+			input.touches[i].id = id;
+			return i;
+		}
+	return -1;
+}
+
+static int touch(void *event, int action)
+{
+	long long id;
+	prop_get(event, "TouchID", &id, sizeof(id));
+	int slot = touch_slot(id, action == TOUCH_DOWN);
+	if (slot < 0)
+		return -1;
+	Touch *t = &input.touches[slot];
+	prop_get(event, "Position", &t->position, sizeof(ivec2));
+	prop_get(event, "Delta", &t->delta, sizeof(ivec2));
+	button_set(&t->button, action != TOUCH_UP);
+	return action == TOUCH_DOWN ? CB_TOUCH_DOWN : action == TOUCH_UP ? CB_TOUCH_UP : CB_TOUCH_MOTION;
+}
+
 /* Applies an event to the state; returns the callback index of its kind, or -1. */
 static int apply(void *event)
 {
 	int slot, code, action = event_int(event, "Action");
+	ivec2 delta;
 	switch (handle_type(event))
 	{
 	case KEYBOARD:
@@ -255,13 +391,26 @@ static int apply(void *event)
 		if (code < 0 || code >= NUM_MOUSE_BUTTONS)
 			return -1;
 		button_set(&input.mouse_buttons[code], action == 0);
+		controls_app_mouse_button(code, action == 0);
 		return action == 0 ? CB_MOUSE_DOWN : CB_MOUSE_UP;
+	case MOUSE_MOTION:
+		if (input.mouse_delta_frame != frame())
+			input.mouse_delta = (ivec2){ { 0, 0 } };
+		prop_get(event, "MousePosition", &input.mouse_position, sizeof(ivec2));
+		prop_get(event, "Delta", &delta, sizeof(ivec2));
+		input.mouse_delta.v[0] += delta.v[0];
+		input.mouse_delta.v[1] += delta.v[1];
+		input.mouse_delta_frame = frame();
+		return CB_MOUSE_MOTION;
 	case MOUSE_WHEEL:
 		if (input.wheel_frame != frame())
-			input.wheel = 0;
+			input.wheel = input.wheel_h = 0;
 		input.wheel += event_int(event, "Wheel");
+		input.wheel_h += event_int(event, "WheelHorizontal");
 		input.wheel_frame = frame();
-		return CB_MOUSE_WHEEL;
+		return event_int(event, "Wheel") == 0 && event_int(event, "WheelHorizontal") != 0 ? CB_MOUSE_WHEEL_HORIZONTAL : CB_MOUSE_WHEEL;
+	case TEXT: return CB_TEXT_PRESS;
+	case TOUCH: return touch(event, action);
 	case PAD_DEVICE: pad_device(event); return -1;
 	case JOY_DEVICE: joystick_device(event); return -1;
 	case PAD_BUTTON:
@@ -280,23 +429,55 @@ static int apply(void *event)
 	return -1;
 }
 
+/* Calls a callback with what it takes from the event. */
+static void callback_call(const Callback *c, void *event)
+{
+	ivec2 delta;
+	switch (c->args)
+	{
+	case 0: ((void (*)(int))c->func)(event_int(event, "Button")); break;
+	case 1:
+		if (handle_type(event) == MOUSE_MOTION)
+		{
+			prop_get(event, "Delta", &delta, sizeof(ivec2));
+			((void (*)(int, int))c->func)(delta.v[1], delta.v[0]);
+		}
+		else
+			((void (*)(int, int))c->func)(event_int(event, "Wheel"), event_int(event, "WheelHorizontal"));
+		break;
+	case 2: ((void (*)(unsigned int))c->func)(event_int(event, "Key")); break;
+	case 3: ((void (*)(unsigned int))c->func)(event_int(event, "Unicode")); break;
+	default: ((void (*)(void *))c->func)(event);
+	}
+}
+
 static void callbacks_call(int index, void *event)
 {
 	for (int i = 0; index >= 0 && i < input.num_callbacks[index]; i++)
-		input.callbacks[index][i].func(event);
+		callback_call(&input.callbacks[index][i], event);
 }
+
+/* The filter (Input.SetEventsFilter) drops an event it returns 0 for. */
+void Input_setEventsFilter(int (*func)(void *event)) { input.events_filter = func; }
 
 void Input_sendEvent(void *event)
 {
+	if (input.events_filter != NULL && !input.events_filter(event))
+		return;
 	input.events = realloc(input.events, (input.num_events + 1) * sizeof(void *));
 	input.event_frames = realloc(input.event_frames, (input.num_events + 1) * sizeof(long long));
 	if (input.events == NULL || input.event_frames == NULL)
 		abort();
+	unsigned long long sent = engine_frame();
+	prop_set(event, "Frame", &sent, sizeof(sent));
 	input.events[input.num_events] = event;
 	input.event_frames[input.num_events++] = engine_frame();
 	callbacks_call(apply(event), event);
 	callbacks_call(CB_IMMEDIATE_INPUT, event);
 }
+
+/* CustomSystemProxy.invokeInputEvent: the system's events go in as sent ones. */
+void CustomSystemProxyWrapper_invokeInputEvent(void *system_proxy, void *event) { Input_sendEvent(event); }
 
 /* The events sent during a frame, in the order sent, in an array freed by wrapper_delete_InputEvent_array. */
 int Input_getEventsBuffer(int frame_num, void ***events, int *num)
@@ -313,17 +494,70 @@ int Input_getEventsBuffer(int frame_num, void ***events, int *num)
 
 void wrapper_delete_InputEvent_array(void **events) { free(events); }
 
-/* Keys and the mouse (bools are one byte). */
-static unsigned char is_down(const Button *buttons, int num, int code)
-{
-	return code >= 0 && code < num && buttons[code].pressed && buttons[code].down_frame == frame();
-}
-unsigned char Input_isKeyDown(int key) { return is_down(input.keys, NUM_KEYS, key); }
-unsigned char Input_isMouseButtonDown(int button) { return is_down(input.mouse_buttons, NUM_MOUSE_BUTTONS, button); }
-int Input_getMouseWheel(void) { return input.wheel_frame == frame() ? input.wheel : 0; }
+/* Keys, the mouse and touches (bools are one byte). */
+static int valid(int num, int code) { return code >= 0 && code < num; }
+static unsigned char is_down(const Button *b) { return b->pressed && b->down_frame == frame(); }
+static unsigned char is_up(const Button *b) { return !b->pressed && b->up_frame == frame(); }
+unsigned char Input_isKeyDown(int key) { return valid(NUM_KEYS, key) && is_down(&input.keys[key]); }
+unsigned char Input_isKeyPressed(int key) { return valid(NUM_KEYS, key) && input.keys[key].pressed; }
+unsigned char Input_isKeyUp(int key) { return valid(NUM_KEYS, key) && is_up(&input.keys[key]); }
+unsigned char Input_isMouseButtonDown(int button) { return valid(NUM_MOUSE_BUTTONS, button) && is_down(&input.mouse_buttons[button]); }
+unsigned char Input_isMouseButtonPressed(int button) { return valid(NUM_MOUSE_BUTTONS, button) && input.mouse_buttons[button].pressed; }
+unsigned char Input_isMouseButtonUp(int button) { return valid(NUM_MOUSE_BUTTONS, button) && is_up(&input.mouse_buttons[button]); }
+unsigned char Input_isTouchDown(int index) { return valid(NUM_TOUCHES, index) && is_down(&input.touches[index].button); }
+unsigned char Input_isTouchPressed(int index) { return valid(NUM_TOUCHES, index) && input.touches[index].button.pressed; }
+unsigned char Input_isTouchUp(int index) { return valid(NUM_TOUCHES, index) && is_up(&input.touches[index].button); }
 
-/* Callbacks taking the event (Input.Callback4Delegate); the id is never 0. */
-void *Input_addCallback4(int index, void (*func)(void *event), void *gchandle)
+void Input_getTouchPosition(int index, ivec2 *ret) { *ret = valid(NUM_TOUCHES, index) ? input.touches[index].position : (ivec2){ { 0, 0 } }; }
+void Input_getTouchDelta(int index, ivec2 *ret) { *ret = valid(NUM_TOUCHES, index) ? input.touches[index].delta : (ivec2){ { 0, 0 } }; }
+void Input_setMousePosition(const ivec2 *position) { input.mouse_position = *position; }
+void Input_getMousePosition(ivec2 *ret) { *ret = input.mouse_position; }
+void Input_getMouseDeltaPosition(ivec2 *ret) { *ret = input.mouse_delta_frame == frame() ? input.mouse_delta : (ivec2){ { 0, 0 } }; }
+int Input_getMouseWheel(void) { return input.wheel_frame == frame() ? input.wheel : 0; }
+int Input_getMouseWheelHorizontal(void) { return input.wheel_frame == frame() ? input.wheel_h : 0; }
+
+/* Names: an unknown name gives the UNKNOWN key or button (0), a code out of range "". */
+static int by_name(const char **names, int num, const char *name)
+{
+	for (int i = 0; name != NULL && i < num; i++)
+		if (strcasecmp(names[i], name) == 0)
+			return i;
+	return 0;
+}
+char *Input_getKeyName(int key) { return str_dup(valid(NUM_KEYS, key) ? key_names[key] : ""); }
+int Input_getKeyByName(const char *name) { return by_name(key_names, NUM_KEYS, name); }
+char *Input_getMouseButtonName(int button) { return str_dup(valid(NUM_MOUSE_BUTTONS, button) ? mouse_button_names[button] : ""); }
+int Input_getMouseButtonByName(const char *name) { return by_name(mouse_button_names, NUM_MOUSE_BUTTONS, name); }
+
+/* The keyboard's layout and modifiers, from the proxy (its bool is 4 bytes). */
+unsigned int Input_keyToUnicode(unsigned int key)
+{
+	unsigned int (*func)(unsigned int) = engine_proxy_callback(FEATURE_KEYBOARD, KEY_TO_UNICODE);
+	return func != NULL ? func(key) : 0;
+}
+
+unsigned int Input_unicodeToKey(unsigned int unicode)
+{
+	unsigned int (*func)(unsigned int) = engine_proxy_callback(FEATURE_KEYBOARD, UNICODE_TO_KEY);
+	return func != NULL ? func(unicode) : 0;
+}
+
+unsigned char Input_isModifierEnabled(int modifier)
+{
+	int (*func)(int) = engine_proxy_callback(FEATURE_KEYBOARD, IS_KEYBOARD_MODIFIER_ENABLED);
+	return func != NULL && func(modifier);
+}
+
+unsigned char Input_isEmptyClipboard(void)
+{
+	char *clipboard = prop_get_string(class_owner("Input"), "Clipboard");
+	unsigned char empty = clipboard[0] == '\0';
+	free(clipboard);
+	return empty;
+}
+
+/* Callbacks (Input.CallbackNDelegate, N = args); the id is never 0. */
+static void *callback_add(int index, int args, void *func, void *gchandle)
 {
 	if (index < 0 || index >= NUM_CALLBACKS || func == NULL)
 		return NULL;
@@ -331,9 +565,15 @@ void *Input_addCallback4(int index, void (*func)(void *event), void *gchandle)
 	if (list == NULL)
 		abort();
 	input.callbacks[index] = list;
-	list[input.num_callbacks[index]] = (Callback){ func, gchandle, ++input.last_callback_id };
+	list[input.num_callbacks[index]] = (Callback){ func, gchandle, ++input.last_callback_id, args };
 	return (void *)list[input.num_callbacks[index]++].id;
 }
+
+void *Input_addCallback0(int index, void *func, void *gchandle) { return callback_add(index, 0, func, gchandle); }
+void *Input_addCallback1(int index, void *func, void *gchandle) { return callback_add(index, 1, func, gchandle); }
+void *Input_addCallback2(int index, void *func, void *gchandle) { return callback_add(index, 2, func, gchandle); }
+void *Input_addCallback3(int index, void *func, void *gchandle) { return callback_add(index, 3, func, gchandle); }
+void *Input_addCallback4(int index, void *func, void *gchandle) { return callback_add(index, 4, func, gchandle); }
 
 unsigned char Input_removeCallback(int index, void *id)
 {
@@ -346,6 +586,12 @@ unsigned char Input_removeCallback(int index, void *id)
 			return 1;
 		}
 	return 0;
+}
+
+void Input_clearCallbacks(int index)
+{
+	while (index >= 0 && index < NUM_CALLBACKS && input.num_callbacks[index] > 0)
+		Input_removeCallback(index, (void *)input.callbacks[index][0].id);
 }
 
 /* Gamepads: the slots, whether a device is in them or not; NULL outside them. */
@@ -361,12 +607,16 @@ void *Input_getGamePad(int num) { return num >= 0 && num < NUM_GAME_PADS ? pad_g
 
 void InputGamePad_dtor(GamePad *self) {}
 unsigned char InputGamePad_isAvailable(GamePad *self) { return self->available; }
-unsigned char InputGamePad_isButtonDown(GamePad *self, int button) { return is_down(self->buttons, NUM_PAD_BUTTONS, button); }
+unsigned char InputGamePad_isButtonDown(GamePad *self, int button) { return valid(NUM_PAD_BUTTONS, button) && is_down(&self->buttons[button]); }
+unsigned char InputGamePad_isButtonPressed(GamePad *self, int button) { return valid(NUM_PAD_BUTTONS, button) && self->buttons[button].pressed; }
+unsigned char InputGamePad_isButtonUp(GamePad *self, int button) { return valid(NUM_PAD_BUTTONS, button) && is_up(&self->buttons[button]); }
 
-/* For controls.c: an axis of the joystick in slot num (0 when there is none). */
+/* For controls.c: whether a joystick is in slot num, and an axis of it (0 when there is none). */
+int input_joystick_available(int num) { return num >= 0 && num < NUM_JOYSTICKS && input.joysticks[num].available; }
+
 float input_joystick_axis(int num, int axis)
 {
-	if (num < 0 || num >= NUM_JOYSTICKS || axis < 0 || axis >= NUM_JOY_AXES || !input.joysticks[num].available)
+	if (!input_joystick_available(num) || axis < 0 || axis >= NUM_JOY_AXES)
 		return 0.0f;
 	return input.joysticks[num].axes[axis];
 }

@@ -53,7 +53,9 @@ STUB_VALUE(AmbientSource, Loop, int)
 STUB_VALUE(AmbientSource, Gain, float)
 STUB_VALUE(AmbientSource, Pitch, float)
 void AmbientSource_play(void *self) { set_playing(self, 1); }
+void AmbientSource_stop(void *self) { set_playing(self, 0); }
 unsigned char AmbientSource_isPlaying(void *self) { return is_playing(self); }
+unsigned char AmbientSource_isStopped(void *self) { return !is_playing(self); }
 
 /* SoundReverb */
 void *SoundReverb_create(const vec3 *size)

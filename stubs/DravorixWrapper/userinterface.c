@@ -47,7 +47,7 @@ static void load(UserInterface *ui, void *xml, Widget *parent)
 		}
 		else if (type >= 0)
 		{
-			Widget *w = widget_new(type, ui->gui);
+			Widget *w = widget_make(type, ui->gui);
 			if (parent != NULL)
 				widget_add_child(parent, w);
 			ui->widgets = realloc(ui->widgets, (ui->num_widgets + 1) * sizeof(Widget *));
@@ -77,13 +77,15 @@ void *UserInterface_create(Gui *gui, const char *name, const char *prefix)
 }
 
 void UserInterface_dtor(UserInterface *self) {}
+void UserInterface_setGui(UserInterface *self, Gui *gui) { self->gui = gui; }
 void *UserInterface_getGui(UserInterface *self) { return self->gui; }
 int UserInterface_getNumWidgets(UserInterface *self) { return self->num_widgets; }
 
+/* A null or empty name names no widget. */
 int UserInterface_findWidget(UserInterface *self, const char *name)
 {
-	for (int i = 0; i < self->num_widgets; i++)
-		if (name[0] != '\0' && strcmp(self->names[i], name) == 0)
+	for (int i = 0; name != NULL && name[0] != '\0' && i < self->num_widgets; i++)
+		if (strcmp(self->names[i], name) == 0)
 			return i;
 	return -1;
 }

@@ -1,14 +1,20 @@
-/* Stand-in for the native engine library: widgets. A widget keeps its kind (Widget.TYPE), its Gui,
- * its parent and children in order, the callbacks added to it by Gui.CALLBACK_INDEX, and for the
- * list kinds its items and current item; its text is in props ("Text", shared by the kinds).
- * RunCallback calls the callbacks of an index in the order they were added, with the widget as the
- * sender. Sizes, spacing and alignment only lay widgets out on a screen, which the stand-in has not.
- * The empty widget C# passes for null is a null pointer. Wrappers share the widget, so a dtor
- * leaves it. */
+/* Stand-in for the native engine library: widgets. A widget keeps its kind (Widget.TYPE), its Gui
+ * (the current one, Gui_getCurrent, when made without one), its parent and children in order, the
+ * callbacks added to it by Gui.CALLBACK_INDEX, and for the list kinds its items and current item; its
+ * text and the other values of its kind (a constructor's arguments, the value of a slider...) are in
+ * props ("Text", shared by the kinds). RunCallback calls the callbacks of an index in the order they
+ * were added, with the widget as the sender (no second widget, data 0). A change of a kind's value
+ * (text of the edit kinds, checked, toggled, value, current item, color) runs its CHANGED callbacks;
+ * a slider's or spin box's value stays within its min and max. Sizes, spacing and alignment only lay
+ * widgets out on a screen, which the stand-in has not. The empty widget C# passes for null is a null
+ * pointer. Wrappers share the widget, so a dtor leaves it; a deleted widget leaves its parent and
+ * stays in memory marked deleted. */
 #include <stdlib.h>
 #include <string.h>
 #include <strings.h>
 #include "widget.h"
+
+enum { CHANGED = 4 }; /* Gui.CALLBACK_INDEX */
 
 /* The class of each Widget.TYPE. */
 static const char *type_names[NUM_WIDGETS] = {
@@ -32,13 +38,15 @@ struct WidgetCallback
 	WidgetCallback *next;
 };
 
-Widget *widget_new(int type, Gui *gui)
+Widget *widget_make(int type, Gui *gui)
 {
 	Widget *w = handle_new(sizeof(Widget), type, type_names[type]);
 	w->gui = gui;
 	w->current_item = -1;
 	return w;
 }
+
+void *widget_new(int type, const char *type_name) { return widget_make(type, Gui_getCurrent()); }
 
 int widget_type_of_tag(const char *tag)
 {
@@ -84,25 +92,81 @@ void widget_add_child(Widget *parent, Widget *child)
 	child->parent = parent;
 }
 
+static void widget_delete(Widget *w)
+{
+	widget_detach(w);
+	w->deleted = 1;
+}
+
 /* What every widget kind's wrapper asks of its pointer. */
 #define WIDGET_KIND(Class) \
 	void *Class##_getPtr(Widget *self) { return self; } \
-	unsigned char Class##_isValidPtr(Widget *self) { return self != NULL; } \
+	unsigned char Class##_isValidPtr(Widget *self) { return self != NULL && !self->deleted; } \
+	unsigned char Class##_isNullPtr(Widget *self) { return self == NULL; } \
+	unsigned char Class##_isDeletedPtr(Widget *self) { return self != NULL && self->deleted; } \
+	void Class##_deleteForcePtr(Widget *self) { widget_delete(self); } \
+	void Class##_deleteLaterPtr(Widget *self) { widget_delete(self); } \
 	void Class##_dtor(Widget *self) {}
 
 WIDGET_KIND(Widget)
-WIDGET_KIND(WidgetWindow)
 WIDGET_KIND(WidgetVBox)
+WIDGET_KIND(WidgetHBox)
+WIDGET_KIND(WidgetGridBox)
+WIDGET_KIND(WidgetVPaned)
+WIDGET_KIND(WidgetHPaned)
 WIDGET_KIND(WidgetLabel)
-WIDGET_KIND(WidgetEditLine)
 WIDGET_KIND(WidgetButton)
+WIDGET_KIND(WidgetEditLine)
+WIDGET_KIND(WidgetEditText)
+WIDGET_KIND(WidgetCheckBox)
+WIDGET_KIND(WidgetComboBox)
+WIDGET_KIND(WidgetCanvas)
+WIDGET_KIND(WidgetGroupBox)
 WIDGET_KIND(WidgetListBox)
+WIDGET_KIND(WidgetTreeBox)
+WIDGET_KIND(WidgetTabBox)
+WIDGET_KIND(WidgetScroll)
+WIDGET_KIND(WidgetScrollBox)
+WIDGET_KIND(WidgetSpacer)
+WIDGET_KIND(WidgetSlider)
+WIDGET_KIND(WidgetSpinBox)
+WIDGET_KIND(WidgetSpinBoxDouble)
+WIDGET_KIND(WidgetIcon)
+WIDGET_KIND(WidgetSprite)
+WIDGET_KIND(WidgetSpriteVideo)
+WIDGET_KIND(WidgetSpriteShader)
+WIDGET_KIND(WidgetSpriteViewport)
+WIDGET_KIND(WidgetSpriteNode)
+WIDGET_KIND(WidgetMenuBar)
+WIDGET_KIND(WidgetMenuBox)
+WIDGET_KIND(WidgetWindow)
+WIDGET_KIND(WidgetDialog)
+WIDGET_KIND(WidgetDialogMessage)
+WIDGET_KIND(WidgetDialogFile)
+WIDGET_KIND(WidgetDialogColor)
+WIDGET_KIND(WidgetDialogImage)
+WIDGET_KIND(WidgetManipulator)
+WIDGET_KIND(WidgetManipulatorTranslator)
+WIDGET_KIND(WidgetManipulatorRotator)
+WIDGET_KIND(WidgetManipulatorScaler)
+WIDGET_KIND(WidgetExtern)
+WIDGET_KIND(WidgetDragArea)
 
 void *Widget_createEmptyPtr(void) { return NULL; }
 int Widget_getType(Widget *self) { return handle_type(self); }
 char *Widget_getTypeName(Widget *self) { return str_dup(self->handle.type_name); }
+void Widget_setGui(Widget *self, Gui *gui) { self->gui = gui; }
 void *Widget_getGui(Widget *self) { return self->gui; }
 void *Widget_getParent(Widget *self) { return self->parent; }
+
+/* The empty widget (C#'s null) as parent takes the widget out of its parent. */
+void Widget_setParent(Widget *self, Widget *parent)
+{
+	if (parent == NULL)
+		widget_detach(self);
+	else if (parent != self)
+		widget_add_child(parent, self);
+}
 
 /* The alignment flags only lay widgets out. */
 void Widget_addChild(Widget *self, Widget *w, int flags)
@@ -111,6 +175,13 @@ void Widget_addChild(Widget *self, Widget *w, int flags)
 		widget_add_child(self, w);
 }
 
+void Widget_removeChild(Widget *self, Widget *w)
+{
+	if (w != NULL && w->parent == self)
+		widget_detach(w);
+}
+
+int Widget_isChild(Widget *self, Widget *w) { return w != NULL && w->parent == self; }
 int Widget_getNumChildren(Widget *self) { return self->children.num; }
 void *Widget_getChild(Widget *self, int num) { return num >= 0 && num < self->children.num ? self->children.items[num] : NULL; }
 
@@ -130,6 +201,8 @@ static void *callback_add(Widget *self, int index, int args, void *func, void *h
 
 void *Widget_addCallback0(Widget *self, int index, void *func, void *handle) { return callback_add(self, index, 0, func, handle); }
 void *Widget_addCallback1(Widget *self, int index, void *func, void *handle) { return callback_add(self, index, 1, func, handle); }
+void *Widget_addCallback2(Widget *self, int index, void *func, void *handle) { return callback_add(self, index, 2, func, handle); }
+void *Widget_addCallback3(Widget *self, int index, void *func, void *handle) { return callback_add(self, index, 3, func, handle); }
 
 unsigned char Widget_removeCallback(Widget *self, int index, void *id)
 {
@@ -146,6 +219,24 @@ unsigned char Widget_removeCallback(Widget *self, int index, void *id)
 	return 0;
 }
 
+void Widget_clearCallbacks(Widget *self, int index)
+{
+	for (WidgetCallback *c = self->callbacks, *next; c != NULL; c = next)
+	{
+		next = c->next;
+		if (c->index == index)
+			Widget_removeCallback(self, index, c);
+	}
+}
+
+unsigned char Widget_isCallback(Widget *self, int index)
+{
+	for (WidgetCallback *c = self->callbacks; c != NULL; c = c->next)
+		if (c->index == index)
+			return 1;
+	return 0;
+}
+
 void Widget_runCallback(Widget *self, int index)
 {
 	for (WidgetCallback *c = self->callbacks, *next; c != NULL; c = next)
@@ -155,33 +246,204 @@ void Widget_runCallback(Widget *self, int index)
 			continue;
 		if (c->args == 0)
 			((void (*)(void))c->func)();
-		else
+		else if (c->args == 1)
 			((void (*)(void *))c->func)(self);
+		else if (c->args == 2)
+			((void (*)(void *, void *))c->func)(self, NULL);
+		else
+			((void (*)(void *, void *, int))c->func)(self, NULL, 0);
 	}
 }
 
-/* kinds */
+/* A kind's value: stored under its name; a new one runs the CHANGED callbacks. */
+static void value_set(Widget *w, const char *name, const void *value, size_t size)
+{
+	unsigned char old[32];
+	prop_get(w, name, old, size);
+	int changed = memcmp(old, value, size) != 0;
+	prop_set(w, name, value, size);
+	if (changed)
+		Widget_runCallback(w, CHANGED);
+}
+
+static void text_set(Widget *w, const char *text)
+{
+	char *old = prop_get_string(w, "Text");
+	int changed = strcmp(old, text != NULL ? text : "") != 0;
+	free(old);
+	prop_set_string(w, "Text", text);
+	if (changed)
+		Widget_runCallback(w, CHANGED);
+}
+
+/* kinds: create(gui, ...) makes one in a Gui, create_1(...) in the current one */
 
 static Widget *widget_new_text(int type, Gui *gui, const char *str)
 {
-	Widget *w = widget_new(type, gui);
+	Widget *w = widget_make(type, gui);
 	prop_set_string(w, "Text", str);
 	return w;
 }
 
-void *WidgetVBox_create(Gui *gui, int x, int y) { return widget_new(WIDGET_VBOX, gui); }
-void *WidgetLabel_create(Gui *gui, const char *str) { return widget_new_text(WIDGET_LABEL, gui, str); }
-void *WidgetButton_create(Gui *gui, const char *str) { return widget_new_text(WIDGET_BUTTON, gui, str); }
-void *WidgetEditLine_create(Gui *gui, const char *str) { return widget_new_text(WIDGET_EDIT_LINE, gui, str); }
-void *WidgetListBox_create(Gui *gui) { return widget_new(WIDGET_LIST_BOX, gui); }
-void *WidgetWindow_create(Gui *gui, const char *str, int x, int y) { return widget_new_text(WIDGET_WINDOW, gui, str); }
+static Widget *widget_new_int(int type, Gui *gui, const char *name, int value)
+{
+	Widget *w = widget_make(type, gui);
+	prop_set(w, name, &value, sizeof(value));
+	return w;
+}
+
+#define WIDGET_PLAIN(Class, type) \
+	void *Class##_create(Gui *gui) { return widget_make(type, gui); } \
+	void *Class##_create_1(void) { return widget_make(type, Gui_getCurrent()); }
+#define WIDGET_TEXT(Class, type) \
+	void *Class##_create(Gui *gui, const char *str) { return widget_new_text(type, gui, str); } \
+	void *Class##_create_1(const char *str) { return widget_new_text(type, Gui_getCurrent(), str); }
+/* x and y are spacing, which only lays widgets out. */
+#define WIDGET_BOX(Class, type) \
+	void *Class##_create(Gui *gui, int x, int y) { return widget_make(type, gui); } \
+	void *Class##_create_1(int x, int y) { return widget_make(type, Gui_getCurrent()); }
+#define WIDGET_TITLED(Class, type) \
+	void *Class##_create(Gui *gui, const char *str, int x, int y) { return widget_new_text(type, gui, str); } \
+	void *Class##_create_1(const char *str, int x, int y) { return widget_new_text(type, Gui_getCurrent(), str); }
+
+WIDGET_BOX(WidgetVBox, WIDGET_VBOX)
+WIDGET_BOX(WidgetHBox, WIDGET_HBOX)
+WIDGET_PLAIN(WidgetVPaned, WIDGET_VPANED)
+WIDGET_PLAIN(WidgetHPaned, WIDGET_HPANED)
+WIDGET_TEXT(WidgetLabel, WIDGET_LABEL)
+WIDGET_TEXT(WidgetButton, WIDGET_BUTTON)
+WIDGET_TEXT(WidgetEditLine, WIDGET_EDIT_LINE)
+WIDGET_TEXT(WidgetEditText, WIDGET_EDIT_TEXT)
+WIDGET_TEXT(WidgetCheckBox, WIDGET_CHECK_BOX)
+WIDGET_PLAIN(WidgetComboBox, WIDGET_COMBO_BOX)
+WIDGET_PLAIN(WidgetCanvas, WIDGET_CANVAS)
+WIDGET_TITLED(WidgetGroupBox, WIDGET_GROUP_BOX)
+WIDGET_PLAIN(WidgetListBox, WIDGET_LIST_BOX)
+WIDGET_PLAIN(WidgetTreeBox, WIDGET_TREE_BOX)
+WIDGET_BOX(WidgetTabBox, WIDGET_TAB_BOX)
+WIDGET_BOX(WidgetScrollBox, WIDGET_SCROLL_BOX)
+WIDGET_PLAIN(WidgetSpacer, WIDGET_SPACER)
+WIDGET_BOX(WidgetMenuBar, WIDGET_MENU_BAR)
+WIDGET_BOX(WidgetMenuBox, WIDGET_MENU_BOX)
+WIDGET_TITLED(WidgetWindow, WIDGET_WINDOW)
+WIDGET_TITLED(WidgetDialog, WIDGET_DIALOG)
+WIDGET_TEXT(WidgetDialogMessage, WIDGET_DIALOG_MESSAGE)
+WIDGET_TEXT(WidgetDialogFile, WIDGET_DIALOG_FILE)
+WIDGET_TEXT(WidgetDialogColor, WIDGET_DIALOG_COLOR)
+WIDGET_TEXT(WidgetDialogImage, WIDGET_DIALOG_IMAGE)
+WIDGET_PLAIN(WidgetManipulator, WIDGET_MANIPULATOR)
+WIDGET_PLAIN(WidgetManipulatorTranslator, WIDGET_MANIPULATOR_TRANSLATOR)
+WIDGET_PLAIN(WidgetManipulatorRotator, WIDGET_MANIPULATOR_ROTATOR)
+WIDGET_PLAIN(WidgetManipulatorScaler, WIDGET_MANIPULATOR_SCALER)
+WIDGET_PLAIN(WidgetDragArea, WIDGET_DRAG_AREA)
+
+void *WidgetGridBox_create(Gui *gui, int num, int x, int y) { return widget_new_int(WIDGET_GRID_BOX, gui, "NumColumns", num); }
+void *WidgetGridBox_create_1(int num, int x, int y) { return WidgetGridBox_create(Gui_getCurrent(), num, x, y); }
+void *WidgetExtern_create(Gui *gui, int class_id) { return widget_new_int(WIDGET_EXTERN, gui, "ClassID", class_id); }
+void *WidgetExtern_create_1(int class_id) { return WidgetExtern_create(Gui_getCurrent(), class_id); }
+
+/* The sprites keep the texture (the shader's material, the video's file) they are made with; nothing is drawn. */
+static Widget *sprite_new(int type, Gui *gui, const char *name)
+{
+	Widget *w = widget_make(type, gui);
+	prop_set_string(w, "Texture", name);
+	return w;
+}
+void *WidgetSprite_create(Gui *gui, const char *name) { return sprite_new(WIDGET_SPRITE, gui, name); }
+void *WidgetSprite_create_1(const char *name) { return sprite_new(WIDGET_SPRITE, Gui_getCurrent(), name); }
+void *WidgetSpriteShader_create(Gui *gui, const char *name) { return sprite_new(WIDGET_SPRITE_SHADER, gui, name); }
+void *WidgetSpriteShader_create_1(const char *name) { return sprite_new(WIDGET_SPRITE_SHADER, Gui_getCurrent(), name); }
+void *WidgetSpriteVideo_create(Gui *gui, const char *name, int mode) { return sprite_new(WIDGET_SPRITE_VIDEO, gui, name); }
+void *WidgetSpriteVideo_create_1(const char *name, int mode) { return sprite_new(WIDGET_SPRITE_VIDEO, Gui_getCurrent(), name); }
+
+static Widget *sprite_sized(int type, Gui *gui, int width, int height)
+{
+	Widget *w = widget_new_int(type, gui, "TextureWidth", width);
+	prop_set(w, "TextureHeight", &height, sizeof(height));
+	return w;
+}
+void *WidgetSpriteNode_create(Gui *gui, int width, int height) { return sprite_sized(WIDGET_SPRITE_NODE, gui, width, height); }
+void *WidgetSpriteNode_create_1(int width, int height) { return sprite_sized(WIDGET_SPRITE_NODE, Gui_getCurrent(), width, height); }
+void *WidgetSpriteViewport_create(Gui *gui, int width, int height) { return sprite_sized(WIDGET_SPRITE_VIEWPORT, gui, width, height); }
+void *WidgetSpriteViewport_create_1(int width, int height) { return sprite_sized(WIDGET_SPRITE_VIEWPORT, Gui_getCurrent(), width, height); }
+
+/* width and height lay the icon out. */
+void *WidgetIcon_create(Gui *gui, const char *str, int width, int height) { return sprite_new(WIDGET_ICON, gui, str); }
+void *WidgetIcon_create_1(const char *str, int width, int height) { return sprite_new(WIDGET_ICON, Gui_getCurrent(), str); }
+
+void *WidgetScroll_create(Gui *gui, int object, int frame, int step, int value)
+{
+	Widget *w = widget_new_int(WIDGET_SCROLL, gui, "ObjectSize", object);
+	prop_set(w, "FrameSize", &frame, sizeof(frame));
+	prop_set(w, "StepSize", &step, sizeof(step));
+	prop_set(w, "Value", &value, sizeof(value));
+	return w;
+}
+void *WidgetScroll_create_1(int object, int frame, int step, int value) { return WidgetScroll_create(Gui_getCurrent(), object, frame, step, value); }
+void WidgetScroll_setValue(Widget *self, int value) { value_set(self, "Value", &value, sizeof(value)); }
 
 STUB_STRING(WidgetLabel, Text)
 STUB_STRING(WidgetButton, Text)
-STUB_STRING(WidgetEditLine, Text)
 STUB_STRING(WidgetWindow, Text)
+char *WidgetEditLine_getText(Widget *self) { return prop_get_string(self, "Text"); }
+void WidgetEditLine_setText(Widget *self, const char *text) { text_set(self, text); }
+char *WidgetEditText_getText(Widget *self) { return prop_get_string(self, "Text"); }
+void WidgetEditText_setText(Widget *self, const char *text) { text_set(self, text); }
 
-/* list items */
+/* bools are one byte */
+void WidgetCheckBox_setChecked(Widget *self, unsigned char checked) { value_set(self, "Checked", &checked, sizeof(checked)); }
+void WidgetButton_setToggled(Widget *self, unsigned char toggled) { value_set(self, "Toggled", &toggled, sizeof(toggled)); }
+void WidgetIcon_setToggled(Widget *self, unsigned char toggled) { value_set(self, "Toggled", &toggled, sizeof(toggled)); }
+void WidgetDialogColor_setColor(Widget *self, const vec4 *color) { value_set(self, "Color", color, sizeof(vec4)); }
+
+/* Sliders and spin boxes: the value within min and max (when min is below max). */
+#define WIDGET_RANGE(Class, T) \
+	void Class##_setValue(Widget *self, T value) \
+	{ \
+		T min, max; \
+		prop_get(self, "MinValue", &min, sizeof(T)); \
+		prop_get(self, "MaxValue", &max, sizeof(T)); \
+		if (min < max) \
+			value = value < min ? min : value > max ? max : value; \
+		value_set(self, "Value", &value, sizeof(T)); \
+	}
+WIDGET_RANGE(WidgetSlider, int)
+WIDGET_RANGE(WidgetSpinBox, int)
+WIDGET_RANGE(WidgetSpinBoxDouble, double)
+
+static Widget *slider_new(int type, Gui *gui, int min, int max, int value)
+{
+	Widget *w = widget_new_int(type, gui, "MinValue", min);
+	prop_set(w, "MaxValue", &max, sizeof(max));
+	WidgetSlider_setValue(w, value);
+	return w;
+}
+void *WidgetSlider_create(Gui *gui, int min, int max, int value) { return slider_new(WIDGET_SLIDER, gui, min, max, value); }
+void *WidgetSlider_create_1(int min, int max, int value) { return slider_new(WIDGET_SLIDER, Gui_getCurrent(), min, max, value); }
+
+void *WidgetSpinBox_create(Gui *gui, int min, int max, int value, int step)
+{
+	Widget *w = slider_new(WIDGET_SPIN_BOX, gui, min, max, value);
+	prop_set(w, "Step", &step, sizeof(step));
+	return w;
+}
+void *WidgetSpinBox_create_1(int min, int max, int value, int step) { return WidgetSpinBox_create(Gui_getCurrent(), min, max, value, step); }
+
+void *WidgetSpinBoxDouble_create(Gui *gui, double min, double max, double value, double step)
+{
+	Widget *w = widget_make(WIDGET_SPIN_BOX_DOUBLE, gui);
+	prop_set(w, "MinValue", &min, sizeof(min));
+	prop_set(w, "MaxValue", &max, sizeof(max));
+	prop_set(w, "Step", &step, sizeof(step));
+	WidgetSpinBoxDouble_setValue(w, value);
+	return w;
+}
+void *WidgetSpinBoxDouble_create_1(double min, double max, double value, double step)
+{
+	return WidgetSpinBoxDouble_create(Gui_getCurrent(), min, max, value, step);
+}
+
+/* list items: the list box's and the combo box's */
 
 int widget_add_item(Widget *w, const char *text)
 {
@@ -192,16 +454,64 @@ int widget_add_item(Widget *w, const char *text)
 	return w->num_items++;
 }
 
-int WidgetListBox_addItem(Widget *self, const char *str, int texture) { return widget_add_item(self, str); }
-int WidgetListBox_getNumItems(Widget *self) { return self->num_items; }
-char *WidgetListBox_getItemText(Widget *self, int item) { return str_dup(item >= 0 && item < self->num_items ? self->items[item] : ""); }
+static int item_valid(Widget *w, int item) { return item >= 0 && item < w->num_items; }
 
-/* An index that names no item (other than -1, none) leaves the current item as it is. */
-void WidgetListBox_setCurrentItem(Widget *self, int item)
+static char *item_text(Widget *w, int item) { return str_dup(item_valid(w, item) ? w->items[item] : ""); }
+
+static void item_set_text(Widget *w, int item, const char *text)
 {
-	if (item >= -1 && item < self->num_items)
-		self->current_item = item;
+	if (item_valid(w, item))
+		str_set(&w->items[item], text);
 }
 
-int WidgetListBox_getCurrentItem(Widget *self) { return self->current_item; }
-char *WidgetListBox_getCurrentItemText(Widget *self) { return WidgetListBox_getItemText(self, self->current_item); }
+/* An index that names no item (other than -1, none) leaves the current item as it is. */
+static void item_set_current(Widget *w, int item)
+{
+	if (item >= -1 && item < w->num_items && item != w->current_item)
+	{
+		w->current_item = item;
+		Widget_runCallback(w, CHANGED);
+	}
+}
+
+/* The current item follows its item down, or is none once removed. */
+static void item_remove(Widget *w, int item)
+{
+	if (!item_valid(w, item))
+		return;
+	free(w->items[item]);
+	memmove(w->items + item, w->items + item + 1, (w->num_items - item - 1) * sizeof(char *));
+	w->num_items--;
+	if (w->current_item == item)
+		item_set_current(w, -1);
+	else if (w->current_item > item)
+		w->current_item--;
+}
+
+static void items_clear(Widget *w)
+{
+	while (w->num_items > 0)
+		item_remove(w, w->num_items - 1);
+}
+
+/* The texture an item shows is only drawn. */
+#define WIDGET_ITEMS(Class) \
+	int Class##_addItem(Widget *self, const char *str, int texture) { return widget_add_item(self, str); } \
+	void Class##_removeItem(Widget *self, int item) { item_remove(self, item); } \
+	void Class##_clear(Widget *self) { items_clear(self); } \
+	int Class##_getNumItems(Widget *self) { return self->num_items; } \
+	void Class##_setItemText(Widget *self, int item, const char *str) { item_set_text(self, item, str); } \
+	char *Class##_getItemText(Widget *self, int item) { return item_text(self, item); } \
+	void Class##_setCurrentItem(Widget *self, int item) { item_set_current(self, item); } \
+	int Class##_getCurrentItem(Widget *self) { return self->current_item; } \
+	char *Class##_getCurrentItemText(Widget *self) { return item_text(self, self->current_item); }
+WIDGET_ITEMS(WidgetListBox)
+WIDGET_ITEMS(WidgetComboBox)
+
+int WidgetComboBox_findItemByText(Widget *self, const char *str)
+{
+	for (int i = 0; str != NULL && i < self->num_items; i++)
+		if (strcmp(self->items[i], str) == 0)
+			return i;
+	return -1;
+}

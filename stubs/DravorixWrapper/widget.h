@@ -33,20 +33,31 @@ struct Widget
 	Gui *top; /* the Gui whose children hold it */
 	WidgetList children;
 	WidgetCallback *callbacks;
+	int deleted;
 	char **items; /* the list kinds' items */
 	int num_items;
 	int current_item;
 };
 
-/* Widget.TYPE values the stand-in tells apart. */
+/* Widget.TYPE */
 enum
 {
-	WIDGET_VBOX = 0, WIDGET_LABEL = 5, WIDGET_BUTTON = 6, WIDGET_EDIT_LINE = 7, WIDGET_COMBO_BOX = 10,
-	WIDGET_LIST_BOX = 13, WIDGET_WINDOW = 30, NUM_WIDGETS = 43
+	WIDGET_VBOX, WIDGET_HBOX, WIDGET_GRID_BOX, WIDGET_VPANED, WIDGET_HPANED, WIDGET_LABEL, WIDGET_BUTTON,
+	WIDGET_EDIT_LINE, WIDGET_EDIT_TEXT, WIDGET_CHECK_BOX, WIDGET_COMBO_BOX, WIDGET_CANVAS, WIDGET_GROUP_BOX,
+	WIDGET_LIST_BOX, WIDGET_TREE_BOX, WIDGET_TAB_BOX, WIDGET_SCROLL, WIDGET_SCROLL_BOX, WIDGET_SPACER, WIDGET_SLIDER,
+	WIDGET_SPIN_BOX, WIDGET_SPIN_BOX_DOUBLE, WIDGET_ICON, WIDGET_SPRITE, WIDGET_SPRITE_VIDEO, WIDGET_SPRITE_SHADER,
+	WIDGET_SPRITE_VIEWPORT, WIDGET_SPRITE_NODE, WIDGET_MENU_BAR, WIDGET_MENU_BOX, WIDGET_WINDOW, WIDGET_DIALOG,
+	WIDGET_DIALOG_MESSAGE, WIDGET_DIALOG_FILE, WIDGET_DIALOG_COLOR, WIDGET_DIALOG_IMAGE, WIDGET_MANIPULATOR,
+	WIDGET_MANIPULATOR_TRANSLATOR, WIDGET_MANIPULATOR_ROTATOR, WIDGET_MANIPULATOR_SCALER, WIDGET_EXTERN,
+	WIDGET_ENGINE, WIDGET_DRAG_AREA, NUM_WIDGETS
 };
 
-/* A new widget of a kind, in no parent. */
-Widget *widget_new(int type, Gui *gui);
+/* A new widget of a kind in a Gui, in no parent. */
+Widget *widget_make(int type, Gui *gui);
+/* The same in the current Gui (Gui_getCurrent): how the plain layer makes a widget kind. */
+void *widget_new(int type, const char *type_name);
+/* The current Gui: the main window's, or none (gui.c). */
+void *Gui_getCurrent(void);
 /* The Widget.TYPE whose class name is "Widget" + tag, ignoring case (-1 when none). */
 int widget_type_of_tag(const char *tag);
 /* Takes child out of where it is and appends it to parent's children. */

@@ -1,12 +1,16 @@
 /* Stand-in for the native engine library: engine windows, the window manager and window events.
  * A window keeps its title, size, position, shown state, camera, main and modal links, dropped items
- * and callbacks; the manager keeps the open windows in the order they were made, the main one and the
- * focused one. When the engine runs a custom system proxy with the WINDOWS feature, a window is
- * made in it too (the handle it gives is the window's ID) and the changes made to the window are
- * passed on to it; the stand-in's own system has no screen, so without one a window is only the
- * engine's object, with the IDs 1, 2, ... A window event the proxy invokes goes to the window of its
- * WinID: a generic event applies its resize, move, focus or show/hide, drop events collect the
- * dropped paths, then the window's WINDOW_EVENT callbacks get it. Deleting a window or shutting the
+ * and callbacks; each frame the engine runs its FUNC_* callbacks at their stages (windows_stage). The
+ * manager keeps the open windows in the order they were made, the main one, the focused one, its
+ * callbacks (WINDOW_CREATED and WINDOW_REMOVED are run) and the events filter. When the engine runs
+ * a custom system proxy with the WINDOWS feature, a window is made in it too (the handle it gives is
+ * the window's ID) and the changes made to the window are passed on to it; the stand-in's own system
+ * has no screen, so without one a window is only the engine's object, with the IDs 1, 2, ... A window
+ * event the proxy invokes goes to the window of its WinID: the events filter may drop it (0); else a
+ * generic event applies its resize, move, focus or show/hide, drop events collect the dropped paths,
+ * then the window's WINDOW_EVENT callbacks get it. Message dialogs are shown by any custom proxy (its
+ * showDialog callbacks, with the main window as parent) and give its answer, 0 without one; no proxy
+ * shows file or folder dialogs, so they are cancelled (null). Deleting a window or shutting the
  * engine down closes it. */
 #include <stdint.h>
 #include <stdlib.h>
@@ -14,14 +18,23 @@
 #include "stub.h"
 
 void *engine_proxy_callback(int features, int index); /* engine.c */
+void *Engine_get(void);
+float Engine_getIFps(void *engine);
 
 /* CustomSystemProxy.SYSTEM_PROXY_FEATURES.WINDOWS and the places of its window callbacks. */
 enum { WINDOWS = 1 };
 enum { CREATE_WINDOW = 3, REMOVE_WINDOW = 4, SET_WINDOW_TITLE = 5, SET_WINDOW_SIZE = 7, SET_WINDOW_POSITION = 10,
-	SHOW_WINDOW = 11, HIDE_WINDOW = 12, SET_WINDOW_FOCUS = 13 };
+	SHOW_WINDOW = 11, HIDE_WINDOW = 12, SET_WINDOW_FOCUS = 13, SHOW_DIALOG_MESSAGE = 85, SHOW_DIALOG_WARNING = 86,
+	SHOW_DIALOG_ERROR = 87 };
 /* EngineWindow.FLAGS and EngineWindow.CALLBACK_INDEX */
 enum { FLAG_MAIN = 1, FLAG_SHOWN = 16 };
-enum { WINDOW_EVENT = 0, NUM_WINDOW_CALLBACKS = 8 };
+enum { WINDOW_EVENT, FUNC_UPDATE, FUNC_BEGIN_RENDER, FUNC_RENDER, FUNC_BEGIN_RENDER_GUI, FUNC_END_RENDER_GUI,
+	FUNC_END_RENDER, FUNC_SWAP, NUM_WINDOW_CALLBACKS };
+/* The Engine.CALLBACK_INDEX stages the FUNC_* callbacks run at. */
+enum { END_UPDATE = 53, BEGIN_RENDER = 54, BEGIN_RENDER_WORLD = 59, BEGIN_GUI_RENDER = 63, END_GUI_RENDER = 64,
+	END_RENDER = 67, BEGIN_SWAP = 68 };
+/* WindowManager.CALLBACKS */
+enum { WINDOW_CREATED, WINDOW_REMOVED, NUM_MANAGER_CALLBACKS = 4 };
 /* WindowEvent.TYPE, WindowEventGeneric.ACTION, WindowEventDrop.ACTION */
 enum { TYPE_WINDOW_EVENT, TYPE_WINDOW_EVENT_GENERIC, TYPE_WINDOW_EVENT_DROP };
 enum { RESIZED, MOVED, SIZE_CHANGED, FOCUS_GAINED, FOCUS_LOST, MOUSE_ENTER, MOUSE_LEAVE, SHOWN, HIDDEN };
@@ -44,7 +57,7 @@ typedef struct Window
 	int num_modals;
 	char **dropped;
 	int num_dropped;
-	HandlerList callbacks[NUM_WINDOW_CALLBACKS]; /* the callbacks of EngineWindow.AddCallback, by index */
+	HandlerList callbacks[NUM_WINDOW_CALLBACKS]; /* EngineWindow.AddCallback's, by index; key: the N of CallbackNDelegate */
 } Window;
 
 typedef struct Event
@@ -67,31 +80,42 @@ static Window *main_window;
 static Window *focused_window;
 static uint64_t last_id;
 static intptr_t last_callback_id;
+static HandlerList manager_callbacks[NUM_MANAGER_CALLBACKS]; /* key: the N of WindowManager.CallbackNDelegate */
+static int (*events_filter)(void *event);
 
 static void *proxy(int index) { return engine_proxy_callback(WINDOWS, index); }
 
-/* Window callbacks (stub.h's lists). */
-static void callbacks_call(HandlerList *list, void *arg)
+/* Window callbacks (stub.h's lists): each is called with what its delegate takes, nothing, the frame
+ * time or the event. */
+static void callbacks_call(HandlerList *list, Event *e)
 {
 	int num = list->num;
+	float ifps = Engine_get() != NULL ? Engine_getIFps(Engine_get()) : 0.0f;
 	list->calling = 1;
 	for (int i = 0; i < num; i++)
-		if (list->items[i].func != NULL)
-			((void (*)(void *))list->items[i].func)(arg);
+	{
+		void *func = list->items[i].func;
+		if (func != NULL && list->items[i].key == 0)
+			((void (*)(void))func)();
+		else if (func != NULL && list->items[i].key == 1)
+			((void (*)(float))func)(ifps);
+		else if (func != NULL)
+			((void (*)(void *))func)(e);
+	}
 	list->calling = 0;
 	handlers_drop_removed(list);
 }
 
-static void *callback_add(Window *w, int index, void (*func)(void *), void *gchandle)
+static void *callback_add(Window *w, int index, int args, void *func, void *gchandle)
 {
 	if (index < 0 || index >= NUM_WINDOW_CALLBACKS || func == NULL)
 		return NULL;
-	return handlers_add(&w->callbacks[index], func, gchandle, ++last_callback_id, 0);
+	return handlers_add(&w->callbacks[index], func, gchandle, ++last_callback_id, args);
 }
 
-void *EngineWindow_addCallback0(Window *w, int index, void (*func)(void *), void *gchandle) { return callback_add(w, index, func, gchandle); }
-void *EngineWindow_addCallback1(Window *w, int index, void (*func)(void *), void *gchandle) { return callback_add(w, index, func, gchandle); }
-void *EngineWindow_addCallback2(Window *w, int index, void (*func)(void *), void *gchandle) { return callback_add(w, index, func, gchandle); }
+void *EngineWindow_addCallback0(Window *w, int index, void *func, void *gchandle) { return callback_add(w, index, 0, func, gchandle); }
+void *EngineWindow_addCallback1(Window *w, int index, void *func, void *gchandle) { return callback_add(w, index, 1, func, gchandle); }
+void *EngineWindow_addCallback2(Window *w, int index, void *func, void *gchandle) { return callback_add(w, index, 2, func, gchandle); }
 
 unsigned char EngineWindow_removeCallback(Window *w, int index, void *id)
 {
@@ -102,6 +126,46 @@ void EngineWindow_clearCallbacks(Window *w, int index)
 {
 	if (index >= 0 && index < NUM_WINDOW_CALLBACKS)
 		handlers_clear(&w->callbacks[index]);
+}
+
+/* The manager's callbacks, with the window (the second one of a stacking: none). */
+static void manager_call(int index, Window *w)
+{
+	HandlerList *list = &manager_callbacks[index];
+	int num = list->num;
+	list->calling = 1;
+	for (int i = 0; i < num; i++)
+	{
+		void *func = list->items[i].func;
+		if (func != NULL && list->items[i].key == 0)
+			((void (*)(void))func)();
+		else if (func != NULL)
+			((void (*)(void *, void *))func)(w, NULL);
+	}
+	list->calling = 0;
+	handlers_drop_removed(list);
+}
+
+static void *manager_add(int index, int args, void *func, void *gchandle)
+{
+	if (index < 0 || index >= NUM_MANAGER_CALLBACKS || func == NULL)
+		return NULL;
+	return handlers_add(&manager_callbacks[index], func, gchandle, ++last_callback_id, args);
+}
+
+void *WindowManager_addCallback0(int index, void *func, void *gchandle) { return manager_add(index, 0, func, gchandle); }
+void *WindowManager_addCallback1(int index, void *func, void *gchandle) { return manager_add(index, 1, func, gchandle); }
+void *WindowManager_addCallback2(int index, void *func, void *gchandle) { return manager_add(index, 2, func, gchandle); }
+
+unsigned char WindowManager_removeCallback(int index, void *id)
+{
+	return index >= 0 && index < NUM_MANAGER_CALLBACKS && handlers_remove(&manager_callbacks[index], id);
+}
+
+void WindowManager_clearCallbacks(int index)
+{
+	if (index >= 0 && index < NUM_MANAGER_CALLBACKS)
+		handlers_clear(&manager_callbacks[index]);
 }
 
 /* Windows */
@@ -133,6 +197,7 @@ static Window *window_new(const char *title, int width, int height, int flags)
 		if (show != NULL)
 			show(w->id);
 	}
+	manager_call(WINDOW_CREATED, w);
 	return w;
 }
 
@@ -191,6 +256,7 @@ static void window_close(Window *w)
 	for (int index = 0; index < NUM_WINDOW_CALLBACKS; index++)
 		EngineWindow_clearCallbacks(w, index);
 	dropped_clear(w);
+	manager_call(WINDOW_REMOVED, w);
 }
 
 void windows_shutdown(void)
@@ -200,6 +266,36 @@ void windows_shutdown(void)
 		windows[num_windows - 1]->deleted = 1;
 		window_close(windows[num_windows - 1]);
 	}
+	for (int index = 0; index < NUM_MANAGER_CALLBACKS; index++)
+		WindowManager_clearCallbacks(index);
+	events_filter = NULL;
+}
+
+/* For engine.c: runs the open windows' FUNC_* callbacks of an engine stage (Engine.CALLBACK_INDEX). */
+void windows_stage(int stage)
+{
+	int index;
+	switch (stage)
+	{
+	case END_UPDATE: index = FUNC_UPDATE; break;
+	case BEGIN_RENDER: index = FUNC_BEGIN_RENDER; break;
+	case BEGIN_RENDER_WORLD: index = FUNC_RENDER; break;
+	case BEGIN_GUI_RENDER: index = FUNC_BEGIN_RENDER_GUI; break;
+	case END_GUI_RENDER: index = FUNC_END_RENDER_GUI; break;
+	case END_RENDER: index = FUNC_END_RENDER; break;
+	case BEGIN_SWAP: index = FUNC_SWAP; break;
+	default: return;
+	}
+	/* The windows as they are now: a callback may open or close some. */
+	int num = num_windows;
+	Window **open = malloc((num + 1) * sizeof(Window *));
+	if (open == NULL)
+		abort();
+	memcpy(open, windows, num * sizeof(Window *));
+	for (int i = 0; i < num; i++)
+		if (open[i]->open)
+			callbacks_call(&open[i]->callbacks[index], NULL);
+	free(open);
 }
 
 void *EngineWindow_getPtr(Window *w) { return w; }
@@ -319,6 +415,28 @@ int WindowManager_getWindowIndex(Window *w)
 	return -1;
 }
 
+/* Dialogs (bools are one byte; the proxy's callbacks return a 4-byte bool). */
+static unsigned char dialog(int index, const char *title, const char *text)
+{
+	int (*show)(const char *, const char *, uint64_t) = engine_proxy_callback(0, index);
+	return show != NULL && show(title, text, main_window != NULL ? main_window->id : 0);
+}
+
+unsigned char WindowManager_dialogMessage(const char *title, const char *message) { return dialog(SHOW_DIALOG_MESSAGE, title, message); }
+unsigned char WindowManager_dialogWarning(const char *title, const char *warning) { return dialog(SHOW_DIALOG_WARNING, title, warning); }
+unsigned char WindowManager_dialogError(const char *title, const char *error) { return dialog(SHOW_DIALOG_ERROR, title, error); }
+char *WindowManager_dialogOpenFolder(const char *path) { return NULL; }
+char *WindowManager_dialogOpenFolder_1(void) { return NULL; }
+char *WindowManager_dialogOpenFile(const char *path, const char *filter) { return NULL; }
+char *WindowManager_dialogOpenFile_1(const char *path) { return NULL; }
+char *WindowManager_dialogOpenFile_2(void) { return NULL; }
+char *WindowManager_dialogSaveFile(const char *path, const char *filter) { return NULL; }
+char *WindowManager_dialogSaveFile_1(const char *path) { return NULL; }
+char *WindowManager_dialogSaveFile_2(void) { return NULL; }
+
+/* The filter (WindowManager.SetEventsFilter) drops a window event it returns 0 for; NULL: none. */
+void WindowManager_setEventsFilter(int (*func)(void *event)) { events_filter = func; }
+
 /* Window events */
 static Event *event_new(int type, const char *type_name, uint64_t timestamp, uint64_t win_id, const ivec2 *mouse_position,
 	const ivec2 *position, const ivec2 *size, int action, const char *path)
@@ -379,6 +497,8 @@ void CustomSystemProxyWrapper_invokeWindowEvents(void *system_proxy, Event *e)
 	if (w == NULL)
 		return;
 	e->window = w;
+	if (events_filter != NULL && !events_filter(e))
+		return;
 	if (e->handle.type == TYPE_WINDOW_EVENT_GENERIC)
 		switch (e->action)
 		{

@@ -26,17 +26,22 @@ namespace Dravorix.Tests
 				Assert.True(engine.IsStopped && !engine.IsPlaying);
 
 				var wind = new AmbientSource("ambient/wind.ogg") { Gain = -1.0f, Loop = 1, Pitch = -1.0f };
+				Assert.True(wind.IsStopped);
 				wind.Play();
-				Assert.Equal(("ambient/wind.ogg", -1.0f, 1, -1.0f, true), (wind.SampleName, wind.Gain, wind.Loop, wind.Pitch, wind.IsPlaying));
+				Assert.Equal(("ambient/wind.ogg", -1.0f, 1, -1.0f, true, false), (wind.SampleName, wind.Gain, wind.Loop, wind.Pitch, wind.IsPlaying, wind.IsStopped));
+				wind.Stop();
+				Assert.True(wind.IsStopped && !wind.IsPlaying);
 
-				var hall = new SoundReverb(new vec3(12, 8, 4)) { Density = 0.6f };
+				var hall = new SoundReverb(new vec3(12, 8, 4)) { Density = 0.6f, DecayTime = 2.5f, Gain = 0.3f, Diffusion = 0.8f };
 				var cave = new SoundReverb(new vec3(3, 3, 2)) { Density = 0.9f };
-				Assert.Equal((new vec3(12, 8, 4), 0.6f), (hall.Size, hall.Density));
-				Assert.Equal((new vec3(3, 3, 2), 0.9f), (cave.Size, cave.Density));
+				Assert.Equal((new vec3(12, 8, 4), 0.6f, 2.5f, 0.3f, 0.8f), (hall.Size, hall.Density, hall.DecayTime, hall.Gain, hall.Diffusion));
+				Assert.Equal((new vec3(3, 3, 2), 0.9f, 0.0f), (cave.Size, cave.Density, cave.DecayTime));
 
 				Sound.Volume = 0.4f;
 				Sound.Scale = 2.0f;
-				Assert.Equal((0.4f, 2.0f), (Sound.Volume, Sound.Scale));
+				Sound.Enabled = true;
+				Sound.Doppler = 1.5f;
+				Assert.Equal((0.4f, 2.0f, true, 1.5f), (Sound.Volume, Sound.Scale, Sound.Enabled, Sound.Doppler));
 			});
 		}
 

@@ -124,6 +124,91 @@ namespace Dravorix.Tests
 		}
 
 		[Fact]
+		public void WidgetsMadeWithoutAGuiGoInTheMainOneKeepTheirValuesAndReportChanges()
+		{
+			var changes = new List<string>();
+			EngineRun.Run(() =>
+			{
+				Gui gui = MainGui();
+				var sound = new WidgetCheckBox("Sound");
+				var volume = new WidgetSlider(0, 100, 50);
+				var players = new WidgetSpinBox(1, 4, 2, 1);
+				var quality = new WidgetComboBox();
+				var name = new WidgetEditLine("Ann");
+				quality.AddItem("Low");
+				quality.AddItem("High");
+				Assert.True(sound.Gui == gui && quality.Gui == gui);
+				foreach (Widget w in new Widget[] { sound, volume, players, quality, name })
+					w.AddCallback(Gui.CALLBACK_INDEX.CHANGED, (Widget sender) => changes.Add(sender.TypeName));
+
+				sound.Checked = true;
+				sound.Checked = true;
+				volume.Value = 80;
+				volume.Value = 150;
+				players.Value = 2;
+				quality.CurrentItem = 1;
+				name.Text = "Bo";
+				Assert.Equal(("Sound", true, 100, 2, "High", "Bo"),
+					(sound.Text, sound.Checked, volume.Value, players.Value, quality.GetCurrentItemText(), name.Text));
+			});
+			Assert.Equal(new[] { "WidgetCheckBox", "WidgetSlider", "WidgetSlider", "WidgetComboBox", "WidgetEditLine" }, changes);
+		}
+
+		[Fact]
+		public void ClearedCallbacksStopAndANullOrEmptyNameIsAMissingWidget()
+		{
+			var errors = new List<string>();
+			int clicks = 0;
+			EngineRun.Run(() =>
+			{
+				UserInterface ui = LoadUi(MainGui());
+				ui.AddCallback("apply", Gui.CALLBACK_INDEX.CLICKED, () => clicks++);
+				ui.AddCallback("apply", Gui.CALLBACK_INDEX.CLICKED, (Widget w) => clicks++);
+				ui.ClearCallbacks("apply", Gui.CALLBACK_INDEX.CLICKED);
+				Widget apply = ui.GetWidget(ui.FindWidget("apply"));
+				apply.RunCallback((int)Gui.CALLBACK_INDEX.CLICKED);
+				Assert.False(apply.IsCallback((int)Gui.CALLBACK_INDEX.CLICKED));
+
+				Assert.Equal((-1, -1), (ui.FindWidget(null), ui.FindWidget("")));
+				IntPtr logged = Log.addCallback(Log.CALLBACK_INDEX.ERROR, s => errors.Add(s));
+				Assert.Equal(IntPtr.Zero, ui.AddCallback(null, Gui.CALLBACK_INDEX.CLICKED, () => clicks++));
+				Log.removeCallback(Log.CALLBACK_INDEX.ERROR, logged);
+			});
+			Assert.Equal(0, clicks);
+			Assert.Equal(new[] { "Dravorix::UserInterface::addCallback(): can't find \"\" widget\n" }, errors);
+		}
+
+		[Fact]
+		public void RemovedItemsMoveTheCurrentOneAndRemovedOrDeletedWidgetsLeaveTheirParent()
+		{
+			EngineRun.Run(() =>
+			{
+				Gui gui = MainGui();
+				var list = new WidgetListBox(gui);
+				foreach (string item in new[] { "a", "b", "c" })
+					list.AddItem(item);
+				list.CurrentItem = 2;
+				list.RemoveItem(0);
+				Assert.Equal((2, 1, "c"), (list.NumItems, list.CurrentItem, list.GetCurrentItemText()));
+				list.RemoveItem(1);
+				Assert.Equal(-1, list.CurrentItem);
+
+				var box = new WidgetVBox(gui);
+				var first = new WidgetLabel(gui, "1");
+				var second = new WidgetLabel(gui, "2");
+				first.Parent = box;
+				box.AddChild(second);
+				Assert.Equal((1, 1), (box.IsChild(first), box.IsChild(second)));
+				box.RemoveChild(first);
+				second.DeleteForce();
+				Assert.True(second.IsDeleted && first.Parent == null && box.NumChildren == 0);
+				gui.AddChild(box);
+				gui.RemoveChild(box);
+				Assert.Equal((0, 0), (gui.IsChild(box), gui.NumChildren));
+			});
+		}
+
+		[Fact]
 		public void WidgetMarshalerHandsOnTheWidgetsHandle()
 		{
 			EngineRun.Run(() =>

@@ -23,24 +23,44 @@ namespace Dravorix.Tests
 			protected override int getMainDisplay() => 1;
 			protected override ivec2 getDisplayResolution(int i) => i == 0 ? new ivec2(1920, 1080) : new ivec2(2560, 1440);
 			protected override string getDisplayName(int i) => "DP-" + i;
+			protected override int getDisplayDPI(int i) => 96 * (i + 1);
+			protected override int getDisplayNumModes(int i) => 2;
+			protected override ivec2 getDisplayModeResolution(int i, int mode) => mode == 0 ? new ivec2(1280, 720) : getDisplayResolution(i);
+			protected override int getDisplayModeRefreshRate(int i, int mode) => 60;
+		}
+
+		// The proxy with dialogs: it logs them and accepts messages, not errors (warnings: the default, not accepted).
+		class DialogProxy : Proxy
+		{
+			public List<string> shown = new List<string>();
+			protected override bool showDialogMessage(string title, string message, WIN_HANDLE parent) { shown.Add($"{title}: {message} on {parent.win_id}"); return true; }
+			protected override bool showDialogError(string title, string error, WIN_HANDLE parent) { shown.Add($"{title}: {error}"); return false; }
 		}
 
 		class JobLogic : WorldLogic
 		{
 			public Action job;
 			public Exception error;
+			public int frames;
 			public override bool Init()
 			{
 				try { job(); } catch (Exception e) { error = e; }
-				Engine.Quit();
+				if (error != null || frames == 0)
+					Engine.Quit();
+				return true;
+			}
+			public override bool Update()
+			{
+				if (--frames <= 0)
+					Engine.Quit();
 				return true;
 			}
 		}
 
-		// EngineRun.Run with the engine on a custom system proxy.
-		static void Run(CustomSystemProxy proxy, Action job)
+		// EngineRun.Run with the engine on a custom system proxy, running frames after the job.
+		static void Run(CustomSystemProxy proxy, Action job, int frames = 0)
 		{
-			var logic = new JobLogic { job = job };
+			var logic = new JobLogic { job = job, frames = frames };
 			var parameters = new Engine.InitParameters { app_path = AppContext.BaseDirectory, home_path = AppContext.BaseDirectory };
 			Engine.Init(parameters, new string[0], proxy);
 			Engine.Main(null, logic, null);
@@ -79,6 +99,9 @@ namespace Dravorix.Tests
 				Assert.Equal((2, 1, "DP-1"), (Displays.Num, Displays.Main, Displays.GetName(1)));
 				Assert.Equal(new ivec2(2560, 1440), Displays.GetResolution(1));
 				Assert.Equal(0, Displays.FindDisplay("DP-0"));
+				Assert.Equal((192, 2, 1, -1), (Displays.GetDPI(1), Displays.GetNumModes(1), Displays.FindMode(1, new ivec2(2560, 1440)),
+					Displays.FindMode(1, new ivec2(2560, 1440), 144)));
+				Assert.Equal((new ivec2(), 0), (Displays.GetModeResolution(1, 2), Displays.GetDPI(2)));
 			});
 			Assert.Equal(new[] { "create 1024x768", "title 100 Editor", "create 640x480", "title 101 Preview", "title 101 Preview 2",
 				"size 101 800x600", "remove 101", "remove 100" }, proxy.calls);
@@ -110,6 +133,76 @@ namespace Dravorix.Tests
 				proxy.invokeWindowEvent(new WindowEventGeneric(3, 999, new ivec2(), new ivec2(), new ivec2(), WindowEventGeneric.ACTION.CLOSE));
 				Assert.Equal(3, got.Count);
 			});
+		}
+
+		[Fact]
+		public void DialogsAreShownByTheProxyAndFileDialogsAreCancelled()
+		{
+			var proxy = new DialogProxy();
+			Run(proxy, () =>
+			{
+				new EngineWindow("Main", 640, 480, (int)EngineWindow.FLAGS.MAIN);
+				Assert.True(WindowManager.DialogMessage("Save", "Saved."));
+				Assert.False(WindowManager.DialogError("Load", "No such file."));
+				Assert.False(WindowManager.DialogWarning("Quit", "Unsaved changes."));
+				Assert.Null(WindowManager.DialogOpenFile("data", "*.png"));
+				Assert.Null(WindowManager.DialogSaveFile());
+				Assert.Null(WindowManager.DialogOpenFolder());
+			});
+			Assert.Equal(new[] { "Save: Saved. on 100", "Load: No such file." }, proxy.shown);
+			EngineRun.Run(() => Assert.False(WindowManager.DialogMessage("Save", "Saved.")));
+		}
+
+		[Fact]
+		public void AWindowsFrameCallbacksRunEachFrameUntilRemoved()
+		{
+			var calls = new List<string>();
+			Run(new Proxy(), () =>
+			{
+				var window = new EngineWindow("Game", 320, 240);
+				window.AddCallback(EngineWindow.CALLBACK_INDEX.FUNC_UPDATE, () => calls.Add("update"));
+				window.AddCallback(EngineWindow.CALLBACK_INDEX.FUNC_SWAP, (float ifps) => calls.Add(ifps == Engine.IFps ? "swap" : "swap with another frame time"));
+				IntPtr render = IntPtr.Zero;
+				render = window.AddCallback(EngineWindow.CALLBACK_INDEX.FUNC_RENDER, () =>
+				{
+					calls.Add("render");
+					window.RemoveCallback(EngineWindow.CALLBACK_INDEX.FUNC_RENDER, render);
+				});
+			}, 2);
+			Assert.Equal(new[] { "update", "render", "swap", "update", "swap" }, calls);
+		}
+
+		[Fact]
+		public void SetEventsFilterDropsTheEventsItReturnsZeroFor()
+		{
+			var proxy = new Proxy();
+			Run(proxy, () =>
+			{
+				var window = new EngineWindow("a", 10, 10);
+				var got = new List<WindowEventGeneric.ACTION>();
+				window.AddCallback(EngineWindow.CALLBACK_INDEX.WINDOW_EVENT, (WindowEvent e) => got.Add(((WindowEventGeneric)e).Action));
+				WindowManager.SetEventsFilter(e => e is WindowEventGeneric g && g.Action == WindowEventGeneric.ACTION.MOVED ? 0 : 1);
+				proxy.invokeWindowEvent(Generic(window, WindowEventGeneric.ACTION.MOVED, new ivec2(50, 60)));
+				proxy.invokeWindowEvent(Generic(window, WindowEventGeneric.ACTION.RESIZED, new ivec2(30, 20)));
+				WindowManager.SetEventsFilter(null);
+				proxy.invokeWindowEvent(Generic(window, WindowEventGeneric.ACTION.MOVED, new ivec2(70, 80)));
+				Assert.Equal(new[] { WindowEventGeneric.ACTION.RESIZED, WindowEventGeneric.ACTION.MOVED }, got);
+				Assert.Equal((new ivec2(70, 80), new ivec2(30, 20)), (window.Position, window.Size));
+			});
+		}
+
+		[Fact]
+		public void TheManagersCallbacksSeeWindowsMadeAndClosed()
+		{
+			var seen = new List<string>();
+			EngineRun.Run(() =>
+			{
+				WindowManager.AddCallback(WindowManager.CALLBACKS.WINDOW_CREATED, (EngineWindow w) => seen.Add("created " + w.Title));
+				WindowManager.AddCallback(WindowManager.CALLBACKS.WINDOW_REMOVED, (EngineWindow w) => seen.Add("removed " + w.Title));
+				new EngineWindow("Tools", 200, 100).DeleteForce();
+			});
+			EngineRun.Run(() => new EngineWindow("Later", 200, 100));
+			Assert.Equal(new[] { "created Tools", "removed Tools" }, seen);
 		}
 
 		[Fact]
