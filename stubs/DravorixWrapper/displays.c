@@ -15,6 +15,9 @@ enum { GET_DISPLAY_DEFAULT_SYSTEM_DPI = 44, GET_NUM_DISPLAYS, GET_DISPLAY_POSITI
 	GET_DISPLAY_REFRESH_RATE, GET_DISPLAY_CURRENT_MODE, GET_DISPLAY_DESKTOP_MODE, GET_DISPLAY_ORIENTATION, GET_DISPLAY_DPI,
 	GET_MAIN_DISPLAY, GET_DISPLAY_NUM_MODES, GET_DISPLAY_MODE_RESOLUTION, GET_DISPLAY_MODE_REFRESH_RATE, GET_DISPLAY_NAME };
 
+int CustomSystemProxyWrapper_getFeatures(void *system_proxy); /* engine.c */
+int CustomSystemProxyWrapper_isDisplaysSupported(void *system_proxy) { return (CustomSystemProxyWrapper_getFeatures(system_proxy) & DISPLAYS) != 0; }
+
 int Displays_getNum(void)
 {
 	int (*func)(void) = engine_proxy_callback(DISPLAYS, GET_NUM_DISPLAYS);

@@ -529,6 +529,13 @@ int Input_getKeyByName(const char *name) { return by_name(key_names, NUM_KEYS, n
 char *Input_getMouseButtonName(int button) { return str_dup(valid(NUM_MOUSE_BUTTONS, button) ? mouse_button_names[button] : ""); }
 int Input_getMouseButtonByName(const char *name) { return by_name(mouse_button_names, NUM_MOUSE_BUTTONS, name); }
 
+/* What a custom system proxy supports of the input: its SYSTEM_PROXY_FEATURES. */
+int CustomSystemProxyWrapper_getFeatures(void *system_proxy); /* engine.c */
+int CustomSystemProxyWrapper_isMouseSupported(void *system_proxy) { return (CustomSystemProxyWrapper_getFeatures(system_proxy) & 1 << 1) != 0; }
+int CustomSystemProxyWrapper_isTouchesSupported(void *system_proxy) { return (CustomSystemProxyWrapper_getFeatures(system_proxy) & 1 << 3) != 0; }
+int CustomSystemProxyWrapper_isJoysticksSupported(void *system_proxy) { return (CustomSystemProxyWrapper_getFeatures(system_proxy) & 1 << 5) != 0; }
+int CustomSystemProxyWrapper_isGamepadsSupported(void *system_proxy) { return (CustomSystemProxyWrapper_getFeatures(system_proxy) & 1 << 6) != 0; }
+
 /* The keyboard's layout and modifiers, from the proxy (its bool is 4 bytes). */
 unsigned int Input_keyToUnicode(unsigned int key)
 {

@@ -1,14 +1,17 @@
 /* Stand-in for the native engine library: widgets. A widget keeps its kind (Widget.TYPE), its Gui
  * (the current one, Gui_getCurrent, when made without one), its parent and children in order, the
- * callbacks added to it by Gui.CALLBACK_INDEX, and for the list kinds its items and current item; its
+ * callbacks added to it by Gui.CALLBACK_INDEX, and for the list kinds and the tab box its items (tabs)
+ * and current item; its
  * text and the other values of its kind (a constructor's arguments, the value of a slider...) are in
  * props ("Text", shared by the kinds). RunCallback calls the callbacks of an index in the order they
  * were added, with the widget as the sender (no second widget, data 0). A change of a kind's value
  * (text of the edit kinds, checked, toggled, value, current item, color) runs its CHANGED callbacks;
  * a slider's or spin box's value stays within its min and max. Sizes, spacing and alignment only lay
- * widgets out on a screen, which the stand-in has not. The empty widget C# passes for null is a null
+ * widgets out on a screen, which the stand-in has not; no one clicks a dialog's buttons, so a dialog
+ * is never done. The empty widget C# passes for null is a null
  * pointer. Wrappers share the widget, so a dtor leaves it; a deleted widget leaves its parent and
  * stays in memory marked deleted. */
+#include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
 #include <strings.h>
@@ -515,3 +518,92 @@ int WidgetComboBox_findItemByText(Widget *self, const char *str)
 			return i;
 	return -1;
 }
+
+/* The tab box's tabs are its items; a tab's data, tooltip, texture and hidden flag are kept by its index. */
+int WidgetTabBox_addTab(Widget *self, const char *str, int texture) { return widget_add_item(self, str); }
+void WidgetTabBox_removeTab(Widget *self, int num) { item_remove(self, num); }
+void WidgetTabBox_clear(Widget *self) { items_clear(self); }
+int WidgetTabBox_getNumTabs(Widget *self) { return self->num_items; }
+void WidgetTabBox_setTabText(Widget *self, int num, const char *str) { item_set_text(self, num, str); }
+char *WidgetTabBox_getTabText(Widget *self, int num) { return item_text(self, num); }
+void WidgetTabBox_setCurrentTab(Widget *self, int tab) { item_set_current(self, tab); }
+int WidgetTabBox_getCurrentTab(Widget *self) { return self->current_item; }
+char *WidgetTabBox_getCurrentTabText(Widget *self) { return item_text(self, self->current_item); }
+
+static void tab_key(char *key, const char *name, int num) { snprintf(key, 64, "%s/%d", name, num); }
+#define TAB_STRING(Name) \
+	void WidgetTabBox_set##Name(Widget *self, int num, const char *str) { char key[64]; tab_key(key, #Name, num); prop_set_string(self, key, str); } \
+	char *WidgetTabBox_get##Name(Widget *self, int num) { char key[64]; tab_key(key, #Name, num); return prop_get_string(self, key); }
+TAB_STRING(TabData)
+TAB_STRING(TabToolTip)
+char *WidgetTabBox_getCurrentTabData(Widget *self) { return WidgetTabBox_getTabData(self, self->current_item); }
+
+void WidgetTabBox_setTabTexture(Widget *self, int num, int texture) { char key[64]; tab_key(key, "TabTexture", num); prop_set(self, key, &texture, sizeof(texture)); }
+int WidgetTabBox_getTabTexture(Widget *self, int num) { char key[64]; int texture; tab_key(key, "TabTexture", num); prop_get(self, key, &texture, sizeof(texture)); return texture; }
+void WidgetTabBox_setTabHidden(Widget *self, int num, unsigned char hidden) { char key[64]; tab_key(key, "TabHidden", num); prop_set(self, key, &hidden, 1); }
+unsigned char WidgetTabBox_isTabHidden(Widget *self, int num) { char key[64]; unsigned char hidden; tab_key(key, "TabHidden", num); prop_get(self, key, &hidden, 1); return hidden; }
+STUB_STRING(WidgetTabBox, Texture)
+STUB_VALUE(WidgetTabBox, Image, void *)
+STUB_STRUCT(WidgetTabBox, BorderColor, vec4)
+STUB_STRUCT(WidgetTabBox, ButtonColor, vec4)
+
+/* Padding and spacing are set together and read one by one. */
+#define WIDGET_PADDING(Class, Name) \
+	void Class##_set##Name(Widget *self, int l, int r, int t, int b) \
+	{ \
+		prop_set(self, #Name "Left", &l, sizeof(int)); \
+		prop_set(self, #Name "Right", &r, sizeof(int)); \
+		prop_set(self, #Name "Top", &t, sizeof(int)); \
+		prop_set(self, #Name "Bottom", &b, sizeof(int)); \
+	} \
+	int Class##_get##Name##Left(Widget *self) { int v; prop_get(self, #Name "Left", &v, sizeof(v)); return v; } \
+	int Class##_get##Name##Right(Widget *self) { int v; prop_get(self, #Name "Right", &v, sizeof(v)); return v; } \
+	int Class##_get##Name##Top(Widget *self) { int v; prop_get(self, #Name "Top", &v, sizeof(v)); return v; } \
+	int Class##_get##Name##Bottom(Widget *self) { int v; prop_get(self, #Name "Bottom", &v, sizeof(v)); return v; }
+#define WIDGET_SPACE(Class) \
+	void Class##_setSpace(Widget *self, int x, int y) { prop_set(self, "SpaceX", &x, sizeof(x)); prop_set(self, "SpaceY", &y, sizeof(y)); } \
+	int Class##_getSpaceX(Widget *self) { int v; prop_get(self, "SpaceX", &v, sizeof(v)); return v; } \
+	int Class##_getSpaceY(Widget *self) { int v; prop_get(self, "SpaceY", &v, sizeof(v)); return v; }
+WIDGET_PADDING(WidgetTabBox, Padding)
+WIDGET_SPACE(WidgetTabBox)
+
+/* The window's values (bools are one byte). */
+WIDGET_PADDING(WidgetWindow, Padding)
+WIDGET_PADDING(WidgetWindow, DragAreaPadding)
+WIDGET_SPACE(WidgetWindow)
+STUB_FLAG(WidgetWindow, Moveable, unsigned char)
+STUB_FLAG(WidgetWindow, Sizeable, unsigned char)
+STUB_FLAG(WidgetWindow, Titleable, unsigned char)
+STUB_FLAG(WidgetWindow, Blendable, unsigned char)
+STUB_FLAG(WidgetWindow, Floatable, unsigned char)
+STUB_FLAG(WidgetWindow, DragAreaEnabled, unsigned char)
+STUB_VALUE(WidgetWindow, DragAreaBackground, int)
+STUB_VALUE(WidgetWindow, MaxWidth, int)
+STUB_VALUE(WidgetWindow, MaxHeight, int)
+STUB_VALUE(WidgetWindow, SnapDistance, int)
+STUB_VALUE(WidgetWindow, TextAlign, int)
+STUB_STRUCT(WidgetWindow, Color, vec4)
+STUB_STRUCT(WidgetWindow, BackgroundColor, vec4)
+STUB_STRUCT(WidgetWindow, BorderColor, vec4)
+STUB_STRUCT(WidgetWindow, DragAreaBackgroundColor, vec4)
+STUB_STRUCT(WidgetWindow, Transform, mat4)
+
+/* Dialogs: no one clicks the stand-in's buttons, so a dialog is never done. The message's font only draws it. */
+STUB_STRING(WidgetDialog, OkText)
+STUB_STRING(WidgetDialog, CancelText)
+STUB_STRING(WidgetDialog, CloseText)
+unsigned char WidgetDialog_isDone(Widget *self) { return 0; }
+unsigned char WidgetDialog_isOkClicked(Widget *self) { return 0; }
+int WidgetDialog_isCancelClicked(Widget *self) { return 0; }
+int WidgetDialog_isCloseClicked(Widget *self) { return 0; }
+int WidgetDialog_getResult(Widget *self) { return 0; }
+STUB_STRING(WidgetDialogMessage, MessageText)
+STUB_FLAG(WidgetDialogMessage, MessageHidden, unsigned char)
+void WidgetDialogMessage_setMessageFont(Widget *self, const char *name) {}
+void WidgetDialogMessage_setMessageFontColor(Widget *self, const vec4 *color) {}
+void WidgetDialogMessage_setMessageFontRich(Widget *self, int rich) {}
+void WidgetDialogMessage_setMessageFontSize(Widget *self, int size) {}
+
+/* The sprite's texture (the one it is made with) and color; nothing is drawn. */
+STUB_STRING(WidgetSprite, Texture)
+STUB_STRUCT(WidgetSprite, Color, vec4)

@@ -19,6 +19,7 @@ typedef struct Gui
 {
 	Handle handle;
 	WidgetList children;
+	int deleted;
 } Gui;
 
 typedef struct WidgetCallback WidgetCallback;

@@ -135,10 +135,14 @@ namespace Dravorix.Tests
 				var players = new WidgetSpinBox(1, 4, 2, 1);
 				var quality = new WidgetComboBox();
 				var name = new WidgetEditLine("Ann");
+				var pages = new WidgetTabBox();
+				var settings = new WidgetWindow("Settings") { Moveable = true };
 				quality.AddItem("Low");
 				quality.AddItem("High");
-				Assert.True(sound.Gui == gui && quality.Gui == gui);
-				foreach (Widget w in new Widget[] { sound, volume, players, quality, name })
+				pages.AddTab("Video");
+				pages.AddTab("Audio");
+				Assert.True(sound.Gui == gui && quality.Gui == gui && settings.Gui == gui);
+				foreach (Widget w in new Widget[] { sound, volume, players, quality, name, pages })
 					w.AddCallback(Gui.CALLBACK_INDEX.CHANGED, (Widget sender) => changes.Add(sender.TypeName));
 
 				sound.Checked = true;
@@ -148,10 +152,12 @@ namespace Dravorix.Tests
 				players.Value = 2;
 				quality.CurrentItem = 1;
 				name.Text = "Bo";
+				pages.CurrentTab = 1;
 				Assert.Equal(("Sound", true, 100, 2, "High", "Bo"),
 					(sound.Text, sound.Checked, volume.Value, players.Value, quality.GetCurrentItemText(), name.Text));
+				Assert.Equal(("Audio", "Settings", true), (pages.GetCurrentTabText(), settings.Text, settings.Moveable));
 			});
-			Assert.Equal(new[] { "WidgetCheckBox", "WidgetSlider", "WidgetSlider", "WidgetComboBox", "WidgetEditLine" }, changes);
+			Assert.Equal(new[] { "WidgetCheckBox", "WidgetSlider", "WidgetSlider", "WidgetComboBox", "WidgetEditLine", "WidgetTabBox" }, changes);
 		}
 
 		[Fact]
