@@ -8,7 +8,8 @@
  * up, and up in the frame it went up in; the mouse delta and wheel add up over a frame. A touch
  * takes the first free slot (its index) when it goes down and keeps its touch id until it goes up.
  * Gamepads and joysticks take the first free slot when their device connects (their number) and
- * keep their connection id; the state bindings of ControlsApp (controls.c) follow the keys. Key and
+ * keep their connection id; the state bindings of ControlsApp (controls.c) follow the keys and mouse
+ * buttons. Key and
  * mouse button names are the names of Input.KEY and Input.MOUSE_BUTTON. Characters of keys and
  * modifiers come from a custom system proxy with the KEYBOARD feature (none without one). Nothing
  * is read from a real device. */

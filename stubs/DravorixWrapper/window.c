@@ -128,7 +128,7 @@ void EngineWindow_clearCallbacks(Window *w, int index)
 		handlers_clear(&w->callbacks[index]);
 }
 
-/* The manager's callbacks, with the window (the second one of a stacking: none). */
+/* The manager's callbacks, with the window (and as the second one of a stacking, none). */
 static void manager_call(int index, Window *w)
 {
 	HandlerList *list = &manager_callbacks[index];
@@ -139,6 +139,8 @@ static void manager_call(int index, Window *w)
 		void *func = list->items[i].func;
 		if (func != NULL && list->items[i].key == 0)
 			((void (*)(void))func)();
+		else if (func != NULL && list->items[i].key == 1)
+			((void (*)(void *))func)(w);
 		else if (func != NULL)
 			((void (*)(void *, void *))func)(w, NULL);
 	}

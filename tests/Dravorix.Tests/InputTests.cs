@@ -171,6 +171,20 @@ namespace Dravorix.Tests
 		}
 
 		[Fact]
+		public void TheEventsFilterDropsTheEventsItReturnsZeroFor()
+		{
+			EngineRun.Run(() =>
+			{
+				Input.SetEventsFilter(e => e is InputEventKeyboard k && k.Key == Input.KEY.F12 ? 0 : 1);
+				Input.SendEvent(new InputEventKeyboard(0, Pos, InputEventKeyboard.ACTION.DOWN, Input.KEY.F12));
+				Input.SendEvent(new InputEventKeyboard(0, Pos, InputEventKeyboard.ACTION.DOWN, Input.KEY.F11));
+				Input.SetEventsFilter(e => 1); // a filter stays set: this one lets all through
+				Assert.Equal((false, true), (Input.IsKeyPressed(Input.KEY.F12), Input.IsKeyPressed(Input.KEY.F11)));
+				Input.SendEvent(new InputEventKeyboard(0, Pos, InputEventKeyboard.ACTION.UP, Input.KEY.F11));
+			});
+		}
+
+		[Fact]
 		public void KeyNamesMapBothWaysAndAnEmptyOrUnknownNameIsTheUnknownKey()
 		{
 			EngineRun.Run(() =>
