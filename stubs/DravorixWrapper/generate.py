@@ -226,7 +226,7 @@ def parse(src):
     decls = {}
     for path, text in src.files.items():
         aliases = dict((a, b.strip()) for a, b in re.findall(r"\busing\s+(\w+)\s*=\s*([\w.]+)\s*;", text))
-        for m in re.finditer(r"\[\s*(?:[\w.]+\.)?DllImport\s*\(", text):
+        for m in re.finditer(r"[\[,]\s*(?:[\w.]+\.)?DllImport\s*\(", text):
             end = text.find(";", m.end())
             decl = text[m.end():end]
             args = decl[:decl.find(")]")] if ")]" in decl else ""
@@ -242,7 +242,7 @@ def parse(src):
             rtext = re.sub(r"\b(static|internal|public|private|protected|unsafe|new)\b", "", d.group(1)).strip()
             ret = None if rtext == "void" else Param(src, path, aliases, ret_attr, rtext, "ret")
             params = []
-            for p in split_params(d.group(3)):
+            for p in split_params(d.group(3).replace("@", "")):
                 pm = re.match(r"\s*((?:\[[^\]]*(?:\[[^\]]*\][^\]]*)*\]\s*)*)(.*?)\s*(\w+)\s*(=.*)?$", p, re.S)
                 if pm:
                     params.append(Param(src, path, aliases, pm.group(1), pm.group(2), pm.group(3)))
