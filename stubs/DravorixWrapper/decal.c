@@ -1,13 +1,16 @@
-/* Stand-in for the native engine library: decals. A DecalProj is a node (node_new)
- * that keeps the values set on it (props: material path, radius, opacity, fov, aspect,
- * znear). It projects along its local -Z axis: a point in the decal's local space is
- * inside when its depth lies between znear and the radius and it is within the fov
- * (degrees, vertical; the width is the height times the aspect) at that depth. Nothing
+/* Stand-in for the native engine library: decals. A DecalProj and a DecalOrtho are
+ * nodes (node_new) that keep the values set on them (props: material path, radius,
+ * opacity, and fov, aspect and znear, or width, height and znear). They project along
+ * their local -Z axis: a point in the decal's local space is inside when its depth lies
+ * between znear and the radius and it is within the fov (degrees, vertical; the width is
+ * the height times the aspect) at that depth, or within the width and height about the
+ * axis. Their projection is the perspective or orthographic one of that volume. Nothing
  * is drawn and no material is loaded. */
 #include <math.h>
+#include <string.h>
 #include "stub.h"
 
-enum { DECAL_PROJ = 27 }; /* Node.TYPE */
+enum { DECAL_PROJ = 27, DECAL_ORTHO = 28 }; /* Node.TYPE */
 
 static float value(void *self, const char *name)
 {
@@ -23,11 +26,12 @@ STUB_VALUE(Decal, Opacity, float)
 
 int Decal_inside(void *self, const vec3 *p)
 {
-	if (handle_type(self) != DECAL_PROJ)
-		return 0;
+	int type = handle_type(self);
 	float depth = -p->v[2];
-	if (depth < value(self, "ZNear") || depth > value(self, "Radius"))
+	if ((type != DECAL_PROJ && type != DECAL_ORTHO) || depth < value(self, "ZNear") || depth > value(self, "Radius"))
 		return 0;
+	if (type == DECAL_ORTHO)
+		return fabsf(p->v[0]) <= value(self, "Width") / 2 && fabsf(p->v[1]) <= value(self, "Height") / 2;
 	float height = depth * tanf(value(self, "Fov") * (float)M_PI / 360.0f);
 	return fabsf(p->v[1]) <= height && fabsf(p->v[0]) <= height * value(self, "Aspect");
 }
@@ -37,3 +41,34 @@ void *DecalProj_create(void) { return node_new(DECAL_PROJ, "DecalProj"); }
 STUB_VALUE(DecalProj, Fov, float)
 STUB_VALUE(DecalProj, Aspect, float)
 STUB_VALUE(DecalProj, ZNear, float)
+
+/* Column by column, as MathLib.Perspective makes it (nothing of a zero fov or aspect, or
+ * of an empty depth range). */
+void DecalProj_getProjection(void *self, mat4 *ret)
+{
+	float n = value(self, "ZNear"), f = value(self, "Radius"), fov = value(self, "Fov"), aspect = value(self, "Aspect");
+	memset(ret, 0, sizeof(*ret));
+	if (fov > 0 && fov < 180 && aspect != 0)
+		ret->m[5] = 1.0f / tanf(fov * (float)M_PI / 360.0f), ret->m[0] = ret->m[5] / aspect;
+	if (f != n)
+		ret->m[10] = -(f + n) / (f - n), ret->m[14] = -2.0f * f * n / (f - n);
+	ret->m[11] = -1.0f;
+}
+
+/* DecalOrtho */
+void *DecalOrtho_create(void) { return node_new(DECAL_ORTHO, "DecalOrtho"); }
+STUB_VALUE(DecalOrtho, Width, float)
+STUB_VALUE(DecalOrtho, Height, float)
+STUB_VALUE(DecalOrtho, ZNear, float)
+
+/* As MathLib.Ortho makes it, centred on the axis (nothing of a zero size or depth range). */
+void DecalOrtho_getProjection(void *self, mat4 *ret)
+{
+	float n = value(self, "ZNear"), f = value(self, "Radius"), width = value(self, "Width"), height = value(self, "Height");
+	memset(ret, 0, sizeof(*ret));
+	if (width != 0 && height != 0)
+		ret->m[0] = 2.0f / width, ret->m[5] = 2.0f / height;
+	if (f != n)
+		ret->m[10] = -2.0f / (f - n), ret->m[14] = -(f + n) / (f - n);
+	ret->m[15] = 1.0f;
+}

@@ -2,12 +2,17 @@
  * An Image keeps its size, format and one pixel buffer (the base level only; no
  * mipmaps). The plain 8-bit, 16-bit and 32-bit float formats (R..RGBA) are kept;
  * the half, packed and compressed ones are refused (no codecs). A pixel outside
- * the image reads as zeros and is not written. Resize takes the nearest pixel for
- * every filter; copies and format changes go pixel by pixel through normalized
- * floats. Save and Load write and read the stand-in's own raw buffer. The
- * converter keeps its settings in props; Run changes the image's format and calls
- * the begin and end callbacks. Wrappers share the objects: their dtors release
- * nothing. */
+ * the image reads as zeros and is not written. Resize takes, by its filter, the
+ * nearest pixel (POINT), the bilinear blend of the four around it (LINEAR, pixel
+ * centres aligned) or the least of those four (MIN); copies and format changes go
+ * pixel by pixel through normalized floats, a format without alpha reading as
+ * opaque. Save and Load write and read the stand-in's own raw buffer. The
+ * converter keeps its settings in props; Run calls the begin callbacks, changes the
+ * image's format, resizes it to the converter's Width x Height in the MANUAL
+ * resolution mode (with its resize filter) and flips it as set, then calls the end
+ * callbacks. Its Width and Height are the ones set in the MANUAL mode, else those of
+ * the image it last ran on or updated its parameters from. Wrappers share the
+ * objects: their dtors release nothing. */
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
@@ -15,6 +20,8 @@
 
 enum { IMAGE_2D = 0 };
 enum { FORMAT_R8 = 0, FORMAT_R16 = 4, FORMAT_R16F = 8, FORMAT_R32F = 12, FORMAT_RGBA32F = 15, AUTO_FORMAT = -1 };
+enum { FILTER_POINT = 0, FILTER_LINEAR = 1, FILTER_MIN = 2 }; /* Image.FILTER */
+enum { RESOLUTION_MANUAL = 2 }; /* ImageConverter.RESOLUTION_MODE */
 
 typedef union { int i[4]; float f[4]; } Pixel;
 
@@ -72,6 +79,8 @@ static void pixel_to_floats(int format, const Pixel *p, float ret[4])
 	int size = format_channel_size(format);
 	for (int c = 0; c < 4; c++)
 		ret[c] = size == 4 ? p->f[c] : p->i[c] / (size == 1 ? 255.0f : 65535.0f);
+	if (format_channels(format) < 4)
+		ret[3] = 1.0f;
 }
 static void floats_to_pixel(int format, const float v[4], Pixel *ret)
 {
@@ -144,9 +153,35 @@ void Image_set2D_1(Image *self, const ivec2 *coord, const Pixel *p) { write_pixe
 void Image_get2D(Image *self, int x, int y, Pixel *ret) { read_pixel(self, x, y, ret); }
 void Image_get2D_1(Image *self, const ivec2 *coord, Pixel *ret) { read_pixel(self, coord->v[0], coord->v[1], ret); }
 
+/* The pixel of old that pixel (x, y) of a new_width x new_height image takes, by filter. */
+static void resize_pixel(Image *old, int x, int y, int new_width, int new_height, int filter, Pixel *ret)
+{
+	if (filter == FILTER_POINT)
+	{
+		read_pixel(old, x * old->width / new_width, y * old->height / new_height, ret);
+		return;
+	}
+	float fx = (x + 0.5f) * old->width / new_width - 0.5f, fy = (y + 0.5f) * old->height / new_height - 0.5f;
+	fx = fx < 0 ? 0 : fx > old->width - 1 ? old->width - 1 : fx;
+	fy = fy < 0 ? 0 : fy > old->height - 1 ? old->height - 1 : fy;
+	int x0 = (int)fx, y0 = (int)fy, x1 = x0 + (x0 + 1 < old->width), y1 = y0 + (y0 + 1 < old->height);
+	float tx = fx - x0, ty = fy - y0, v[4];
+	for (int k = 0; k < 4; k++) /* the corners (x0, y0), (x1, y0), (x0, y1), (x1, y1) */
+	{
+		float corner[4], weight = (k & 1 ? tx : 1 - tx) * (k & 2 ? ty : 1 - ty);
+		read_pixel(old, k & 1 ? x1 : x0, k & 2 ? y1 : y0, ret);
+		pixel_to_floats(old->format, ret, corner);
+		for (int c = 0; c < 4; c++)
+			if (filter == FILTER_MIN)
+				v[c] = k == 0 || corner[c] < v[c] ? corner[c] : v[c];
+			else
+				v[c] = (k == 0 ? 0 : v[c]) + weight * corner[c];
+	}
+	floats_to_pixel(old->format, v, ret);
+}
+
 unsigned char Image_resize(Image *self, int new_width, int new_height, int filter)
 {
-	(void)filter;
 	Image old = *self;
 	if (old.data == NULL || new_width <= 0 || new_height <= 0)
 		return 0;
@@ -156,12 +191,45 @@ unsigned char Image_resize(Image *self, int new_width, int new_height, int filte
 		for (int x = 0; x < new_width; x++)
 		{
 			Pixel p;
-			read_pixel(&old, x * old.width / new_width, y * old.height / new_height, &p);
+			resize_pixel(&old, x, y, new_width, new_height, filter, &p);
 			write_pixel(self, x, y, &p);
 		}
 	free(old.data);
 	return 1;
 }
+
+int Image_convertToFormat(Image *self, int new_format) { return image_convert(self, new_format); }
+
+/* Mirrors the image left to right (flip_x), else top to bottom. */
+static unsigned char image_flip(Image *self, int flip_x)
+{
+	int size = pixel_size(self->format);
+	unsigned char swap[16];
+	if (self->data == NULL)
+		return 0;
+	for (int y = 0; y < (flip_x ? self->height : self->height / 2); y++)
+		for (int x = 0; x < (flip_x ? self->width / 2 : self->width); x++)
+		{
+			unsigned char *a = pixel_at(self, x, y);
+			unsigned char *b = flip_x ? pixel_at(self, self->width - 1 - x, y) : pixel_at(self, x, self->height - 1 - y);
+			memcpy(swap, a, size);
+			memcpy(a, b, size);
+			memcpy(b, swap, size);
+		}
+	return 1;
+}
+
+unsigned char Image_flipX(Image *self) { return image_flip(self, 1); }
+unsigned char Image_flipY(Image *self) { return image_flip(self, 0); }
+
+/* The channels of every Image.FORMAT_*, the kept ones and the others (by their names). */
+int Image_getNumChannels(int format)
+{
+	static const int channels[] = { 1, 2, 3, 4, 1, 2, 3, 4, 1, 2, 3, 4, 1, 2, 3, 4, 3, 4, 4, 4, 3, 3, 4, 4, 1, 2 };
+	return format >= 0 && format < (int)(sizeof(channels) / sizeof(channels[0])) ? channels[format] : 0;
+}
+
+int Image_getNumChannels_1(Image *self) { return self->data != NULL ? Image_getNumChannels(self->format) : 0; }
 
 /* Copies a width x height region of src at (x_src, y_src) to (x_dst, y_dst). A region
  * that does not fit in both images is clipped when safe, refused otherwise. */
@@ -231,32 +299,28 @@ unsigned char Image_load(Image *self, const char *file)
 	return 1;
 }
 
-/* The converter: settings in props, callbacks in two lists. */
+/* The converter: settings in props (the plain layer keeps those not written here under
+ * the same names), callbacks in two lists, and the size of the image it last saw. */
 typedef void (*ConverterCallback)(void *converter, void *image);
-
-typedef struct Callback
-{
-	size_t id;
-	ConverterCallback func;
-	void *gchandle;
-} Callback;
-
-typedef struct CallbackList
-{
-	Callback *items;
-	int num;
-} CallbackList;
 
 typedef struct ImageConverter
 {
 	Handle handle;
-	CallbackList begin;
-	CallbackList end;
+	HandlerList begin;
+	HandlerList end;
+	int source_width, source_height;
 } ImageConverter;
 
-static size_t next_callback_id = 1;
+static intptr_t last_callback_id;
 
 STUB_VALUE(ImageConverter, Format, int)
+
+static int setting(ImageConverter *self, const char *name)
+{
+	int value;
+	prop_get(self, name, &value, sizeof(value));
+	return value;
+}
 
 void *ImageConverter_create(void)
 {
@@ -267,32 +331,53 @@ void *ImageConverter_create(void)
 void ImageConverter_dtor(ImageConverter *self) { (void)self; }
 void *ImageConverter_getPtr(ImageConverter *self) { return self; }
 
-static void *callback_add(CallbackList *list, ConverterCallback func, void *gchandle)
+void ImageConverter_setWidth(ImageConverter *self, int width) { prop_set(self, "Width", &width, sizeof(width)); }
+void ImageConverter_setHeight(ImageConverter *self, int height) { prop_set(self, "Height", &height, sizeof(height)); }
+int ImageConverter_getWidth(ImageConverter *self) { return setting(self, "ResolutionMode") == RESOLUTION_MANUAL ? setting(self, "Width") : self->source_width; }
+int ImageConverter_getHeight(ImageConverter *self) { return setting(self, "ResolutionMode") == RESOLUTION_MANUAL ? setting(self, "Height") : self->source_height; }
+
+void ImageConverter_updateParameters(ImageConverter *self, Image *image)
 {
-	Callback *items = realloc(list->items, sizeof(Callback) * (list->num + 1));
-	if (items == NULL)
-		abort();
-	list->items = items;
-	list->items[list->num] = (Callback){ next_callback_id++, func, gchandle };
-	return (void *)list->items[list->num++].id;
+	self->source_width = image->width;
+	self->source_height = image->height;
 }
 
-static void callbacks_call(CallbackList *list, ImageConverter *converter, Image *image)
+/* Calls the callbacks there were when it began; those removed meanwhile are skipped. */
+static void callbacks_call(HandlerList *list, ImageConverter *converter, Image *image)
 {
-	for (int i = 0; i < list->num; i++)
-		list->items[i].func(converter, image);
+	int num = list->num;
+	list->calling = 1;
+	for (int i = 0; i < num; i++)
+		if (list->items[i].func != NULL)
+			((ConverterCallback)list->items[i].func)(converter, image);
+	list->calling = 0;
+	handlers_drop_removed(list);
 }
 
-void *ImageConverter_addBeginCallback(ImageConverter *self, ConverterCallback func, void *gchandle) { return callback_add(&self->begin, func, gchandle); }
-void *ImageConverter_addEndCallback(ImageConverter *self, ConverterCallback func, void *gchandle) { return callback_add(&self->end, func, gchandle); }
+void *ImageConverter_addBeginCallback(ImageConverter *self, ConverterCallback func, void *gchandle) { return handlers_add(&self->begin, func, gchandle, ++last_callback_id, 0); }
+void *ImageConverter_addEndCallback(ImageConverter *self, ConverterCallback func, void *gchandle) { return handlers_add(&self->end, func, gchandle, ++last_callback_id, 0); }
+unsigned char ImageConverter_removeBeginCallback(ImageConverter *self, void *id) { return handlers_remove(&self->begin, id); }
+unsigned char ImageConverter_removeEndCallback(ImageConverter *self, void *id) { return handlers_remove(&self->end, id); }
+void ImageConverter_clearBeginCallbacks(ImageConverter *self) { handlers_clear(&self->begin); }
+void ImageConverter_clearEndCallbacks(ImageConverter *self) { handlers_clear(&self->end); }
 
 unsigned char ImageConverter_run(ImageConverter *self, Image *image)
 {
 	int format = ImageConverter_getFormat(self);
+	unsigned char flip_x, flip_y;
 	if (image->data == NULL)
 		return 0;
+	ImageConverter_updateParameters(self, image);
 	callbacks_call(&self->begin, self, image);
 	int ok = format == AUTO_FORMAT || format == image->format || image_convert(image, format);
+	if (ok && setting(self, "ResolutionMode") == RESOLUTION_MANUAL)
+		ok = Image_resize(image, setting(self, "Width"), setting(self, "Height"), setting(self, "ResizeFilter"));
+	prop_get(self, "FlipX", &flip_x, 1);
+	prop_get(self, "FlipY", &flip_y, 1);
+	if (ok && flip_x)
+		image_flip(image, 1);
+	if (ok && flip_y)
+		image_flip(image, 0);
 	callbacks_call(&self->end, self, image);
 	return ok;
 }

@@ -34,6 +34,7 @@ int Mesh_save(void *mesh, const char *name);
 void *ObjectMeshStatic_create(void *mesh);
 void *NodeDummy_create(void);
 void *PlayerDummy_create(void);
+void Player_setFov(void *self, float fov);
 void Node_addChild(Node *self, Node *child);
 
 typedef struct List { void **item; int num; } List;
@@ -293,7 +294,7 @@ static Node *convert(const char *output_path, ImportNode *import_node)
 		float fov;
 		prop_get(import_node->camera, "Fov", &fov, sizeof(fov));
 		node = PlayerDummy_create();
-		prop_set(node, "Fov", &fov, sizeof(fov));
+		Player_setFov(node, fov);
 	}
 	else
 		node = NodeDummy_create();

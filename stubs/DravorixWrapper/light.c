@@ -2,11 +2,13 @@
  * are nodes (node_new) made with the colour, attenuation distance, fov and name they
  * are given; each keeps the values set on it under the property's name (props), so the
  * Light_* setters and the kinds' own getters share them. An omni light keeps a shadow
- * flag for each of its six cube sides; another side index is ignored and reads 0.
- * Nothing is lit. */
+ * flag for each of its six cube sides; another side index is ignored and reads 0. A
+ * voxel probe's resolution is the voxels its box holds along each axis (the box size over
+ * the voxel size, rounded up; zeros without a voxel size). Nothing is lit or baked. */
+#include <math.h>
 #include "node.h"
 
-enum { LIGHT_OMNI = 24, LIGHT_PROJ = 25, LIGHT_WORLD = 26 }; /* Node.TYPE */
+enum { LIGHT_VOXEL_PROBE = 21, LIGHT_OMNI = 24, LIGHT_PROJ = 25, LIGHT_WORLD = 26 }; /* Node.TYPE */
 
 static void *light_new(int type, const char *type_name, const vec4 *color, const char *name)
 {
@@ -65,3 +67,17 @@ STUB_VALUE(LightProj, Penumbra, float)
 
 /* LightWorld: its direction is the node's (Node_getWorldDirection). */
 void *LightWorld_create(const vec4 *color) { return light_new(LIGHT_WORLD, "LightWorld", color, ""); }
+
+/* LightVoxelProbe */
+void *LightVoxelProbe_create(void) { return node_new(LIGHT_VOXEL_PROBE, "LightVoxelProbe"); }
+STUB_STRUCT(LightVoxelProbe, BoxSize, vec3)
+STUB_VALUE(LightVoxelProbe, VoxelSize, float)
+
+void LightVoxelProbe_getResolution(void *self, ivec3 *ret)
+{
+	vec3 box;
+	float voxel = LightVoxelProbe_getVoxelSize(self);
+	LightVoxelProbe_getBoxSize(self, &box);
+	for (int i = 0; i < 3; i++)
+		ret->v[i] = voxel > 0 ? (int)ceilf(box.v[i] / voxel) : 0;
+}

@@ -1,12 +1,16 @@
 /* Stand-in for the native engine library: materials. A Material keeps its parent and
  * the parameters and texture paths set on it by name; a value a material was not given
  * is read from its parents, nearest first (zeros, or "" for a texture, when none has
- * it). SetParent refuses the material itself and its own children (a loop); with
+ * it). A parameter keeps up to four floats or ints, whichever kind sets it; its number
+ * is its place among the parameter names the material sees, its root parent's first, in
+ * the order they were first set (-1 and nothing for a name or number it does not see).
+ * SetParent refuses the material itself and its own children (a loop); with
  * save_all_values the values the material read from its old parents become its own;
  * the empty material C# passes for null is a null pointer, no parent.
  * The Object_* material entry points use the material of an object's surface (kept by
- * mesh.c); a surface that is not there or has no material reads as nothing. Wrappers
- * share the objects: their dtors release nothing. */
+ * mesh.c), which a parameter set through the object changes; a surface that is not there
+ * or has no material reads as nothing. Wrappers share the objects: their dtors release
+ * nothing. */
 #include <stdlib.h>
 #include <string.h>
 #include "mesh.h"
@@ -15,7 +19,7 @@ typedef struct Value
 {
 	char *name;
 	int texture; /* a texture path, else a parameter */
-	vec4 parameter;
+	vec4 parameter; /* or ints, as the kind that sets it has them */
 	char *path;
 	struct Value *next;
 } Value;
@@ -56,9 +60,74 @@ static Value *value_set(Material *self, const char *name, int texture)
 	value->name = str_dup(name);
 	value->texture = texture;
 	value->path = str_dup("");
-	value->next = self->values;
-	self->values = value;
+	Value **last = &self->values;
+	while (*last != NULL)
+		last = &(*last)->next;
+	*last = value; /* in the order set */
 	return value;
+}
+
+/* The parameters a material sees are numbered: its parent's first, then those it has of
+ * its own that its parent does not see, in the order set. */
+static int own_new(Material *self, Value *value)
+{
+	return !value->texture && (self->parent == NULL || value_find(self->parent, value->name, 0) == NULL);
+}
+
+static int parameters_count(Material *self)
+{
+	int num = self->parent != NULL ? parameters_count(self->parent) : 0;
+	for (Value *value = self->values; value != NULL; value = value->next)
+		num += own_new(self, value);
+	return num;
+}
+
+/* The number of the parameter of that name; -1 when the material does not see it. */
+static int parameter_find(Material *self, const char *name)
+{
+	if (self == NULL || name == NULL)
+		return -1;
+	int num = parameter_find(self->parent, name);
+	if (num >= 0)
+		return num;
+	num = self->parent != NULL ? parameters_count(self->parent) : 0;
+	for (Value *value = self->values; value != NULL; value = value->next)
+		if (own_new(self, value))
+		{
+			if (strcmp(value->name, name) == 0)
+				return num;
+			num++;
+		}
+	return -1;
+}
+
+/* The name of parameter num; NULL when there is none. */
+static const char *parameter_name(Material *self, int num)
+{
+	int inherited = self->parent != NULL ? parameters_count(self->parent) : 0;
+	if (num < 0)
+		return NULL;
+	if (num < inherited)
+		return parameter_name(self->parent, num);
+	for (Value *value = self->values; value != NULL; value = value->next)
+		if (own_new(self, value) && inherited++ == num)
+			return value->name;
+	return NULL;
+}
+
+/* A parameter's first size bytes, set on the material (ignored without a name) or read. */
+static void parameter_set(Material *self, const char *name, const void *data, size_t size)
+{
+	if (name != NULL)
+		memcpy(&value_set(self, name, 0)->parameter, data, size);
+}
+
+static void parameter_get(Material *self, const char *name, void *ret, size_t size)
+{
+	Value *value = value_find(self, name, 0);
+	memset(ret, 0, size);
+	if (value != NULL)
+		memcpy(ret, &value->parameter, size);
 }
 
 void *Material_create(void) { return handle_new(sizeof(Material), 0, "Material"); }
@@ -91,15 +160,36 @@ unsigned char Material_setParent(Material *self, Material *material, unsigned ch
 	return 1;
 }
 
-void Material_setParameterFloat4_1(Material *self, const char *name, const vec4 *value) { value_set(self, name, 0)->parameter = *value; }
+int Material_getNumParameters(Material *self) { return parameters_count(self); }
+int Material_findParameter(Material *self, const char *name) { return parameter_find(self, name); }
 
-void Material_getParameterFloat4_1(Material *self, const char *name, vec4 *ret)
+char *Material_getParameterName(Material *self, int num)
 {
-	Value *value = value_find(self, name, 0);
-	memset(ret, 0, sizeof(vec4));
-	if (value != NULL)
-		*ret = value->parameter;
+	const char *name = parameter_name(self, num);
+	return name != NULL ? str_dup(name) : NULL;
 }
+
+
+/* Each kind by number and by name: a single value passed by value, the others by pointer. */
+#define PARAMETER_SCALAR(Kind, T) \
+	void Material_setParameter##Kind(Material *self, int num, T value) { parameter_set(self, parameter_name(self, num), &value, sizeof(T)); } \
+	void Material_setParameter##Kind##_1(Material *self, const char *name, T value) { parameter_set(self, name, &value, sizeof(T)); } \
+	T Material_getParameter##Kind(Material *self, int num) { T ret; parameter_get(self, parameter_name(self, num), &ret, sizeof(T)); return ret; } \
+	T Material_getParameter##Kind##_1(Material *self, const char *name) { T ret; parameter_get(self, name, &ret, sizeof(T)); return ret; }
+#define PARAMETER_VECTOR(Kind, T) \
+	void Material_setParameter##Kind(Material *self, int num, const T *value) { parameter_set(self, parameter_name(self, num), value, sizeof(T)); } \
+	void Material_setParameter##Kind##_1(Material *self, const char *name, const T *value) { parameter_set(self, name, value, sizeof(T)); } \
+	void Material_getParameter##Kind(Material *self, int num, T *ret) { parameter_get(self, parameter_name(self, num), ret, sizeof(T)); } \
+	void Material_getParameter##Kind##_1(Material *self, const char *name, T *ret) { parameter_get(self, name, ret, sizeof(T)); }
+
+PARAMETER_SCALAR(Float, float)
+PARAMETER_VECTOR(Float2, vec2)
+PARAMETER_VECTOR(Float3, vec3)
+PARAMETER_VECTOR(Float4, vec4)
+PARAMETER_SCALAR(Int, int)
+PARAMETER_VECTOR(Int2, ivec2)
+PARAMETER_VECTOR(Int3, ivec3)
+PARAMETER_VECTOR(Int4, ivec4)
 
 void Material_setTexturePath_1(Material *self, const char *name, const char *path) { str_set(&value_set(self, name, 1)->path, path); }
 
@@ -124,13 +214,26 @@ void *Object_getMaterial(void *self, int surface)
 	return slot != NULL ? *slot : NULL;
 }
 
-void Object_getMaterialParameterFloat4(void *self, const char *name, int surface, vec4 *ret)
-{
-	Material *material = Object_getMaterial(self, surface);
-	memset(ret, 0, sizeof(vec4));
-	if (material != NULL)
-		Material_getParameterFloat4_1(material, name, ret);
-}
+/* Each kind on the surface's material: set (surface last) and read. */
+#define OBJECT_PARAMETER_SCALAR(Kind, T) \
+	void Object_setMaterialParameter##Kind(void *self, const char *name, T value, int surface) \
+	{ Material *material = Object_getMaterial(self, surface); if (material != NULL) parameter_set(material, name, &value, sizeof(T)); } \
+	T Object_getMaterialParameter##Kind(void *self, const char *name, int surface) \
+	{ T ret; parameter_get(Object_getMaterial(self, surface), name, &ret, sizeof(T)); return ret; }
+#define OBJECT_PARAMETER_VECTOR(Kind, T) \
+	void Object_setMaterialParameter##Kind(void *self, const char *name, const T *value, int surface) \
+	{ Material *material = Object_getMaterial(self, surface); if (material != NULL) parameter_set(material, name, value, sizeof(T)); } \
+	void Object_getMaterialParameter##Kind(void *self, const char *name, int surface, T *ret) \
+	{ parameter_get(Object_getMaterial(self, surface), name, ret, sizeof(T)); }
+
+OBJECT_PARAMETER_SCALAR(Float, float)
+OBJECT_PARAMETER_VECTOR(Float2, vec2)
+OBJECT_PARAMETER_VECTOR(Float3, vec3)
+OBJECT_PARAMETER_VECTOR(Float4, vec4)
+OBJECT_PARAMETER_SCALAR(Int, int)
+OBJECT_PARAMETER_VECTOR(Int2, ivec2)
+OBJECT_PARAMETER_VECTOR(Int3, ivec3)
+OBJECT_PARAMETER_VECTOR(Int4, ivec4)
 
 char *Object_getMaterialTexture(void *self, const char *name, int surface)
 {

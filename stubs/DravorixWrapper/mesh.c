@@ -1,18 +1,22 @@
 /* Stand-in for the native engine library: meshes and the mesh objects. A Mesh keeps
  * its surfaces, each with its name, vertices, indices and bounding box; the rest of a
  * mesh (texture coordinates, tangents, morph targets other than 0, bones) is not kept.
- * AddBoxSurface makes a box centred on the origin, 4 vertices and 2 triangles a face;
- * CreateBounds takes a surface's box from its vertices. A surface number outside the
- * mesh reads as nothing (a null name, zero counts, an empty box) and changes nothing.
- * The empty mesh C# passes for null is a null pointer.
- * Save writes the stand-in's own file format, which a mesh object's path is read from.
- * ObjectMeshStatic and ObjectMeshCluster keep their own copy of a mesh; a cluster keeps
+ * AddBoxSurface makes a box centred on the origin, 4 vertices and 2 triangles a face,
+ * with its bounds; CreateBounds takes a surface's box from its vertices. A bounding
+ * sphere is the one around the box (radius 0 for an empty box). A surface or vertex or
+ * index number outside the mesh reads as nothing (a null name, zero counts, an empty
+ * box) and changes nothing. The empty mesh C# passes for null is a null pointer.
+ * Save writes the stand-in's own file format, which Load, a mesh made from a path and a
+ * mesh object's path read (Load keeps the mesh as it was when the file is not one).
+ * ObjectMeshStatic and ObjectMeshCluster keep their own copy of a mesh (given, read or
+ * handed back by SetMesh, LoadMesh and GetMesh, without the materials); a cluster keeps
  * its instances' transforms relative to its node. ObjectMeshDynamic keeps one vertex
  * array and one index array, and its surfaces as ranges of the indices: a surface
  * takes the indices added after it. The Object_* surface entry points see the
  * surfaces of these objects (other objects have none); each surface of an object also
  * keeps its material (material.c). Wrappers share the objects: dtors release nothing. */
 #include <float.h>
+#include <math.h>
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
@@ -146,6 +150,42 @@ static void surfaces_append(Surfaces *dest, const Surfaces *src)
 	}
 }
 
+static void surfaces_clear(Surfaces *surfaces)
+{
+	for (int i = 0; i < surfaces->num; i++)
+		free(surfaces->surface[i].name), free(surfaces->surface[i].vertex), free(surfaces->surface[i].indices);
+	free(surfaces->surface);
+	surfaces->surface = NULL;
+	surfaces->num = 0;
+}
+
+/* Has dest hold a copy of src instead of what it held. */
+static void surfaces_assign(Surfaces *dest, const Surfaces *src)
+{
+	Surfaces copy = { NULL, 0 };
+	surfaces_append(&copy, src);
+	surfaces_clear(dest);
+	*dest = copy;
+}
+
+/* The sphere around a box; radius 0 for an empty box. */
+typedef struct { vec3 center; float radius; } BoundSphere;
+
+static void bound_sphere(const BoundBox *bound, BoundSphere *ret)
+{
+	float radius = 0;
+	memset(ret, 0, sizeof(*ret));
+	if (bound->minimum.v[0] > bound->maximum.v[0])
+		return;
+	for (int i = 0; i < 3; i++)
+	{
+		float half = (bound->maximum.v[i] - bound->minimum.v[i]) / 2;
+		ret->center.v[i] = bound->minimum.v[i] + half;
+		radius += half * half;
+	}
+	ret->radius = sqrtf(radius);
+}
+
 /* files: "DRAVORIX-STUB-MESH", the number of surfaces, then each surface's name (its
  * length first), vertices, indices (their numbers first) and bounding box */
 
@@ -223,9 +263,7 @@ static int mesh_read(Surfaces *surfaces, const char *path)
 	fclose(file);
 	if (ok)
 		surfaces_append(surfaces, &read);
-	for (int i = 0; i < read.num; i++)
-		free(read.surface[i].name), free(read.surface[i].vertex), free(read.surface[i].indices);
-	free(read.surface);
+	surfaces_clear(&read);
 	return ok;
 }
 
@@ -239,6 +277,39 @@ int Mesh_getNumSurfaces(Mesh *self) { return self->surfaces.num; }
 int Mesh_addSurface(Mesh *self, const char *name) { return surface_add(&self->surfaces, name); }
 int Mesh_findSurface(Mesh *self, const char *name) { return surface_find(&self->surfaces, name); }
 int Mesh_save(Mesh *self, const char *name) { return mesh_write(&self->surfaces, name); }
+void Mesh_clear(Mesh *self) { surfaces_clear(&self->surfaces); }
+
+void Mesh_assignFrom(Mesh *self, Mesh *mesh)
+{
+	if (mesh != NULL)
+		surfaces_assign(&self->surfaces, &mesh->surfaces);
+	else
+		surfaces_clear(&self->surfaces);
+}
+
+int Mesh_load(Mesh *self, const char *name)
+{
+	Surfaces read = { NULL, 0 };
+	if (!mesh_read(&read, name))
+		return 0;
+	surfaces_clear(&self->surfaces);
+	self->surfaces = read;
+	return 1;
+}
+
+void *Mesh_create_1(const char *name)
+{
+	Mesh *self = Mesh_create();
+	Mesh_load(self, name);
+	return self;
+}
+
+void *Mesh_create_2(Mesh *mesh)
+{
+	Mesh *self = Mesh_create();
+	Mesh_assignFrom(self, mesh);
+	return self;
+}
 
 char *Mesh_getSurfaceName(Mesh *self, int surface)
 {
@@ -251,6 +322,15 @@ void Mesh_addVertex(Mesh *self, const vec3 *vertices, int num, int surface, int 
 	Surface *s = surface_at(&self->surfaces, surface);
 	if (s != NULL && target == 0 && num > 0)
 		surface_add_vertex(s, vertices, num);
+}
+
+void Mesh_addVertex_1(Mesh *self, const vec3 *vertex, int surface, int target) { Mesh_addVertex(self, vertex, 1, surface, target); }
+
+void Mesh_setVertex(Mesh *self, int num, const vec3 *vertex, int surface, int target)
+{
+	Surface *s = surface_at(&self->surfaces, surface);
+	if (s != NULL && target == 0 && num >= 0 && num < s->num_vertex)
+		s->vertex[num] = *vertex;
 }
 
 int Mesh_getNumVertex(Mesh *self, int surface, int target)
@@ -280,6 +360,21 @@ int Mesh_getNumIndices(Mesh *self, int surface)
 	return s != NULL ? s->num_indices : 0;
 }
 
+void Mesh_addIndex(Mesh *self, int index, int surface) { Mesh_addIndices(self, &index, 1, surface); }
+
+void Mesh_setIndex(Mesh *self, int num, int index, int surface)
+{
+	Surface *s = surface_at(&self->surfaces, surface);
+	if (s != NULL && num >= 0 && num < s->num_indices)
+		s->indices[num] = index;
+}
+
+int Mesh_getIndex(Mesh *self, int num, int surface)
+{
+	Surface *s = surface_at(&self->surfaces, surface);
+	return s != NULL && num >= 0 && num < s->num_indices ? s->indices[num] : 0;
+}
+
 int Mesh_addBoxSurface(Mesh *self, const char *name, const vec3 *size)
 {
 	int surface = surface_add(&self->surfaces, name);
@@ -302,6 +397,8 @@ int Mesh_addBoxSurface(Mesh *self, const char *name, const vec3 *size)
 			int indices[6] = { base, base + 1, base + 2, base, base + 2, base + 3 };
 			surface_add_indices(s, indices, 6);
 		}
+	for (int v = 0; v < s->num_vertex; v++)
+		bound_expand(&s->bound, &s->vertex[v]);
 	return surface;
 }
 
@@ -332,6 +429,27 @@ void Mesh_getBoundBox_1(Mesh *self, int surface, BoundBox *ret)
 {
 	Surface *s = surface_at(&self->surfaces, surface);
 	*ret = s != NULL ? s->bound : bound_empty();
+}
+
+void Mesh_setBoundBox(Mesh *self, const BoundBox *bound, int surface)
+{
+	Surface *s = surface_at(&self->surfaces, surface);
+	if (s != NULL)
+		s->bound = *bound;
+}
+
+void Mesh_getBoundSphere(Mesh *self, BoundSphere *ret)
+{
+	BoundBox bound;
+	Mesh_getBoundBox(self, &bound);
+	bound_sphere(&bound, ret);
+}
+
+void Mesh_getBoundSphere_1(Mesh *self, int surface, BoundSphere *ret)
+{
+	BoundBox bound;
+	Mesh_getBoundBox_1(self, surface, &bound);
+	bound_sphere(&bound, ret);
 }
 
 /* mesh objects */
@@ -396,10 +514,83 @@ void *ObjectMeshStatic_create(Mesh *mesh)
 	return node;
 }
 
+/* (made from the path of a mesh file, its MeshName, as a cluster is) */
+void *ObjectMeshStatic_create_1(const char *path, unsigned char unique)
+{
+	(void)unique;
+	Node *node = mesh_object_new(OBJECT_MESH_STATIC, "ObjectMeshStatic");
+	mesh_read(object_surfaces(node), path);
+	prop_set_string(node, "MeshName", path);
+	return node;
+}
+
+STUB_STRING(ObjectMeshStatic, MeshName)
+
+/* What its wrapper asks of its pointer, answered by node.c's. (The plain layer does not see
+ * ObjectMeshStatic's declarations, which name System.Runtime.InteropServices.DllImport in
+ * full: what is not written here is missing.) */
+void *Node_getPtr(Node *self);
+unsigned char Node_isValidPtr(Node *self);
+unsigned char Node_isNullPtr(Node *self);
+void Node_deleteLaterPtr(Node *self);
+unsigned char Node_isDeletedPtr(Node *self);
+void Node_deleteForcePtr(Node *self);
+void *ObjectMeshStatic_getPtr(Node *self) { return Node_getPtr(self); }
+unsigned char ObjectMeshStatic_isValidPtr(Node *self) { return Node_isValidPtr(self); }
+unsigned char ObjectMeshStatic_isNullPtr(Node *self) { return Node_isNullPtr(self); }
+void ObjectMeshStatic_deleteLaterPtr(Node *self) { Node_deleteLaterPtr(self); }
+unsigned char ObjectMeshStatic_isDeletedPtr(Node *self) { return Node_isDeletedPtr(self); }
+void ObjectMeshStatic_deleteForcePtr(Node *self) { Node_deleteForcePtr(self); }
+void ObjectMeshStatic_dtor(Node *self) {}
+
+unsigned char ObjectMeshStatic_setMesh(Node *self, Mesh *mesh, unsigned char unique)
+{
+	(void)unique;
+	if (mesh == NULL)
+		return 0;
+	surfaces_assign(object_surfaces(self), &mesh->surfaces);
+	return 1;
+}
+
+unsigned char ObjectMeshStatic_getMesh(Node *self, Mesh *mesh)
+{
+	if (mesh == NULL)
+		return 0;
+	surfaces_assign(&mesh->surfaces, object_surfaces(self));
+	return 1;
+}
+
+unsigned char ObjectMeshStatic_loadMesh(Node *self, const char *path)
+{
+	Surfaces read = { NULL, 0 };
+	int ok = mesh_read(&read, path);
+	if (ok)
+		surfaces_assign(object_surfaces(self), &read);
+	surfaces_clear(&read);
+	return ok;
+}
+
+unsigned char ObjectMeshStatic_saveMesh(Node *self, const char *path) { return mesh_write(object_surfaces(self), path); }
+
 int ObjectMeshStatic_getNumVertex(Node *self, int surface)
 {
 	Surface *s = surface_at(object_surfaces(self), surface);
 	return s != NULL ? s->num_vertex : 0;
+}
+
+void ObjectMeshStatic_setVertex(Node *self, int num, const vec3 *vertex, int surface, int target)
+{
+	Surface *s = surface_at(object_surfaces(self), surface);
+	if (s != NULL && target == 0 && num >= 0 && num < s->num_vertex)
+		s->vertex[num] = *vertex;
+}
+
+void ObjectMeshStatic_getVertex(Node *self, int num, int surface, int target, vec3 *ret)
+{
+	Surface *s = surface_at(object_surfaces(self), surface);
+	memset(ret, 0, sizeof(vec3));
+	if (s != NULL && target == 0 && num >= 0 && num < s->num_vertex)
+		*ret = s->vertex[num];
 }
 
 /* ObjectMeshCluster */
@@ -409,22 +600,59 @@ void *ObjectMeshCluster_create(const char *path, unsigned char unique)
 	(void)unique;
 	Node *node = mesh_object_new(OBJECT_MESH_CLUSTER, "ObjectMeshCluster");
 	mesh_read(object_surfaces(node), path);
+	prop_set_string(node, "MeshName", path);
 	return node;
 }
 
-void ObjectMeshCluster_createMeshes(Node *self, const double (*transforms)[12], int num)
+void ObjectMeshCluster_appendMeshes(Node *self, const double (*transforms)[12], int num)
 {
 	MeshObject *object = mesh_object(self);
 	double world[12], inverse[12];
 	node_world_transform(self, world);
 	mat_inverse(world, inverse);
-	object->num_instances = 0;
-	object->instances = grow(object->instances, 0, num, sizeof(*object->instances));
+	object->instances = grow(object->instances, object->num_instances, num, sizeof(*object->instances));
 	for (int i = 0; i < num; i++)
 		mat_mul(inverse, transforms[i], object->instances[object->num_instances++]);
 }
 
+void ObjectMeshCluster_clearMeshes(Node *self) { mesh_object(self)->num_instances = 0; }
+
+void ObjectMeshCluster_createMeshes(Node *self, const double (*transforms)[12], int num)
+{
+	ObjectMeshCluster_clearMeshes(self);
+	ObjectMeshCluster_appendMeshes(self, transforms, num);
+}
+
 int ObjectMeshCluster_getNumMeshes(Node *self) { return mesh_object(self)->num_instances; }
+
+/* A new instance where the node is; its number. */
+int ObjectMeshCluster_addMeshTransform(Node *self)
+{
+	MeshObject *object = mesh_object(self);
+	static const double identity[12] = { 1, 0, 0, 0, 1, 0, 0, 0, 1, 0, 0, 0 };
+	object->instances = grow(object->instances, object->num_instances, 1, sizeof(*object->instances));
+	memcpy(object->instances[object->num_instances], identity, sizeof(identity));
+	return object->num_instances++;
+}
+
+void ObjectMeshCluster_setMeshTransform(Node *self, int num, const mat4 *transform)
+{
+	MeshObject *object = mesh_object(self);
+	if (num < 0 || num >= object->num_instances)
+		return;
+	for (int c = 0; c < 4; c++)
+		for (int r = 0; r < 3; r++)
+			object->instances[num][c * 3 + r] = transform->m[c * 4 + r];
+}
+
+void ObjectMeshCluster_removeMeshTransform(Node *self, int num)
+{
+	MeshObject *object = mesh_object(self);
+	if (num < 0 || num >= object->num_instances)
+		return;
+	memmove(object->instances[num], object->instances[num + 1], (size_t)(object->num_instances - num - 1) * sizeof(*object->instances));
+	object->num_instances--;
+}
 
 void ObjectMeshCluster_getMeshTransform(Node *self, int num, mat4 *ret)
 {
@@ -501,6 +729,19 @@ void ObjectMeshDynamic_addVertexArray(Node *self, const Vertex *vertex, int size
 
 int ObjectMeshDynamic_getNumVertex(Node *self) { return mesh_object(self)->num_vertex; }
 
+void ObjectMeshDynamic_addVertex(Node *self, const vec3 *xyz)
+{
+	Vertex vertex = { .xyz = *xyz };
+	ObjectMeshDynamic_addVertexArray(self, &vertex, 1);
+}
+
+void ObjectMeshDynamic_setVertex(Node *self, int num, const vec3 *xyz)
+{
+	MeshObject *object = mesh_object(self);
+	if (num >= 0 && num < object->num_vertex)
+		object->vertex[num].xyz = *xyz;
+}
+
 void ObjectMeshDynamic_getVertex(Node *self, int num, vec3 *ret)
 {
 	MeshObject *object = mesh_object(self);
@@ -522,6 +763,20 @@ void ObjectMeshDynamic_addIndicesArray(Node *self, const int *indices, int size)
 }
 
 int ObjectMeshDynamic_getNumIndices(Node *self) { return mesh_object(self)->num_indices; }
+void ObjectMeshDynamic_addIndex(Node *self, int index) { ObjectMeshDynamic_addIndicesArray(self, &index, 1); }
+
+void ObjectMeshDynamic_setIndex(Node *self, int num, int index)
+{
+	MeshObject *object = mesh_object(self);
+	if (num >= 0 && num < object->num_indices)
+		object->indices[num] = index;
+}
+
+int ObjectMeshDynamic_getIndex(Node *self, int num)
+{
+	MeshObject *object = mesh_object(self);
+	return num >= 0 && num < object->num_indices ? object->indices[num] : 0;
+}
 
 /* Each surface's box: the vertices its indices name. */
 unsigned char ObjectMeshDynamic_updateBounds(Node *self)

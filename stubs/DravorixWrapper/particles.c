@@ -1,15 +1,17 @@
 /* Stand-in for the native engine library: particles. An ObjectParticles is a node
  * (node_new) that keeps the values set on it (props); each of its over-time modifiers
- * is one object made on first request and handed back after. A scalar modifier keeps
- * its mode, constant, curve scale and curve (the Curve2d object given, cleared by the
- * empty curve); its min and max values follow from the constant or the curve's keys in
- * the constant and curve modes (the two random modes are not kept here yet, they give
- * 0). No particle is spawned or simulated. */
+ * is one object made on first request and handed back after. A modifier keeps its mode,
+ * constants (Constant, ConstantMin, ConstantMax), curve scale and curves (the Curve2d
+ * objects given, cleared by the empty curve: Curve, CurveMin and CurveMax, or for a vector
+ * one CurveX... and CurveXMin... for each axis); its min and max values are the least and
+ * greatest of what its mode takes: the constant, the two constants, the curve's key values
+ * or the two curves' key values, each curve's times the curve scale (0 without any), axis
+ * by axis for a vector modifier. No particle is spawned or simulated. */
 #include "stub.h"
 
 enum { OBJECT_PARTICLES = 42 }; /* Node.TYPE */
 enum { MODIFIER_SCALAR = 0, MODIFIER_VECTOR = 1 }; /* ParticleModifier.TYPE */
-enum { MODE_CONSTANT = 0, MODE_CURVE = 2 }; /* ParticleModifier.MODE */
+enum { MODE_CONSTANT = 0, MODE_RANDOM_BETWEEN_TWO_CONSTANTS = 1, MODE_CURVE = 2, MODE_RANDOM_BETWEEN_TWO_CURVES = 3 }; /* ParticleModifier.MODE */
 
 /* curve.c */
 int Curve2d_getNumKeys(void *self);
@@ -70,27 +72,72 @@ STUB_VALUE(ParticleModifier, Mode, int)
 
 /* ParticleModifierScalar */
 STUB_VALUE(ParticleModifierScalar, Constant, float)
+STUB_VALUE(ParticleModifierScalar, ConstantMin, float)
+STUB_VALUE(ParticleModifierScalar, ConstantMax, float)
 STUB_VALUE(ParticleModifierScalar, CurveScale, float)
 STUB_VALUE(ParticleModifierScalar, Curve, void *)
+STUB_VALUE(ParticleModifierScalar, CurveMin, void *)
+STUB_VALUE(ParticleModifierScalar, CurveMax, void *)
 
-/* The lowest (max 0) or highest (max 1) value the modifier gives: its constant, or its
- * curve's key values times the curve scale (0 without keys). */
-static float scalar_value(void *self, int max)
+/* Takes v into the least (max 0) or greatest (max 1) so far; *found counts the values. */
+static void take(float v, int max, float *ret, int *found)
 {
-	if (ParticleModifier_getMode(self) == MODE_CONSTANT)
-		return ParticleModifierScalar_getConstant(self);
-	void *curve = ParticleModifier_getMode(self) == MODE_CURVE ? ParticleModifierScalar_getCurve(self) : NULL;
-	float scale = ParticleModifierScalar_getCurveScale(self), ret = 0;
-	for (int i = 0; i < Curve2d_getNumKeys(curve); i++)
+	if (!(*found)++ || (max ? v > *ret : v < *ret))
+		*ret = v;
+}
+
+/* The least or greatest value the modifier's mode takes: of the constant, the curve (kept
+ * under curves[0]) times scale, or the two of each (constants and curves [1] and [2]). */
+static float mode_extreme(void *self, int max, const float constants[3], const char *const curves[3], float scale)
+{
+	int mode = ParticleModifier_getMode(self), found = 0;
+	float ret = 0;
+	for (int i = 0; i < 3; i++)
 	{
-		vec2 key;
-		Curve2d_getKeyPoint(curve, i, &key);
-		float v = key.v[1] * scale;
-		if (i == 0 || (max ? v > ret : v < ret))
-			ret = v;
+		void *curve = NULL;
+		if ((mode == MODE_CONSTANT && i == 0) || (mode == MODE_RANDOM_BETWEEN_TWO_CONSTANTS && i > 0))
+			take(constants[i], max, &ret, &found);
+		if ((mode == MODE_CURVE && i == 0) || (mode == MODE_RANDOM_BETWEEN_TWO_CURVES && i > 0))
+			prop_get(self, curves[i], &curve, sizeof(curve));
+		for (int k = 0; k < Curve2d_getNumKeys(curve); k++)
+		{
+			vec2 key;
+			Curve2d_getKeyPoint(curve, k, &key);
+			take(key.v[1] * scale, max, &ret, &found);
+		}
 	}
 	return ret;
 }
 
+static float scalar_value(void *self, int max)
+{
+	static const char *const curves[3] = { "Curve", "CurveMin", "CurveMax" };
+	float constants[3] = { ParticleModifierScalar_getConstant(self), ParticleModifierScalar_getConstantMin(self), ParticleModifierScalar_getConstantMax(self) };
+	return mode_extreme(self, max, constants, curves, ParticleModifierScalar_getCurveScale(self));
+}
+
 float ParticleModifierScalar_getMinValue(void *self) { return scalar_value(self, 0); }
 float ParticleModifierScalar_getMaxValue(void *self) { return scalar_value(self, 1); }
+
+/* ParticleModifierVector (its curves are kept under their names, as the plain layer keeps them) */
+STUB_STRUCT(ParticleModifierVector, Constant, vec3)
+STUB_STRUCT(ParticleModifierVector, ConstantMin, vec3)
+STUB_STRUCT(ParticleModifierVector, ConstantMax, vec3)
+STUB_VALUE(ParticleModifierVector, CurveScale, float)
+
+static void vector_value(void *self, int max, vec3 *ret)
+{
+	static const char *const curves[3][3] = { { "CurveX", "CurveXMin", "CurveXMax" }, { "CurveY", "CurveYMin", "CurveYMax" }, { "CurveZ", "CurveZMin", "CurveZMax" } };
+	vec3 constant[3];
+	ParticleModifierVector_getConstant(self, &constant[0]);
+	ParticleModifierVector_getConstantMin(self, &constant[1]);
+	ParticleModifierVector_getConstantMax(self, &constant[2]);
+	for (int c = 0; c < 3; c++)
+	{
+		float constants[3] = { constant[0].v[c], constant[1].v[c], constant[2].v[c] };
+		ret->v[c] = mode_extreme(self, max, constants, curves[c], ParticleModifierVector_getCurveScale(self));
+	}
+}
+
+void ParticleModifierVector_getMinValue(void *self, vec3 *ret) { vector_value(self, 0, ret); }
+void ParticleModifierVector_getMaxValue(void *self, vec3 *ret) { vector_value(self, 1, ret); }

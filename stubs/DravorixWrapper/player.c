@@ -1,7 +1,8 @@
 /* Stand-in for the native engine library: players, and the game's current player. A player
- * is a node (node_new) that keeps its projection; its camera (made when first asked for)
- * is handed out with the player's projection and, as modelview, the inverse of the
- * player's world transform, and a camera given to the player sets both back on it.
+ * is a node (node_new) that keeps its projection and lens (Fov, ZNear, ZFar), which agree as
+ * a camera's do (camera.c); its camera (made when first asked for) is handed out with the
+ * player's projection and lens and, as modelview, the inverse of the player's world
+ * transform, and a camera given to the player sets them back on it.
  * Game.Player keeps the player last set (NULL for none). */
 #include "render.h"
 
@@ -31,20 +32,25 @@ void *PlayerDummy_create(void) { return node_new(PLAYER_DUMMY, "PlayerDummy"); }
 void *PlayerSpectator_create(void) { return node_new(PLAYER_SPECTATOR, "PlayerSpectator"); }
 void *PlayerPersecutor_create(void) { return node_new(PLAYER_PERSECUTOR, "PlayerPersecutor"); }
 
-STUB_STRUCT(Player, Projection, mat4)
+void Player_setProjection(Node *self, const mat4 *projection) { lens_set_projection(self, projection); }
+void Player_getProjection(Node *self, mat4 *ret) { prop_get(self, "Projection", ret, sizeof(mat4)); }
+void Player_setFov(Node *self, float fov) { lens_set(self, "Fov", fov); }
+float Player_getFov(Node *self) { return lens_get(self, "Fov"); }
+void Player_setZNear(Node *self, float znear) { lens_set(self, "ZNear", znear); }
+float Player_getZNear(Node *self) { return lens_get(self, "ZNear"); }
+void Player_setZFar(Node *self, float zfar) { lens_set(self, "ZFar", zfar); }
+float Player_getZFar(Node *self) { return lens_get(self, "ZFar"); }
 
 void *Player_getCamera(Node *self)
 {
 	void *camera;
-	mat4 projection;
 	dmat4 modelview;
 	if (!prop_get(self, "Camera", &camera, sizeof(camera)))
 	{
 		camera = camera_new();
 		prop_set(self, "Camera", &camera, sizeof(camera));
 	}
-	Player_getProjection(self, &projection);
-	Camera_setProjection(camera, &projection);
+	lens_copy(self, camera);
 	Node_getIWorldTransform(self, &modelview);
 	Camera_setModelview(camera, &modelview);
 	return camera;
@@ -52,12 +58,10 @@ void *Player_getCamera(Node *self)
 
 void Player_setCamera(Node *self, void *camera)
 {
-	mat4 projection;
 	dmat4 transform;
 	if (camera == NULL)
 		return;
-	Camera_getProjection(camera, &projection);
-	Player_setProjection(self, &projection);
+	lens_copy(camera, self);
 	Camera_getIModelview(camera, &transform);
 	Node_setWorldTransform(self, &transform);
 }
@@ -68,6 +72,3 @@ static Node *game_player;
 
 void Game_setPlayer(Node *player) { game_player = player; }
 Node *Game_getPlayer(void) { return game_player; }
-
-/* The fov a player keeps (import.c gives an imported camera its own). */
-STUB_VALUE(Player, Fov, float)

@@ -1,35 +1,37 @@
 /* Stand-in for the native engine library: the Render settings, the Render callbacks and
  * the Renderer's view of what is being rendered. A setting keeps the value last set (zeros
- * before any); Render.cs binds the long DravorixWrapper_Render_* names, the other Render
- * parts the plain Render_* ones, and all Render bools are 4-byte ints. Render.Viewport is
- * the viewport last set (NULL for none). The colour correction saturation is one palette,
- * which the whole-palette and the per-index calls share (an index outside 0-11 is ignored
- * and reads 0). The SSR presets are the five that Render.2.cs's SSRPreset documents; a
- * name asked for another index is NULL. A view that is rendered (render_view) calls, stage
- * by stage, the Render callbacks and the viewport's; while it runs the Renderer reports its
- * viewport, camera and size, and nothing (zeros) outside. */
+ * before any) under class_owner("Render"); Render.cs binds the long DravorixWrapper_Render_*
+ * names, the other Render parts the plain Render_* ones, and all Render bools are 4-byte
+ * ints. Render.Viewport is the viewport last set (NULL for none). The colour correction
+ * saturation is one palette, which the whole-palette and the per-index calls share (an index
+ * outside 0-11 is ignored and reads 0). The SSR presets are the five that Render.2.cs's
+ * SSRPreset documents; a name asked for another index is NULL. A view that is rendered
+ * (render_view) calls, stage by stage, the Render callbacks and the viewport's; while it runs
+ * the Renderer reports its viewport, camera and size, and nothing (zeros) outside. */
 #include <string.h>
 #include "render.h"
 
 enum { NUM_CALLBACKS = 82 }; /* Render.CALLBACK_INDEX.NUM_CALLBACKS */
 
-static char render; /* the owner of the settings in props */
+/* The owner of the settings in props: the plain layer keeps the Render settings not written
+ * here under it too, so both agree. */
+#define RENDER class_owner("Render")
 
 #define RENDER_VALUE(Name, T) \
-	void Render_set##Name(T value) { prop_set(&render, #Name, &value, sizeof(T)); } \
-	T Render_get##Name(void) { T value; prop_get(&render, #Name, &value, sizeof(T)); return value; }
+	void Render_set##Name(T value) { prop_set(RENDER, #Name, &value, sizeof(T)); } \
+	T Render_get##Name(void) { T value; prop_get(RENDER, #Name, &value, sizeof(T)); return value; }
 #define RENDER_FLAG(Name) \
-	void Render_set##Name(int value) { prop_set(&render, #Name, &value, sizeof(int)); } \
-	int Render_is##Name(void) { int value; prop_get(&render, #Name, &value, sizeof(int)); return value; }
+	void Render_set##Name(int value) { prop_set(RENDER, #Name, &value, sizeof(int)); } \
+	int Render_is##Name(void) { int value; prop_get(RENDER, #Name, &value, sizeof(int)); return value; }
 #define RENDER_STRUCT(Name, T) \
-	void Render_set##Name(const T *value) { prop_set(&render, #Name, value, sizeof(T)); } \
-	void Render_get##Name(T *ret) { prop_get(&render, #Name, ret, sizeof(T)); }
+	void Render_set##Name(const T *value) { prop_set(RENDER, #Name, value, sizeof(T)); } \
+	void Render_get##Name(T *ret) { prop_get(RENDER, #Name, ret, sizeof(T)); }
 
 /* Render.cs */
-void DravorixWrapper_Render_setMaxFPS_int(int value) { prop_set(&render, "MaxFPS", &value, sizeof(int)); }
-int DravorixWrapper_Render_getMaxFPS(void) { int value; prop_get(&render, "MaxFPS", &value, sizeof(int)); return value; }
-void DravorixWrapper_Render_setTAAFramesByColor_bool(int value) { prop_set(&render, "TAAFramesByColor", &value, sizeof(int)); }
-int DravorixWrapper_Render_isTAAFramesByColor(void) { int value; prop_get(&render, "TAAFramesByColor", &value, sizeof(int)); return value; }
+void DravorixWrapper_Render_setMaxFPS_int(int value) { prop_set(RENDER, "MaxFPS", &value, sizeof(int)); }
+int DravorixWrapper_Render_getMaxFPS(void) { int value; prop_get(RENDER, "MaxFPS", &value, sizeof(int)); return value; }
+void DravorixWrapper_Render_setTAAFramesByColor_bool(int value) { prop_set(RENDER, "TAAFramesByColor", &value, sizeof(int)); }
+int DravorixWrapper_Render_isTAAFramesByColor(void) { int value; prop_get(RENDER, "TAAFramesByColor", &value, sizeof(int)); return value; }
 
 static void *render_viewport;
 

@@ -62,6 +62,94 @@ namespace Dravorix.Tests
 		}
 
 		[Fact]
+		public void ImageIsConvertedFlippedAndResizedOnItsPixels()
+		{
+			EngineRun.Run(() =>
+			{
+				var image = new Image();
+				Assert.True(image.Create2D(2, 1, Image.FORMAT_RGB8));
+				image.Set2D(1, 0, new ivec4(200, 100, 40, 0));
+				Assert.Equal(3, image.NumChannels);
+				Assert.Equal(1, image.ConvertToFormat(Image.FORMAT_RGBA8));
+				Assert.Equal((Image.FORMAT_RGBA8, 4), (image.Format, image.NumChannels));
+				Assert.Equal(new ivec4(200, 100, 40, 255), image.Get2D(1, 0).i);
+				Assert.True(image.FlipX());
+				Assert.Equal((new ivec4(200, 100, 40, 255), new ivec4(0, 0, 0, 255)), (image.Get2D(0, 0).i, image.Get2D(1, 0).i));
+				Assert.True(image.Resize(4, 1));
+				Assert.Equal(new ivec4(50, 25, 10, 255), image.Get2D(2, 0).i);
+
+				var converter = new ImageConverter { ResolutionMode = ImageConverter.RESOLUTION_MODE.MANUAL, Width = 4, Height = 2, FlipX = true };
+				var seen = new List<string>();
+				IntPtr begin = converter.AddBeginCallback((c, i) => seen.Add($"begin {i.Height}"));
+				converter.AddEndCallback((c, i) => seen.Add($"end {i.Height}"));
+				Assert.True(converter.Run(image));
+				Assert.Equal(new[] { "begin 1", "end 2" }, seen);
+				Assert.Equal((4, 2), (image.Width, image.Height));
+				Assert.Equal(new ivec4(200, 100, 40, 255), image.Get2D(3, 1).i);
+				image.Set2D(0, 1, 9);
+				Assert.True(image.FlipY());
+				Assert.True(converter.RemoveBeginCallback(begin));
+				Assert.True(converter.Run(image));
+				Assert.Equal(new[] { "begin 1", "end 2", "end 2" }, seen);
+				Assert.Equal(new ivec4(9, 9, 9, 9), image.Get2D(3, 0).i);
+			});
+		}
+
+		[Fact]
+		public void EachFilterTakesItsOwnOfTheNeighbours()
+		{
+			int[] Resized(Image.FILTER filter)
+			{
+				var ramp = new Image();
+				ramp.Create2D(2, 1, Image.FORMAT_R8);
+				ramp.Set2D(1, 0, 200);
+				ramp.Resize(4, 1, filter);
+				return Array.ConvertAll(new[] { 0, 1, 2, 3 }, x => ramp.Get2D(x, 0).i.x);
+			}
+			Assert.Equal(new[] { 0, 0, 200, 200 }, Resized(Image.FILTER.POINT));
+			Assert.Equal(new[] { 0, 50, 150, 200 }, Resized(Image.FILTER.LINEAR));
+			Assert.Equal(new[] { 0, 0, 0, 200 }, Resized(Image.FILTER.MIN));
+		}
+
+		[Fact]
+		public void FormatsWithoutAlphaReadOpaqueAndUnkeptOnesAreRefused()
+		{
+			var image = new Image();
+			Assert.Equal(0, image.NumChannels);
+			Assert.True(image.Create2D(1, 1, Image.FORMAT_R16));
+			image.Set2D(0, 0, 65535);
+			Assert.Equal(0, image.ConvertToFormat(Image.FORMAT_DXT1));
+			Assert.Equal(1, image.ConvertToFormat(Image.FORMAT_RGBA32F));
+			Assert.Equal(new vec4(1, 0, 0, 1), image.Get2D(0, 0).f);
+			Assert.Equal(1, image.ConvertToFormat(Image.FORMAT_RG8));
+			Assert.Equal(new ivec4(255, 0, 0, 0), image.Get2D(0, 0).i);
+			Assert.Equal((4, 2, 0), (Image.GetNumChannels(Image.FORMAT_DXT5), Image.GetNumChannels(Image.FORMAT_ATI2), Image.GetNumChannels(-1)));
+		}
+
+		[Fact]
+		public void ConverterSizeIsTheImagesUnlessSetByHand()
+		{
+			EngineRun.Run(() =>
+			{
+				var image = new Image();
+				Assert.True(image.Create2D(6, 3, Image.FORMAT_R8));
+				var converter = new ImageConverter { ResolutionMode = ImageConverter.RESOLUTION_MODE.ORIGINAL, Width = 2, Height = 2 };
+				converter.UpdateParameters(image);
+				Assert.Equal((6, 3), (converter.Width, converter.Height));
+				var runs = new List<int>();
+				IntPtr end = IntPtr.Zero;
+				end = converter.AddEndCallback((c, i) => { runs.Add(i.Width); c.RemoveEndCallback(end); });
+				Assert.True(converter.Run(image));
+				converter.ResolutionMode = ImageConverter.RESOLUTION_MODE.MANUAL;
+				Assert.Equal((2, 2), (converter.Width, converter.Height));
+				Assert.True(converter.Run(image));
+				Assert.Equal(new[] { 6 }, runs);
+				Assert.Equal((2, 2), (image.Width, image.Height));
+				Assert.False(converter.RemoveEndCallback(end));
+			});
+		}
+
+		[Fact]
 		public void PixelViewsShareBytesAndOneIntBroadcasts()
 		{
 			Assert.Equal(new ivec4(5, 5, 5, 5), new Image.Pixel(5).i);

@@ -117,6 +117,75 @@ namespace Dravorix.Tests
 			});
 		}
 
+		[Fact]
+		public void ModifierRangesProbeResolutionAndOrthographicDecalFollowTheirSettings()
+		{
+			EngineRun.Run(() =>
+			{
+				var sparks = new ObjectParticles();
+				ParticleModifierScalar velocity = sparks.VelocityOverTimeModifier;
+				velocity.Mode = ParticleModifier.MODE.RANDOM_BETWEEN_TWO_CONSTANTS;
+				velocity.ConstantMin = 2;
+				velocity.ConstantMax = 5;
+				Assert.Equal(new[] { 2f, 5 }, new[] { velocity.MinValue, velocity.MaxValue });
+				var low = new Curve2d();
+				low.AddKey(new vec2(0, 0.5f));
+				low.AddKey(new vec2(1, 1));
+				var high = new Curve2d();
+				high.AddKey(new vec2(0, 2));
+				velocity.Mode = ParticleModifier.MODE.RANDOM_BETWEEN_TWO_CURVES;
+				velocity.CurveMin = low;
+				velocity.CurveMax = high;
+				velocity.CurveScale = 3;
+				Assert.Equal(new[] { 1.5f, 6 }, new[] { velocity.MinValue, velocity.MaxValue });
+
+				ParticleModifierVector gravity = sparks.GravityOverTimeModifier;
+				gravity.Mode = ParticleModifier.MODE.RANDOM_BETWEEN_TWO_CONSTANTS;
+				gravity.ConstantMin = new vec3(0, 0, -9.8f);
+				gravity.ConstantMax = new vec3(1, 0, -5);
+				Assert.Equal((new vec3(0, 0, -9.8f), new vec3(1, 0, -5)), (gravity.MinValue, gravity.MaxValue));
+				gravity.Mode = ParticleModifier.MODE.CURVE;
+				gravity.CurveZ = low;
+				gravity.CurveScale = -2;
+				Assert.Equal((new vec3(0, 0, -2), new vec3(0, 0, -1)), (gravity.MinValue, gravity.MaxValue));
+
+				var probe = new LightVoxelProbe { BoxSize = new vec3(10, 4, 3), VoxelSize = 2 };
+				Assert.Equal(new ivec3(5, 2, 2), probe.GetResolution());
+
+				var decal = new DecalOrtho { Width = 4, Height = 2, ZNear = 1, Radius = 10 };
+				Assert.Equal((1, 0, 0), (decal.Inside(new vec3(-1.9f, 0.9f, -9.5f)), decal.Inside(new vec3(2.1f, 0, -5)), decal.Inside(new vec3(0, 0, -0.5f))));
+				Assert.True(MathLib.Equals(MathLib.Ortho(-2, 2, -1, 1, 1, 10), decal.Projection, 1e-5f));
+				decal.Width = 8;
+				Assert.True(MathLib.Equals(MathLib.Ortho(-4, 4, -1, 1, 1, 10), decal.Projection, 1e-5f));
+				var spot = new DecalProj { Fov = 60, Aspect = 2, ZNear = 0.5f, Radius = 20 };
+				Assert.True(MathLib.Equals(MathLib.Perspective(60, 2, 0.5f, 20), spot.Projection, 1e-5f));
+			});
+		}
+
+		[Fact]
+		public void WhatAModeDoesNotUseLeavesTheRangeAlone()
+		{
+			EngineRun.Run(() =>
+			{
+				ParticleModifierScalar growth = new ObjectParticles().GrowthOverTimeModifier;
+				growth.Constant = 7;
+				growth.ConstantMin = -3;
+				Assert.Equal(new[] { 7f, 7 }, new[] { growth.MinValue, growth.MaxValue });
+				growth.Mode = ParticleModifier.MODE.RANDOM_BETWEEN_TWO_CURVES;
+				Assert.Equal(new[] { 0f, 0 }, new[] { growth.MinValue, growth.MaxValue });
+				var key = new Curve2d();
+				key.AddKey(new vec2(0, 4));
+				growth.CurveMax = key;
+				growth.CurveScale = 1;
+				Assert.Equal(new[] { 4f, 4 }, new[] { growth.MinValue, growth.MaxValue });
+
+				var probe = new LightVoxelProbe { BoxSize = new vec3(1, 1, 1) };
+				Assert.Equal(new ivec3(0, 0, 0), probe.GetResolution());
+				probe.VoxelSize = 0.3f;
+				Assert.Equal(new ivec3(4, 4, 4), probe.GetResolution());
+			});
+		}
+
 		class FloatNear : System.Collections.Generic.IEqualityComparer<float>
 		{
 			public bool Equals(float a, float b) => System.Math.Abs(a - b) < 1e-5f;

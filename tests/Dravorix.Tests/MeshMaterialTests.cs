@@ -100,6 +100,122 @@ namespace Dravorix.Tests
 			});
 		}
 
+		static string TempFile(string name) => System.IO.Path.Combine(System.IO.Path.GetTempPath(), $"{name}-{Guid.NewGuid()}.mesh");
+
+		[Fact]
+		public void MeshBuiltVertexByVertexGoesThroughAFileIntoObjects()
+		{
+			EngineRun.Run(() =>
+			{
+				var mesh = new Mesh();
+				int quad = mesh.AddSurface("quad");
+				foreach (vec3 v in Quad)
+					mesh.AddVertex(v, quad);
+				foreach (int i in QuadIndices)
+					mesh.AddIndex(i, quad);
+				mesh.CreateBounds(quad);
+				Assert.Equal(new BoundSphere(new vec3(1.5f, 1, 3), MathF.Sqrt(1.5f * 1.5f + 1 + 2 * 2)), mesh.BoundSphere);
+				int box = mesh.AddBoxSurface("box", new vec3(2, 4, 4));
+				Assert.Equal(new BoundBox(new vec3(-1, -2, -2), new vec3(1, 2, 2)), mesh.GetBoundBox(box));
+				Assert.Equal(new BoundSphere(vec3.ZERO, 3), mesh.GetBoundSphere(box));
+
+				string file = TempFile("h38");
+				Assert.Equal(1, mesh.Save(file));
+				var loaded = new Mesh(file);
+				var stat = new ObjectMeshStatic(file);
+				System.IO.File.Delete(file);
+				Assert.Equal((2, 3, 24), (loaded.NumSurfaces, loaded.GetIndex(5, quad), loaded.GetNumVertex(box)));
+				Assert.Equal((file, new vec3(3, 2, 1)), (stat.MeshName, stat.GetVertex(2, quad)));
+				var copy = new Mesh();
+				Assert.True(stat.GetMesh(copy));
+				Assert.Equal((2, "box", 36), (copy.NumSurfaces, copy.GetSurfaceName(box), copy.GetNumIndices(box)));
+
+				var dynamic = new ObjectMeshDynamic();
+				dynamic.AddSurface("quad");
+				foreach (vec3 v in Quad)
+					dynamic.AddVertex(v);
+				foreach (int i in QuadIndices)
+					dynamic.AddIndex(i);
+				Assert.Equal((4, 6, 3), (dynamic.NumVertex, dynamic.GetSurfaceEnd(0), dynamic.GetIndex(5)));
+				Assert.Equal(new vec3(0, 2, 5), dynamic.GetVertex(dynamic.GetIndex(5)));
+
+				var cluster = new ObjectMeshCluster("");
+				cluster.SetMeshTransform(cluster.AddMeshTransform(), MathLib.Translate(new vec3(4, 0, 0)));
+				Assert.Equal(1, cluster.AddMeshTransform());
+				Assert.Equal(2, cluster.NumMeshes);
+				Assert.Equal((4f, 0f), (cluster.GetMeshTransform(0).m03, cluster.GetMeshTransform(1).m03));
+			});
+		}
+
+		[Fact]
+		public void MaterialParametersOfEachKindFollowTheParents()
+		{
+			EngineRun.Run(() =>
+			{
+				var basic = new Material();
+				var rock = new Material();
+				Assert.True(rock.SetParent(basic));
+				basic.SetParameterFloat("roughness", 0.5f);
+				basic.SetParameterInt4("mask", new ivec4(1, 2, 3, 4));
+				rock.SetParameterFloat3("tint", new vec3(0.2f, 0.3f, 0.4f));
+				rock.SetParameterFloat("roughness", 0.9f);
+				Assert.Equal((0.9f, 0.5f), (rock.GetParameterFloat("roughness"), basic.GetParameterFloat("roughness")));
+				Assert.Equal(new ivec4(1, 2, 3, 4), rock.GetParameterInt4("mask"));
+				Assert.Equal((3, 2, -1), (rock.NumParameters, rock.FindParameter("tint"), basic.FindParameter("tint")));
+				int mask = rock.FindParameter("mask");
+				Assert.Equal("mask", rock.GetParameterName(mask));
+				rock.SetParameterInt4(mask, new ivec4(5, 6, 7, 8));
+				Assert.Equal((new ivec4(5, 6, 7, 8), new ivec4(1, 2, 3, 4)), (rock.GetParameterInt4(mask), basic.GetParameterInt4(mask)));
+
+				var stat = new ObjectMeshStatic(BoxAndQuad());
+				stat.SetMaterial(rock, 1);
+				stat.SetMaterialParameterFloat("roughness", 0.1f, 1);
+				Assert.Equal(0.1f, stat.GetMaterialParameterFloat("roughness", 1));
+				Assert.Equal(new vec3(0.2f, 0.3f, 0.4f), stat.GetMaterialParameterFloat3("tint", 1));
+			});
+		}
+
+		[Fact]
+		public void TextureTakesTheImagesSizeAndFormat()
+		{
+			EngineRun.Run(() =>
+			{
+				var image = new Image();
+				Assert.True(image.Create2D(16, 8, Image.FORMAT_RGB8));
+				var texture = new Texture();
+				Assert.True(texture.Create(image));
+				Assert.Equal((16, 8, Texture.FORMAT_RGB8, 1), (texture.GetWidth(), texture.GetHeight(), texture.Format, texture.NumMipmaps));
+				Assert.True(image.Create2D(64, 2, Image.FORMAT_R32F));
+				Assert.True(texture.Create(image, Texture.FORMAT_MIPMAPS));
+				Assert.Equal((Texture.FORMAT_R32F, 7, 1), (texture.Format, texture.NumMipmaps, texture.GetHeight(6)));
+			});
+		}
+
+		[Fact]
+		public void WhatAMeshDoesNotHaveReadsAsNothingAndChangesNothing()
+		{
+			EngineRun.Run(() =>
+			{
+				string file = TempFile("h38-bad");
+				System.IO.File.WriteAllText(file, "not a mesh");
+				var mesh = BoxAndQuad();
+				Assert.Equal(0, mesh.Load(file));
+				Assert.Equal(0, new Mesh(file).NumSurfaces);
+				Assert.Equal(0, new ObjectMeshStatic(file).NumSurfaces);
+				System.IO.File.Delete(file);
+				Assert.Equal(2, mesh.NumSurfaces);
+				mesh.SetIndex(6, 9, 1);
+				Assert.Equal((0, 0, 6), (mesh.GetIndex(6, 1), mesh.GetIndex(0, 5), mesh.GetNumIndices(1)));
+				Assert.Equal(new BoundSphere(vec3.ZERO, 0), mesh.GetBoundSphere(5));
+
+				var material = new Material();
+				material.SetParameterFloat(0, 1);
+				Assert.Equal((0, -1), (material.NumParameters, material.FindParameter("roughness")));
+				Assert.Null(material.GetParameterName(0));
+				Assert.False(new Texture().Create(new Image()));
+			});
+		}
+
 		[Fact]
 		public void NullArgumentsGoAsTheEmptyObject()
 		{

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Dravorix;
 using Xunit;
 
@@ -99,6 +100,81 @@ namespace Dravorix.Tests
 				Game.Player = null;
 				Render.Viewport = null;
 			});
+		}
+
+		[Fact]
+		public void CameraSetByItsLensRendersAtTheSizeAsked()
+		{
+			EngineRun.Run(() =>
+			{
+				Render.VSync = Render.VSYNC.ADAPTIVE;
+				Render.ShadowDistance = 250;
+				Assert.Equal((Render.VSYNC.ADAPTIVE, 250f), (Render.VSync, Render.ShadowDistance));
+
+				var camera = new Camera { Fov = 60, ZNear = 0.5f, ZFar = 1000 };
+				Assert.True(MathLib.Equals(MathLib.Perspective(60, 1, 0.5f, 1000), camera.Projection, 1e-4f));
+				camera.Projection = MathLib.Perspective(90, 16.0f / 9.0f, 0.1f, 100);
+				Assert.Equal(new[] { 90, 0.1f, 100 }, new[] { camera.Fov, camera.ZNear, camera.ZFar }, new FloatNear());
+				camera.ZFar = 500;
+				Assert.True(MathLib.Equals(MathLib.Perspective(90, 16.0f / 9.0f, 0.1f, 500), camera.Projection, 1e-4f));
+
+				var player = new PlayerDummy();
+				player.Camera = camera;
+				player.ZNear = 0.25f;
+				Camera view = player.Camera;
+				Assert.Equal(new[] { 90, 0.25f, 500 }, new[] { view.Fov, view.ZNear, view.ZFar }, new FloatNear());
+				Assert.Equal(player.Projection, view.Projection);
+
+				var viewport = new Viewport();
+				var seen = new List<string>();
+				viewport.AddCallback(Render.CALLBACK_INDEX.BEGIN, () =>
+					seen.Add($"{Renderer.Width}x{Renderer.Height} {Renderer.Projection == view.Projection}"));
+				viewport.Render(view, 640, 360);
+				var shot = new Image();
+				viewport.RenderImage2D(view, shot, 320, 180, true);
+				Assert.Equal(new[] { "640x360 True", "320x180 True" }, seen);
+				Assert.Equal((320, 180, Image.FORMAT_RGBA32F), (shot.Width, shot.Height, shot.Format));
+			});
+		}
+
+		[Fact]
+		public void AnOrthographicProjectionGivesItsPlanesAndAspectToTheLens()
+		{
+			EngineRun.Run(() =>
+			{
+				var camera = new Camera();
+				Assert.Equal((0f, 0f, 0f), (camera.Fov, camera.ZNear, camera.ZFar));
+				camera.Projection = MathLib.Ortho(-2, 2, -1, 1, 1, 9);
+				Assert.Equal(new[] { 0f, 1, 9 }, new[] { camera.Fov, camera.ZNear, camera.ZFar }, new FloatNear());
+				camera.Fov = 45;
+				Assert.True(MathLib.Equals(MathLib.Perspective(45, 2, 1, 9), camera.Projection, 1e-4f));
+			});
+		}
+
+		[Fact]
+		public void AnImageRenderedWithoutASizeKeepsItsOwn()
+		{
+			EngineRun.Run(() =>
+			{
+				var viewport = new Viewport();
+				var sizes = new List<string>();
+				viewport.AddCallback(Render.CALLBACK_INDEX.END, () => sizes.Add($"{Renderer.Width}x{Renderer.Height}"));
+				var image = new Image();
+				viewport.RenderImage2D(new Camera(), image);
+				Assert.Empty(sizes);
+				Assert.True(image.Create2D(8, 4, Image.FORMAT_RGB8));
+				image.Set2D(1, 1, 90);
+				viewport.RenderImage2D(new Camera(), image);
+				Assert.Equal(new[] { "8x4" }, sizes);
+				Assert.Equal((8, 4, Image.FORMAT_RGB8), (image.Width, image.Height, image.Format));
+				Assert.Equal(new ivec4(0, 0, 0, 0), image.Get2D(1, 1).i);
+			});
+		}
+
+		class FloatNear : IEqualityComparer<float>
+		{
+			public bool Equals(float a, float b) => Math.Abs(a - b) < 1e-3f * Math.Max(1, Math.Abs(a));
+			public int GetHashCode(float f) => 0;
 		}
 
 		[Fact]
