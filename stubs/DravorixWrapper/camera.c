@@ -1,6 +1,6 @@
 /* Stand-in for the native engine library: cameras. A camera keeps the projection (mat4)
  * and modelview (dmat4) set on it, an identity modelview at first; its inverse modelview is
- * worked out from the modelview. Its lens (Fov, vertical and in degrees, ZNear and ZFar) and
+ * worked out from the modelview, and its position is the inverse modelview's. Its lens (Fov, vertical and in degrees, ZNear and ZFar) and
  * its projection agree: a projection set on it gives the lens it has (a perspective one all
  * three, an orthographic one its planes, fov 0), and setting a lens value makes the
  * projection the perspective one of the lens, with the aspect the projection had (1 when
@@ -99,4 +99,21 @@ void Camera_getIModelview(void *self, dmat4 *ret)
 {
 	Camera_getModelview(self, ret);
 	mat_inverse(ret->m, ret->m);
+}
+
+/* The position is the inverse modelview's: setting it moves the camera, turned as it was. */
+void Camera_getPosition(void *self, dvec3 *ret)
+{
+	dmat4 transform;
+	Camera_getIModelview(self, &transform);
+	memcpy(ret->v, &transform.m[9], sizeof(ret->v));
+}
+
+void Camera_setPosition(void *self, const dvec3 *position)
+{
+	dmat4 transform;
+	Camera_getIModelview(self, &transform);
+	memcpy(&transform.m[9], position->v, sizeof(position->v));
+	mat_inverse(transform.m, transform.m);
+	Camera_setModelview(self, &transform);
 }

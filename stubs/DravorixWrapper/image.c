@@ -1,18 +1,19 @@
 /* Stand-in for the native engine library: images in memory and the image converter.
- * An Image keeps its size, format and one pixel buffer (the base level only; no
- * mipmaps). The plain 8-bit, 16-bit and 32-bit float formats (R..RGBA) are kept;
- * the half, packed and compressed ones are refused (no codecs). A pixel outside
- * the image reads as zeros and is not written. Resize takes, by its filter, the
- * nearest pixel (POINT), the bilinear blend of the four around it (LINEAR, pixel
- * centres aligned) or the least of those four (MIN); copies and format changes go
- * pixel by pixel through normalized floats, a format without alpha reading as
- * opaque. Save and Load write and read the stand-in's own raw buffer. The
- * converter keeps its settings in props; Run calls the begin callbacks, changes the
- * image's format, resizes it to the converter's Width x Height in the MANUAL
- * resolution mode (with its resize filter) and flips it as set, then calls the end
- * callbacks. Its Width and Height are the ones set in the MANUAL mode, else those of
- * the image it last ran on or updated its parameters from. Wrappers share the
- * objects: their dtors release nothing. */
+ * An Image keeps its size, format and one pixel buffer (the base level only: one
+ * mipmap level once it has pixels, none before). The plain 8-bit, 16-bit and 32-bit
+ * float formats (R..RGBA) are kept; the half, packed and compressed ones are refused
+ * (no codecs). An image made from a path loads it, one made from an image copies
+ * it; Clear leaves it without pixels. A pixel outside the image reads as zeros and
+ * is not written. Resize takes, by its filter, the nearest pixel (POINT), the
+ * bilinear blend of the four around it (LINEAR, pixel centres aligned) or the least
+ * of those four (MIN); copies and format changes go pixel by pixel through
+ * normalized floats, a format without alpha reading as opaque. Save and Load write
+ * and read the stand-in's own raw buffer. The converter keeps its settings in props;
+ * Run calls the begin callbacks, changes the image's format, resizes it to the
+ * converter's Width x Height in the MANUAL resolution mode (with its resize filter)
+ * and flips it as set, then calls the end callbacks. Its Width and Height are the
+ * ones set in the MANUAL mode, else those of the image it last ran on or updated its
+ * parameters from. Wrappers share the objects: their dtors release nothing. */
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
@@ -137,6 +138,41 @@ void *Image_create(void) { return handle_new(sizeof(Image), 0, "Image"); }
 void *Image_createEmptyPtr(void) { return Image_create(); }
 void Image_dtor(Image *self) { (void)self; }
 void *Image_getPtr(Image *self) { return self; }
+unsigned char Image_load(Image *self, const char *file);
+
+void Image_clear(Image *self)
+{
+	free(self->data);
+	self->data = NULL;
+	self->type = self->format = self->width = self->height = 0;
+}
+
+void Image_assignFrom(Image *self, Image *src)
+{
+	if (src == self)
+		return;
+	Image_clear(self);
+	if (src->data != NULL && image_alloc(self, src->width, src->height, src->format))
+		memcpy(self->data, src->data, (size_t)src->width * src->height * pixel_size(src->format));
+}
+
+void *Image_create_1(const char *name)
+{
+	Image *self = Image_create();
+	Image_load(self, name);
+	return self;
+}
+
+void *Image_create_2(Image *image)
+{
+	Image *self = Image_create();
+	Image_assignFrom(self, image);
+	return self;
+}
+
+unsigned char Image_isLoaded(Image *self) { return self->data != NULL; }
+unsigned char Image_is2DType(Image *self) { return self->data != NULL && self->type == IMAGE_2D; }
+int Image_getNumMipmaps(Image *self) { return self->data != NULL; }
 
 unsigned char Image_create2D(Image *self, int width, int height, int format, int num_mipmaps, unsigned char clear, unsigned char allocate)
 {

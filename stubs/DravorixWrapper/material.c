@@ -6,7 +6,8 @@
  * the order they were first set (-1 and nothing for a name or number it does not see).
  * SetParent refuses the material itself and its own children (a loop); with
  * save_all_values the values the material read from its old parents become its own;
- * the empty material C# passes for null is a null pointer, no parent.
+ * the empty material C# passes for null is a null pointer, no parent. A material keeps
+ * its children; its base material is its root parent (itself when it has none).
  * The Object_* material entry points use the material of an object's surface (kept by
  * mesh.c), which a parameter set through the object changes; a surface that is not there
  * or has no material reads as nothing. Wrappers share the objects: their dtors release
@@ -28,6 +29,8 @@ typedef struct Material
 {
 	Handle handle;
 	struct Material *parent;
+	struct Material **children; /* those whose parent it is, in the order they became so */
+	int num_children;
 	Value *values;
 } Material;
 
@@ -156,8 +159,30 @@ unsigned char Material_setParent(Material *self, Material *material, unsigned ch
 				to->parameter = from->parameter;
 				str_set(&to->path, from->path);
 			}
+	Material *old = self->parent;
+	for (int i = 0; old != NULL && i < old->num_children; i++)
+		if (old->children[i] == self)
+		{
+			old->num_children--;
+			memmove(&old->children[i], &old->children[i + 1], (size_t)(old->num_children - i) * sizeof(Material *));
+		}
+	if (material != NULL)
+	{
+		material->children = array_grow(material->children, material->num_children, sizeof(Material *));
+		material->children[material->num_children++] = self;
+	}
 	self->parent = material;
 	return 1;
+}
+
+int Material_getNumChildren(Material *self) { return self->num_children; }
+void *Material_getChild(Material *self, int num) { return num >= 0 && num < self->num_children ? self->children[num] : NULL; }
+
+void *Material_getBaseMaterial(Material *self)
+{
+	while (self->parent != NULL)
+		self = self->parent;
+	return self;
 }
 
 int Material_getNumParameters(Material *self) { return parameters_count(self); }

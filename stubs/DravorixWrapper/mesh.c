@@ -8,13 +8,14 @@
  * box) and changes nothing. The empty mesh C# passes for null is a null pointer.
  * Save writes the stand-in's own file format, which Load, a mesh made from a path and a
  * mesh object's path read (Load keeps the mesh as it was when the file is not one).
- * ObjectMeshStatic and ObjectMeshCluster keep their own copy of a mesh (given, read or
- * handed back by SetMesh, LoadMesh and GetMesh, without the materials); a cluster keeps
- * its instances' transforms relative to its node. ObjectMeshDynamic keeps one vertex
- * array and one index array, and its surfaces as ranges of the indices: a surface
- * takes the indices added after it. The Object_* surface entry points see the
- * surfaces of these objects (other objects have none); each surface of an object also
- * keeps its material (material.c). Wrappers share the objects: dtors release nothing. */
+ * ObjectMeshStatic and ObjectMeshCluster keep their own copy of a mesh (ObjectMeshStatic's
+ * SetMesh, LoadMesh and GetMesh replace it or hand it back, without the materials); a
+ * cluster keeps its instances' transforms relative to its node. ObjectMeshDynamic keeps
+ * one vertex array and one index array, and its surfaces as ranges of the indices: a
+ * surface takes the indices added after it (SetMesh lays a mesh's surfaces out so, one
+ * after another, with their boxes). The Object_* surface entry points see the surfaces
+ * of these objects (other objects have none); each surface of an object also keeps its
+ * material (material.c). Wrappers share the objects: dtors release nothing. */
 #include <float.h>
 #include <math.h>
 #include <stdio.h>
@@ -776,6 +777,28 @@ int ObjectMeshDynamic_getIndex(Node *self, int num)
 {
 	MeshObject *object = mesh_object(self);
 	return num >= 0 && num < object->num_indices ? object->indices[num] : 0;
+}
+
+/* Replaces what the object holds with the mesh's surfaces, one after another. */
+int ObjectMeshDynamic_setMesh(Node *self, Mesh *mesh)
+{
+	MeshObject *object = mesh_object(self);
+	if (mesh == NULL)
+		return 0;
+	surfaces_clear(&object->surfaces);
+	object->num_vertex = object->num_indices = 0;
+	for (int i = 0; i < mesh->surfaces.num; i++)
+	{
+		const Surface *from = &mesh->surfaces.surface[i];
+		int base = object->num_vertex;
+		ObjectMeshDynamic_addSurface(self, from->name);
+		for (int v = 0; v < from->num_vertex; v++)
+			ObjectMeshDynamic_addVertex(self, &from->vertex[v]);
+		for (int k = 0; k < from->num_indices; k++)
+			ObjectMeshDynamic_addIndex(self, base + from->indices[k]);
+		object->surfaces.surface[i].bound = from->bound;
+	}
+	return 1;
 }
 
 /* Each surface's box: the vertices its indices name. */

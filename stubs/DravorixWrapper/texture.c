@@ -4,8 +4,9 @@
  * 1 or an unknown format and leaves the texture as it was; Create(Image) makes a 2D
  * texture of the image's size and of the texture format of its format (refused for an
  * image without pixels). Each mipmap level halves the size, down to 1; a level the
- * texture does not have (any above 0 without FORMAT_MIPMAPS) is 0 wide and high, and
- * NumMipmaps counts the levels it has. Wrappers share the object: the dtor releases
+ * texture does not have (any above 0 without FORMAT_MIPMAPS, which CreateMipmaps sets)
+ * is 0 wide and high, and NumMipmaps counts the levels it has. Clear and Destroy leave it
+ * as before it was created (not valid). Wrappers share the object: the dtor releases
  * nothing. */
 #include "stub.h"
 
@@ -42,6 +43,18 @@ unsigned char Texture_create2D(Texture *self, int width, int height, int format,
 		return 0;
 	self->type = TEXTURE_2D;
 	self->width = width, self->height = height, self->format = format, self->flags = flags;
+	return 1;
+}
+
+void Texture_clear(Texture *self) { self->type = -1, self->width = self->height = self->format = self->flags = 0; }
+void Texture_destroy(Texture *self) { Texture_clear(self); }
+unsigned char Texture_isValid(Texture *self) { return self->type >= 0; }
+
+unsigned char Texture_createMipmaps(Texture *self)
+{
+	if (self->type < 0)
+		return 0;
+	self->flags |= FORMAT_MIPMAPS;
 	return 1;
 }
 

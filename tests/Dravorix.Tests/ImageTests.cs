@@ -92,6 +92,10 @@ namespace Dravorix.Tests
 				Assert.True(converter.Run(image));
 				Assert.Equal(new[] { "begin 1", "end 2", "end 2" }, seen);
 				Assert.Equal(new ivec4(9, 9, 9, 9), image.Get2D(3, 0).i);
+				var copy = new Image(image);
+				image.Clear();
+				Assert.Equal((false, 0, true, 4), (image.IsLoaded, image.NumChannels, copy.IsLoaded, copy.Width));
+				Assert.Equal(new ivec4(9, 9, 9, 9), copy.Get2D(3, 0).i);
 			});
 		}
 

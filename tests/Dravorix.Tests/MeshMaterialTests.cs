@@ -129,6 +129,9 @@ namespace Dravorix.Tests
 				var copy = new Mesh();
 				Assert.True(stat.GetMesh(copy));
 				Assert.Equal((2, "box", 36), (copy.NumSurfaces, copy.GetSurfaceName(box), copy.GetNumIndices(box)));
+				var laidOut = new ObjectMeshDynamic();
+				Assert.Equal(1, laidOut.SetMesh(loaded));
+				Assert.Equal((28, 6, 4), (laidOut.NumVertex, laidOut.GetSurfaceBegin(box), laidOut.GetIndex(6)));
 
 				var dynamic = new ObjectMeshDynamic();
 				dynamic.AddSurface("quad");
@@ -155,6 +158,7 @@ namespace Dravorix.Tests
 				var basic = new Material();
 				var rock = new Material();
 				Assert.True(rock.SetParent(basic));
+				Assert.Equal((1, basic), (basic.NumChildren, rock.BaseMaterial));
 				basic.SetParameterFloat("roughness", 0.5f);
 				basic.SetParameterInt4("mask", new ivec4(1, 2, 3, 4));
 				rock.SetParameterFloat3("tint", new vec3(0.2f, 0.3f, 0.4f));
@@ -185,6 +189,8 @@ namespace Dravorix.Tests
 				var texture = new Texture();
 				Assert.True(texture.Create(image));
 				Assert.Equal((16, 8, Texture.FORMAT_RGB8, 1), (texture.GetWidth(), texture.GetHeight(), texture.Format, texture.NumMipmaps));
+				Assert.True(texture.CreateMipmaps());
+				Assert.Equal((5, 2), (texture.NumMipmaps, texture.GetWidth(3)));
 				Assert.True(image.Create2D(64, 2, Image.FORMAT_R32F));
 				Assert.True(texture.Create(image, Texture.FORMAT_MIPMAPS));
 				Assert.Equal((Texture.FORMAT_R32F, 7, 1), (texture.Format, texture.NumMipmaps, texture.GetHeight(6)));
@@ -212,7 +218,12 @@ namespace Dravorix.Tests
 				material.SetParameterFloat(0, 1);
 				Assert.Equal((0, -1), (material.NumParameters, material.FindParameter("roughness")));
 				Assert.Null(material.GetParameterName(0));
-				Assert.False(new Texture().Create(new Image()));
+				var texture = new Texture();
+				Assert.False(texture.Create(new Image()));
+				Assert.False(texture.CreateMipmaps());
+				Assert.True(texture.Create2D(4, 4, Texture.FORMAT_R8));
+				texture.Clear();
+				Assert.Equal((false, 0), (texture.IsValid(), texture.GetWidth()));
 			});
 		}
 

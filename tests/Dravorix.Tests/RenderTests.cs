@@ -117,6 +117,11 @@ namespace Dravorix.Tests
 				Assert.Equal(new[] { 90, 0.1f, 100 }, new[] { camera.Fov, camera.ZNear, camera.ZFar }, new FloatNear());
 				camera.ZFar = 500;
 				Assert.True(MathLib.Equals(MathLib.Perspective(90, 16.0f / 9.0f, 0.1f, 500), camera.Projection, 1e-4f));
+				camera.Modelview = MathLib.LookAt(new dvec3(0, -10, 2), dvec3.ZERO, vec3.UP);
+				dmat4 moved = camera.IModelview;
+				camera.Position = new dvec3(4, 0, 0);
+				(moved.m03, moved.m13, moved.m23) = (4, 0, 0);
+				Assert.True(MathLib.Equals(moved, camera.IModelview, 1e-9));
 
 				var player = new PlayerDummy();
 				player.Camera = camera;
