@@ -1,11 +1,12 @@
 /* Stand-in for the native engine library: cameras. A camera keeps the projection (mat4)
  * and modelview (dmat4) set on it, an identity modelview at first; its inverse modelview is
- * worked out from the modelview, and its position is the inverse modelview's. Its lens (Fov, vertical and in degrees, ZNear and ZFar) and
- * its projection agree: a projection set on it gives the lens it has (a perspective one all
- * three, an orthographic one its planes, fov 0), and setting a lens value makes the
- * projection the perspective one of the lens, with the aspect the projection had (1 when
- * none). A player keeps its lens the same way (lens_*). The empty camera that C# passes for
- * null is a null pointer. Wrappers share the camera, so a dtor leaves it alone. */
+ * worked out from the modelview, and its position is the inverse modelview's. Its lens
+ * (Fov, vertical and in degrees, ZNear and ZFar) and its projection agree: a projection set
+ * on it gives the lens it has (a perspective one all three, an orthographic one its planes,
+ * fov 0), and setting a lens value makes the projection the perspective one of the lens,
+ * with the aspect the projection had (1 when none). A player keeps its lens the same way
+ * (lens_*). The empty camera that C# passes for null is a null pointer. Wrappers share the
+ * camera, so a dtor leaves it alone. */
 #include <math.h>
 #include <string.h>
 #include "render.h"

@@ -17,7 +17,7 @@ int Image_getFormat(void *self);
 int Image_getNumChannels_1(void *self); /* 0 without pixels */
 
 enum { TEXTURE_2D = 0, NUM_FORMATS = 40, FORMAT_INTEGER = 4, FORMAT_MIPMAPS = 8, FORMAT_FLAGS = (1 << 13) - 1, SAMPLER_FLAGS = (1 << 30) - (1 << 13) };
-enum { TEXTURE_R16 = 4, TEXTURE_R16U = 8, TEXTURE_R16F = 16, TEXTURE_RGB565 = 24, TEXTURE_DXT1 = 30 }; /* Texture.FORMAT_* */
+enum { TEXTURE_R16U = 8, TEXTURE_R16F = 16, TEXTURE_RGB565 = 24, TEXTURE_DXT1 = 30 }; /* Texture.FORMAT_* */
 enum { IMAGE_R16 = 4, IMAGE_R16F = 8, IMAGE_RGB565 = 16, IMAGE_DXT1 = 21, IMAGE_NUM_FORMATS = 26 }; /* Image.FORMAT_* */
 
 typedef struct Texture
