@@ -26,30 +26,21 @@ namespace Dravorix
 		internal delegate int ReadFileDelegate(IntPtr data, int size);
 		
 		/// <summary>
-		/// These static fields keep the delegates reachable, so the function pointers passed to
-		/// native code are not collected while it may still call them.
+		/// Each package keeps its own delegates, bound to itself, so the function pointers passed to
+		/// native code answer for this package and stay reachable as long as it lives.
 		/// </summary>
-		internal static GetNumFilesDelegate GetNumFilesFunc = getNumFiles;
-		internal static GetFileNameDelegate GetFileNameFunc = getFileName;
-		internal static SelectFileDelegate SelectFileFunc = selectFile;
-		internal static ReadFileDelegate ReadFileFunc = readFile;
-		
-
-		/// <summary>
-		/// All native callbacks go to this single instance. Constructing another Package redirects
-		/// them, and once the finalizer clears it, a later callback throws NullReferenceException.
-		/// </summary>
-		internal static Package package;
+		internal GetNumFilesDelegate GetNumFilesFunc;
+		internal GetFileNameDelegate GetFileNameFunc;
+		internal SelectFileDelegate SelectFileFunc;
+		internal ReadFileDelegate ReadFileFunc;
 
 		public Package()
 		{
-			package = this;
+			GetNumFilesFunc = getNumFiles;
+			GetFileNameFunc = getFileName;
+			SelectFileFunc = selectFile;
+			ReadFileFunc = readFile;
 			self = new HandleRef(this, FileSystem_Package(get_delegates()));
-		}
-		
-		~Package()
-		{
-			package = null;
 		}
 		
 		public virtual int GetNumFiles()
@@ -73,22 +64,22 @@ namespace Dravorix
 			return default;
 		}
 	
-		internal static int getNumFiles()
+		internal int getNumFiles()
 		{
-			return package.GetNumFiles();
+			return GetNumFiles();
 		}
-		internal static string getFileName(int num)
+		internal string getFileName(int num)
 		{
-			return package.GetFileName(num);
+			return GetFileName(num);
 		}
-		internal static int selectFile(string name, out int size)
+		internal int selectFile(string name, out int size)
 		{
 			// The native side receives 1 for true and 0 for false.
-			return package.SelectFile(name, out size) ? 1 : 0;
+			return SelectFile(name, out size) ? 1 : 0;
 		}
-		internal static int readFile(IntPtr data, int size)
+		internal int readFile(IntPtr data, int size)
 		{
-			return package.ReadFile(data, size) ? 1 : 0;
+			return ReadFile(data, size) ? 1 : 0;
 		}
 	
 		internal IntPtr[] get_delegates()

@@ -269,11 +269,11 @@ namespace Dravorix
 		internal extern static string Stream_readString(HandleRef self);
 
 		/// <summary>
-		/// The array is passed by ref, so native code receives it with that marshaling; size gives
-		/// the capacity of the array.
+		/// The In and Out attributes copy the array to native code and back, so what the native
+		/// reader writes into it is seen by the caller; size gives the capacity of the array.
 		/// </summary>
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
-		internal extern static int Stream_readString_1(HandleRef self, ref byte[] str, int size);
+		internal extern static int Stream_readString_1(HandleRef self, [In, Out] byte[] str, int size);
 
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -284,7 +284,7 @@ namespace Dravorix
 		internal extern static string Stream_readString2(HandleRef self);
 
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
-		internal extern static int Stream_readString2_1(HandleRef self, ref byte[] str, int size);
+		internal extern static int Stream_readString2_1(HandleRef self, [In, Out] byte[] str, int size);
 
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -306,52 +306,52 @@ namespace Dravorix
 		internal extern static string Stream_readLine(HandleRef self);
 
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
-		internal extern static int Stream_readLine_1(HandleRef self, ref byte[] str, int size);
+		internal extern static int Stream_readLine_1(HandleRef self, [In, Out] byte[] str, int size);
 
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
-		internal extern static int Stream_readShortArray(HandleRef self, ref short[] dest, int size);
+		internal extern static int Stream_readShortArray(HandleRef self, [In, Out] short[] dest, int size);
 
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.U1)]
 		internal extern static bool Stream_writeShortArray(HandleRef self, short[] src, int size);
 
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
-		internal extern static int Stream_readUShortArray(HandleRef self, ref ushort[] dest, int size);
+		internal extern static int Stream_readUShortArray(HandleRef self, [In, Out] ushort[] dest, int size);
 
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.U1)]
 		internal extern static bool Stream_writeUShortArray(HandleRef self, ushort[] src, int size);
 
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
-		internal extern static int Stream_readIntArray(HandleRef self, ref int[] dest, int size);
+		internal extern static int Stream_readIntArray(HandleRef self, [In, Out] int[] dest, int size);
 
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.U1)]
 		internal extern static bool Stream_writeIntArray(HandleRef self, int[] src, int size);
 
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
-		internal extern static int Stream_readUIntArray(HandleRef self, ref uint[] dest, int size);
+		internal extern static int Stream_readUIntArray(HandleRef self, [In, Out] uint[] dest, int size);
 
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.U1)]
 		internal extern static bool Stream_writeUIntArray(HandleRef self, uint[] src, int size);
 
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
-		internal extern static int Stream_readLongArray(HandleRef self, ref long[] dest, int size);
+		internal extern static int Stream_readLongArray(HandleRef self, [In, Out] long[] dest, int size);
 
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.U1)]
 		internal extern static bool Stream_writeLongArray(HandleRef self, long[] src, int size);
 
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
-		internal extern static int Stream_readFloatArray(HandleRef self, ref float[] dest, int size);
+		internal extern static int Stream_readFloatArray(HandleRef self, [In, Out] float[] dest, int size);
 
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.U1)]
 		internal extern static bool Stream_writeFloatArray(HandleRef self, float[] src, int size);
 
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
-		internal extern static int Stream_readDoubleArray(HandleRef self, ref double[] dest, int size);
+		internal extern static int Stream_readDoubleArray(HandleRef self, [In, Out] double[] dest, int size);
 
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -870,7 +870,7 @@ namespace Dravorix
 		/// The array must not be null, since its Length is read before the native call. Its length
 		/// is passed as the capacity, and the int result is the count the native side reports.
 		/// </summary>
-		public int ReadString(ref byte[] str) { return Stream_readString_1(self, ref str, str.Length); }
+		public int ReadString(ref byte[] str) { return Stream_readString_1(self, str, str.Length); }
 
 		public bool WriteString(string str) { return Stream_writeString(self, str); }
 
@@ -880,7 +880,7 @@ namespace Dravorix
 		/// The same capacity rule as ReadString applies: a null array throws before any native
 		/// call, and the array length is the capacity.
 		/// </summary>
-		public int ReadString2(ref byte[] str) { return Stream_readString2_1(self, ref str, str.Length); }
+		public int ReadString2(ref byte[] str) { return Stream_readString2_1(self, str, str.Length); }
 
 		public bool WriteString2(string str) { return Stream_writeString2(self, str); }
 
@@ -898,13 +898,13 @@ namespace Dravorix
 		/// The array length is the capacity for the line; a null array throws
 		/// NullReferenceException before the native call.
 		/// </summary>
-		public int ReadLine(ref byte[] str) { return Stream_readLine_1(self, ref str, str.Length); }
+		public int ReadLine(ref byte[] str) { return Stream_readLine_1(self, str, str.Length); }
 
 		/// <summary>
 		/// The element count passed to native code is dest.Length, not a byte size. A null array
 		/// throws before the call, and an empty array requests zero elements.
 		/// </summary>
-		public int ReadShortArray(ref short[] dest) { return Stream_readShortArray(self, ref dest, dest.Length); }
+		public int ReadShortArray(ref short[] dest) { return Stream_readShortArray(self, dest, dest.Length); }
 
 		/// <summary>
 		/// The source count is src.Length elements, so the whole array is written. A null array
@@ -912,27 +912,27 @@ namespace Dravorix
 		/// </summary>
 		public bool WriteShortArray(short[] src) { return Stream_writeShortArray(self, src, src.Length); }
 
-		public int ReadUShortArray(ref ushort[] dest) { return Stream_readUShortArray(self, ref dest, dest.Length); }
+		public int ReadUShortArray(ref ushort[] dest) { return Stream_readUShortArray(self, dest, dest.Length); }
 
 		public bool WriteUShortArray(ushort[] src) { return Stream_writeUShortArray(self, src, src.Length); }
 
-		public int ReadIntArray(ref int[] dest) { return Stream_readIntArray(self, ref dest, dest.Length); }
+		public int ReadIntArray(ref int[] dest) { return Stream_readIntArray(self, dest, dest.Length); }
 
 		public bool WriteIntArray(int[] src) { return Stream_writeIntArray(self, src, src.Length); }
 
-		public int ReadUIntArray(ref uint[] dest) { return Stream_readUIntArray(self, ref dest, dest.Length); }
+		public int ReadUIntArray(ref uint[] dest) { return Stream_readUIntArray(self, dest, dest.Length); }
 
 		public bool WriteUIntArray(uint[] src) { return Stream_writeUIntArray(self, src, src.Length); }
 
-		public int ReadLongArray(ref long[] dest) { return Stream_readLongArray(self, ref dest, dest.Length); }
+		public int ReadLongArray(ref long[] dest) { return Stream_readLongArray(self, dest, dest.Length); }
 
 		public bool WriteLongArray(long[] src) { return Stream_writeLongArray(self, src, src.Length); }
 
-		public int ReadFloatArray(ref float[] dest) { return Stream_readFloatArray(self, ref dest, dest.Length); }
+		public int ReadFloatArray(ref float[] dest) { return Stream_readFloatArray(self, dest, dest.Length); }
 
 		public bool WriteFloatArray(float[] src) { return Stream_writeFloatArray(self, src, src.Length); }
 
-		public int ReadDoubleArray(ref double[] dest) { return Stream_readDoubleArray(self, ref dest, dest.Length); }
+		public int ReadDoubleArray(ref double[] dest) { return Stream_readDoubleArray(self, dest, dest.Length); }
 
 		public bool WriteDoubleArray(double[] src) { return Stream_writeDoubleArray(self, src, src.Length); }
 

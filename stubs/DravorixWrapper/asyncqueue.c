@@ -3,7 +3,8 @@
  * image is loaded by Image_load (image.c). When a load succeeds, that thread calls
  * the callbacks of its kind with the name and the id. Check gives 1 once the data
  * are loaded; Force waits until the load (and its callbacks) ended and gives
- * whether it succeeded; Remove waits too and drops the data. Ids start at 1.
+ * whether it succeeded; Remove waits too and drops the data, Take waits and hands
+ * the image over. An image's info is loaded as the whole image. Ids start at 1.
  * Meshes and nodes are not loaded by the stand-in. */
 #include <pthread.h>
 #include <stdlib.h>
@@ -140,7 +141,8 @@ static int load_force(int id, int kind)
 	return loaded;
 }
 
-static int load_remove(int id, int kind)
+/* Waits for the load and unlinks it; gives it, or NULL. */
+static Load *load_unlink(int id, int kind)
 {
 	Load *load = load_wait(id, kind);
 	if (load != NULL)
@@ -151,6 +153,12 @@ static int load_remove(int id, int kind)
 		*link = load->next;
 	}
 	pthread_mutex_unlock(&lock);
+	return load;
+}
+
+static int load_remove(int id, int kind)
+{
+	Load *load = load_unlink(id, kind);
 	if (load == NULL)
 		return 0;
 	if (kind == FILE_LOADED)
@@ -179,8 +187,24 @@ int AsyncQueue_getNumQueuedFiles(void) { return load_count(FILE_LOADED, 0); }
 int AsyncQueue_getNumLoadedFiles(void) { return load_count(FILE_LOADED, 1); }
 
 int AsyncQueue_loadImage(const char *name, int group, float weight) { (void)group; (void)weight; return load_start(name, IMAGE_LOADED); }
+int AsyncQueue_loadImageInfo(const char *name, int group, float weight) { return AsyncQueue_loadImage(name, group, weight); }
 int AsyncQueue_checkImage(int id) { return load_check(id, IMAGE_LOADED); }
 int AsyncQueue_forceImage(int id) { return load_force(id, IMAGE_LOADED); }
+int AsyncQueue_removeImage(int id) { return load_remove(id, IMAGE_LOADED); }
+int AsyncQueue_getNumQueuedImages(void) { return load_count(IMAGE_LOADED, 0); }
+int AsyncQueue_getNumLoadedImages(void) { return load_count(IMAGE_LOADED, 1); }
+
+/* The loaded image, which the queue forgets; NULL when it was not loaded. */
+void *AsyncQueue_takeImage(int id)
+{
+	Load *load = load_unlink(id, IMAGE_LOADED);
+	if (load == NULL)
+		return NULL;
+	void *image = load->loaded ? load->data : NULL;
+	free(load->name);
+	free(load);
+	return image;
+}
 
 void *AsyncQueue_getImage(int id)
 {
@@ -228,4 +252,16 @@ unsigned char AsyncQueue_removeCallback(int index, void *id)
 	if (wrapper_free_handle != NULL)
 		wrapper_free_handle(callback->gchandle);
 	return 1;
+}
+
+void AsyncQueue_clearCallbacks(int index)
+{
+	if (index < 0 || index >= NUM_CALLBACKS)
+		return;
+	pthread_mutex_lock(&lock);
+	Callback *callback = callbacks[index];
+	callbacks[index] = NULL;
+	pthread_mutex_unlock(&lock);
+	for (; callback != NULL && wrapper_free_handle != NULL; callback = callback->next)
+		wrapper_free_handle(callback->gchandle);
 }

@@ -1,10 +1,15 @@
 /* Stand-in for the native engine library: blobs, streams in memory. A Blob keeps
  * its bytes, their count and a position: a write goes at the position and grows
- * the blob, a read takes what lies between the position and the end. The hash is
- * SHA-1 of all the bytes, in lowercase hex. The Stream dtor frees the bytes. */
+ * the blob, a read takes what lies between the position and the end. SeekEnd goes
+ * back offset bytes from the end, SeekCur forward from the position. The hashes
+ * (SHA-1, SHA-256, MD5, CRC-32) are of all the bytes, in lowercase hex. Encode
+ * gives base64 (Z-Base-32 for the ZBase32 pair); a Decode replaces the bytes and
+ * puts the position at the start. Nothing is compressed: Compress and Decompress
+ * give 0. The Stream dtor frees the bytes. */
 #include <stdint.h>
 #include <stdlib.h>
 #include <string.h>
+#include <openssl/evp.h>
 #include "stream.h"
 
 typedef struct Blob
@@ -134,3 +139,130 @@ char *Blob_getSHA1(Blob *self)
 }
 
 void Blob_clear(Blob *self) { self->size = self->position = 0; }
+
+static char *hex_digest(const EVP_MD *type, const Blob *self)
+{
+	unsigned char digest[EVP_MAX_MD_SIZE];
+	unsigned int size = 0;
+	char hex[2 * EVP_MAX_MD_SIZE + 1] = "";
+	EVP_Digest(self->data != NULL ? self->data : (unsigned char *)"", self->size, digest, &size, type, NULL);
+	for (unsigned int i = 0; i < size; i++)
+		snprintf(hex + 2 * i, 3, "%02x", digest[i]);
+	return str_dup(hex);
+}
+
+char *Blob_getSHA256(Blob *self) { return hex_digest(EVP_sha256(), self); }
+char *Blob_getMD5(Blob *self) { return hex_digest(EVP_md5(), self); }
+
+char *Blob_getCRC32(Blob *self)
+{
+	uint32_t crc = 0xffffffff;
+	for (size_t i = 0; i < self->size; i++)
+	{
+		crc ^= self->data[i];
+		for (int bit = 0; bit < 8; bit++)
+			crc = crc & 1 ? (crc >> 1) ^ 0xedb88320 : crc >> 1;
+	}
+	char hex[9];
+	snprintf(hex, sizeof(hex), "%08x", ~crc);
+	return str_dup(hex);
+}
+
+/* The blob holds size bytes: new ones are zeros, the position stays within them. */
+void Blob_resize(Blob *self, uint32_t size)
+{
+	blob_reserve(self, size);
+	if (size > self->size)
+		memset(self->data + self->size, 0, size - self->size);
+	self->size = size;
+	if (self->position > size)
+		self->position = size;
+}
+
+void Blob_allocate(Blob *self, uint32_t size) { Blob_resize(self, size); }
+void Blob_reserve(Blob *self, uint32_t size) { blob_reserve(self, size); }
+
+/* The blob holds a copy of data; the position goes to the start. */
+void Blob_setData(Blob *self, const unsigned char *data, uint32_t size)
+{
+	Blob_resize(self, data != NULL ? size : 0);
+	if (self->size > 0)
+		memcpy(self->data, data, size);
+	self->position = 0;
+}
+
+int Blob_getc(Blob *self) { return self->position < self->size ? self->data[self->position++] : -1; }
+
+int Blob_seekEnd(Blob *self, uint32_t offset) { return offset <= self->size ? Blob_seekSet(self, (uint32_t)self->size - offset) : -1; }
+int Blob_seekCur(Blob *self, uint32_t offset) { return self->position + offset <= self->size ? Blob_seekSet(self, (uint32_t)(self->position + offset)) : -1; }
+int Blob_flush(Blob *self) { (void)self; return 0; }
+
+unsigned char Blob_get(Blob *self, uint32_t offset) { return offset < self->size ? self->data[offset] : 0; }
+void Blob_set(Blob *self, uint32_t offset, unsigned char value)
+{
+	if (offset < self->size)
+		self->data[offset] = value;
+}
+
+char *Blob_encode(Blob *self)
+{
+	char *text = malloc(4 * ((self->size + 2) / 3) + 1);
+	if (text == NULL)
+		abort();
+	text[EVP_EncodeBlock((unsigned char *)text, self->data != NULL ? self->data : (unsigned char *)"", (int)self->size)] = '\0';
+	return text;
+}
+
+/* The size of the bytes decoded; 0, the blob left as it was, when src is no base64. */
+int Blob_decode(Blob *self, const char *src)
+{
+	size_t length = src != NULL ? strlen(src) : 0;
+	unsigned char *data = malloc(3 * (length / 4) + 1);
+	if (data == NULL)
+		abort();
+	int size = length % 4 == 0 ? EVP_DecodeBlock(data, (const unsigned char *)src, (int)length) : -1;
+	for (size_t i = length; size > 0 && i > 0 && src[i - 1] == '='; i--)
+		size--;
+	if (size >= 0)
+		Blob_setData(self, data, (uint32_t)size);
+	free(data);
+	return size > 0 ? size : 0;
+}
+
+static const char zbase32[] = "ybndrfg8ejkmcpqxot1uwisza345h769";
+
+char *Blob_encodeZBase32(Blob *self)
+{
+	char *text = malloc((self->size * 8 + 4) / 5 + 1), *end = text;
+	if (text == NULL)
+		abort();
+	for (size_t bit = 0; bit < self->size * 8; bit += 5)
+	{
+		unsigned value = 0;
+		for (size_t i = bit; i < bit + 5; i++)
+			value = value << 1 | (i < self->size * 8 ? self->data[i / 8] >> (7 - i % 8) & 1 : 0);
+		*end++ = zbase32[value];
+	}
+	*end = '\0';
+	return text;
+}
+
+/* 1 when src is Z-Base-32 (its last bits that make no whole byte are dropped), else 0. */
+int Blob_decodeZBase32(Blob *self, const char *src)
+{
+	size_t length = src != NULL ? strlen(src) : 0;
+	unsigned char *data = calloc(length * 5 / 8 + 1, 1);
+	if (data == NULL)
+		abort();
+	for (size_t i = 0; i < length; i++)
+	{
+		const char *c = strchr(zbase32, src[i]);
+		if (c == NULL || src[i] == '\0')
+			return free(data), 0;
+		for (int b = 0; b < 5 && (i * 5 + b) / 8 < length * 5 / 8; b++)
+			data[(i * 5 + b) / 8] |= ((c - zbase32) >> (4 - b) & 1) << (7 - (i * 5 + b) % 8);
+	}
+	Blob_setData(self, data, (uint32_t)(length * 5 / 8));
+	free(data);
+	return 1;
+}

@@ -4,11 +4,23 @@
  * Compiling checks that syntax and that each function is registered (interpreter.c) with
  * that many arguments; running calls them in order and gives, in a new Variable, what the
  * last one returned. A name that is no extern variable when the source is compiled is a
- * variable of the expression, empty until Expression.SetVariable gives it a value. */
+ * variable of the expression, empty until Expression.SetVariable gives it a value.
+ * SaveState writes the expression's own variables to a stream (their count, then each one's
+ * name, type, whether it is empty and its value); RestoreState gives them those values back. */
 #include <ctype.h>
 #include <stdlib.h>
 #include <string.h>
 #include "script.h"
+
+/* stream.c */
+typedef struct Stream Stream;
+unsigned int Stream_read(Stream *self, void *ptr, unsigned int size);
+unsigned int Stream_write(Stream *self, const void *ptr, unsigned int size);
+int Stream_readInt(Stream *self);
+unsigned char Stream_writeInt(Stream *self, int value);
+char *Stream_readString(Stream *self);
+unsigned char Stream_writeString(Stream *self, const char *str);
+unsigned char Stream_isError(Stream *self);
 
 typedef struct Arg
 {
@@ -26,6 +38,7 @@ typedef struct Call
 typedef struct Expression
 {
 	Handle handle;
+	char *name;
 	int compiled;
 	int num_calls;
 	Call *calls;
@@ -191,7 +204,67 @@ void Expression_dtor(Expression *e)
 	free(e->calls);
 	free(e->local_names);
 	free(e->locals);
+	free(e->name);
 	handle_free(e);
+}
+
+void Expression_setName(Expression *e, const char *name) { str_set(&e->name, name); }
+char *Expression_getName(const Expression *e) { return str_dup(e->name); }
+int Expression_isFunction(const Expression *e, const char *name, int num_args) { return interpreter_find_function(name, num_args) != -1; }
+int Expression_getFunction(const Expression *e, const char *name, int num_args) { return interpreter_find_function(name, num_args); }
+
+/* The variable itself; NULL (an empty Variable in C#) when there is none. */
+void *Expression_getVariable(const Expression *e, const char *name)
+{
+	Variable *variable = name != NULL ? variable_find(e, name) : NULL;
+	if (variable == NULL)
+		script_error("Expression::getVariable(): unknown variable \"%s\"", name != NULL ? name : "");
+	return variable;
+}
+
+int Expression_saveState(const Expression *e, Stream *stream)
+{
+	if (stream == NULL)
+		return 0;
+	Stream_writeInt(stream, e->num_locals);
+	for (int i = 0; i < e->num_locals; i++)
+	{
+		Variable *v = e->locals[i];
+		Stream_writeString(stream, e->local_names[i]);
+		Stream_writeInt(stream, v->type);
+		Stream_writeInt(stream, v->null);
+		if (v->type == TYPE_STRING && !v->null)
+			Stream_writeString(stream, v->string);
+		else
+			Stream_write(stream, v->value.bytes, (unsigned int)variable_size(v->type));
+	}
+	return !Stream_isError(stream);
+}
+
+/* Gives the variables saved in the stream that the expression has their values; 0 when the
+ * stream holds no whole state. */
+int Expression_restoreState(Expression *e, Stream *stream)
+{
+	int num = stream != NULL ? Stream_readInt(stream) : -1;
+	for (int i = 0; i < num && !Stream_isError(stream); i++)
+	{
+		char *name = Stream_readString(stream);
+		Variable *v = variable_new();
+		v->type = Stream_readInt(stream);
+		v->null = Stream_readInt(stream);
+		if (v->type < 0 || v->type >= NUM_TYPES)
+			v->type = TYPE_INT, v->null = 1, num = -1;
+		else if (v->type == TYPE_STRING && !v->null)
+			v->string = Stream_readString(stream);
+		else if (Stream_read(stream, v->value.bytes, (unsigned int)variable_size(v->type)) != variable_size(v->type))
+			num = -1;
+		int local = local_find(e, name);
+		if (local != -1 && num >= 0 && !Stream_isError(stream))
+			variable_assign(e->locals[local], v);
+		variable_free(v);
+		free(name);
+	}
+	return num >= 0 && !Stream_isError(stream);
 }
 
 int Expression_isCompiled(const Expression *e) { return e->compiled; }

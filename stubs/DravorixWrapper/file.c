@@ -1,6 +1,8 @@
 /* Stand-in for the native engine library: files. A File opens its name through
  * the file system (filesystem.c): a file of an extern package is read from
- * memory, any other from the disk. The Stream dtor closes the file. */
+ * memory, any other from the disk. The end is reached once the position is at
+ * the size; SeekEnd goes back offset bytes from the end, SeekCur forward from the
+ * position. The Stream dtor closes the file. */
 #include <stdint.h>
 #include <stdlib.h>
 #include "stream.h"
@@ -75,7 +77,12 @@ uint32_t File_getSize(File *self)
 }
 
 int File_seekSet(File *self, uint32_t offset) { return self->file != NULL ? fseek(self->file, offset, SEEK_SET) : -1; }
+int File_seekEnd(File *self, uint32_t offset) { return self->file != NULL && offset <= File_getSize(self) ? fseek(self->file, -(long)offset, SEEK_END) : -1; }
+int File_seekCur(File *self, uint32_t offset) { return self->file != NULL ? fseek(self->file, offset, SEEK_CUR) : -1; }
 uint32_t File_tell(File *self) { return self->file != NULL ? (uint32_t)ftell(self->file) : 0; }
+int File_eof(File *self) { return self->file == NULL || File_tell(self) >= File_getSize(self); }
+int File_getc(File *self) { return self->file != NULL ? fgetc(self->file) : -1; }
+int File_flush(File *self) { return self->file != NULL ? fflush(self->file) : -1; }
 
 char *file_read_text(const char *path)
 {

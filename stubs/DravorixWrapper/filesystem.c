@@ -2,8 +2,10 @@
  * (a virtual path standing for a folder on the disk) and the extern packages that
  * C# gives (Package: four callbacks that list, select and read their files).
  * Names are looked up in the packages first, then on the disk through the mounts;
- * a name under no mount stays relative to the current directory. A read-only
- * mount opens its files for reading only. */
+ * a name under no mount stays relative to the current directory. A package added
+ * under a path lists its files under that path. A read-only mount opens its files
+ * for reading only; a mount's name is the name of its folder. The modifiers are
+ * kept as a list of names. */
 #include <stdlib.h>
 #include <string.h>
 #include <sys/stat.h>
@@ -14,6 +16,7 @@
 typedef struct Package
 {
 	Handle handle;
+	char *path; /* what its file names are under ("" for none) */
 	int (*get_num_files)(void);
 	char *(*get_file_name)(int num);
 	int (*select_file)(const char *name, int *size);
@@ -33,6 +36,8 @@ static Package **packages;
 static int num_packages;
 static Mount **mounts;
 static int num_mounts;
+static char **modifiers;
+static int num_modifiers;
 
 void *FileSystem_Package(void **delegates)
 {
@@ -41,6 +46,7 @@ void *FileSystem_Package(void **delegates)
 	self->get_file_name = (char *(*)(int))delegates[1];
 	self->select_file = (int (*)(const char *, int *))delegates[2];
 	self->read_file = (int (*)(void *, int))delegates[3];
+	self->path = str_dup("");
 	return self;
 }
 
@@ -53,23 +59,41 @@ void FileSystem_addExternPackage(Package *package)
 	packages[num_packages++] = package;
 }
 
-/* The package that lists name, or NULL. */
-static Package *package_find(const char *name)
+void FileSystem_addExternPackage_2(const char *path, Package *package)
+{
+	str_set(&package->path, path);
+	FileSystem_addExternPackage(package);
+}
+
+/* The package that lists name, or NULL; *file is the name the package knows it by. */
+static Package *package_lookup(const char *name, const char **file)
 {
 	for (int i = 0; i < num_packages; i++)
 	{
 		Package *package = packages[i];
+		size_t length = strlen(package->path);
+		const char *rest = name + length;
+		if (strncmp(name, package->path, length) != 0)
+			continue;
+		if (length > 0 && package->path[length - 1] != '/' && *rest++ != '/')
+			continue;
 		int num_files = package->get_num_files();
 		for (int j = 0; j < num_files; j++)
 		{
 			char *file_name = package->get_file_name(j);
-			int found = file_name != NULL && strcmp(file_name, name) == 0;
+			int found = file_name != NULL && strcmp(file_name, rest) == 0;
 			free(file_name);
 			if (found)
-				return package;
+				return *file = rest, package;
 		}
 	}
 	return NULL;
+}
+
+static Package *package_find(const char *name)
+{
+	const char *file;
+	return package_lookup(name, &file);
 }
 
 /* The length of a mount's virtual path without its closing slashes. */
@@ -113,11 +137,12 @@ char *filesystem_resolve(const char *name)
 
 FILE *filesystem_fopen(const char *name, const char *mode, void **buffer)
 {
-	Package *package = strpbrk(mode, "wa+") == NULL ? package_find(name) : NULL;
+	const char *package_name = name;
+	Package *package = strpbrk(mode, "wa+") == NULL ? package_lookup(name, &package_name) : NULL;
 	if (package != NULL)
 	{
 		int size = 0;
-		if (!package->select_file(name, &size) || size < 0)
+		if (!package->select_file(package_name, &size) || size < 0)
 			return NULL;
 		*buffer = malloc(size > 0 ? (size_t)size : 1);
 		if (*buffer == NULL)
@@ -147,11 +172,12 @@ long long FileSystem_getFileSize(const char *path)
 {
 	if (path == NULL)
 		return -1;
-	Package *package = package_find(path);
+	const char *file;
+	Package *package = package_lookup(path, &file);
 	if (package != NULL)
 	{
 		int size = 0;
-		return package->select_file(path, &size) ? size : -1;
+		return package->select_file(file, &size) ? size : -1;
 	}
 	char *disk_path = filesystem_resolve(path);
 	struct stat info;
@@ -221,7 +247,94 @@ unsigned char FileSystem_removeMount(const char *path)
 	return 0;
 }
 
+void FileSystem_clearMounts(void)
+{
+	while (num_mounts > 0)
+		FileSystem_removeMount(mounts[0]->virtual_path);
+}
+
+unsigned char FileSystem_isDiskFile(const char *path) { return path != NULL && package_find(path) == NULL && FileSystem_getFileSize(path) >= 0; }
+
+/* Seconds since 1970 of the disk file's last change; 0 for a package file, -1 when missing. */
+long long FileSystem_getMTime(const char *path)
+{
+	if (path == NULL || package_find(path) != NULL)
+		return path != NULL ? 0 : -1;
+	char *disk_path = filesystem_resolve(path);
+	struct stat info;
+	int found = stat(disk_path, &info) == 0;
+	free(disk_path);
+	return found ? (long long)info.st_mtime : -1;
+}
+
+/* The part of the file name after its last dot, without the dot ("" for none). */
+char *FileSystem_getExtension(const char *path)
+{
+	const char *name = path != NULL ? strrchr(path, '/') : NULL;
+	const char *dot = strrchr(name != NULL ? name : path != NULL ? path : "", '.');
+	return str_dup(dot != NULL ? dot + 1 : "");
+}
+
+/* A disk path under a mount's folder as the virtual path of the mount; any other as given. */
+char *FileSystem_getVirtualPath(const char *path)
+{
+	for (int i = 0; path != NULL && i < num_mounts; i++)
+	{
+		size_t length = strlen(mounts[i]->data_path);
+		while (length > 1 && mounts[i]->data_path[length - 1] == '/')
+			length--;
+		if (strncmp(path, mounts[i]->data_path, length) == 0 && path[length] == '/')
+		{
+			char *virtual_path = malloc(mount_length(mounts[i]) + strlen(path + length) + 1);
+			if (virtual_path == NULL)
+				abort();
+			sprintf(virtual_path, "%.*s%s", (int)mount_length(mounts[i]), mounts[i]->virtual_path, path + length);
+			return virtual_path;
+		}
+	}
+	return str_dup(path);
+}
+
+int FileSystem_getNumModifiers(void) { return num_modifiers; }
+char *FileSystem_getModifier(int num) { return num >= 0 && num < num_modifiers ? str_dup(modifiers[num]) : NULL; }
+
+void FileSystem_removeModifier(const char *name)
+{
+	for (int i = 0; name != NULL && i < num_modifiers; i++)
+		if (strcmp(modifiers[i], name) == 0)
+		{
+			free(modifiers[i]);
+			memmove(modifiers + i, modifiers + i + 1, (--num_modifiers - i) * sizeof(char *));
+			return;
+		}
+}
+
+/* A name is kept once. */
+void FileSystem_addModifier(const char *name)
+{
+	FileSystem_removeModifier(name);
+	modifiers = array_grow(modifiers, num_modifiers, sizeof(char *));
+	modifiers[num_modifiers++] = str_dup(name);
+}
+
+void FileSystem_clearModifiers(void)
+{
+	while (num_modifiers > 0)
+		free(modifiers[--num_modifiers]);
+}
+
 void FileSystemMount_dtor(Mount *self) { (void)self; }
+
+char *FileSystemMount_getName(Mount *self)
+{
+	size_t length = strlen(self->data_path);
+	while (length > 1 && self->data_path[length - 1] == '/')
+		length--;
+	size_t start = length;
+	while (start > 0 && self->data_path[start - 1] != '/')
+		start--;
+	return strndup(self->data_path + start, length - start);
+}
 void *FileSystemMount_getPtr(Mount *self) { return self; }
 char *FileSystemMount_getDataPath(Mount *self) { return str_dup(self->data_path); }
 char *FileSystemMount_getVirtualPath(Mount *self) { return str_dup(self->virtual_path); }

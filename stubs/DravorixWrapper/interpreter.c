@@ -89,13 +89,23 @@ static void add_function(const char *name, void *func, int num_args, int returns
 
 #define ADD_FUNCTION(suffix, num_args, returns) \
 	void Interpreter_addExternFunction_##suffix(const char *name, void *func, const char *args) { add_function(name, func, num_args, returns); }
-ADD_FUNCTION(0, 0, RETURNS_VOID)
-ADD_FUNCTION(0i, 0, RETURNS_INT)
-ADD_FUNCTION(0f, 0, RETURNS_FLOAT)
-ADD_FUNCTION(0d, 0, RETURNS_DOUBLE)
-ADD_FUNCTION(0s, 0, RETURNS_STRING)
-ADD_FUNCTION(2i, 2, RETURNS_INT)
-ADD_FUNCTION(2v, 2, RETURNS_VARIABLE)
+/* Every shape Interpreter declares: n arguments, returning nothing, i, f, d, s or v. */
+#define ADD_FUNCTIONS(n) \
+	ADD_FUNCTION(n, n, RETURNS_VOID) \
+	ADD_FUNCTION(n##i, n, RETURNS_INT) \
+	ADD_FUNCTION(n##f, n, RETURNS_FLOAT) \
+	ADD_FUNCTION(n##d, n, RETURNS_DOUBLE) \
+	ADD_FUNCTION(n##s, n, RETURNS_STRING) \
+	ADD_FUNCTION(n##v, n, RETURNS_VARIABLE)
+ADD_FUNCTIONS(0)
+ADD_FUNCTIONS(1)
+ADD_FUNCTIONS(2)
+ADD_FUNCTIONS(3)
+ADD_FUNCTIONS(4)
+ADD_FUNCTIONS(5)
+ADD_FUNCTIONS(6)
+ADD_FUNCTIONS(7)
+ADD_FUNCTIONS(8)
 
 void Interpreter_removeExternFunction(const char *name) { remove_function(name); }
 
@@ -172,6 +182,7 @@ static Variable *add_variable(const char *name)
 void Interpreter_addExternVariable_i(const char *name, int value) { Variable_setInt(add_variable(name), value); }
 void Interpreter_addExternVariable_f(const char *name, float value) { Variable_setFloat(add_variable(name), value); }
 void Interpreter_addExternVariable_d(const char *name, double value) { Variable_setDouble(add_variable(name), value); }
+void Interpreter_addExternVariable_s(const char *name, const char *value) { Variable_setString(add_variable(name), value); }
 void Interpreter_addExternVariable_v(const char *name, const Variable *value) { variable_assign(add_variable(name), value); }
 
 void Interpreter_removeExternVariable(const char *name)
@@ -227,18 +238,45 @@ static Variable *run_system_function(int id, const Variable *name, int num_args,
 	return result;
 }
 
-void *Engine_runSystemFunction_0(void *engine, const Variable *name) { return run_system_function(-1, name, 0, NULL); }
-void *Engine_runSystemFunction_2(void *engine, const Variable *name, Variable *a0, Variable *a1)
-{
-	Variable *args[] = { a0, a1 };
-	return run_system_function(-1, name, 2, args);
-}
-void *Engine_runSystemFunction_9(void *engine, int id) { return run_system_function(id, NULL, 0, NULL); }
-void *Engine_runSystemFunction_11(void *engine, int id, Variable *a0, Variable *a1)
-{
-	Variable *args[] = { a0, a1 };
-	return run_system_function(id, NULL, 2, args);
-}
+/* Engine.RunSystemFunction by name (_0 to _8) and by id (_9 to _17), with 0 to 8 arguments. */
+#define RUN_BY_NAME(n, params, ...) \
+	void *Engine_runSystemFunction_##n(void *engine, const Variable *name params) \
+	{ \
+		Variable *args[MAX_ARGS] = { __VA_ARGS__ }; \
+		return run_system_function(-1, name, n, args); \
+	}
+#define RUN_BY_ID(suffix, n, params, ...) \
+	void *Engine_runSystemFunction_##suffix(void *engine, int id params) \
+	{ \
+		Variable *args[MAX_ARGS] = { __VA_ARGS__ }; \
+		return run_system_function(id, NULL, n, args); \
+	}
+#define P1 , Variable *a0
+#define P2 P1, Variable *a1
+#define P3 P2, Variable *a2
+#define P4 P3, Variable *a3
+#define P5 P4, Variable *a4
+#define P6 P5, Variable *a5
+#define P7 P6, Variable *a6
+#define P8 P7, Variable *a7
+RUN_BY_NAME(0, , NULL)
+RUN_BY_NAME(1, P1, a0)
+RUN_BY_NAME(2, P2, a0, a1)
+RUN_BY_NAME(3, P3, a0, a1, a2)
+RUN_BY_NAME(4, P4, a0, a1, a2, a3)
+RUN_BY_NAME(5, P5, a0, a1, a2, a3, a4)
+RUN_BY_NAME(6, P6, a0, a1, a2, a3, a4, a5)
+RUN_BY_NAME(7, P7, a0, a1, a2, a3, a4, a5, a6)
+RUN_BY_NAME(8, P8, a0, a1, a2, a3, a4, a5, a6, a7)
+RUN_BY_ID(9, 0, , NULL)
+RUN_BY_ID(10, 1, P1, a0)
+RUN_BY_ID(11, 2, P2, a0, a1)
+RUN_BY_ID(12, 3, P3, a0, a1, a2)
+RUN_BY_ID(13, 4, P4, a0, a1, a2, a3)
+RUN_BY_ID(14, 5, P5, a0, a1, a2, a3, a4)
+RUN_BY_ID(15, 6, P6, a0, a1, a2, a3, a4, a5)
+RUN_BY_ID(16, 7, P7, a0, a1, a2, a3, a4, a5, a6)
+RUN_BY_ID(17, 8, P8, a0, a1, a2, a3, a4, a5, a6, a7)
 
 /* Script arrays */
 
@@ -305,6 +343,7 @@ static int array_find(const Array *a, const Variable *v)
 }
 
 void *ArrayVector_get_0(Interpreter *interpreter, const Variable *id) { return array_ref(array_get(interpreter, id, 0)); }
+void *ArrayVector_ctor(const ArrayRef *vector) { return array_ref(vector->array); }
 void ArrayVector_dtor(ArrayRef *self) { handle_free(self); }
 int ArrayVector_size(const ArrayRef *self) { return self->array->num; }
 int ArrayVector_find(const ArrayRef *self, const Variable *v) { return array_find(self->array, v); }
@@ -335,7 +374,36 @@ void ArrayVector_remove(ArrayRef *self, int pos)
 		array_remove(self->array, pos);
 }
 
+void ArrayVector_set(ArrayRef *self, int index, const Variable *v)
+{
+	if (index < 0 || index >= self->array->num)
+		script_error("ArrayVector::set(): bad index %d of %d", index, self->array->num);
+	else
+		variable_assign(self->array->items[index], v);
+}
+
+/* New elements are empty; a smaller size drops the last ones. */
+void ArrayVector_resize(ArrayRef *self, int size)
+{
+	if (size < 0)
+		script_error("ArrayVector::resize(): bad size %d", size);
+	while (size >= 0 && self->array->num > size)
+		array_remove(self->array, self->array->num - 1);
+	while (self->array->num < size)
+		array_insert(self->array, self->array->num, NULL, NULL);
+}
+
+static void array_clear(Array *a)
+{
+	while (a->num > 0)
+		array_remove(a, a->num - 1);
+}
+
+void ArrayVector_clear(ArrayRef *self) { array_clear(self->array); }
+
 void *ArrayMap_get_0(Interpreter *interpreter, const Variable *id) { return array_ref(array_get(interpreter, id, 1)); }
+void *ArrayMap_ctor(const ArrayRef *map) { return array_ref(map->array); }
+void ArrayMap_clear(ArrayRef *self) { array_clear(self->array); }
 void ArrayMap_dtor(ArrayRef *self) { handle_free(self); }
 int ArrayMap_size(const ArrayRef *self) { return self->array->num; }
 

@@ -8,7 +8,7 @@
 /* Variable.TYPE */
 enum { TYPE_INT = 0, TYPE_LONG, TYPE_FLOAT, TYPE_DOUBLE, TYPE_VEC2, TYPE_VEC3, TYPE_VEC4, TYPE_DVEC2,
 	TYPE_DVEC3, TYPE_DVEC4, TYPE_IVEC2, TYPE_IVEC3, TYPE_IVEC4, TYPE_MAT4, TYPE_DMAT4, TYPE_QUAT,
-	TYPE_STRING, NUM_TYPES };
+	TYPE_STRING, TYPE_GUID, NUM_TYPES };
 
 /* One script value. */
 typedef struct Variable
@@ -22,7 +22,7 @@ typedef struct Variable
 		long long l;
 		float f;
 		double d;
-		float v[3];
+		unsigned char bytes[96]; /* a vector, a matrix (a dmat4 fills it) or a GUID */
 	} value;
 	char *string;
 } Variable;
@@ -34,6 +34,8 @@ void variable_assign(Variable *dst, const Variable *src);
 void variable_clear(Variable *v);
 /* Numbers equal by value whatever their types, strings by text, vectors by type and components. */
 int variable_equal(const Variable *a, const Variable *b);
+/* The bytes a value of that type takes in value (0 for a string). */
+size_t variable_size(int type);
 
 /* The exported setters and getters that the other files use. */
 void Variable_setInt(Variable *v, int value);

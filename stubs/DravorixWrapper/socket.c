@@ -4,7 +4,8 @@
  * stream reads take from. A socket opened without a host binds 127.0.0.1 (the
  * stand-in talks to this machine only). Port 0 binds a free port, which GetPort
  * gives after Bind. Results are 1 or 0, byte counts for Send and Recv (-1 on an
- * error). The Stream dtor closes the socket. */
+ * error: on a nonblocking socket, also when nothing can go yet). A multicast
+ * socket joins the group of its host. The Stream dtor closes the socket. */
 #include <arpa/inet.h>
 #include <fcntl.h>
 #include <netinet/in.h>
@@ -224,10 +225,38 @@ int Socket_recv(Socket *self, int size)
 	return (int)received;
 }
 
-int Socket_isReadyToRead(Socket *self, int timeout_usec)
+static int socket_ready(Socket *self, short events, int timeout_usec)
 {
-	struct pollfd fd = { self->fd, POLLIN, 0 };
+	struct pollfd fd = { self->fd, events, 0 };
 	return self->fd >= 0 && poll(&fd, 1, timeout_usec / 1000) > 0;
+}
+
+int Socket_isReadyToRead(Socket *self, int timeout_usec) { return socket_ready(self, POLLIN, timeout_usec); }
+int Socket_isReadyToWrite(Socket *self, int timeout_usec) { return socket_ready(self, POLLOUT, timeout_usec); }
+
+static int socket_blocking(Socket *self, int block)
+{
+	int flags = self->fd >= 0 ? fcntl(self->fd, F_GETFL) : -1;
+	return flags != -1 && fcntl(self->fd, F_SETFL, block ? flags & ~O_NONBLOCK : flags | O_NONBLOCK) == 0;
+}
+
+int Socket_block(Socket *self) { return socket_blocking(self, 1); }
+int Socket_nonblock(Socket *self) { return socket_blocking(self, 0); }
+
+static int socket_option(Socket *self, int level, int name)
+{
+	int yes = 1;
+	return self->fd >= 0 && setsockopt(self->fd, level, name, &yes, sizeof(yes)) == 0;
+}
+
+int Socket_nodelay(Socket *self) { return self->type == SOCKET_STREAM && socket_option(self, IPPROTO_TCP, TCP_NODELAY); }
+int Socket_broadcast(Socket *self) { return socket_option(self, SOL_SOCKET, SO_BROADCAST); }
+
+int Socket_listenMulticastGroup(Socket *self)
+{
+	struct ip_mreq group = { .imr_interface.s_addr = htonl(INADDR_ANY) };
+	return self->fd >= 0 && self->host != NULL && inet_pton(AF_INET, self->host, &group.imr_multiaddr) == 1
+		&& setsockopt(self->fd, IPPROTO_IP, IP_ADD_MEMBERSHIP, &group, sizeof(group)) == 0;
 }
 
 char *Socket_getHost(Socket *self) { return str_dup(self->host); }

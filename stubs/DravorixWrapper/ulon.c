@@ -4,10 +4,17 @@
  *     type name <arg=value arg="text" ...> = value
  * where the arguments and the value are optional and a value is a bare word, a
  * quoted text (\ escapes the next character) or an array [1 0.5 0 1]. A value
- * keeps its text and whether it was an array; the typed getters read the text. */
+ * keeps its text and whether it was an array; the typed getters read the text (a
+ * char is its first character). A node's typed argument getters mark the value
+ * used (its Usage flag): the unused arguments can be reported or dropped. The
+ * one-line form has no conditions. */
+#include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
 #include "stub.h"
+
+void Log_warning(const char *str); /* log.c */
+char *file_read_text(const char *path); /* file.c */
 
 typedef struct UlonValue
 {
@@ -48,6 +55,13 @@ void *UlonNode_create(void)
 	node->name = str_dup("");
 	node->value = UlonValue_create();
 	return node;
+}
+
+void *UlonValue_create_1(const char *str)
+{
+	UlonValue *value = UlonValue_create();
+	str_set(&value->str, str);
+	return value;
 }
 
 void *UlonArg_create(void)
@@ -207,29 +221,110 @@ static UlonValue *find_arg(UlonNode *self, const char *name)
 
 unsigned char UlonNode_isArg(UlonNode *self, const char *name) { return find_arg(self, name) != NULL; }
 
+/* The argument's value, marked used (as UlonValue_setUsage keeps it), or NULL. */
+static UlonValue *use_arg(UlonNode *self, const char *name)
+{
+	UlonValue *value = find_arg(self, name);
+	unsigned char used = 1;
+	if (value != NULL)
+		prop_set(value, "Usage", &used, sizeof(used));
+	return value;
+}
+
+static int is_used(UlonValue *value)
+{
+	unsigned char used;
+	prop_get(value, "Usage", &used, sizeof(used));
+	return used;
+}
+
 /* The typed getters give ret when the node has no such argument. */
 float UlonNode_getArgFloat(UlonNode *self, const char *name, float ret)
 {
-	UlonValue *value = find_arg(self, name);
+	UlonValue *value = use_arg(self, name);
 	return value != NULL ? strtof(value->str, NULL) : ret;
 }
 
 int UlonNode_getArgInt(UlonNode *self, const char *name, int ret)
 {
-	UlonValue *value = find_arg(self, name);
+	UlonValue *value = use_arg(self, name);
 	return value != NULL ? (int)strtol(value->str, NULL, 10) : ret;
+}
+
+long long UlonNode_getArgLong(UlonNode *self, const char *name, long long ret)
+{
+	UlonValue *value = use_arg(self, name);
+	return value != NULL ? strtoll(value->str, NULL, 10) : ret;
 }
 
 unsigned char UlonNode_getArgBool(UlonNode *self, const char *name, unsigned char ret)
 {
-	UlonValue *value = find_arg(self, name);
+	UlonValue *value = use_arg(self, name);
 	return value != NULL ? strcmp(value->str, "true") == 0 || atoi(value->str) != 0 : ret;
+}
+
+unsigned char UlonNode_getArgChar(UlonNode *self, const char *name, unsigned char ret)
+{
+	UlonValue *value = use_arg(self, name);
+	return value != NULL ? (unsigned char)value->str[0] : ret;
 }
 
 char *UlonNode_getArgStr(UlonNode *self, const char *name, const char *ret)
 {
-	UlonValue *value = find_arg(self, name);
+	UlonValue *value = use_arg(self, name);
 	return str_dup(value != NULL ? value->str : ret);
+}
+
+char *UlonNode_getCondition(UlonNode *self) { (void)self; return str_dup(""); }
+
+unsigned char UlonNode_load(UlonNode *self, const char *path)
+{
+	char *text = path != NULL ? file_read_text(path) : NULL;
+	unsigned char ok = text != NULL && UlonNode_parse(self, text);
+	free(text);
+	return ok;
+}
+
+/* Logs a warning for each argument no getter has read, with name (the file, say) first. */
+void UlonNode_printUnusedData(UlonNode *self, const char *name)
+{
+	for (int i = 0; i < self->num_args; i++)
+		if (!is_used(self->arg_values[i]))
+		{
+			char text[512];
+			snprintf(text, sizeof(text), "%s: unused argument \"%s\" of %s %s\n", name != NULL ? name : "", self->arg_names[i], self->type, self->name);
+			Log_warning(text);
+		}
+}
+
+/* Drops the arguments no getter has read. */
+void UlonNode_clearUnusedData(UlonNode *self)
+{
+	int num = 0;
+	for (int i = 0; i < self->num_args; i++)
+		if (is_used(self->arg_values[i]))
+		{
+			self->arg_names[num] = self->arg_names[i];
+			self->arg_values[num++] = self->arg_values[i];
+		}
+		else
+			free(self->arg_names[i]);
+	self->num_args = num;
+}
+
+void *UlonNode_createEmptyPtr(void) { return UlonNode_create(); }
+void *UlonNode_getPtr(UlonNode *self) { return self; }
+unsigned char UlonNode_isValidPtr(UlonNode *self) { return self != NULL; }
+unsigned char UlonNode_isNullPtr(UlonNode *self) { return self == NULL; }
+unsigned char UlonNode_isDeletedPtr(UlonNode *self) { (void)self; return 0; }
+void UlonNode_deleteLaterPtr(UlonNode *self) { (void)self; }
+void UlonNode_deleteForcePtr(UlonNode *self) { (void)self; }
+void UlonNode_setOwner(UlonNode *self, unsigned char owner) { prop_set(self, "Owner", &owner, sizeof(owner)); }
+int UlonNode_isOwner(UlonNode *self)
+{
+	unsigned char owner;
+	prop_get(self, "Owner", &owner, sizeof(owner));
+	return owner;
 }
 
 /* values */
@@ -237,18 +332,45 @@ char *UlonNode_getArgStr(UlonNode *self, const char *name, const char *ret)
 unsigned char UlonValue_isArray(UlonValue *self) { return self->array; }
 char *UlonValue_getStr(UlonValue *self) { return str_dup(self->str); }
 
+double UlonValue_getDouble(UlonValue *self) { return strtod(self->str, NULL); }
+float UlonValue_getFloat(UlonValue *self) { return strtof(self->str, NULL); }
+int UlonValue_getInt(UlonValue *self) { return (int)strtol(self->str, NULL, 10); }
+long long UlonValue_getLong(UlonValue *self) { return strtoll(self->str, NULL, 10); }
+unsigned char UlonValue_getChar(UlonValue *self) { return (unsigned char)self->str[0]; }
+unsigned char UlonValue_getBool(UlonValue *self) { return strcmp(self->str, "true") == 0 || atoi(self->str) != 0; }
+
 /* The first four numbers of the text (separated by spaces or commas); zeros after them. */
-void UlonValue_getVec4(UlonValue *self, vec4 *ret)
+void UlonValue_getDVec4(UlonValue *self, dvec4 *ret)
 {
 	const char *s = self->str;
 	for (int i = 0; i < 4; i++)
 	{
 		char *end;
 		s += strspn(s, " \t\r\n,");
-		ret->v[i] = strtof(s, &end);
+		ret->v[i] = strtod(s, &end);
 		s = end;
 	}
 }
+
+void UlonValue_getVec4(UlonValue *self, vec4 *ret)
+{
+	dvec4 value;
+	UlonValue_getDVec4(self, &value);
+	for (int i = 0; i < 4; i++)
+		ret->v[i] = (float)value.v[i];
+}
+
+void UlonValue_getIVec4(UlonValue *self, ivec4 *ret)
+{
+	dvec4 value;
+	UlonValue_getDVec4(self, &value);
+	for (int i = 0; i < 4; i++)
+		ret->v[i] = (int)value.v[i];
+}
+
+void UlonValue_get(UlonValue *self, dvec4 *ret) { UlonValue_getDVec4(self, ret); }
+void UlonValue_get_1(UlonValue *self, vec4 *ret) { UlonValue_getVec4(self, ret); }
+void UlonValue_get_2(UlonValue *self, ivec4 *ret) { UlonValue_getIVec4(self, ret); }
 
 /* arguments */
 
