@@ -5,6 +5,7 @@ using Xunit;
 
 namespace Dravorix.Tests
 {
+	[Collection("Engine")]
 	public class DocumentTests
 	{
 		static string TempPath(string ext) => System.IO.Path.Combine(System.IO.Path.GetTempPath(), "dravorix_doc_" + Guid.NewGuid().ToString("N") + ext);
@@ -60,6 +61,9 @@ namespace Dravorix.Tests
 			Assert.Equal(("Material", "mesh_base"), (ulon.Type, ulon.Name));
 			Assert.Equal((2, 0.5f, true, "Base mesh"), (ulon.GetArgInt("priority"), ulon.GetArgFloat("alpha"), ulon.GetArgBool("shadow"), ulon.GetArgStr("label")));
 			Assert.Equal("textures/base.png", ulon.Value.GetStr());
+			var scale = new UlonValue();
+			Assert.Equal(1, scale.Read("2.5"));
+			Assert.Equal((2.5f, 2), (scale.GetFloat(), scale.GetInt()));
 			var color = new UlonValue();
 			Assert.Equal(1, color.Read("[1 0.5 0 1]"));
 			Assert.True(color.IsArray);
@@ -67,6 +71,73 @@ namespace Dravorix.Tests
 			var arg = new UlonArg();
 			Assert.Equal("", arg.Name);
 			Assert.Equal("", arg.Value.GetStr());
+		}
+
+		[Fact]
+		public void JsonWrittenFromCSharpIsSavedAndReadBack()
+		{
+			string path = TempPath(".json");
+			EngineRun.Run(() =>
+			{
+				var save = new Json();
+				save.Write("title", "Level 2");
+				save.Write("speed", 2.5f);
+				save.Write("lives", 3);
+				save.Write("hard", true);
+				save.Write("spawn", new vec3(1, 2, -3));
+				save.Write("cell", new ivec2(4, -5));
+				save.Write("waves", new[] { 3, 5, 8 });
+				save.Write("tags", new[] { "north", "night" });
+				save.Write("route", new[] { new dvec2(1, 2), new dvec2(3, 4) });
+				save.SetInt("seed", 42);
+				Assert.Equal(1, save.Save(path));
+
+				var load = new Json();
+				Assert.Equal(1, load.Load(path));
+				load.Read("speed", out float speed);
+				load.Read("lives", out int lives);
+				load.Read("hard", out bool hard);
+				load.Read("spawn", out vec3 spawn);
+				load.Read("cell", out ivec2 cell);
+				Assert.Equal(("Level 2", 2.5f, 3, true, new vec3(1, 2, -3), new ivec2(4, -5), 42), (load.Read("title"), speed, lives, hard, spawn, cell, load.GetInt("seed")));
+				var waves = new List<int>();
+				var tags = new List<string>();
+				var route = new List<dvec2>();
+				load.Read("waves", waves);
+				load.Read("tags", tags);
+				load.Read("route", route);
+				Assert.Equal(new[] { 3, 5, 8 }, waves);
+				Assert.Equal(new[] { "north", "night" }, tags);
+				Assert.Equal(new[] { new dvec2(1, 2), new dvec2(3, 4) }, route);
+				Json title = load.GetChild("title");
+				Assert.Equal((true, "Level 2", "string"), (title.IsString(), title.GetString(), title.GetTypeName()));
+				Assert.Equal((true, 2.5, true, true), (load.GetChild("speed").IsNumber(), load.GetChild("speed").GetNumber(), load.GetChild("hard").GetBool(), load.GetChild("waves").IsArray()));
+			});
+			System.IO.File.Delete(path);
+		}
+
+		[Fact]
+		public void JsonReadsGiveZerosForWhatTheNodeDoesNotHold()
+		{
+			var json = new Json();
+			Assert.Equal(1, json.Parse("{\"pair\": [1, 2], \"word\": \"7\", \"flag\": false}"));
+			json.Read("pair", out vec3 pair);
+			json.Read("word", out int word);
+			json.Read("none", out double none);
+			json.Read("flag", out bool flag);
+			Assert.Equal((new vec3(1, 2, 0), 7, 0.0, false), (pair, word, none, flag));
+			var numbers = new List<float> { 5 };
+			json.Read("word", numbers);
+			Assert.Empty(numbers);
+
+			Json item = json.GetChild("pair");
+			item.Write("inner", 1);
+			Assert.Equal((true, 1), (item.IsObject(), item.GetNumChildren()));
+			item.Write(new[] { true, false });
+			var flags = new List<bool>();
+			item.Read(flags);
+			Assert.Equal(new[] { true, false }, flags);
+			Assert.Equal("{\"pair\":[true,false],\"word\":\"7\",\"flag\":false}", json.GetSubTree());
 		}
 
 		[Fact]

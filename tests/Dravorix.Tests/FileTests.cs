@@ -14,9 +14,9 @@ namespace Dravorix.Tests
 	{
 		class Notes : Package
 		{
-			readonly string[] names = { "j20pkg/a.txt", "j20pkg/b.txt", "j20pkg/locked.txt" };
-			readonly string[] texts = { "alpha\n", "beta two\n", "" };
+			readonly string[] names, texts;
 			int selected;
+			public Notes(string[] names, string[] texts) { this.names = names; this.texts = texts; }
 			public override int GetNumFiles() => names.Length;
 			public override string GetFileName(int num) => names[num];
 			public override bool SelectFile(string name, out int size)
@@ -32,8 +32,10 @@ namespace Dravorix.Tests
 			}
 		}
 
-		// The file system keeps the package: it must live as long as the process.
-		static readonly Notes notes = new Notes();
+		// The file system keeps a package: it must live as long as the process.
+		static readonly Notes notes = new Notes(new[] { "j20pkg/a.txt", "j20pkg/b.txt", "j20pkg/locked.txt" }, new[] { "alpha\n", "beta two\n", "" });
+		static readonly Notes letters = new Notes(new[] { "j41pkg/letter.txt" }, new[] { "dear\n" });
+		static readonly Notes bundle = new Notes(new[] { "inner.txt" }, new[] { "bundled\n" });
 		static bool added;
 
 		static void AddNotes()
@@ -100,7 +102,7 @@ namespace Dravorix.Tests
 					Assert.True(Dir.Mkdir(root + "/assets"));
 					Write(root + "/assets/data.txt", "mounted");
 					var mount = FileSystem.CreateMount(root + "/assets", "j20mount", FileSystemMount.ACCESS_READWRITE);
-					Assert.Equal((root + "/assets", "j20mount"), (mount.DataPath, mount.VirtualPath));
+					Assert.Equal((root + "/assets", "j20mount", "assets"), (mount.DataPath, mount.VirtualPath, mount.Name));
 					Assert.Equal(root + "/assets/data.txt", FileSystem.GetAbsolutePath("j20mount/data.txt"));
 					Assert.Equal("mounted", new File("j20mount/data.txt", "rb").Gets());
 					var mounts = new List<FileSystemMount>();
@@ -119,17 +121,20 @@ namespace Dravorix.Tests
 					Assert.Equal((1, 1), (AsyncQueue.ForceFile(fileId), AsyncQueue.ForceImage(imageId)));
 					Assert.Equal(1, AsyncQueue.CheckFile(fileId));
 					Assert.Equal((3, 2), (AsyncQueue.GetImage(imageId).Width, AsyncQueue.GetImage(imageId).Height));
+					Assert.Equal(1, AsyncQueue.NumLoadedImages);
 					lock (seen)
 						Assert.Equal(new[] { $"file {notesPath} {fileId}", $"image {root}/pic.image {imageId}" }, seen.OrderBy(s => s));
 					Assert.True(AsyncQueue.RemoveCallback(AsyncQueue.CALLBACK_INDEX.FILE_LOADED, fileCallback));
 					Assert.True(AsyncQueue.RemoveCallback(AsyncQueue.CALLBACK_INDEX.IMAGE_LOADED, imageCallback));
 					Assert.Equal(1, AsyncQueue.RemoveFile(fileId));
+					Assert.Equal((1, 0), (AsyncQueue.RemoveImage(imageId), AsyncQueue.NumLoadedImages));
 
 					var server = new Socket(Socket.SOCKET_STREAM, "127.0.0.1", 0);
-					Assert.Equal((1, 1), (server.Bind(), server.Listen(1)));
+					Assert.Equal((1, 1, 1), (server.Bind(), server.Listen(1), server.Nonblock()));
+					var peer = new Socket(Socket.SOCKET_STREAM);
+					Assert.Equal(0, server.Accept(peer));
 					var client = new Socket(Socket.SOCKET_STREAM, "127.0.0.1", server.GetPort());
 					Assert.Equal(1, client.Connect());
-					var peer = new Socket(Socket.SOCKET_STREAM);
 					Assert.Equal(1, server.Accept(peer));
 					Assert.True(client.WriteInt(42) && client.WriteString("ping"));
 					Assert.Equal(12, client.Send(64));
@@ -194,6 +199,95 @@ namespace Dravorix.Tests
 			{
 				System.IO.Directory.Delete(root, true);
 			}
+		}
+
+		[Fact]
+		public void EachPackageAnswersForItsOwnFiles()
+		{
+			AddNotes();
+			FileSystem.AddExternPackage(letters);
+			FileSystem.AddExternPackage("j41bundle", bundle);
+			Assert.Equal("alpha\n", new File("j20pkg/a.txt", "rb").Gets());
+			Assert.Equal("dear\n", new File("j41pkg/letter.txt", "rb").Gets());
+			Assert.Equal("bundled\n", new File("j41bundle/inner.txt", "rb").Gets());
+			Assert.False(FileSystem.IsFileExist("inner.txt"));
+		}
+
+		[Fact]
+		public void SavedValuesComeBackFromFilesAndBlobs()
+		{
+			string root = NewRoot();
+			try
+			{
+				EngineRun.Run(() =>
+				{
+					Assert.True(Dir.Mkdir(root + "/saves/slot1", true));
+					string path = root + "/saves/slot1/state.bin";
+					var file = new File(path, "wb");
+					Assert.True(file.WriteFloat(1.5f) && file.WriteDouble(-2.25) && file.WriteVec3(new vec3(1, 2, -3)) && file.WriteLong(1L << 40)
+						&& file.WriteBool(true) && file.WriteInt2(-300) && file.WriteString2("slot one") && file.WriteIntArray(new[] { 4, 5, 6 }) && file.Write(new dvec3(7, 8, 9)));
+					Assert.True(file.Close());
+					long size = Dir.GetFileSize(path);
+
+					Assert.True(file.Open(path, "rb"));
+					Assert.Equal((1.5f, -2.25, new vec3(1, 2, -3), 1L << 40, true), (file.ReadFloat(), file.ReadDouble(), file.ReadVec3(), file.ReadLong(), file.ReadBool()));
+					Assert.Equal((-300, "slot one"), (file.ReadInt2(), file.ReadString2()));
+					var numbers = new int[3];
+					Assert.Equal(3, file.ReadIntArray(ref numbers));
+					Assert.Equal(new[] { 4, 5, 6 }, numbers);
+					Assert.Equal(0, file.Eof());
+					file.Read(out dvec3 far);
+					Assert.Equal((new dvec3(7, 8, 9), 1), (far, file.Eof()));
+					Assert.Equal(0, file.SeekEnd(24));
+					Assert.Equal(7.0, file.ReadDouble());
+
+					var blob = new Blob();
+					Assert.Equal(0, file.SeekSet(0));
+					Assert.Equal((uint)size, blob.WriteStream(file, 1000));
+					byte[] bytes = System.IO.File.ReadAllBytes(path);
+					Assert.Equal(Convert.ToHexString(MD5.HashData(bytes)).ToLowerInvariant(), blob.GetMD5());
+					Assert.Equal(Convert.ToHexString(SHA256.HashData(bytes)).ToLowerInvariant(), blob.GetSHA256());
+					Assert.Equal(Convert.ToBase64String(bytes), blob.Encode());
+					var copy = new Blob();
+					Assert.Equal((int)size, copy.Decode(blob.Encode()));
+					Assert.Equal(1, new Blob().DecodeZBase32(blob.EncodeZBase32()));
+					Assert.Equal((blob.GetSHA1(), 1.5f), (copy.GetSHA1(), copy.ReadFloat()));
+					file.Dispose();
+
+					Assert.False(Dir.Rmdir(root + "/saves"));
+					Assert.True(Dir.Rmdir(root + "/saves", true));
+					Assert.False(Dir.IsDir(root + "/saves"));
+				});
+			}
+			finally
+			{
+				System.IO.Directory.Delete(root, true);
+			}
+		}
+
+		[Fact]
+		public void ShortReadsBadSeeksAndBadTextFail()
+		{
+			var blob = new Blob();
+			Assert.True(blob.WriteIntArray(new[] { 1, 2 }) && blob.WriteShort(7));
+			Assert.Equal((-1, -1, 0), (blob.SeekEnd(11), blob.SeekCur(1), blob.SeekEnd(2)));
+			Assert.Equal((7, 0, -1), (blob.Getc(), blob.Getc(), blob.Getc()));
+			Assert.Equal(0, blob.SeekSet(0));
+			var numbers = new int[3];
+			Assert.Equal(2, blob.ReadIntArray(ref numbers));
+			Assert.Equal(new[] { 1, 2 }, numbers.Take(2));
+			Assert.Equal((0.0, true), (blob.ReadDouble(), blob.IsError()));
+
+			string sha = blob.GetSHA1();
+			Assert.Equal((0, 0), (blob.Decode("not base64!"), blob.DecodeZBase32("l0")));
+			Assert.Equal(sha, blob.GetSHA1());
+
+			string path = NewRoot() + ".txt";
+			var file = new File(path, "wb");
+			Assert.Equal((3, 0, -1), (file.Puts("abc"), file.SeekEnd(3), file.SeekEnd(4)));
+			Assert.True(file.Close());
+			Assert.Equal((-1L, -1L), (Dir.GetFileSize(path + ".none"), Dir.GetFileSize(System.IO.Path.GetTempPath())));
+			Assert.True(Dir.Remove(path));
 		}
 
 		[Fact]

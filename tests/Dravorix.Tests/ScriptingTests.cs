@@ -78,6 +78,72 @@ namespace Dravorix.Tests
 		}
 
 		[Fact]
+		public void ExternFunctionsOfEveryShapeRunOnScriptValues()
+		{
+			EngineRun.Run(() =>
+			{
+				Interpreter.AddExternFunction("j41_twice", (Interpreter.Function1i)(a => a.Int * 2));
+				Interpreter.AddExternFunction("j41_tag", (Interpreter.Function1s)(a => "<" + a.String + ">"));
+				Interpreter.AddExternFunction("j41_sum", (Interpreter.Function3v)((a, b, c) => a + b + c));
+				Interpreter.AddExternFunction("j41_ends", (Interpreter.Function8d)((a, b, c, d, e, f, g, h) => a.Double - h.Double));
+				Interpreter.AddExternVariable("j41_name", "hero");
+				Assert.Equal(42, Engine.RunSystemFunction(new Variable("j41_twice"), new Variable(21)).Int);
+				Assert.Equal("<hero>", Engine.RunSystemFunction(new Variable("j41_tag"), Engine.GetSystemVariable("j41_name")).String);
+				int sum = Engine.GetSystemFunction("j41_sum", 3);
+				Assert.Equal(new vec3(2, 3, 4), Engine.RunSystemFunction(sum, new Variable(new vec3(1, 2, 3)), new Variable(1), new Variable(0)).Vec3);
+				var half = new Variable();
+				half.Double = 0.5;
+				Assert.Equal(-1.5, Engine.RunSystemFunction(new Variable("j41_ends"), half, half, half, half, half, half, half, half * new Variable(4)).Double);
+
+				var expression = new Expression(Engine.GetSystemInterpreter(), "j41_tag(j41_name); j41_twice(count)");
+				expression.SetVariable("count", new Variable(4));
+				expression.GetVariable("count").Int = 5;
+				Assert.Equal(10, expression.Run().Int);
+				var state = new Blob();
+				Assert.True(expression.SaveState(state));
+				expression.SetVariable("count", new Variable(100));
+				Assert.Equal(0, state.SeekSet(0));
+				Assert.True(expression.RestoreState(state));
+				Assert.Equal(10, expression.Run().Int);
+
+				ArrayVector list = ArrayVector.Get(Engine.GetSystemInterpreter(), new Variable("j41_list"));
+				list.Size = 2;
+				list.Set(1, new Variable("b"));
+				Assert.Equal((2, true, "b"), (list.Size, list.Get(0).IsNull, list.Get(1).String));
+				foreach (string name in new[] { "j41_twice", "j41_tag", "j41_sum", "j41_ends" })
+					Interpreter.RemoveExternFunction(name);
+				Interpreter.RemoveExternVariable("j41_name");
+			});
+		}
+
+		[Fact]
+		public void OperatorsArraysAndStatesRefuseWhatTheyCannotDo()
+		{
+			EngineRun.Run(() =>
+			{
+				Variable quotient = new Variable(7) / new Variable(2), mixed = new Variable(1.5f) + new Variable(2.0), wide = new Variable(3L) * new Variable(2);
+				Assert.Equal((Variable.TYPE.INT, 3, Variable.TYPE.DOUBLE, 3.5, Variable.TYPE.LONG, 6L), (quotient.Type, quotient.Int, mixed.Type, mixed.Double, wide.Type, wide.Long));
+				Assert.True((new Variable(7) % new Variable(0)).IsNull);
+				Assert.Equal("Variable::operator%(): division by zero", Console.LastError);
+				Assert.True((new Variable("a") - new Variable(1)).IsNull);
+				Assert.True((new Variable(1.5f) ^ new Variable(1)).IsNull);
+				Assert.True((new Variable(new vec3(1, 2, 3)) + new Variable(new vec2(1, 2))).IsNull);
+				Assert.Equal("Variable::operator+(): can't apply to vec3 and vec2", Console.LastError);
+
+				ArrayVector list = ArrayVector.Get(Engine.GetSystemInterpreter(), new Variable("j41_short"));
+				list.Append(new Variable(1));
+				list.Set(1, new Variable(2));
+				Assert.Equal((1, "ArrayVector::set(): bad index 1 of 1"), (list.Size, Console.LastError));
+				list.Clear();
+				Assert.Equal(0, list.Size);
+
+				var expression = new Expression(Engine.GetSystemInterpreter(), "j41_none(x)");
+				Assert.True(expression.GetVariable("x").IsNull);
+				Assert.False(expression.RestoreState(new Blob()));
+			});
+		}
+
+		[Fact]
 		public void ReturnTypeOfTheCallbackPicksTheNativeShape()
 		{
 			EngineRun.Run(() =>
