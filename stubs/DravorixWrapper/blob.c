@@ -257,7 +257,7 @@ int Blob_decodeZBase32(Blob *self, const char *src)
 	for (size_t i = 0; i < length; i++)
 	{
 		const char *c = strchr(zbase32, src[i]);
-		if (c == NULL || src[i] == '\0')
+		if (c == NULL)
 			return free(data), 0;
 		for (int b = 0; b < 5 && (i * 5 + b) / 8 < length * 5 / 8; b++)
 			data[(i * 5 + b) / 8] |= ((c - zbase32) >> (4 - b) & 1) << (7 - (i * 5 + b) % 8);

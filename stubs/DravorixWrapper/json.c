@@ -233,7 +233,7 @@ static void take_strings(const Json *node, char ***ret, int *num)
 
 static char *string_of(const Json *node) { return str_dup(node != NULL ? node->string : ""); }
 
-/* A GUID: its text (stub.h's UGUID layout as uguid.c keeps it: 40 hex digits). */
+/* A GUID (UGUID's layout, as uguid.c keeps it): written as its text of 40 hex digits. */
 typedef struct UGUID
 {
 	uint64_t value[3];

@@ -266,6 +266,42 @@ namespace Dravorix.Tests
 		}
 
 		[Fact]
+		public void VirtualFilesAreFoundByPathAndGuid()
+		{
+			string root = NewRoot();
+			System.IO.Directory.CreateDirectory(root);
+			var events = new List<string>();
+			FileSystem.CallbackDelegate onAdded = (path, guid) => events.Add("added " + path);
+			FileSystem.CallbackFilePathsDelegate onRemoved = paths => events.AddRange(paths.Select(p => "removed " + p.path));
+			IntPtr added = FileSystem.AddCallback(FileSystem.CALLBACK_INDEX.FILE_ADDED, onAdded);
+			IntPtr removed = FileSystem.AddCallback(FileSystem.CALLBACK_INDEX.FILES_REMOVED, onRemoved);
+			try
+			{
+				System.IO.File.WriteAllText(root + "/tree.mesh", "mesh");
+				UGUID tree = FileSystem.AddVirtualFile(root + "/tree.mesh", true);
+				Assert.Equal((4L, "mesh", tree), (FileSystem.GetFileSize(tree), FileSystem.GetExtension(tree), FileSystem.GetGUID(root + "/tree.mesh")));
+				Assert.True(FileSystem.AddBlobFile(tree) && FileSystem.IsBlobFile(root + "/tree.mesh"));
+				Assert.True(FileSystem.SaveGUIDs(root + "/guids.txt"));
+				Assert.True(FileSystem.RenameVirtualFile(tree, root + "/pine.mesh"));
+				Assert.True(FileSystem.RemoveVirtualFile(root + "/pine.mesh"));
+				Assert.False(FileSystem.IsVirtualFile(tree));
+				Assert.True(FileSystem.LoadGUIDs(root + "/guids.txt"));
+				Assert.Equal(root + "/tree.mesh", FileSystem.GetVirtualPath(tree));
+				Assert.Equal(new[] { "added", "removed", "added", "removed", "added" }.Zip(new[] { "tree", "tree", "pine", "pine", "tree" }, (e, n) => $"{e} {root}/{n}.mesh"), events);
+
+				Assert.Equal(new UGUID(), FileSystem.AddVirtualFile(root + "/none.mesh", true));
+				Assert.False(FileSystem.AddVirtualFile(root + "/other.mesh", tree));
+				Assert.False(FileSystem.LoadGUIDs(root + "/tree.mesh"));
+				Assert.True(FileSystem.RemoveVirtualFile(tree));
+			}
+			finally
+			{
+				Assert.True(FileSystem.RemoveCallback(FileSystem.CALLBACK_INDEX.FILE_ADDED, added) && FileSystem.RemoveCallback(FileSystem.CALLBACK_INDEX.FILES_REMOVED, removed));
+				System.IO.Directory.Delete(root, true);
+			}
+		}
+
+		[Fact]
 		public void ShortReadsBadSeeksAndBadTextFail()
 		{
 			var blob = new Blob();
