@@ -1,11 +1,12 @@
 /* Stand-in for the native engine library: sockets on IPv4 (TCP for SOCKET_STREAM,
  * UDP for SOCKET_DGRAM). The stream writes go into an outgoing buffer that Send
- * hands to the socket; Recv puts what arrives into an incoming buffer that the
- * stream reads take from. A socket opened without a host binds 127.0.0.1 (the
- * stand-in talks to this machine only). Port 0 binds a free port, which GetPort
- * gives after Bind. Results are 1 or 0, byte counts for Send and Recv (-1 on an
- * error: on a nonblocking socket, also when nothing can go yet). A multicast
- * socket joins the group of its host. The Stream dtor closes the socket. */
+ * hands to the socket (a datagram to the socket's host and port); Recv puts what
+ * arrives into an incoming buffer that the stream reads take from. A socket
+ * opened without a host binds 127.0.0.1 (the stand-in talks to this machine
+ * only). Port 0 binds a free port, which GetPort gives after Bind. Results are
+ * 1 or 0, byte counts for Send and Recv (-1 on an error: on a nonblocking
+ * socket, also when nothing can go yet). A multicast socket joins the group of
+ * its host. The Stream dtor closes the socket. */
 #include <arpa/inet.h>
 #include <fcntl.h>
 #include <netinet/in.h>
@@ -205,7 +206,11 @@ int Socket_send(Socket *self, int size)
 		size = (int)self->out.size;
 	if (size == 0)
 		return 0;
-	ssize_t sent = send(self->fd, self->out.data, (size_t)size, MSG_NOSIGNAL);
+	/* A datagram goes to the socket's host and port. */
+	struct sockaddr_in address;
+	ssize_t sent = self->type == SOCKET_DGRAM && socket_address(self->host, self->port, &address)
+		? sendto(self->fd, self->out.data, (size_t)size, MSG_NOSIGNAL, (struct sockaddr *)&address, sizeof(address))
+		: send(self->fd, self->out.data, (size_t)size, MSG_NOSIGNAL);
 	if (sent > 0)
 		buffer_take(&self->out, (size_t)sent);
 	return (int)sent;

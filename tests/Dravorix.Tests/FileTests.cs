@@ -302,6 +302,20 @@ namespace Dravorix.Tests
 		}
 
 		[Fact]
+		public void DatagramsGoToTheHostAndPortOfTheSocket()
+		{
+			var receiver = new Socket(Socket.SOCKET_DGRAM, "127.0.0.1", 0);
+			Assert.Equal(1, receiver.Bind());
+			var sender = new Socket(Socket.SOCKET_DGRAM, "127.0.0.1", receiver.GetPort());
+			Assert.True(sender.WriteString("ping"));
+			Assert.Equal(8, sender.Send(64));
+			Assert.Equal((1, 8), (receiver.IsReadyToRead(1000000), receiver.Recv(64)));
+			Assert.Equal("ping", receiver.ReadString());
+			sender.Dispose();
+			receiver.Dispose();
+		}
+
+		[Fact]
 		public void ShortReadsBadSeeksAndBadTextFail()
 		{
 			var blob = new Blob();
