@@ -4,12 +4,14 @@
  * back offset bytes from the end, SeekCur forward from the position. The hashes
  * (SHA-1, SHA-256, MD5, CRC-32) are of all the bytes, in lowercase hex. Encode
  * gives base64 (Z-Base-32 for the ZBase32 pair); a Decode replaces the bytes and
- * puts the position at the start. Nothing is compressed: Compress and Decompress
- * give 0. The Stream dtor frees the bytes. */
+ * puts the position at the start. Compress writes all the bytes, as a zlib stream, into
+ * the stream given; Decompress reads such a stream to its end and writes what it holds
+ * at the position (lz4 is not kept: its pair gives 0). The Stream dtor frees the bytes. */
 #include <stdint.h>
 #include <stdlib.h>
 #include <string.h>
 #include <openssl/evp.h>
+#include <zlib.h>
 #include "stream.h"
 
 typedef struct Blob
@@ -265,4 +267,35 @@ int Blob_decodeZBase32(Blob *self, const char *src)
 	Blob_setData(self, data, (uint32_t)(length * 5 / 8));
 	free(data);
 	return 1;
+}
+
+int Blob_compress(Blob *self, Stream *dest, int quality)
+{
+	uLongf size = compressBound(self->size);
+	unsigned char *data = malloc(size);
+	if (data == NULL)
+		abort();
+	int ok = dest != NULL && compress2(data, &size, self->data, self->size, quality) == Z_OK
+		&& dest->ops->write(dest, data, size) == size;
+	free(data);
+	return ok ? (int)size : 0;
+}
+
+int Blob_decompress(Blob *self, Stream *src)
+{
+	unsigned char in[4096], out[4096];
+	z_stream z = { 0 };
+	int written = 0, status = src != NULL && inflateInit(&z) == Z_OK ? Z_OK : Z_STREAM_ERROR;
+	while (status == Z_OK && (z.avail_in = src->ops->read(src, in, sizeof(in))) > 0)
+		for (z.next_in = in; status == Z_OK && (z.avail_in > 0 || z.avail_out == 0);)
+		{
+			z.next_out = out;
+			z.avail_out = sizeof(out);
+			status = inflate(&z, Z_NO_FLUSH);
+			status = status == Z_BUF_ERROR ? Z_OK : status; /* no output left for now: read on */
+			written += (int)blob_write(&self->stream, out, sizeof(out) - z.avail_out);
+		}
+	if (src != NULL && status != Z_STREAM_ERROR)
+		inflateEnd(&z);
+	return status == Z_STREAM_END ? written : 0;
 }

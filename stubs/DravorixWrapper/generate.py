@@ -18,6 +18,7 @@ What a generated function does, by its name alone, on the per-object state of pr
   X_getNum<Names>, X_get<Name>(self, num), X_remove<Name> and X_clear<Names> act on.
 - X_add...Callback(self, keys..., func, gchandle) keeps the callback (nothing calls it) and
   returns its id; X_remove...Callback and X_clear...Callbacks drop it and free its GCHandle.
+- wrapper_delete_<T>_array(array) frees an array the hand-written files handed to C# (malloc'd).
 - getType, getTypeName, getPtr, isValidPtr, isNullPtr: from the handle; dtor and the delete
   calls do nothing.
 - any other call zeroes its out parameters and returns zero, false, null or "".
@@ -311,7 +312,7 @@ def generate(src, decls, defined):
     out = ["/* Stand-in for the native engine library: the plain layer, written at build time by\n"
            " * generate.py from the DllImport declarations of src/ for every entry point that no\n"
            " * hand-written file defines. Not tracked: edit generate.py or a hand-written file. */\n",
-           "#include <stdio.h>\n#include <string.h>\n#include \"stub.h\"\n\n"]
+           "#include <stdio.h>\n#include <stdlib.h>\n#include <string.h>\n#include \"stub.h\"\n\n"]
     for name, (members, size, align) in sorted(MATH_EXTRA.items()):
         out.append("typedef struct { %s; } %s;\n" % (members, name))
     structs = sorted({p.struct for ret, params in decls.values() for p in ([ret] if ret else []) + params if p.struct})
@@ -387,6 +388,8 @@ def generate(src, decls, defined):
                                and decls[c][1][1].decl() == p.decl()), None)
                 body += "\t%s;\n" % call(setter, ["self", p.v]) if setter else store("self", "\"%s\"" % name, p)
             result = "self"
+        elif re.match(r"wrapper_delete_\w+_array$", ep) and len(params) == 1 and params[0].kind == "ptr":
+            body += "\tfree(a0);\n"
         elif method == "getType" and params and params[0].kind == "ptr" and ret and ret.kind == "scalar":
             result = "handle_type(a0)"
         elif method == "getTypeName" and params and params[0].kind == "ptr" and ret and ret.kind == "string":

@@ -49,7 +49,8 @@ void *array_grow(void *items, int num, size_t size)
 	return items;
 }
 
-/* Frees the arrays handed to C# (Console_getMessages and the like). */
+/* Frees the arrays of strings handed to C# (Console_getMessages and the like); the plain
+ * layer frees the other arrays. */
 void wrapper_delete_string_array(char **array, int len)
 {
 	for (int i = 0; array != NULL && i < len; i++)
@@ -57,9 +58,3 @@ void wrapper_delete_string_array(char **array, int len)
 	free(array);
 }
 
-void wrapper_delete_int_array(int *array) { free(array); }
-void wrapper_delete_Mat4_array(void *array) { free(array); }
-void wrapper_delete_mat4_array(void *array) { free(array); }
-void wrapper_delete_FileSystemMount_array(void *array) { free(array); }
-void wrapper_delete_vec2_array(void *array) { free(array); }
-void wrapper_delete_ulong_array(void *array) { free(array); }

@@ -214,6 +214,33 @@ namespace Dravorix.Tests
 		}
 
 		[Fact]
+		public void BlobCompressesAsZlib()
+		{
+			EngineRun.Run(() =>
+			{
+				byte[] text = Encoding.UTF8.GetBytes(string.Concat(Enumerable.Repeat("level one, wave two; ", 50)));
+				var blob = new Blob();
+				var handle = GCHandle.Alloc(text, GCHandleType.Pinned);
+				blob.Write(handle.AddrOfPinnedObject(), (uint)text.Length);
+				handle.Free();
+				var packed = new Blob();
+				int size = blob.Compress(packed, 9);
+				Assert.InRange(size, 1, text.Length / 4);
+				var bytes = new byte[size];
+				Marshal.Copy(packed.GetData(), bytes, 0, size);
+				var unpacked = new System.IO.MemoryStream();
+				new System.IO.Compression.ZLibStream(new System.IO.MemoryStream(bytes), System.IO.Compression.CompressionMode.Decompress).CopyTo(unpacked);
+				Assert.Equal(text, unpacked.ToArray());
+
+				packed.SeekSet(0);
+				var back = new Blob();
+				Assert.Equal(text.Length, back.Decompress(packed));
+				Assert.Equal(blob.GetMD5(), back.GetMD5());
+				Assert.Equal(0, new Blob().Decompress(blob));
+			});
+		}
+
+		[Fact]
 		public void SavedValuesComeBackFromFilesAndBlobs()
 		{
 			string root = NewRoot();

@@ -315,5 +315,16 @@ namespace Dravorix.Tests
 			Assert.False(empty == UGUID.Generate("node"));
 			Assert.True(UGUID.Generate("node") != empty);
 		}
+
+		[Fact]
+		public void GuidsReadBackFromTheirText()
+		{
+			UGUID made = UGUID.Generate();
+			Assert.True(made.IsValid() && made != UGUID.Generate());
+			Assert.Equal(made, new UGUID(made.GetString()));
+			var guid = UGUID.Generate("node");
+			guid.SetString("not forty hex digits");
+			Assert.True(guid.IsEmpty() && !guid.IsValid());
+		}
 	}
 }
