@@ -1,11 +1,18 @@
 /* Stand-in for the native engine library: bodies. A body remembers its kind, its object
  * (whose "Body" prop points back at it, for Object_getBody in node.c), its shapes, the
- * joints that hold it, its contacts (physics.c finds them) and its contact-enter
- * callbacks. Its position is its object's world position; setting it moves the object.
- * A rigid body keeps its mass and linear velocity: an impulse adds impulse / mass to the
- * velocity (the stand-in keeps no inertia, so no angular velocity). A fracture body keeps
- * its material. Wrappers share the body, so a dtor releases nothing; the empty body that
- * C# passes for null is a null pointer. */
+ * joints that hold it, its contacts (physics.c finds them, each with its point and normal)
+ * and its contact-enter callbacks. Its transform and position are its object's world ones,
+ * or its own when it has no object; setting them moves the object. It is enabled when made.
+ * A rigid body keeps its mass and its linear and angular velocities (world axes); its
+ * inertia is that of its shapes about its origin, its mass shared among them by volume (a
+ * capsule counted as the cylinder of its whole length, a convex shape as a point). An
+ * impulse adds impulse / mass to the linear velocity and, at a point away from the centre,
+ * the inverse inertia times radius x impulse to the angular one (around an axis with no
+ * inertia it does not turn). Each physics frame (physics.c) an enabled rigid body that is
+ * not immovable gains gravity * ifps of velocity, then moves by its velocities * ifps. A
+ * fracture body keeps its material. Wrappers share the body, so a dtor releases nothing;
+ * the empty body that C# passes for null is a null pointer. */
+#include <math.h>
 #include <stdlib.h>
 #include <string.h>
 #include "physics.h"
@@ -17,19 +24,30 @@ int num_bodies;
 
 static const double identity[12] = { 1, 0, 0, 0, 1, 0, 0, 0, 1, 0, 0, 0 };
 
-void Node_setWorldPosition(Node *self, const dvec3 *position);
+void Node_setWorldTransform(Node *self, const dmat4 *transform);
 
-static Body *body_new(int type, const char *type_name, Node *object)
+/* The body of an object: the object's "Body" prop points at it. */
+static void set_object(Body *body, Node *object)
 {
-	Body *body = handle_new(sizeof(Body), type, type_name);
+	Body *old = NULL;
+	if (body->object != NULL)
+	{
+		body_transform(body, body->transform);
+		prop_set(body->object, "Body", &old, sizeof(old));
+	}
 	body->object = object;
 	if (object != NULL)
 	{
-		Body *old;
 		if (prop_get(object, "Body", &old, sizeof(old)) && old != NULL)
-			old->object = NULL;
+			set_object(old, NULL);
 		prop_set(object, "Body", &body, sizeof(body));
 	}
+}
+
+void *body_new(int type, const char *type_name)
+{
+	Body *body = handle_new(sizeof(Body), type, type_name);
+	memcpy(body->transform, identity, sizeof(identity));
 	bodies = array_grow(bodies, num_bodies, sizeof(Body *));
 	bodies[num_bodies++] = body;
 	return body;
@@ -40,7 +58,15 @@ void body_transform(const Body *body, double *ret)
 	if (body->object != NULL)
 		node_world_transform(body->object, ret);
 	else
-		memcpy(ret, identity, sizeof(identity));
+		memcpy(ret, body->transform, sizeof(body->transform));
+}
+
+static void set_transform(Body *body, const double *m)
+{
+	if (body->object != NULL)
+		Node_setWorldTransform(body->object, (const dmat4 *)m);
+	else
+		memcpy(body->transform, m, sizeof(body->transform));
 }
 
 void body_add_shape(Body *body, Shape *shape)
@@ -56,6 +82,17 @@ void body_add_joint(Body *body, Joint *joint)
 	body->joints[body->num_joints++] = joint;
 }
 
+void body_remove_joint(Body *body, Joint *joint)
+{
+	for (int i = 0; i < body->num_joints; i++)
+		if (body->joints[i] == joint)
+		{
+			memmove(&body->joints[i], &body->joints[i + 1], (body->num_joints - i - 1) * sizeof(Joint *));
+			body->num_joints--;
+			return;
+		}
+}
+
 void body_contact_enter(Body *body, int num)
 {
 	for (Callback *callback = body->callbacks, *next; callback != NULL; callback = next)
@@ -66,6 +103,11 @@ void body_contact_enter(Body *body, int num)
 	}
 }
 
+int body_active(const Body *body)
+{
+	return !body->disabled && (body->object == NULL || (!body->object->deleted && node_enabled(body->object)));
+}
+
 void *Body_createEmptyPtr(void) { return NULL; }
 int Body_getType(Body *self) { return handle_type(self); }
 void *Body_getPtr(Body *self) { return self; }
@@ -73,7 +115,7 @@ void Body_dtor(Body *self) {}
 
 /* The constructor of a kind that C# calls. */
 #define BODY_KIND(Class, type) \
-	void *Class##_create_1(Node *obj) { return body_new(type, #Class, obj); }
+	void *Class##_create_1(Node *obj) { Body *body = body_new(type, #Class); set_object(body, obj); return body; }
 
 BODY_KIND(BodyDummy, BODY_DUMMY)
 BODY_KIND(BodyRigid, BODY_RIGID)
@@ -84,10 +126,49 @@ BODY_KIND(BodyCloth, BODY_CLOTH)
 BODY_KIND(BodyWater, BODY_WATER)
 BODY_KIND(BodyPath, BODY_PATH)
 
+void Body_setObject(Body *self, Node *object)
+{
+	set_object(self, object);
+	physics_update();
+}
+void Body_setObject_1(Body *self, Node *object, unsigned char update) { Body_setObject(self, object); }
+void *Body_getObject(Body *self) { return self->object; }
+
+void Body_setEnabled(Body *self, unsigned char enable)
+{
+	self->disabled = !enable;
+	physics_update();
+}
+unsigned char Body_isEnabled(Body *self) { return body_active(self); }
+unsigned char Body_isEnabledSelf(Body *self) { return !self->disabled; }
+
+void Body_setTransform(Body *self, const dmat4 *transform)
+{
+	set_transform(self, transform->m);
+	physics_update();
+}
+void Body_getTransform(Body *self, dmat4 *ret) { body_transform(self, ret->m); }
+
 void Body_setPosition(Body *self, const dvec3 *position)
 {
-	if (self->object != NULL)
-		Node_setWorldPosition(self->object, position);
+	double m[12];
+	body_transform(self, m);
+	memcpy(&m[9], position->v, sizeof(position->v));
+	Body_setTransform(self, (const dmat4 *)m);
+}
+
+void Body_getPosition(Body *self, dvec3 *ret)
+{
+	double m[12];
+	body_transform(self, m);
+	memcpy(ret->v, &m[9], sizeof(ret->v));
+}
+
+void Body_addShape(Body *self, Shape *shape)
+{
+	if (shape == NULL || shape->body == self)
+		return;
+	body_add_shape(self, shape);
 	physics_update();
 }
 
@@ -101,9 +182,26 @@ void *Body_getJoint(Body *self, int num) { return num >= 0 && num < self->num_jo
 static Contact *contact(Body *body, int num) { return num >= 0 && num < body->num_contacts ? &body->contacts[num] : NULL; }
 
 int Body_getNumContacts(Body *self) { return self->num_contacts; }
+void *Body_getContactBody0(Body *self, int num) { return contact(self, num) ? self : NULL; }
 void *Body_getContactBody1(Body *self, int num) { return contact(self, num) ? contact(self, num)->shape1->body : NULL; }
+void *Body_getContactShape0(Body *self, int num) { return contact(self, num) ? contact(self, num)->shape0 : NULL; }
 void *Body_getContactShape1(Body *self, int num) { return contact(self, num) ? contact(self, num)->shape1 : NULL; }
+void *Body_getContactObject(Body *self, int num) { return contact(self, num) ? contact(self, num)->shape1->body->object : NULL; }
 float Body_getContactDepth(Body *self, int num) { return contact(self, num) ? contact(self, num)->depth : 0; }
+
+void Body_getContactPoint(Body *self, int num, dvec3 *ret)
+{
+	memset(ret, 0, sizeof(*ret));
+	if (contact(self, num) != NULL)
+		*ret = self->places[num].point;
+}
+
+void Body_getContactNormal(Body *self, int num, vec3 *ret)
+{
+	memset(ret, 0, sizeof(*ret));
+	if (contact(self, num) != NULL)
+		*ret = self->places[num].normal;
+}
 
 void *Body_addContactEnterCallback(Body *self, void *func, void *handle) { return callback_add(&self->callbacks, CONTACT_ENTER, func, handle); }
 unsigned char Body_removeContactEnterCallback(Body *self, void *id) { return callback_remove(&self->callbacks, CONTACT_ENTER, id); }
@@ -112,15 +210,124 @@ unsigned char Body_removeContactEnterCallback(Body *self, void *id) { return cal
 
 STUB_VALUE(BodyRigid, Mass, float)
 STUB_STRUCT(BodyRigid, LinearVelocity, vec3)
+STUB_STRUCT(BodyRigid, AngularVelocity, vec3)
 
-void BodyRigid_addImpulse(Body *self, const vec3 *radius, const vec3 *impulse)
+/* The inertia of the body's shapes about its origin, in its axes (a diagonal). */
+static void inertia(Body *body, double *ret)
 {
-	float mass = BodyRigid_getMass(self);
-	vec3 velocity;
-	BodyRigid_getLinearVelocity(self, &velocity);
+	double volume[64], total = 0, mass = BodyRigid_getMass(body);
+	int num = body->num_shapes < 64 ? body->num_shapes : 64;
+	Geometry g[64];
+	memset(ret, 0, 3 * sizeof(double));
+	for (int i = 0; i < num; i++)
+	{
+		shape_geometry(body->shapes[i], &g[i]);
+		double r = g[i].radius, h = 2 * g[i].half_height;
+		switch (g[i].type)
+		{
+		case SHAPE_SPHERE: volume[i] = 4 * M_PI * r * r * r / 3; break;
+		case SHAPE_CAPSULE: volume[i] = M_PI * r * r * h + 4 * M_PI * r * r * r / 3; break;
+		case SHAPE_CYLINDER: volume[i] = M_PI * r * r * h; break;
+		default: volume[i] = 8 * g[i].half[0] * g[i].half[1] * g[i].half[2]; break;
+		}
+		total += volume[i];
+	}
+	for (int i = 0; i < num && total > 0; i++)
+	{
+		double m = mass * volume[i] / total, r = g[i].radius, h = 2 * g[i].half_height;
+		double s[3] = { 2 * g[i].half[0], 2 * g[i].half[1], 2 * g[i].half[2] };
+		if (g[i].type == SHAPE_CAPSULE)
+			h += 2 * r;
+		for (int k = 0; k < 3; k++)
+			switch (g[i].type)
+			{
+			case SHAPE_SPHERE: ret[k] += 0.4 * m * r * r; break;
+			case SHAPE_BOX: ret[k] += m * (s[(k + 1) % 3] * s[(k + 1) % 3] + s[(k + 2) % 3] * s[(k + 2) % 3]) / 12; break;
+			default: ret[k] += k == 2 ? m * r * r / 2 : m * (3 * r * r + h * h) / 12; break;
+			}
+	}
+}
+
+/* An impulse at radius (world axes) from the body's origin. */
+static void impulse(Body *body, const double *radius, const vec3 *impulse)
+{
+	float mass = BodyRigid_getMass(body);
+	vec3 v, w;
+	double torque[3], m[12], axes[9], moment[3];
+	BodyRigid_getLinearVelocity(body, &v);
 	for (int i = 0; mass > 0 && i < 3; i++)
-		velocity.v[i] += impulse->v[i] / mass;
-	BodyRigid_setLinearVelocity(self, &velocity);
+		v.v[i] += impulse->v[i] / mass;
+	BodyRigid_setLinearVelocity(body, &v);
+	torque[0] = radius[1] * impulse->v[2] - radius[2] * impulse->v[1];
+	torque[1] = radius[2] * impulse->v[0] - radius[0] * impulse->v[2];
+	torque[2] = radius[0] * impulse->v[1] - radius[1] * impulse->v[0];
+	body_transform(body, m);
+	inertia(body, moment);
+	for (int i = 0; i < 3; i++)
+	{
+		double length = sqrt(m[i * 3] * m[i * 3] + m[i * 3 + 1] * m[i * 3 + 1] + m[i * 3 + 2] * m[i * 3 + 2]);
+		for (int k = 0; k < 3; k++)
+			axes[i * 3 + k] = length > 0 ? m[i * 3 + k] / length : 0;
+	}
+	BodyRigid_getAngularVelocity(body, &w);
+	for (int i = 0; i < 3; i++)
+	{
+		double along = axes[i * 3] * torque[0] + axes[i * 3 + 1] * torque[1] + axes[i * 3 + 2] * torque[2];
+		for (int k = 0; moment[i] > 0 && k < 3; k++)
+			w.v[k] += (float)(axes[i * 3 + k] * along / moment[i]);
+	}
+	BodyRigid_setAngularVelocity(body, &w);
+}
+
+void BodyRigid_addImpulse(Body *self, const vec3 *radius, const vec3 *value)
+{
+	double r[3] = { radius->v[0], radius->v[1], radius->v[2] };
+	impulse(self, r, value);
+}
+
+void BodyRigid_addWorldImpulse(Body *self, const dvec3 *point, const vec3 *value)
+{
+	double m[12], r[3];
+	body_transform(self, m);
+	for (int i = 0; i < 3; i++)
+		r[i] = point->v[i] - m[9 + i];
+	impulse(self, r, value);
+}
+
+void BodyRigid_addLinearImpulse(Body *self, const vec3 *value)
+{
+	double r[3] = { 0, 0, 0 };
+	impulse(self, r, value);
+}
+
+void body_step(Body *body, const vec3 *gravity, float ifps)
+{
+	unsigned char immovable;
+	vec3 v, w;
+	double m[12];
+	prop_get(body, "Immovable", &immovable, sizeof(immovable));
+	if (handle_type(body) != BODY_RIGID || immovable || !body_active(body))
+		return;
+	BodyRigid_getLinearVelocity(body, &v);
+	for (int i = 0; i < 3; i++)
+		v.v[i] += gravity->v[i] * ifps;
+	BodyRigid_setLinearVelocity(body, &v);
+	BodyRigid_getAngularVelocity(body, &w);
+	body_transform(body, m);
+	for (int i = 0; i < 3; i++)
+		m[9 + i] += v.v[i] * ifps;
+	/* each axis turned by the angle |w| ifps around w (Rodrigues) */
+	double angle = sqrt(w.v[0] * w.v[0] + w.v[1] * w.v[1] + w.v[2] * w.v[2]) * ifps;
+	for (int i = 0; angle > 0 && i < 3; i++)
+	{
+		double k[3], c[3], along = 0;
+		for (int j = 0; j < 3; j++)
+			k[j] = w.v[j] * ifps / angle, c[j] = m[i * 3 + j], along += k[j] * c[j];
+		for (int j = 0; j < 3; j++)
+			m[i * 3 + j] = c[j] * cos(angle) + (k[(j + 1) % 3] * c[(j + 2) % 3] - k[(j + 2) % 3] * c[(j + 1) % 3]) * sin(angle)
+				+ k[j] * along * (1 - cos(angle));
+	}
+	set_transform(body, m);
 }
 
 /* fracture */

@@ -1,7 +1,8 @@
 /* Stand-in for the native engine library: Curve2d. A curve keeps its keys (points,
- * kept in order of x), each with a left and a right tangent relative to its point (zero
- * when added without them), and its start and end repeat modes; the empty curve C# passes
- * for null is a null pointer. Between two keys the curve is the cubic Bezier through the
+ * kept in order of x as added; a point set on a key is kept where it is), each with a left
+ * and a right tangent relative to its point (zero when added without them), and its start
+ * and end repeat modes; a key index not there reads zeros and changes nothing. The empty
+ * curve C# passes for null is a null pointer. Between two keys the curve is the cubic Bezier through the
  * first key, the first key plus its right tangent, the second key plus its left tangent
  * and the second key, its value at x found along it (so keys without tangents are joined
  * by straight lines). Before the first key the start mode, after the last the end mode
@@ -56,15 +57,40 @@ int Curve2d_addKey(Curve *self, const vec2 *point)
 	return Curve2d_addKey_1(self, point, &zero, &zero);
 }
 
-void Curve2d_getKeyPoint(Curve *self, int index, vec2 *ret)
+void Curve2d_removeKey(Curve *self, int index)
 {
-	if (self != NULL && index >= 0 && index < self->num_keys)
-		*ret = self->keys[index].point;
-	else
-		memset(ret, 0, sizeof(*ret));
+	if (self == NULL || index < 0 || index >= self->num_keys)
+		return;
+	memmove(self->keys + index, self->keys + index + 1, (self->num_keys - index - 1) * sizeof(Key));
+	self->num_keys--;
 }
 
+void Curve2d_clear(Curve *self)
+{
+	if (self != NULL)
+		self->num_keys = 0;
+}
+
+/* The getter and setter of a vector of key index: zeros and nothing for an index not there. */
+#define KEY_VECTOR(Name, field) \
+	void Curve2d_getKey##Name(Curve *self, int index, vec2 *ret) \
+	{ \
+		if (self != NULL && index >= 0 && index < self->num_keys) \
+			*ret = self->keys[index].field; \
+		else \
+			memset(ret, 0, sizeof(*ret)); \
+	} \
+	void Curve2d_setKey##Name(Curve *self, int index, const vec2 *value) \
+	{ \
+		if (self != NULL && index >= 0 && index < self->num_keys) \
+			self->keys[index].field = *value; \
+	}
+KEY_VECTOR(Point, point)
+KEY_VECTOR(LeftTangent, left)
+KEY_VECTOR(RightTangent, right)
+
 void Curve2d_setRepeatModeStart(Curve *self, int mode) { self->repeat_start = mode; }
+int Curve2d_getRepeatModeStart(Curve *self) { return self->repeat_start; }
 void Curve2d_setRepeatModeEnd(Curve *self, int mode) { self->repeat_end = mode; }
 int Curve2d_getRepeatModeEnd(Curve *self) { return self->repeat_end; }
 

@@ -93,6 +93,7 @@ static Engine *engine;
 void BootConfig_setWindowTitle(const char *title);
 /* The windows (window.c) are closed when the engine shuts down. */
 void windows_shutdown(void);
+void physics_step(void); /* physics.c: one physics frame */
 
 static double now(void)
 {
@@ -374,6 +375,7 @@ static void stage(Engine *e, int index)
 	case BEGIN_PHYSICS:
 		call(e, &e->world_logics, WORLD_UPDATE_PHYSICS, RETURNS_INT);
 		call(e, &e->plugins, PLUGIN_UPDATE_PHYSICS, RETURNS_VOID);
+		physics_step();
 		break;
 	case BEGIN_WORLD_SWAP: call(e, &e->world_logics, WORLD_SWAP, RETURNS_INT); break;
 	case BEGIN_PLUGINS_SWAP: call(e, &e->plugins, PLUGIN_SWAP, RETURNS_VOID); break;

@@ -1,18 +1,22 @@
 /* Stand-in for the native engine library: the landscape. A LandscapeMapFileCreator's Run
  * splits its Resolution into Grid tiles (resolution / grid texels each, so the result is
- * the largest size that fits the grid), hands each tile (x, y) to the create callbacks as
- * LandscapeImages whose Height image (R32F) they fill, then keeps the heights as a map
- * file under its Path (in memory); progress (per cent of the tiles done) is reported to
- * the progress callbacks after each tile and the end callbacks follow the last one. It
- * fails, calling nothing, without a path or with a grid that is empty or finer than the
- * resolution; is_empty and is_safe are not used. A LandscapeLayerMap is a node
+ * the largest size that fits the grid), calls the begin callbacks, hands each tile (x, y)
+ * to the create callbacks as LandscapeImages whose Height image (R32F) they fill, then
+ * keeps the heights as a map file under its Path (in memory); progress (per cent of the
+ * tiles done) is reported to the progress callbacks after each tile and the end callbacks
+ * follow the last one. It fails, calling nothing, without a path or with a grid that is
+ * empty or finer than the resolution; is_empty and is_safe are not used. A LandscapeLayerMap is a node
  * (node_new) that keeps its Path, Size, HeightScale (1 when made) and Order in props; it
  * covers the rectangle of its Size centred on its node, in the node's axes, with the
  * map file of its Path. A LandscapeFetch answers only while there is an active terrain:
  * among the enabled layer maps whose map file exists and that cover the point, the one
  * with the lowest Order (the first made on a tie) gives the height: its node's world
  * height plus HeightScale times the nearest texel; no such layer map fails the fetch and
- * leaves height 0. Wrappers share the objects: their dtors release nothing. */
+ * leaves height 0. When the fetch uses normals (UsesNormal), its normal is that of the
+ * slopes between the texel's neighbours. IntersectionForce finds where the segment first
+ * goes under that ground: the position there and the ground's height and normal. An
+ * async fetch is done at once (no queue); the precision is not used. Wrappers share the objects: their dtors
+ * release nothing. */
 #include <math.h>
 #include <stdlib.h>
 #include <string.h>
@@ -73,7 +77,7 @@ void *LandscapeImages_getHeight(LandscapeImages *self) { return self->height; }
 typedef struct Creator
 {
 	Handle handle;
-	Callback *create, *progress, *end;
+	Callback *begin, *create, *progress, *end;
 	float progress_value;
 } Creator;
 
@@ -90,7 +94,9 @@ float LandscapeMapFileCreator_getProgress(Creator *self) { return self->progress
 
 #define CREATOR_CALLBACKS(Name, list) \
 	void *LandscapeMapFileCreator_add##Name##Callback(Creator *self, void *func, void *handle) { return callback_add(&self->list, 0, func, handle); } \
-	unsigned char LandscapeMapFileCreator_remove##Name##Callback(Creator *self, void *id) { return callback_remove(&self->list, 0, id); }
+	unsigned char LandscapeMapFileCreator_remove##Name##Callback(Creator *self, void *id) { return callback_remove(&self->list, 0, id); } \
+	void LandscapeMapFileCreator_clear##Name##Callbacks(Creator *self) { callback_clear(&self->list, 0); }
+CREATOR_CALLBACKS(Begin, begin)
 CREATOR_CALLBACKS(Create, create)
 CREATOR_CALLBACKS(Progress, progress)
 CREATOR_CALLBACKS(End, end)
@@ -134,6 +140,7 @@ unsigned char LandscapeMapFileCreator_run(Creator *self, unsigned char is_empty,
 	if (file->heights == NULL)
 		abort();
 	self->progress_value = 0.0f;
+	creator_fire(self->begin, self);
 	int done = 0;
 	for (int y = 0; y < grid.v[1]; y++)
 		for (int x = 0; x < grid.v[0]; x++)
@@ -202,18 +209,39 @@ typedef struct Fetch
 	Handle handle;
 	dvec3 position;
 	float height;
+	vec3 normal;
+	unsigned char intersection;
 } Fetch;
 
 void *LandscapeFetch_create(void) { return handle_new(sizeof(Fetch), 0, "LandscapeFetch"); }
 void LandscapeFetch_dtor(Fetch *self) { (void)self; }
 float LandscapeFetch_getHeight(Fetch *self) { return self->height; }
 void LandscapeFetch_getPosition(Fetch *self, dvec3 *ret) { *ret = self->position; }
+void LandscapeFetch_getNormal(Fetch *self, vec3 *ret) { *ret = self->normal; }
+unsigned char LandscapeFetch_isIntersection(Fetch *self) { return self->intersection; }
 
-unsigned char LandscapeFetch_fetchForce(Fetch *self, const dvec2 *position)
+/* What the ground is at a point of the x-y plane: its layer map, that layer's texel and size. */
+typedef struct Ground
 {
-	Node *best = NULL;
-	int best_order = 0;
-	double best_height = 0.0;
+	Node *layer;
+	MapFile *file;
+	int x, y;
+	dvec2 size;
+	double world[12];
+} Ground;
+
+static double texel_height(const Ground *g, int x, int y)
+{
+	x = x < 0 ? 0 : x < g->file->width ? x : g->file->width - 1;
+	y = y < 0 ? 0 : y < g->file->height ? y : g->file->height - 1;
+	return g->world[11] + LandscapeLayerMap_getHeightScale(g->layer) * g->file->heights[(size_t)y * g->file->width + x];
+}
+
+/* Among the enabled layer maps (while a terrain is active) whose map file exists and that
+ * cover the point, the one of lowest Order (the first made on a tie); whether there is one. */
+static int ground_at(double px, double py, Ground *ret)
+{
+	int found = 0, best_order = 0;
 	for (int i = 0; Landscape_getActiveTerrain() != NULL && i < world_num_nodes; i++)
 	{
 		Node *layer = world_nodes[i];
@@ -221,26 +249,135 @@ unsigned char LandscapeFetch_fetchForce(Fetch *self, const dvec2 *position)
 			continue;
 		int order = LandscapeLayerMap_getOrder(layer);
 		MapFile *file = layer_file(layer);
-		dvec2 size;
-		if ((best != NULL && order >= best_order) || file == NULL)
+		Ground g = { layer, file };
+		if ((found && order >= best_order) || file == NULL)
 			continue;
-		LandscapeLayerMap_getSize(layer, &size);
-		double world[12], iworld[12], local[3];
-		node_world_transform(layer, world);
-		mat_inverse(world, iworld);
-		double point[3] = { position->v[0], position->v[1], world[11] };
+		LandscapeLayerMap_getSize(layer, &g.size);
+		double iworld[12], local[3];
+		node_world_transform(layer, g.world);
+		mat_inverse(g.world, iworld);
+		double point[3] = { px, py, g.world[11] };
 		mat_apply(iworld, point, local);
-		if (size.v[0] <= 0.0 || size.v[1] <= 0.0 || fabs(local[0]) > size.v[0] / 2 || fabs(local[1]) > size.v[1] / 2)
+		if (g.size.v[0] <= 0.0 || g.size.v[1] <= 0.0 || fabs(local[0]) > g.size.v[0] / 2 || fabs(local[1]) > g.size.v[1] / 2)
 			continue;
-		int x = (int)((local[0] / size.v[0] + 0.5) * file->width);
-		int y = (int)((local[1] / size.v[1] + 0.5) * file->height);
-		x = x < file->width ? x : file->width - 1;
-		y = y < file->height ? y : file->height - 1;
-		best = layer;
+		g.x = (int)((local[0] / g.size.v[0] + 0.5) * file->width);
+		g.y = (int)((local[1] / g.size.v[1] + 0.5) * file->height);
+		g.x = g.x < file->width ? g.x : file->width - 1;
+		g.y = g.y < file->height ? g.y : file->height - 1;
+		*ret = g;
+		found = 1;
 		best_order = order;
-		best_height = world[11] + LandscapeLayerMap_getHeightScale(layer) * file->heights[(size_t)y * file->width + x];
 	}
-	self->height = (float)best_height;
-	self->position = (dvec3){ { position->v[0], position->v[1], best_height } };
-	return best != NULL;
+	return found;
 }
+
+/* Fills the fetch from the ground at the point (x, y) or clears it; the normal, from the
+ * slopes between the neighbouring texels, when the fetch uses normals. */
+static unsigned char fetch_at(Fetch *self, double px, double py)
+{
+	Ground g;
+	unsigned char uses_normal;
+	int found = ground_at(px, py, &g);
+	double height = found ? texel_height(&g, g.x, g.y) : 0.0;
+	prop_get(self, "UsesNormal", &uses_normal, sizeof(uses_normal));
+	self->height = (float)height;
+	self->position = (dvec3){ { px, py, height } };
+	self->normal = (vec3){ { 0.0f, 0.0f, 0.0f } };
+	if (found && uses_normal)
+	{
+		double dx = (texel_height(&g, g.x + 1, g.y) - texel_height(&g, g.x - 1, g.y)) * g.file->width / g.size.v[0];
+		double dy = (texel_height(&g, g.x, g.y + 1) - texel_height(&g, g.x, g.y - 1)) * g.file->height / g.size.v[1];
+		double local[3] = { -dx / (g.x > 0 && g.x + 1 < g.file->width ? 2 : 1), -dy / (g.y > 0 && g.y + 1 < g.file->height ? 2 : 1), 1.0 };
+		double n[3], length = 0.0;
+		for (int i = 0; i < 3; i++)
+			n[i] = g.world[i] * local[0] + g.world[3 + i] * local[1] + g.world[6 + i] * local[2], length += n[i] * n[i];
+		for (int i = 0; i < 3; i++)
+			self->normal.v[i] = (float)(n[i] / sqrt(length));
+	}
+	return found;
+}
+
+unsigned char LandscapeFetch_fetchForce(Fetch *self, const dvec2 *position)
+{
+	self->intersection = 0;
+	return fetch_at(self, position->v[0], position->v[1]);
+}
+
+unsigned char LandscapeFetch_fetchForce_1(Fetch *self)
+{
+	dvec2 position;
+	prop_get(self, "FetchPosition", &position, sizeof(position));
+	return LandscapeFetch_fetchForce(self, &position);
+}
+
+/* Below the ground at p, or not over any ground. */
+static int under(const double *p)
+{
+	Ground g;
+	return ground_at(p[0], p[1], &g) && p[2] <= texel_height(&g, g.x, g.y);
+}
+
+/* The segment is walked in steps of a quarter of the finest texel of the layer maps, then
+ * the first step that goes under the ground is halved down to the crossing. */
+unsigned char LandscapeFetch_intersectionForce(Fetch *self, const dvec3 *p0, const dvec3 *p1)
+{
+	double d[3], length = 0.0, step = INFINITY, a = 0.0;
+	for (int i = 0; i < 3; i++)
+		d[i] = p1->v[i] - p0->v[i], length += d[i] * d[i];
+	length = sqrt(length);
+	for (int i = 0; i < world_num_nodes; i++)
+	{
+		dvec2 texel;
+		if (handle_type(world_nodes[i]) != LANDSCAPE_LAYER_MAP || layer_file(world_nodes[i]) == NULL)
+			continue;
+		LandscapeLayerMap_getTexelSize(world_nodes[i], &texel);
+		step = fmin(step, fmin(texel.v[0], texel.v[1]) / 4);
+	}
+	int num = length > 0.0 && step > 0.0 && isfinite(step) ? (int)fmin(ceil(length / step), 1e6) : 0;
+	self->intersection = 0;
+	for (int i = 0; i <= num && !self->intersection; i++)
+	{
+		double b = (double)i / (num > 0 ? num : 1), p[3];
+		for (int k = 0; k < 3; k++)
+			p[k] = p0->v[k] + d[k] * b;
+		if (!under(p))
+		{
+			a = b;
+			continue;
+		}
+		for (int halve = 0; i > 0 && halve < 40; halve++)
+		{
+			double m = (a + b) / 2;
+			for (int k = 0; k < 3; k++)
+				p[k] = p0->v[k] + d[k] * m;
+			*(under(p) ? &b : &a) = m;
+		}
+		for (int k = 0; k < 3; k++)
+			p[k] = p0->v[k] + d[k] * b;
+		fetch_at(self, p[0], p[1]);
+		self->position.v[2] = p[2];
+		self->intersection = 1;
+	}
+	if (!self->intersection)
+	{
+		self->height = 0.0f;
+		memset(&self->position, 0, sizeof(self->position));
+		memset(&self->normal, 0, sizeof(self->normal));
+	}
+	return self->intersection;
+}
+
+unsigned char LandscapeFetch_intersectionForce_1(Fetch *self)
+{
+	dvec3 p0, p1;
+	prop_get(self, "IntersectionPositionBegin", &p0, sizeof(p0));
+	prop_get(self, "IntersectionPositionEnd", &p1, sizeof(p1));
+	return LandscapeFetch_intersectionForce(self, &p0, &p1);
+}
+
+/* The stand-in has no queue: an async fetch is done at once. */
+void LandscapeFetch_fetchAsync(Fetch *self, const dvec2 *position, unsigned char critical) { LandscapeFetch_fetchForce(self, position); }
+void LandscapeFetch_fetchAsync_1(Fetch *self, unsigned char critical) { LandscapeFetch_fetchForce_1(self); }
+void LandscapeFetch_intersectionAsync(Fetch *self, const dvec3 *p0, const dvec3 *p1, unsigned char critical) { LandscapeFetch_intersectionForce(self, p0, p1); }
+void LandscapeFetch_intersectionAsync_1(Fetch *self, unsigned char critical) { LandscapeFetch_intersectionForce_1(self); }
+unsigned char LandscapeFetch_isAsyncCompleted(Fetch *self) { return 1; }

@@ -1,53 +1,47 @@
 /* Stand-in for the native engine library: physical triggers. A PhysicalTrigger is a node
- * whose volume is its shape type and Size, centred on it: a box of Size (in its own axes),
- * a sphere of radius Size.x, or for the other types the sphere around a capsule/cylinder of
- * radius Size.x and height Size.y. Whenever physics.c looks for contacts (a body, a shape
- * or a trigger changed through the physics calls), each enabled trigger keeps the bodies
- * one of whose shapes' bounding spheres touches its volume and calls its enter callbacks
- * for the bodies new, at once rather than at the next frame. */
+ * whose volume is its shape type and Size, centred on it in its own axes: a box of Size, a
+ * sphere of radius Size.x, a capsule or a cylinder of radius Size.x and height Size.y (a
+ * convex type is a point). Whenever physics.c looks for contacts (each physics frame, or a
+ * body, a shape or a trigger changed through the physics calls), each enabled trigger
+ * keeps the enabled bodies one of whose shapes touches its volume (shape.c), calls its
+ * leave callbacks for the bodies gone and its enter callbacks for the bodies new, at once
+ * rather than at the next frame. */
 #include <math.h>
 #include <stdlib.h>
 #include "physics.h"
 
 static Trigger *triggers;
 
-static int trigger_touches(Node *node, const double *center, double radius)
+/* The trigger's volume: its shape type and Size, centred on it in its own axes. */
+static void trigger_geometry(Node *node, Geometry *g)
 {
-	double m[12], p[3];
-	int type;
+	double m[12];
 	vec3 size;
-	prop_get(node, "ShapeType", &type, sizeof(type));
+	prop_get(node, "ShapeType", &g->type, sizeof(g->type));
 	prop_get(node, "Size", &size, sizeof(size));
 	node_world_transform(node, m);
-	mat_inverse(m, m);
-	mat_apply(m, center, p);
-	double distance2 = 0;
-	if (type == SHAPE_BOX)
-	{
-		for (int i = 0; i < 3; i++)
-		{
-			double d = fabs(p[i]) - size.v[i] / 2;
-			distance2 += d > 0 ? d * d : 0;
-		}
-		return distance2 <= radius * radius;
-	}
-	double r = size.v[0];
-	if (type == SHAPE_CAPSULE)
-		r += size.v[1] / 2;
-	else if (type == SHAPE_CYLINDER)
-		r = sqrt(r * r + size.v[1] * size.v[1] / 4);
 	for (int i = 0; i < 3; i++)
-		distance2 += p[i] * p[i];
-	return sqrt(distance2) <= r + radius;
+	{
+		double length = sqrt(m[i * 3] * m[i * 3] + m[i * 3 + 1] * m[i * 3 + 1] + m[i * 3 + 2] * m[i * 3 + 2]);
+		for (int k = 0; k < 3; k++)
+			g->axes[i * 3 + k] = length > 0 ? m[i * 3 + k] / length : 0;
+		g->center[i] = m[9 + i];
+		g->half[i] = size.v[i] / 2;
+	}
+	g->radius = g->type == SHAPE_CONVEX ? 0 : size.v[0];
+	g->half_height = g->type == SHAPE_SPHERE ? 0 : size.v[1] / 2;
+	if (g->type == SHAPE_CONVEX)
+		g->type = SHAPE_SPHERE;
 }
 
-static int body_in(Node *node, Body *body)
+static int body_in(const Geometry *volume, Body *body)
 {
-	double center[3];
 	for (int i = 0; i < body->num_shapes; i++)
 	{
-		double radius = shape_bounds(body->shapes[i], center);
-		if (trigger_touches(node, center, radius))
+		Geometry g;
+		ContactPlace place;
+		shape_geometry(body->shapes[i], &g);
+		if (geometry_depth(volume, &g, &place) >= 0)
 			return 1;
 	}
 	return 0;
@@ -57,10 +51,12 @@ static void update(Trigger *trigger)
 {
 	void **inside = malloc((num_bodies + 1) * sizeof(void *));
 	int num = 0;
+	Geometry volume;
 	if (inside == NULL)
 		abort();
+	trigger_geometry(trigger->node, &volume);
 	for (int i = 0; node_enabled(trigger->node) && i < num_bodies; i++)
-		if ((bodies[i]->object == NULL || node_enabled(bodies[i]->object)) && body_in(trigger->node, bodies[i]))
+		if (body_active(bodies[i]) && body_in(&volume, bodies[i]))
 			inside[num++] = bodies[i];
 	trigger_set_inside(trigger, inside, num);
 }
@@ -81,6 +77,7 @@ void *PhysicalTrigger_create(int type, const vec3 *size)
 	return node;
 }
 
+int PhysicalTrigger_getNumBodies(Node *self) { return trigger_get(&triggers, self)->num_inside; }
 
 void *PhysicalTrigger_getBody(Node *self, int num)
 {
@@ -90,3 +87,7 @@ void *PhysicalTrigger_getBody(Node *self, int num)
 
 void *PhysicalTrigger_addEnterCallback(Node *self, void *func, void *handle) { return callback_add(&trigger_get(&triggers, self)->callbacks, TRIGGER_ENTER, func, handle); }
 unsigned char PhysicalTrigger_removeEnterCallback(Node *self, void *id) { return callback_remove(&trigger_get(&triggers, self)->callbacks, TRIGGER_ENTER, id); }
+void PhysicalTrigger_clearEnterCallbacks(Node *self) { callback_clear(&trigger_get(&triggers, self)->callbacks, TRIGGER_ENTER); }
+void *PhysicalTrigger_addLeaveCallback(Node *self, void *func, void *handle) { return callback_add(&trigger_get(&triggers, self)->callbacks, TRIGGER_LEAVE, func, handle); }
+unsigned char PhysicalTrigger_removeLeaveCallback(Node *self, void *id) { return callback_remove(&trigger_get(&triggers, self)->callbacks, TRIGGER_LEAVE, id); }
+void PhysicalTrigger_clearLeaveCallbacks(Node *self) { callback_clear(&trigger_get(&triggers, self)->callbacks, TRIGGER_LEAVE); }

@@ -1,20 +1,29 @@
-/* Stand-in for the native engine library: the physics settings, contacts and ray queries.
- * The stand-in steps no simulation: it looks for contacts at once whenever a body, a shape
- * or a physical trigger changes through the physics calls. Two shapes of different bodies
- * (whose objects are enabled) touch when their bounding spheres (shape.c) overlap; the
- * depth is the overlap. Each body keeps its contacts and calls its contact-enter callbacks
- * for those new since the last look, after every body's contacts are found. A ray hits the
- * nearest shape bounding sphere it enters; the object is the shape's body's object. The
- * mask is not looked at. Intersection records keep what was found; wrappers share them. */
+/* Stand-in for the native engine library: the physics settings, frames, contacts and ray
+ * queries. Physics is enabled when the library loads, with a frame of 1/60 s (IFps) and no
+ * gravity until one is set. Each frame of the engine loop (physics_step, at BEGIN_PHYSICS)
+ * moves every body by body_step (body.c) while physics is enabled; nothing collides or
+ * bounces. Contacts are looked for after every frame and at once whenever a body, a shape
+ * or a physical trigger changes through the physics calls: two shapes of different enabled
+ * bodies touch when their volumes overlap (shape.c); the depth is the overlap. Each body
+ * keeps its contacts and calls its contact-enter callbacks for those new since the last
+ * look, after every body's contacts are found. A ray hits the nearest shape volume it
+ * meets, skipping the objects excluded; the object is the shape's body's object. The mask
+ * is not looked at. Intersection records keep what was found; wrappers share them. */
 #include <math.h>
 #include <stdlib.h>
 #include <string.h>
 #include "physics.h"
 
 static vec3 gravity;
+static unsigned char enabled = 1;
+static float ifps = 1.0f / 60;
 
 void Physics_setGravity(const vec3 *value) { gravity = *value; }
 void Physics_getGravity(vec3 *ret) { *ret = gravity; }
+void Physics_setEnabled(unsigned char enable) { enabled = enable; }
+unsigned char Physics_isEnabled(void) { return enabled; }
+void Physics_setIFps(float value) { ifps = value; }
+float Physics_getIFps(void) { return ifps; }
 
 static int had(const Body *body, const Contact *contact)
 {
@@ -24,34 +33,35 @@ static int had(const Body *body, const Contact *contact)
 	return 0;
 }
 
-static int active(const Body *body) { return body->object == NULL || (!body->object->deleted && node_enabled(body->object)); }
-
-/* The contacts of the body now; entered[i] tells whether contact i is new. */
-static Contact *find_contacts(const Body *body, int *num, unsigned char **entered)
+/* The contacts of the body now and where they are; entered[i] tells whether contact i is new. */
+static Contact *find_contacts(const Body *body, int *num, ContactPlace **places, unsigned char **entered)
 {
 	Contact *contacts = NULL;
 	*num = 0;
+	*places = NULL;
 	*entered = NULL;
-	for (int i = 0; active(body) && i < num_bodies; i++)
+	for (int i = 0; body_active(body) && i < num_bodies; i++)
 	{
 		Body *other = bodies[i];
-		if (other == body || !active(other))
+		if (other == body || !body_active(other))
 			continue;
 		for (int s = 0; s < body->num_shapes; s++)
 			for (int t = 0; t < other->num_shapes; t++)
 			{
-				double c0[3], c1[3], distance2 = 0;
-				double depth = shape_bounds(body->shapes[s], c0) + shape_bounds(other->shapes[t], c1);
-				for (int k = 0; k < 3; k++)
-					distance2 += (c1[k] - c0[k]) * (c1[k] - c0[k]);
-				depth -= sqrt(distance2);
+				Geometry g0, g1;
+				ContactPlace place;
+				shape_geometry(body->shapes[s], &g0);
+				shape_geometry(other->shapes[t], &g1);
+				double depth = geometry_depth(&g0, &g1, &place);
 				if (depth <= 0)
 					continue;
 				contacts = realloc(contacts, (*num + 1) * sizeof(Contact));
+				*places = realloc(*places, (*num + 1) * sizeof(ContactPlace));
 				*entered = realloc(*entered, *num + 1);
-				if (contacts == NULL || *entered == NULL)
+				if (contacts == NULL || *places == NULL || *entered == NULL)
 					abort();
 				contacts[*num] = (Contact){ body->shapes[s], other->shapes[t], (float)depth };
+				(*places)[*num] = place;
 				(*entered)[*num] = !had(body, &contacts[*num]);
 				(*num)++;
 			}
@@ -68,9 +78,12 @@ static void update(void)
 	for (int i = 0; i < count; i++)
 	{
 		int num;
-		Contact *contacts = find_contacts(bodies[i], &num, &entered[i]);
+		ContactPlace *places;
+		Contact *contacts = find_contacts(bodies[i], &num, &places, &entered[i]);
 		free(bodies[i]->contacts);
+		free(bodies[i]->places);
 		bodies[i]->contacts = contacts;
+		bodies[i]->places = places;
 		bodies[i]->num_contacts = num;
 	}
 	for (int i = 0; i < count; i++)
@@ -90,6 +103,15 @@ void physics_update(void)
 	guarded_update(&guard, update);
 }
 
+void physics_step(void)
+{
+	if (!enabled)
+		return;
+	for (int i = 0; i < num_bodies; i++)
+		body_step(bodies[i], &gravity, ifps);
+	physics_update();
+}
+
 /* intersections */
 
 void *PhysicsIntersection_createEmptyPtr(void) { return NULL; }
@@ -99,35 +121,34 @@ STUB_STRUCT(PhysicsIntersection, Point, dvec3)
 STUB_STRUCT(PhysicsIntersectionNormal, Normal, vec3)
 STUB_VALUE(PhysicsIntersection, Shape, void *)
 
-static Node *ray_shapes(const dvec3 *p0, const dvec3 *p1, void *intersection)
+static Node *ray_shapes(const dvec3 *p0, const dvec3 *p1, Node **exclude, int num_exclude, void *intersection)
 {
-	double d[3], length2 = 0, best = 2;
+	double d[3], best = 2;
 	Shape *found = NULL;
 	dvec3 point;
 	vec3 normal;
 	for (int k = 0; k < 3; k++)
-		d[k] = p1->v[k] - p0->v[k], length2 += d[k] * d[k];
-	for (int i = 0; i < num_bodies && length2 > 0; i++)
-		for (int s = 0; active(bodies[i]) && s < bodies[i]->num_shapes; s++)
+		d[k] = p1->v[k] - p0->v[k];
+	for (int i = 0; i < num_bodies; i++)
+	{
+		int excluded = 0;
+		for (int e = 0; e < num_exclude; e++)
+			excluded |= bodies[i]->object != NULL && bodies[i]->object == exclude[e];
+		for (int s = 0; !excluded && body_active(bodies[i]) && s < bodies[i]->num_shapes; s++)
 		{
-			double c[3], f[3], b = 0, c2 = 0;
-			double r = shape_bounds(bodies[i]->shapes[s], c);
-			for (int k = 0; k < 3; k++)
-				f[k] = p0->v[k] - c[k], b += f[k] * d[k], c2 += f[k] * f[k];
-			double disc = b * b - length2 * (c2 - r * r);
-			if (disc < 0)
-				continue;
-			double t = fmax((-b - sqrt(disc)) / length2, 0);
-			if (t > 1 || t >= best || (-b + sqrt(disc)) / length2 < 0)
+			Geometry g;
+			vec3 n;
+			shape_geometry(bodies[i]->shapes[s], &g);
+			double t = geometry_ray(&g, p0->v, d, &n);
+			if (t < 0 || t >= best)
 				continue;
 			best = t;
 			found = bodies[i]->shapes[s];
+			normal = n;
 			for (int k = 0; k < 3; k++)
 				point.v[k] = p0->v[k] + d[k] * t;
-			double n = sqrt(pow(point.v[0] - c[0], 2) + pow(point.v[1] - c[1], 2) + pow(point.v[2] - c[2], 2));
-			for (int k = 0; k < 3; k++)
-				normal.v[k] = (float)(n > 0 ? (point.v[k] - c[k]) / n : -d[k] / sqrt(length2));
 		}
+	}
 	if (found == NULL)
 		return NULL;
 	if (intersection != NULL)
@@ -140,4 +161,7 @@ static Node *ray_shapes(const dvec3 *p0, const dvec3 *p1, void *intersection)
 	return found->body->object;
 }
 
-void *Physics_getIntersection_1(const dvec3 *p0, const dvec3 *p1, int mask, void *intersection) { return ray_shapes(p0, p1, intersection); }
+void *Physics_getIntersection(const dvec3 *p0, const dvec3 *p1, int mask, void *intersection) { return ray_shapes(p0, p1, NULL, 0, intersection); }
+void *Physics_getIntersection_1(const dvec3 *p0, const dvec3 *p1, int mask, void *intersection) { return ray_shapes(p0, p1, NULL, 0, intersection); }
+void *Physics_getIntersection_2(const dvec3 *p0, const dvec3 *p1, int mask, Node **exclude, int num, void *intersection) { return ray_shapes(p0, p1, exclude, num, intersection); }
+void *Physics_getIntersection_3(const dvec3 *p0, const dvec3 *p1, int mask, Node **exclude, int num, void *intersection) { return ray_shapes(p0, p1, exclude, num, intersection); }

@@ -4,9 +4,11 @@
  * segment-added callbacks. A segment joins a start and an end point with a tangent and an
  * up vector at each; its curve is the cubic Bezier through the start point, the start point
  * plus the start tangent, the end point minus the end tangent and the end point (both
- * tangents point along the segment). Positions are taken as given (world coordinates). An
- * index or a point that is not there gives -1, zeros or NULL and changes nothing. Wrappers
- * share the objects, so a dtor releases nothing. */
+ * tangents point along the segment), so moving a point moves the segments that use it. Its
+ * length is that of the curve, summed over 1024 straight pieces. Positions are taken as
+ * given (world coordinates). An index or a point that is not there gives -1, zeros or NULL
+ * and changes nothing. Wrappers share the objects, so a dtor releases nothing. */
+#include <math.h>
 #include <stdlib.h>
 #include <string.h>
 #include "node.h"
@@ -20,6 +22,19 @@ static void bezier(const dvec3 *p0, const vec3 *t0, const vec3 *t1, const dvec3 
 	for (int i = 0; i < 3; i++)
 		ret->v[i] = s * s * s * p0->v[i] + 3 * s * s * t * (p0->v[i] + t0->v[i])
 			+ 3 * s * t * t * (p1->v[i] - t1->v[i]) + t * t * t * p1->v[i];
+}
+
+/* The length of the curve, summed over straight pieces. */
+static float curve_length(const dvec3 *p0, const vec3 *t0, const vec3 *t1, const dvec3 *p1)
+{
+	dvec3 a = *p0, b;
+	double sum = 0;
+	for (int i = 1; i <= 1024; i++, a = b)
+	{
+		bezier(p0, t0, t1, p1, i / 1024.0f, &b);
+		sum += sqrt((b.v[0] - a.v[0]) * (b.v[0] - a.v[0]) + (b.v[1] - a.v[1]) * (b.v[1] - a.v[1]) + (b.v[2] - a.v[2]) * (b.v[2] - a.v[2]));
+	}
+	return (float)sum;
 }
 
 /* SplineGraph */
@@ -84,6 +99,12 @@ void SplineGraph_calcSegmentPoint(Graph *self, int index, float t, dvec3 *ret)
 		bezier(&self->points[s->start], &s->start_tangent, &s->end_tangent, &self->points[s->end], t, ret);
 	else
 		memset(ret, 0, sizeof(*ret));
+}
+
+float SplineGraph_getLength(Graph *self, int index)
+{
+	Segment *s = graph_segment(self, index);
+	return s != NULL ? curve_length(&self->points[s->start], &s->start_tangent, &s->end_tangent, &self->points[s->end]) : 0.0f;
 }
 
 /* WorldSplineGraph, SplinePoint, SplineSegment */
@@ -200,6 +221,7 @@ void wrapper_delete_SplineSegment_array(void **array) { free(array); }
 
 void *SplinePoint_getPtr(Point *self) { return self; }
 void SplinePoint_dtor(Point *self) {}
+void SplinePoint_setPosition(Point *self, const dvec3 *position) { self->position = *position; }
 void SplinePoint_getPosition(Point *self, dvec3 *ret) { *ret = self->position; }
 void *SplinePoint_getParent(Point *self) { return self->parent; }
 
@@ -207,6 +229,29 @@ void *SplineSegment_getPtr(Spline *self) { return self; }
 void SplineSegment_dtor(Spline *self) {}
 void *SplineSegment_getStartPoint(Spline *self) { return self->start; }
 void *SplineSegment_getEndPoint(Spline *self) { return self->end; }
+
+/* Another point of the same graph. */
+void SplineSegment_setStartPoint(Spline *self, Point *point)
+{
+	if (point != NULL && point->parent == self->parent)
+		self->start = point;
+}
+
+void SplineSegment_setEndPoint(Spline *self, Point *point)
+{
+	if (point != NULL && point->parent == self->parent)
+		self->end = point;
+}
+
+#define SEGMENT_VECTOR(Name, field) \
+	void SplineSegment_set##Name(Spline *self, const vec3 *value) { self->field = *value; } \
+	void SplineSegment_get##Name(Spline *self, vec3 *ret) { *ret = self->field; }
+SEGMENT_VECTOR(StartTangent, start_tangent)
+SEGMENT_VECTOR(StartUp, start_up)
+SEGMENT_VECTOR(EndTangent, end_tangent)
+SEGMENT_VECTOR(EndUp, end_up)
+
+float SplineSegment_getLength(Spline *self) { return curve_length(&self->start->position, &self->start_tangent, &self->end_tangent, &self->end->position); }
 
 void SplineSegment_calcPoint(Spline *self, float t, dvec3 *ret)
 {

@@ -2,8 +2,10 @@
  * ObjectLandscapeTerrain is a node (node_new) made with its 20 detail masks (one per
  * mask of Landscape.TYPE_DATA, Index 0..19). At most one terrain is active: making one
  * active makes the one before inactive, and a deleted terrain is not active. A
- * TerrainDetailMask keeps the details added to it, in order; a TerrainDetail keeps its
- * mask, its name and its material. Wrappers share the objects: their dtors release
+ * TerrainDetailMask keeps its name and the details added to it,
+ * in order (a detail moved to an index or swapped takes that place); a TerrainDetail
+ * keeps its mask, its name and its material. A detail or an index that is not there
+ * gives -1 or NULL and changes nothing. Wrappers share the objects: their dtors release
  * nothing. */
 #include <stdlib.h>
 #include <string.h>
@@ -79,6 +81,7 @@ void wrapper_delete_TerrainDetailMask_array(DetailMask **masks) { free(masks); }
 void *TerrainDetailMask_getPtr(DetailMask *self) { return self; }
 void TerrainDetailMask_dtor(DetailMask *self) { (void)self; }
 int TerrainDetailMask_getIndex(DetailMask *self) { return self->index; }
+STUB_STRING(TerrainDetailMask, Name)
 int TerrainDetailMask_getNumDetails(DetailMask *self) { return self->num_details; }
 void *TerrainDetailMask_getDetail(DetailMask *self, int num) { return num >= 0 && num < self->num_details ? self->details[num] : NULL; }
 
@@ -105,6 +108,39 @@ int TerrainDetailMask_findDetailIndex(DetailMask *self, const char *name)
 			return i;
 	}
 	return -1;
+}
+
+void *TerrainDetailMask_findDetail(DetailMask *self, const char *name) { return TerrainDetailMask_getDetail(self, TerrainDetailMask_findDetailIndex(self, name)); }
+
+int TerrainDetailMask_getDetailIndex(DetailMask *self, Detail *detail)
+{
+	for (int i = 0; i < self->num_details; i++)
+		if (self->details[i] == detail)
+			return i;
+	return -1;
+}
+
+unsigned char TerrainDetailMask_isDetail(DetailMask *self, Detail *detail) { return TerrainDetailMask_getDetailIndex(self, detail) >= 0; }
+
+void TerrainDetailMask_setDetailIndex(DetailMask *self, Detail *detail, int index)
+{
+	int from = TerrainDetailMask_getDetailIndex(self, detail);
+	if (from < 0 || index < 0 || index >= self->num_details)
+		return;
+	for (; from < index; from++)
+		self->details[from] = self->details[from + 1];
+	for (; from > index; from--)
+		self->details[from] = self->details[from - 1];
+	self->details[index] = detail;
+}
+
+void TerrainDetailMask_swapDetail(DetailMask *self, int num_0, int num_1)
+{
+	if (num_0 < 0 || num_1 < 0 || num_0 >= self->num_details || num_1 >= self->num_details)
+		return;
+	Detail *detail = self->details[num_0];
+	self->details[num_0] = self->details[num_1];
+	self->details[num_1] = detail;
 }
 
 /* details */
