@@ -116,8 +116,7 @@ static void gradient(const Geometry *g, const double *p, vec3 *ret)
 /* The point of g farthest along the unit n. */
 static void support(const Geometry *g, const double *n, double *ret)
 {
-	double l[3], radial[3];
-	to_local(g, n, l);
+	double l[3] = { dot(&g->axes[0], n), dot(&g->axes[3], n), dot(&g->axes[6], n) }, radial[3];
 	double side = l[2] < 0 ? -1 : 1;
 	memcpy(ret, g->center, sizeof(double) * 3);
 	for (int k = 0; k < 3; k++)

@@ -42,6 +42,30 @@ namespace Dravorix.Tests
 		}
 
 		[Fact]
+		public void ChangedWavesChangeTheSurfaceAndItsNormal()
+		{
+			EngineRun.Run(() =>
+			{
+				var sea = new ObjectWaterGlobal();
+				int wave = sea.AddWave(8, 0.5f, 0.2f, 90, 0);
+				Assert.Equal(new[] { 8, 0.5f, 0.2f, 90, 0 }, new[] { sea.GetWaveLength(wave), sea.GetWaveAmplitude(wave),
+					sea.GetWaveSteepness(wave), sea.GetWaveDirectionAngle(wave), sea.GetWavePhaseOffset(wave) });
+				sea.SetWaveAmplitude(wave, 2);
+				Assert.Equal(2, sea.FetchHeight(new dvec3(0, 2, 0)), 5);
+				// At y = 0 the surface rises along y by 2 * 2pi / 8: the normal leans back.
+				vec3 normal = sea.FetchNormal(new dvec3(0, 0, 0));
+				double slope = 2 * 2 * System.Math.PI / 8;
+				Assert.Equal(-slope / System.Math.Sqrt(slope * slope + 1), normal.y, 5);
+				Assert.Equal(1, sea.FetchNormal(new dvec3(0, 2, 0)).z, 5); // on the crest
+				sea.SetWavePhaseOffset(wave, (float)System.Math.PI);
+				Assert.Equal(-2, sea.FetchHeight(new dvec3(0, 2, 0)), 5);
+				// The mistake: a wave index it does not have reads 0 and changes nothing.
+				sea.SetWaveLength(1, 4);
+				Assert.Equal((0, 8f), (sea.GetWaveLength(1), sea.GetWaveLength(wave)));
+			});
+		}
+
+		[Fact]
 		public void EnvironmentNodesComeBackAsTheirOwnClasses()
 		{
 			EngineRun.Run(() =>
@@ -52,11 +76,23 @@ namespace Dravorix.Tests
 				root.AddChild(new FieldHeight());
 				root.AddChild(new FieldSpacer(new vec3(1, 1, 1)));
 				root.AddChild(new ObjectVolumeBox(new vec3(1, 1, 1)));
+				root.AddChild(new ObjectSky());
+				root.AddChild(new FieldShoreline());
+				root.AddChild(new FieldWeather());
+				root.AddChild(new FieldAnimation(new vec3(1, 2, 3)));
+				root.AddChild(new ObjectVolumeSphere(new vec3(3, 2, 1)));
+				root.AddChild(new ObjectVolumeOmni(1, 2, 3));
 				Assert.IsType<ObjectWaterGlobal>(root.GetChild(0));
 				Assert.IsType<ObjectCloudLayer>(root.GetChild(1));
 				Assert.IsType<FieldHeight>(root.GetChild(2));
 				Assert.IsType<FieldSpacer>(root.GetChild(3));
 				Assert.IsType<ObjectVolumeBox>(root.GetChild(4));
+				Assert.IsType<ObjectSky>(root.GetChild(5));
+				Assert.IsType<FieldShoreline>(root.GetChild(6));
+				Assert.IsType<FieldWeather>(root.GetChild(7));
+				Assert.Equal(new vec3(1, 2, 3), Assert.IsType<FieldAnimation>(root.GetChild(8)).Size);
+				Assert.Equal(new vec3(3, 2, 1), Assert.IsType<ObjectVolumeSphere>(root.GetChild(9)).Radius);
+				Assert.Equal(3, Assert.IsType<ObjectVolumeOmni>(root.GetChild(10)).Radius);
 			});
 		}
 

@@ -83,6 +83,93 @@ namespace Dravorix.Tests
 			System.IO.File.Delete(file);
 		}
 
+		// The least distance from the route's legs (200 steps each) to the segment c0-c1.
+		static double Gap(PathRoute route, dvec3 c0, dvec3 c1)
+		{
+			double gap = double.MaxValue;
+			dvec3 axis = c1 - c0;
+			for (int i = 1; i < route.NumPoints; i++)
+				for (int k = 0; k <= 200; k++)
+				{
+					dvec3 p = route.GetPoint(i - 1) + (route.GetPoint(i) - route.GetPoint(i - 1)) * (k / 200.0);
+					double along = (p - c0).x * axis.x + (p - c0).y * axis.y + (p - c0).z * axis.z;
+					double t = axis.Length2 > 0 ? System.Math.Clamp(along / axis.Length2, 0, 1) : 0;
+					gap = System.Math.Min(gap, (p - (c0 + axis * t)).Length);
+				}
+			return gap;
+		}
+
+		[Fact]
+		public void RoutesKeepClearOfSpheresAndCapsulesAndGoOverObstaclesIn3D()
+		{
+			EngineRun.Run(() =>
+			{
+				// Away from the other tests' nodes, which stay in the world.
+				var rock = new dvec3(10, 200, 0);
+				new NavigationSector(new vec3(20, 10, 10)) { WorldPosition = rock };
+				new ObstacleSphere(2) { WorldPosition = rock };
+				var route = new PathRoute(0.5f);
+				route.Create2D(new dvec3(2, 200, 0), new dvec3(18, 200, 0));
+				Assert.True(route.IsReached && Gap(route, rock, rock) >= 2.5 - 1e-6);
+				Assert.InRange(route.Distance, 16, 17); // the way round a box as wide would be 17.08
+				route.Radius = 1;
+				route.Create3D(new dvec3(2, 200, -3), new dvec3(18, 200, 3));
+				Assert.True(route.IsReached && Gap(route, rock, rock) >= 3 - 1e-6);
+				Assert.Equal((-3.0, 3.0), (route.GetPoint(0).z, route.GetPoint(route.NumPoints - 1).z));
+
+				// A capsule lying across the way along y, 4 long: round its end.
+				new NavigationSector(new vec3(20, 20, 10)) { WorldPosition = new dvec3(10, 230, 0) };
+				var log = new ObstacleCapsule(1, 4) { WorldPosition = new dvec3(10, 230, 0) };
+				log.SetWorldRotation(new quat(90, 0, 0));
+				route.Radius = 0.5f;
+				route.Create2D(new dvec3(2, 230, 0), new dvec3(18, 230, 0));
+				Assert.True(route.IsReached && Gap(route, new dvec3(10, 228, 0), new dvec3(10, 232, 0)) >= 1.5 - 1e-6);
+
+				// A low box: round it on the ground, over it in space.
+				new NavigationSector(new vec3(20, 10, 10)) { WorldPosition = new dvec3(10, 260, 0) };
+				new ObstacleBox(new vec3(2, 2, 1)) { WorldPosition = new dvec3(10, 260, 0) };
+				route.Create2D(new dvec3(2, 260, 2), new dvec3(18, 260, 2));
+				Assert.Equal(4, route.NumPoints);
+				route.Create3D(new dvec3(2, 260, 2), new dvec3(18, 260, 2));
+				Assert.Equal(2, route.NumPoints);
+
+				// A navigation mesh serves routes over its mesh's bounds, like a sector.
+				var mesh = new Mesh();
+				mesh.AddBoxSurface("floor", new vec3(20, 10, 0));
+				var floor = new NavigationMesh { WorldPosition = new dvec3(10, 290, 0) };
+				Assert.Equal(1, floor.SetMesh(mesh));
+				route.Create2D(new dvec3(2, 290, 0), new dvec3(18, 290, 0));
+				Assert.True(route.IsReached);
+				route.Create2D(new dvec3(2, 290, 0), new dvec3(25, 290, 0));
+				Assert.False(route.IsReached);
+			});
+		}
+
+		[Fact]
+		public void MovedSplinePointsMoveTheirSegmentsAndRemovedKeysAreGone()
+		{
+			EngineRun.Run(() =>
+			{
+				var world = new WorldSplineGraph();
+				SplinePoint a = world.CreateSplinePoint(dvec3.ZERO), b = world.CreateSplinePoint(new dvec3(10, 0, 0)), c = world.CreateSplinePoint(new dvec3(10, 10, 0));
+				SplineSegment ab = world.CreateSplineSegment(a, new vec3(3, 0, 0), vec3.UP, b, new vec3(3, 0, 0), vec3.UP);
+				SplineSegment bc = world.CreateSplineSegment(b, new vec3(0, 3, 0), vec3.UP, c, new vec3(0, 3, 0), vec3.UP);
+				Assert.Equal(new[] { 10f, 10f }, new[] { ab.Length, bc.Length }, new FloatNear());
+				b.Position = new dvec3(10, 0, 5);
+				Assert.Equal(new[] { new dvec3(10, 0, 5), new dvec3(10, 0, 5) }, new[] { ab.CalcPoint(1), bc.CalcPoint(0) });
+				// Bent now: longer than the chord, shorter than the Bezier's control polygon.
+				Assert.InRange(ab.Length, System.Math.Sqrt(125), 6 + System.Math.Sqrt(41));
+
+				var curve = new Curve2d();
+				curve.AddKey(new vec2(0, 0));
+				curve.AddKey(new vec2(1, 2));
+				curve.AddKey(new vec2(2, 0));
+				curve.RemoveKey(1);
+				curve.RemoveKey(5); // the mistake: no such key, nothing is removed
+				Assert.Equal((2, 0f), (curve.NumKeys, curve.Evaluate(1)));
+			});
+		}
+
 		[Fact]
 		public void RouteIsNotReachedOutsideTheSectorsAndPassesDisabledObstacles()
 		{

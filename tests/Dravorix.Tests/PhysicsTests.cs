@@ -62,10 +62,11 @@ namespace Dravorix.Tests
 
 				var touches = new List<(Body, Shape, float)>();
 				body.AddContactEnterCallback((b, num) => touches.Add((b.GetContactBody1(num), b.GetContactShape1(num), b.GetContactDepth(num))));
-				wheelBody.Position = new dvec3(200, 0, 1.5);
+				// The tyre sinks 0.2 into the top of the box (z 0.5), and stays clear of the ball.
+				wheelBody.Position = new dvec3(200.9, 0, 0.9);
 				var touch = Assert.Single(touches);
 				Assert.True(touch.Item1 == wheelBody && touch.Item2 == tyre);
-				Assert.Equal(Math.Sqrt(1.5) + 0.6 - 1.5, touch.Item3, 5);
+				Assert.Equal(0.2, touch.Item3, 5);
 
 				var entered = new List<Body>();
 				var trigger = new PhysicalTrigger(Shape.TYPE.SHAPE_BOX, new vec3(4, 4, 4)) { WorldPosition = new dvec3(220, 0, 0) };
@@ -82,6 +83,112 @@ namespace Dravorix.Tests
 			});
 		}
 		[Fact]
+		public void BodiesFallMoveAndTurnEachFrame()
+		{
+			EngineRun.Run(() =>
+			{
+				Physics.Gravity = new vec3(0, 0, -6);
+				ObjectDummy first = new ObjectDummy { WorldPosition = new dvec3(500, 5, 0) }, crate = new ObjectDummy { WorldPosition = new dvec3(500, 0, 5) };
+				var body = new BodyRigid(first) { Mass = 2, LinearVelocity = new vec3(3, 0, 0) };
+				body.Object = crate;
+				body.Position = new dvec3(500, 0, 10);
+				Assert.True(first.Body == null && crate.Body == body && body.Object == crate);
+				Assert.True(crate.WorldPosition == new dvec3(500, 0, 10) && body.Position == crate.WorldPosition);
+				new ShapeBox(body, new vec3(1, 1, 1));
+				// At 1 from the centre along y, the impulse also turns the crate about z: 2 / (2 * (1 + 1) / 12).
+				body.AddImpulse(new vec3(0, 1, 0), new vec3(-2, 0, 0));
+				Assert.Equal(new vec3(2, 0, 0), body.LinearVelocity);
+				Assert.Equal(6, body.AngularVelocity.z, 4);
+				var ball = new JointBall(body, null, new dvec3(500, 0, 11));
+				Assert.Equal(new dvec3(0, 0, 1), ball.Anchor0);
+				var start = new PhysicalTrigger(Shape.TYPE.SHAPE_BOX, new vec3(2, 2, 2)) { WorldPosition = new dvec3(500, 0, 10) };
+				var left = new List<Body>();
+				start.AddLeaveCallback(b => left.Add(b));
+
+				Engine.Iterate();
+				Assert.Equal(1, start.NumBodies);
+				for (int frame = 1; frame < 60; frame++)
+					Engine.Iterate();
+				// 60 frames of 1/60 s: 1 s at 2 along x, falling 6 * (1 + 2 + ... + 60) / 3600, turned 6 rad.
+				Assert.Equal(502, crate.WorldPosition.x, 5);
+				Assert.Equal(10 - 6.0 * 1830 / 3600, crate.WorldPosition.z, 4);
+				Assert.Equal(-6, body.LinearVelocity.z, 4);
+				Assert.Equal(Math.Cos(6), crate.GetWorldDirection(MathLib.AXIS.X).x, 4);
+				Assert.Equal(crate.WorldPosition.z + 1, ball.WorldAnchor.z, 4);
+				Assert.True(start.NumBodies == 0 && Assert.Single(left) == body);
+				Physics.Gravity = vec3.ZERO;
+			});
+		}
+
+		[Fact]
+		public void OnlyEnabledMovableRigidBodiesMoveWhilePhysicsIsEnabled()
+		{
+			EngineRun.Run(() =>
+			{
+				Physics.Gravity = new vec3(0, 0, -6);
+				Body Make(Body body, double y)
+				{
+					body.Object = new ObjectDummy { WorldPosition = new dvec3(520, y, 0) };
+					if (body is BodyRigid rigid)
+						rigid.LinearVelocity = new vec3(1, 0, 0);
+					return body;
+				}
+				Body moving = Make(new BodyRigid(), 0), off = Make(new BodyRigid(), 5), fixedOne = Make(new BodyRigid(), 10), dummy = Make(new BodyDummy(), 15);
+				off.Enabled = false;
+				fixedOne.Immovable = true;
+				Physics.Enabled = false;
+				Engine.Iterate();
+				Assert.Equal(520, moving.Position.x);
+				Physics.Enabled = true;
+				Engine.Iterate();
+				Assert.Equal(520 + 1.0 / 60, moving.Position.x, 6);
+				Assert.Equal(new[] { 520.0, 520, 520 }, new[] { off.Position.x, fixedOne.Position.x, dummy.Position.x });
+				// Without shapes a body has no inertia to turn with.
+				((BodyRigid)moving).AddImpulse(new vec3(0, 1, 0), new vec3(1, 0, 0));
+				Assert.Equal(vec3.ZERO, ((BodyRigid)moving).AngularVelocity);
+				Physics.Gravity = vec3.ZERO;
+			});
+		}
+
+		[Fact]
+		public void ShapesTouchAndAreHitByTheirOwnGeometry()
+		{
+			EngineRun.Run(() =>
+			{
+				Body At(double x, double y, double z) => new BodyDummy(new ObjectDummy { WorldPosition = new dvec3(x, y, z) });
+				// A sphere of radius 1.5 at 2.2 from a 3x2x1 box: 0.3 deep, across the box's side.
+				var box = At(600, 0, 0);
+				new ShapeBox(box, new vec3(3, 2, 1));
+				new ShapeSphere(At(600, 2.2, 0), 1.5f);
+				Assert.Equal(1, box.NumContacts);
+				Assert.Equal(0.3f, box.GetContactDepth(0), 5);
+				Assert.Equal(1, box.GetContactNormal(0).y, 5);
+				Assert.Equal(1, box.GetContactPoint(0).y, 5);
+				// A lying capsule along its side; a box on a cylinder; a box turned 45 degrees on its edge.
+				var capsule = At(610, 0, 0);
+				new ShapeCapsule(capsule, 0.5f, 4).Body.Object.SetWorldRotation(new quat(90, 0, 0));
+				new ShapeSphere(At(610.8, 1.9, 0), 0.5f);
+				var cylinder = At(620, 0, 0);
+				new ShapeCylinder(cylinder, 1, 2);
+				new ShapeBox(At(620.9, 0, 1.3), new vec3(1, 1, 1));
+				var turned = At(630, 0, 0);
+				new ShapeBox(turned, new vec3(1, 1, 1)).Body.Object.SetWorldRotation(new quat(0, 0, 45));
+				new ShapeBox(At(631.2, 0, 0), new vec3(1, 1, 1));
+				Assert.Equal(new[] { 0.2f, 0.2f, (float)(Math.Sqrt(0.5) - 0.7) },
+					new[] { capsule.GetContactDepth(0), cylinder.GetContactDepth(0), turned.GetContactDepth(0) }, new FloatNear());
+
+				var crate = At(640, 0, 1);
+				new ShapeBox(crate, new vec3(2, 2, 2));
+				var hit = new PhysicsIntersectionNormal();
+				Assert.True(Physics.GetIntersection(new dvec3(640, 0.5, 10), new dvec3(640, 0.5, -10), ~0, hit) == crate.Object);
+				Assert.Equal((2.0, 1.0f), (Math.Round(hit.Point.z, 6), hit.Normal.z));
+				// Past the corner, inside the box's bounding sphere: no hit; nor on the object excluded.
+				Assert.Null(Physics.GetIntersection(new dvec3(641.2, 1.2, 10), new dvec3(641.2, 1.2, -10), ~0, hit));
+				Assert.Null(Physics.GetIntersection(new dvec3(640, 0, 10), new dvec3(640, 0, -10), ~0, new Node[] { crate.Object }, hit));
+			});
+		}
+
+		[Fact]
 		public void NullCallbacksAreRefusedAndRemovedOnesNotCalled()
 		{
 			EngineRun.Run(() =>
@@ -97,7 +204,11 @@ namespace Dravorix.Tests
 				Assert.False(a.RemoveContactEnterCallback(id));
 				b.Position = new dvec3(300, 0, 1);
 				Assert.True(calls == 0 && a.NumContacts == 1);
-				Assert.Equal(IntPtr.Zero, new PhysicalTrigger(Shape.TYPE.SHAPE_SPHERE, new vec3(1, 0, 0)).AddEnterCallback(null));
+				var trigger = new PhysicalTrigger(Shape.TYPE.SHAPE_SPHERE, new vec3(1, 0, 0));
+				Assert.Equal(IntPtr.Zero, trigger.AddEnterCallback(null));
+				IntPtr leave = trigger.AddLeaveCallback(body => calls++);
+				Assert.True(trigger.RemoveLeaveCallback(leave));
+				Assert.False(trigger.RemoveLeaveCallback(leave));
 			});
 		}
 
@@ -124,6 +235,12 @@ namespace Dravorix.Tests
 				for (int i = 0; i < shapes.Length; i++)
 					Assert.IsType(shapes[i].GetType(), body.GetShape(i));
 			});
+		}
+
+		class FloatNear : IEqualityComparer<float>
+		{
+			public bool Equals(float a, float b) => Math.Abs(a - b) < 1e-4f;
+			public int GetHashCode(float f) => 0;
 		}
 	}
 }

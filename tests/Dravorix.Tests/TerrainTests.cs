@@ -30,7 +30,8 @@ namespace Dravorix.Tests
 				var creator = new LandscapeMapFileCreator { Resolution = new ivec2(4, 2), Grid = new ivec2(2, 1), Path = "job/hills.lmap" };
 				var tiles = new List<(int, int, ivec2)>();
 				var progress = new List<float>();
-				bool ended = false;
+				bool began = false, ended = false;
+				creator.AddBeginCallback(c => began = tiles.Count == 0);
 				creator.AddCreateCallback((c, images, x, y) =>
 				{
 					tiles.Add((x, y, images.Resolution));
@@ -44,7 +45,7 @@ namespace Dravorix.Tests
 				Assert.True(creator.Run());
 				Assert.Equal(new[] { (0, 0, new ivec2(2, 2)), (1, 0, new ivec2(2, 2)) }, tiles);
 				Assert.Equal(new[] { 50.0f, 100.0f }, progress);
-				Assert.True(ended);
+				Assert.True(began && ended);
 
 				var layer = Layer("job/hills.lmap", 100, 50, 5);
 				Assert.Equal((new ivec2(4, 2), new dvec2(10, 10)), (layer.Resolution, layer.TexelSize));
@@ -71,9 +72,12 @@ namespace Dravorix.Tests
 				Assert.Equal(moss, masks[3].GetDetail(1));
 				Assert.Equal(material, masks[3].GetDetail(1).Material);
 				Assert.Equal(masks[3], moss.DetailMask);
+				masks[3].Name = "ground";
+				Assert.Equal(("ground", 1), (masks[3].Name, masks[3].GetDetailIndex(moss)));
 
+				string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid() + ".tileset");
 				var file = new TilesetFile();
-				Assert.Equal(1, file.CreateFile("job/tiles.tileset", 4));
+				Assert.Equal(1, file.CreateFile(path, 4));
 				Assert.Equal(1, file.SetTile(2, 3, new byte[] { 1, 2, 3, 4 }));
 				Assert.Equal(1, file.SetTile(-1, 0, new byte[] { 9, 9, 9, 9 }));
 				var data = new byte[4];
@@ -81,6 +85,14 @@ namespace Dravorix.Tests
 				Assert.Equal(new byte[] { 1, 2, 3, 4 }, data);
 				Assert.Equal((2, 1), (file.NumTiles, file.GetTilePos(1, out int tx, out int ty)));
 				Assert.Equal((-1, 0), (tx, ty));
+				Assert.Equal(1, file.Close());
+				var again = new TilesetFile();
+				Assert.Equal((1, 4, 2), (again.Load(path), again.GetTileSize(), again.NumTiles));
+				Assert.Equal((1, 1, 0), (again.GetTile(-1, 0, data), again.RemoveTile(2, 3), again.HasTile(2, 3)));
+				Assert.Equal(new byte[] { 9, 9, 9, 9 }, data);
+				again.Close();
+				Assert.Equal((1, 1), (file.Load(path), file.NumTiles));
+				System.IO.File.Delete(path);
 				grass.DeleteForce();
 				terrain.DeleteForce();
 			});
@@ -116,6 +128,42 @@ namespace Dravorix.Tests
 		}
 
 		[Fact]
+		public void FetchGivesTheSlopesNormalAndIntersectionsFindTheGround()
+		{
+			EngineRun.Run(() =>
+			{
+				// A ramp: 4 texels 2 wide along x, 0, 1, 2, 3 high, from x 1996 to 2004.
+				var creator = new LandscapeMapFileCreator { Resolution = new ivec2(4, 1), Grid = new ivec2(1, 1), Path = "rules/ramp.lmap" };
+				creator.AddCreateCallback((c, images, x, y) =>
+				{
+					for (int px = 0; px < 4; px++)
+						images.Height.Set2D(px, 0, new Image.Pixel((float)px));
+				});
+				Assert.True(creator.Run());
+				var terrain = new ObjectLandscapeTerrain { ActiveTerrain = true };
+				new LandscapeLayerMap { Path = "rules/ramp.lmap", Size = new dvec2(8, 2), WorldPosition = new dvec3(2000, 0, 0) };
+				var fetch = new LandscapeFetch();
+				Assert.True(fetch.FetchForce(new dvec2(1999, 0)));
+				Assert.Equal(vec3.ZERO, fetch.Normal); // not asked for
+				fetch.UsesNormal = true;
+				Assert.True(fetch.FetchForce(new dvec2(1999, 0)));
+				// Up 1 every 2 along x: the normal leans back against the slope.
+				Assert.Equal(-1 / Math.Sqrt(5), fetch.Normal.x, 5);
+				Assert.Equal(2 / Math.Sqrt(5), fetch.Normal.z, 5);
+
+				Assert.True(fetch.IntersectionForce(new dvec3(2001, 0, 10), new dvec3(2001, 0, -10)));
+				Assert.True(fetch.IsIntersection && fetch.Height == 2);
+				Assert.Equal(2, fetch.Position.z, 6);
+				// Along x at height 1.5: into the side of the texel 2 high.
+				Assert.True(fetch.IntersectionForce(new dvec3(1990, 0, 1.5), new dvec3(2010, 0, 1.5)));
+				Assert.Equal((2000, 1.5, 2.0f), (Math.Round(fetch.Position.x, 6), fetch.Position.z, fetch.Height));
+				Assert.False(fetch.IntersectionForce(new dvec3(1990, 0, 3.5), new dvec3(2010, 0, 3.5)));
+				Assert.False(fetch.IsIntersection);
+				terrain.DeleteForce();
+			});
+		}
+
+		[Fact]
 		public void RemovedOrNullCallbacksAndMissingDetailsGiveNothing()
 		{
 			EngineRun.Run(() =>
@@ -128,6 +176,13 @@ namespace Dravorix.Tests
 				Assert.False(creator.RemoveCreateCallback(id));
 				Assert.True(creator.Run());
 				Assert.Equal(0, calls);
+				creator.AddBeginCallback(c => calls++);
+				creator.AddCreateCallback((c, images, x, y) => calls++);
+				creator.AddEndCallback(c => calls++);
+				creator.ClearBeginCallbacks();
+				creator.ClearCreateCallbacks();
+				Assert.True(creator.Run());
+				Assert.Equal(1, calls); // the end callback only
 
 				var masks = new List<TerrainDetailMask> { null };
 				var terrain = new ObjectLandscapeTerrain();
@@ -137,9 +192,14 @@ namespace Dravorix.Tests
 				TerrainDetail detail = masks[0].AddDetail();
 				Assert.Null(masks[0].GetDetail(1));
 				Assert.Equal(-1, masks[0].FindDetailIndex("none"));
+				Assert.Equal(-1, masks[1].GetDetailIndex(detail));
 				detail.Material = new Material();
 				detail.Material = null;
 				Assert.Null(detail.Material);
+
+				var tiles = new TilesetFile();
+				Assert.Equal(0, tiles.Load(System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid() + ".tileset")));
+				Assert.Equal((0, 0, 0), (tiles.IsOpened(), tiles.GetTileSize(), tiles.SetTile(0, 0, new byte[] { 1 })));
 			});
 		}
 	}
