@@ -172,6 +172,24 @@ void Body_addShape(Body *self, Shape *shape)
 	physics_update();
 }
 
+/* The shape is taken out of the body (the stand-in destroys nothing). */
+void Body_removeShape_1(Body *self, int num, unsigned char destroy)
+{
+	if (num < 0 || num >= self->num_shapes)
+		return;
+	self->shapes[num]->body = NULL;
+	memmove(&self->shapes[num], &self->shapes[num + 1], (self->num_shapes - num - 1) * sizeof(Shape *));
+	self->num_shapes--;
+	physics_update();
+}
+
+void Body_removeShape(Body *self, Shape *shape, unsigned char destroy)
+{
+	for (int i = 0; i < self->num_shapes; i++)
+		if (self->shapes[i] == shape)
+			Body_removeShape_1(self, i, destroy);
+}
+
 int Body_getNumShapes(Body *self) { return self->num_shapes; }
 void *Body_getShape(Body *self, int num) { return num >= 0 && num < self->num_shapes ? self->shapes[num] : NULL; }
 int Body_getNumJoints(Body *self) { return self->num_joints; }

@@ -109,6 +109,15 @@ void *JointHinge_create_2(Body *body0, Body *body1, const dvec3 *anchor, const v
 
 void JointHinge_getWorldAxis(Joint *self, vec3 *ret) { prop_get(self, "WorldAxis", ret, sizeof(vec3)); }
 
+/* fixed */
+
+void *JointFixed_create_2(Body *body0, Body *body1, const dvec3 *anchor)
+{
+	Joint *joint = joint_made(JOINT_FIXED, "JointFixed", body0, body1);
+	set_world_anchor(joint, anchor);
+	return joint;
+}
+
 /* ball */
 
 void *JointBall_create_2(Body *body0, Body *body1, const dvec3 *anchor)

@@ -3,13 +3,15 @@
  * time 0. Frame times are absolute and kept in order by the caller; the position at a
  * time is the straight blend of the two frames around it, clamped to the first and last
  * frame, or, when looping, with the time wrapped into the span of the frame times. A
- * frame number that is not there gives zeros and changes nothing. save writes the frames
- * to the named file as text, one frame a line (time, position, rotation, scale); load
- * reads such a file and keeps the frames unchanged when it cannot. A WorldTransformPath
- * (made in node.c with its PathName) and a BodyPath keep a Path loaded from the file their
- * path name gives (each its own, so unique changes nothing): the WorldTransformPath makes
- * it when first asked for, the BodyPath when its path name is set. Wrappers share the
- * objects, so a dtor releases nothing. */
+ * frame keeps the rotation and scale set on it; the frames after a frame removed move
+ * down. A frame number that is not there gives zeros and changes nothing. save writes the
+ * frames to the named file as text, one frame a line (time, position, rotation, scale);
+ * load (and the constructor given a name) reads such a file and keeps the frames
+ * unchanged when it cannot. A WorldTransformPath (made in node.c with its PathName) and a
+ * BodyPath keep a Path loaded from the file their path name gives (each its own, so
+ * unique changes nothing): the WorldTransformPath makes it when first asked for, the
+ * BodyPath when its path name is set. Wrappers share the objects, so a dtor releases
+ * nothing. */
 #include <math.h>
 #include <stdio.h>
 #include <stdlib.h>
@@ -59,6 +61,33 @@ void Path_getFramePosition(Path *self, int num, dvec3 *ret)
 	else
 		memset(ret, 0, sizeof(*ret));
 }
+
+/* The getter and setter of a frame's value of type T. */
+#define FRAME_VALUE(Name, field, T) \
+	void Path_setFrame##Name(Path *self, int num, const T *value) \
+	{ \
+		if (frame(self, num) != NULL) \
+			frame(self, num)->field = *value; \
+	} \
+	void Path_getFrame##Name(Path *self, int num, T *ret) \
+	{ \
+		if (frame(self, num) != NULL) \
+			*ret = frame(self, num)->field; \
+		else \
+			memset(ret, 0, sizeof(*ret)); \
+	}
+FRAME_VALUE(Rotation, rotation, quat)
+FRAME_VALUE(Scale, scale, vec3)
+
+void Path_removeFrame(Path *self, int num)
+{
+	if (frame(self, num) == NULL)
+		return;
+	memmove(&self->frames[num], &self->frames[num + 1], (self->num_frames - num - 1) * sizeof(Frame));
+	self->num_frames--;
+}
+
+void Path_clear(Path *self) { self->num_frames = 0; }
 
 void Path_setFrameTime(Path *self, int num, float time)
 {
@@ -141,6 +170,13 @@ unsigned char Path_load(Path *self, const char *name)
 	self->frames = frames;
 	self->num_frames = num;
 	return 1;
+}
+
+void *Path_create_1(const char *name)
+{
+	Path *path = Path_create();
+	Path_load(path, name);
+	return path;
 }
 
 /* The Path of a node or body: kept in its prop "Path", made and loaded from name. */

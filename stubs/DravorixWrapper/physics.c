@@ -8,7 +8,8 @@
  * keeps its contacts and calls its contact-enter callbacks for those new since the last
  * look, after every body's contacts are found. A ray hits the nearest shape volume it
  * meets, skipping the objects excluded; the object is the shape's body's object. The mask
- * is not looked at. Intersection records keep what was found; wrappers share them. */
+ * is not looked at. NumBodies counts every body made. Intersection records keep what was
+ * found; wrappers share them. */
 #include <math.h>
 #include <stdlib.h>
 #include <string.h>
@@ -24,6 +25,7 @@ void Physics_setEnabled(unsigned char enable) { enabled = enable; }
 unsigned char Physics_isEnabled(void) { return enabled; }
 void Physics_setIFps(float value) { ifps = value; }
 float Physics_getIFps(void) { return ifps; }
+int Physics_getNumBodies(void) { return num_bodies; }
 
 static int had(const Body *body, const Contact *contact)
 {

@@ -269,6 +269,16 @@ static Shape *shape_sized(int type, const char *type_name, float radius, float h
 void *Shape_createEmptyPtr(void) { return NULL; }
 int Shape_getType(Shape *self) { return handle_type(self); }
 void *Shape_getBody(Shape *self) { return self->body; }
+
+void Body_removeShape(Body *self, Shape *shape, unsigned char destroy);
+void Shape_setBody(Shape *self, Body *body)
+{
+	if (self->body != NULL)
+		Body_removeShape(self->body, self, 0);
+	if (body != NULL)
+		body_add_shape(body, self);
+	physics_update();
+}
 void Shape_dtor(Shape *self) {}
 
 void *ShapeSphere_getPtr(Shape *self) { return self; }

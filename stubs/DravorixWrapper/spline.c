@@ -5,9 +5,11 @@
  * up vector at each; its curve is the cubic Bezier through the start point, the start point
  * plus the start tangent, the end point minus the end tangent and the end point (both
  * tangents point along the segment), so moving a point moves the segments that use it. Its
- * length is that of the curve, summed over 1024 straight pieces. Positions are taken as
- * given (world coordinates). An index or a point that is not there gives -1, zeros or NULL
- * and changes nothing. Wrappers share the objects, so a dtor releases nothing. */
+ * length is that of the curve, summed over 1024 straight pieces. A point removed takes the
+ * segments that use it along (nothing is merged); a segment removed takes its points only
+ * when asked. Positions are taken as given (world coordinates). An index or a point that
+ * is not there gives -1, zeros or NULL and changes nothing. Wrappers share the objects, so
+ * a dtor releases nothing. */
 #include <math.h>
 #include <stdlib.h>
 #include <string.h>
@@ -107,6 +109,74 @@ float SplineGraph_getLength(Graph *self, int index)
 	return s != NULL ? curve_length(&self->points[s->start], &s->start_tangent, &s->end_tangent, &self->points[s->end]) : 0.0f;
 }
 
+void SplineGraph_getPoint(Graph *self, int index, dvec3 *ret) { copy_point(graph_point(self, index), ret); }
+
+void SplineGraph_setPoint(Graph *self, int index, const dvec3 *point)
+{
+	if (graph_point(self, index) != NULL)
+		self->points[index] = *point;
+}
+
+void SplineGraph_setSegmentStartPoint(Graph *self, int index, const dvec3 *point) { SplineGraph_setPoint(self, SplineGraph_getSegmentStartPointIndex(self, index), point); }
+void SplineGraph_setSegmentEndPoint(Graph *self, int index, const dvec3 *point) { SplineGraph_setPoint(self, SplineGraph_getSegmentEndPointIndex(self, index), point); }
+
+/* The getter and setter of a vector of segment index. */
+#define GRAPH_VECTOR(Name, field) \
+	void SplineGraph_getSegment##Name(Graph *self, int index, vec3 *ret) \
+	{ \
+		Segment *s = graph_segment(self, index); \
+		if (s != NULL) \
+			*ret = s->field; \
+		else \
+			memset(ret, 0, sizeof(*ret)); \
+	} \
+	void SplineGraph_setSegment##Name(Graph *self, int index, const vec3 *value) \
+	{ \
+		if (graph_segment(self, index) != NULL) \
+			graph_segment(self, index)->field = *value; \
+	}
+GRAPH_VECTOR(StartTangent, start_tangent)
+GRAPH_VECTOR(StartUpVector, start_up)
+GRAPH_VECTOR(EndTangent, end_tangent)
+GRAPH_VECTOR(EndUpVector, end_up)
+
+/* Removing a segment keeps the points unless asked (then they go as removePoint does). */
+void SplineGraph_removePoint(Graph *self, int index, unsigned char merge);
+void SplineGraph_removeSegment(Graph *self, int index, unsigned char with_points)
+{
+	Segment *s = graph_segment(self, index);
+	if (s == NULL)
+		return;
+	int start = s->start, end = s->end;
+	memmove(s, s + 1, (self->num_segments - index - 1) * sizeof(Segment));
+	self->num_segments--;
+	if (with_points)
+	{
+		SplineGraph_removePoint(self, start > end ? start : end, 0);
+		if (start != end)
+			SplineGraph_removePoint(self, start < end ? start : end, 0);
+	}
+}
+
+/* The point goes with the segments that use it (no merging); the later indices move down. */
+void SplineGraph_removePoint(Graph *self, int index, unsigned char merge)
+{
+	if (graph_point(self, index) == NULL)
+		return;
+	for (int i = self->num_segments - 1; i >= 0; i--)
+	{
+		Segment *s = &self->segments[i];
+		if (s->start == index || s->end == index)
+			SplineGraph_removeSegment(self, i, 0);
+		else
+			s->start -= s->start > index, s->end -= s->end > index;
+	}
+	memmove(&self->points[index], &self->points[index + 1], (self->num_points - index - 1) * sizeof(dvec3));
+	self->num_points--;
+}
+
+void SplineGraph_clear(Graph *self) { self->num_points = self->num_segments = 0; }
+
 /* WorldSplineGraph, SplinePoint, SplineSegment */
 
 typedef struct
@@ -190,6 +260,44 @@ void *WorldSplineGraph_createSplineSegment(Node *self, Point *start, const vec3 
 	fire(self, SEGMENT_ADDED, segment);
 	return segment;
 }
+
+/* Takes item out of a list of pointers; whether it was there. */
+static int list_remove(void **items, int *num, void *item)
+{
+	for (int i = 0; i < *num; i++)
+		if (items[i] == item)
+		{
+			memmove(&items[i], &items[i + 1], (*num - i - 1) * sizeof(void *));
+			(*num)--;
+			return 1;
+		}
+	return 0;
+}
+
+void WorldSplineGraph_removeSplinePoint(Node *self, Point *point, unsigned char merge);
+void WorldSplineGraph_removeSplineSegment(Node *self, Spline *segment, unsigned char with_points)
+{
+	World *world = world_of(self);
+	if (segment == NULL || !list_remove((void **)world->segments, &world->num_segments, segment))
+		return;
+	if (with_points)
+	{
+		WorldSplineGraph_removeSplinePoint(self, segment->start, 0);
+		WorldSplineGraph_removeSplinePoint(self, segment->end, 0);
+	}
+}
+
+void WorldSplineGraph_removeSplinePoint(Node *self, Point *point, unsigned char merge)
+{
+	World *world = world_of(self);
+	if (point == NULL || !list_remove((void **)world->points, &world->num_points, point))
+		return;
+	for (int i = world->num_segments - 1; i >= 0; i--)
+		if (world->segments[i]->start == point || world->segments[i]->end == point)
+			WorldSplineGraph_removeSplineSegment(self, world->segments[i], 0);
+}
+
+void WorldSplineGraph_clear(Node *self) { world_of(self)->num_points = world_of(self)->num_segments = 0; }
 
 int WorldSplineGraph_getNumSplinePoints(Node *self) { return world_of(self)->num_points; }
 int WorldSplineGraph_getNumSplineSegments(Node *self) { return world_of(self)->num_segments; }

@@ -62,6 +62,7 @@ namespace Dravorix.Tests
 					path.SetFramePosition(frame, position);
 					path.SetFrameTime(frame, time);
 				}
+				path.SetFrameRotation(2, new quat(0, 0, 90));
 				Assert.Equal(3, path.NumFrames);
 				Assert.Equal(new[] { 0f, 2, 5 }, new[] { path.GetFrameTime(0), path.GetFrameTime(1), path.GetFrameTime(2) });
 				Assert.Equal(new dvec3(4, 6, 0), path.GetFramePosition(2));
@@ -73,6 +74,7 @@ namespace Dravorix.Tests
 				Assert.Equal(file, body.PathName);
 				Assert.Equal(new[] { 3, 3 }, new[] { walked.NumFrames, body.Path.NumFrames });
 				Assert.Equal(new dvec3(4, 0, 0), walked.GetFramePosition(1));
+				Assert.Equal(new quat(0, 0, 90), walked.GetFrameRotation(2));
 				Assert.Equal(new dvec3(4, 3, 0), body.Path.GetPosition(3.5f));
 
 				var curve = new Curve2d();
@@ -159,6 +161,20 @@ namespace Dravorix.Tests
 				Assert.Equal(new[] { new dvec3(10, 0, 5), new dvec3(10, 0, 5) }, new[] { ab.CalcPoint(1), bc.CalcPoint(0) });
 				// Bent now: longer than the chord, shorter than the Bezier's control polygon.
 				Assert.InRange(ab.Length, System.Math.Sqrt(125), 6 + System.Math.Sqrt(41));
+				world.RemoveSplinePoint(b); // with both segments, which use it
+				Assert.Equal((2, 0), (world.NumSplinePoints, world.NumSplineSegments));
+
+				var graph = new SplineGraph();
+				graph.AddPoint(dvec3.ZERO);
+				graph.AddPoint(new dvec3(10, 0, 0));
+				graph.AddPoint(new dvec3(10, 10, 0));
+				graph.AddSegment(0, new vec3(3, 0, 0), vec3.UP, 1, new vec3(3, 0, 0), vec3.UP);
+				graph.AddSegment(1, new vec3(0, 3, 0), vec3.UP, 2, new vec3(0, 3, 0), vec3.UP);
+				graph.RemovePoint(0);
+				Assert.Equal((2, 1, 0, 1), (graph.NumPoints, graph.NumSegments, graph.GetSegmentStartPointIndex(0), graph.GetSegmentEndPointIndex(0)));
+				Assert.Equal(new vec3(0, 3, 0), graph.GetSegmentStartTangent(0));
+				graph.SetPoint(1, new dvec3(10, 20, 0));
+				Assert.Equal(20, graph.GetLength(0), 3);
 
 				var curve = new Curve2d();
 				curve.AddKey(new vec2(0, 0));

@@ -164,6 +164,11 @@ namespace Dravorix.Tests
 				Assert.Equal(0.3f, box.GetContactDepth(0), 5);
 				Assert.Equal(1, box.GetContactNormal(0).y, 5);
 				Assert.Equal(1, box.GetContactPoint(0).y, 5);
+				Shape slab = box.GetShape(0);
+				box.RemoveShape(slab);
+				Assert.True(box.NumContacts == 0 && slab.Body == null);
+				slab.Body = box;
+				Assert.Equal(1, box.NumContacts);
 				// A lying capsule along its side; a box on a cylinder; a box turned 45 degrees on its edge.
 				var capsule = At(610, 0, 0);
 				new ShapeCapsule(capsule, 0.5f, 4).Body.Object.SetWorldRotation(new quat(90, 0, 0));
