@@ -8,8 +8,9 @@
  * capsule counted as the cylinder of its whole length, a convex shape as a point). An
  * impulse adds impulse / mass to the linear velocity and, at a point away from the centre,
  * the inverse inertia times radius x impulse to the angular one (around an axis with no
- * inertia it does not turn). Each physics frame (physics.c) an enabled rigid body that is
- * not immovable gains gravity * ifps of velocity, then moves by its velocities * ifps. A
+ * inertia it does not turn). Forces and torques are summed until the next physics frame
+ * (physics.c), where an enabled rigid body that is not immovable takes them as impulses of
+ * force * ifps, gains gravity * ifps of velocity, then moves by its velocities * ifps. A
  * fracture body keeps its material. Wrappers share the body, so a dtor releases nothing;
  * the empty body that C# passes for null is a null pointer. */
 #include <math.h>
@@ -266,66 +267,125 @@ static void inertia(Body *body, double *ret)
 	}
 }
 
-/* An impulse at radius (world axes) from the body's origin. */
-static void impulse(Body *body, const double *radius, const vec3 *impulse)
+/* An angular impulse (world axes): the inverse inertia times it, about each of the body's axes. */
+static void turn(Body *body, const double *torque)
 {
-	float mass = BodyRigid_getMass(body);
-	vec3 v, w;
-	double torque[3], m[12], axes[9], moment[3];
-	BodyRigid_getLinearVelocity(body, &v);
-	for (int i = 0; mass > 0 && i < 3; i++)
-		v.v[i] += impulse->v[i] / mass;
-	BodyRigid_setLinearVelocity(body, &v);
-	torque[0] = radius[1] * impulse->v[2] - radius[2] * impulse->v[1];
-	torque[1] = radius[2] * impulse->v[0] - radius[0] * impulse->v[2];
-	torque[2] = radius[0] * impulse->v[1] - radius[1] * impulse->v[0];
+	double m[12], moment[3];
+	vec3 w;
 	body_transform(body, m);
 	inertia(body, moment);
-	for (int i = 0; i < 3; i++)
-	{
-		double length = sqrt(m[i * 3] * m[i * 3] + m[i * 3 + 1] * m[i * 3 + 1] + m[i * 3 + 2] * m[i * 3 + 2]);
-		for (int k = 0; k < 3; k++)
-			axes[i * 3 + k] = length > 0 ? m[i * 3 + k] / length : 0;
-	}
 	BodyRigid_getAngularVelocity(body, &w);
 	for (int i = 0; i < 3; i++)
 	{
-		double along = axes[i * 3] * torque[0] + axes[i * 3 + 1] * torque[1] + axes[i * 3 + 2] * torque[2];
-		for (int k = 0; moment[i] > 0 && k < 3; k++)
-			w.v[k] += (float)(axes[i * 3 + k] * along / moment[i]);
+		double length = sqrt(m[i * 3] * m[i * 3] + m[i * 3 + 1] * m[i * 3 + 1] + m[i * 3 + 2] * m[i * 3 + 2]);
+		double along = (m[i * 3] * torque[0] + m[i * 3 + 1] * torque[1] + m[i * 3 + 2] * torque[2]) / length;
+		for (int k = 0; moment[i] > 0 && length > 0 && k < 3; k++)
+			w.v[k] += (float)(m[i * 3 + k] / length * along / moment[i]);
 	}
 	BodyRigid_setAngularVelocity(body, &w);
 }
 
+/* An impulse at radius (world axes) from the body's origin. */
+static void impulse(Body *body, const double *radius, const double *value)
+{
+	float mass = BodyRigid_getMass(body);
+	vec3 v;
+	double torque[3];
+	BodyRigid_getLinearVelocity(body, &v);
+	for (int i = 0; mass > 0 && i < 3; i++)
+		v.v[i] += (float)(value[i] / mass);
+	BodyRigid_setLinearVelocity(body, &v);
+	for (int i = 0; i < 3; i++)
+		torque[i] = radius[(i + 1) % 3] * value[(i + 2) % 3] - radius[(i + 2) % 3] * value[(i + 1) % 3];
+	turn(body, torque);
+}
+
+/* The radius of a world point from the body's origin. */
+static void radius_of(Body *body, const dvec3 *point, double *ret)
+{
+	double m[12];
+	body_transform(body, m);
+	for (int i = 0; i < 3; i++)
+		ret[i] = point->v[i] - m[9 + i];
+}
+
 void BodyRigid_addImpulse(Body *self, const vec3 *radius, const vec3 *value)
 {
-	double r[3] = { radius->v[0], radius->v[1], radius->v[2] };
-	impulse(self, r, value);
+	double r[3] = { radius->v[0], radius->v[1], radius->v[2] }, j[3] = { value->v[0], value->v[1], value->v[2] };
+	impulse(self, r, j);
 }
 
 void BodyRigid_addWorldImpulse(Body *self, const dvec3 *point, const vec3 *value)
 {
-	double m[12], r[3];
-	body_transform(self, m);
-	for (int i = 0; i < 3; i++)
-		r[i] = point->v[i] - m[9 + i];
-	impulse(self, r, value);
+	double r[3], j[3] = { value->v[0], value->v[1], value->v[2] };
+	radius_of(self, point, r);
+	impulse(self, r, j);
 }
 
 void BodyRigid_addLinearImpulse(Body *self, const vec3 *value)
 {
-	double r[3] = { 0, 0, 0 };
-	impulse(self, r, value);
+	double r[3] = { 0, 0, 0 }, j[3] = { value->v[0], value->v[1], value->v[2] };
+	impulse(self, r, j);
 }
+
+void BodyRigid_addAngularImpulse(Body *self, const vec3 *value)
+{
+	double j[3] = { value->v[0], value->v[1], value->v[2] };
+	turn(self, j);
+}
+
+/* Forces and torques wait for the next physics frame; a force away from the centre adds
+ * radius x force to the torque. */
+static void add_force(Body *body, const double *radius, const vec3 *force)
+{
+	for (int i = 0; i < 3; i++)
+	{
+		body->force[i] += force->v[i];
+		body->torque[i] += radius[(i + 1) % 3] * force->v[(i + 2) % 3] - radius[(i + 2) % 3] * force->v[(i + 1) % 3];
+	}
+}
+
+static void add_torque(Body *body, const vec3 *torque)
+{
+	for (int i = 0; i < 3; i++)
+		body->torque[i] += torque->v[i];
+}
+
+void BodyRigid_addForce(Body *self, const vec3 *force)
+{
+	double r[3] = { 0, 0, 0 };
+	add_force(self, r, force);
+}
+
+void BodyRigid_addForce_1(Body *self, const vec3 *radius, const vec3 *force)
+{
+	double r[3] = { radius->v[0], radius->v[1], radius->v[2] };
+	add_force(self, r, force);
+}
+
+void BodyRigid_addWorldForce(Body *self, const dvec3 *point, const vec3 *force)
+{
+	double r[3];
+	radius_of(self, point, r);
+	add_force(self, r, force);
+}
+
+void BodyRigid_addTorque(Body *self, const vec3 *torque) { add_torque(self, torque); }
+void BodyRigid_addTorque_1(Body *self, const vec3 *radius, const vec3 *torque) { add_torque(self, torque); }
+void BodyRigid_addWorldTorque(Body *self, const dvec3 *point, const vec3 *torque) { add_torque(self, torque); }
 
 void body_step(Body *body, const vec3 *gravity, float ifps)
 {
 	unsigned char immovable;
 	vec3 v, w;
-	double m[12];
+	double m[12], r[3] = { 0, 0, 0 }, force[3], torque[3];
+	for (int i = 0; i < 3; i++)
+		force[i] = body->force[i] * ifps, torque[i] = body->torque[i] * ifps, body->force[i] = body->torque[i] = 0;
 	prop_get(body, "Immovable", &immovable, sizeof(immovable));
 	if (handle_type(body) != BODY_RIGID || immovable || !body_active(body))
 		return;
+	impulse(body, r, force);
+	turn(body, torque);
 	BodyRigid_getLinearVelocity(body, &v);
 	for (int i = 0; i < 3; i++)
 		v.v[i] += gravity->v[i] * ifps;

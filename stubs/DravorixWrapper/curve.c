@@ -1,15 +1,15 @@
 /* Stand-in for the native engine library: Curve2d. A curve keeps its keys (points,
  * kept in order of x as added; a point set on a key is kept where it is), each with a left
  * and a right tangent relative to its point (zero when added without them), and its start
- * and end repeat modes; a key index not there reads zeros and changes nothing. The empty
- * curve C# passes for null is a null pointer. Between two keys the curve is the cubic Bezier through the
- * first key, the first key plus its right tangent, the second key plus its left tangent
- * and the second key, its value at x found along it (so keys without tangents are joined
- * by straight lines). Before the first key the start mode, after the last the end mode
- * applies: clamp keeps the first or last key's value, loop wraps x into the keys' span,
- * ping-pong runs it back and forth. Wrappers share the curve, so a dtor leaves it alone.
- * Written for the particle modifiers' curves (particles.c reads the keys through these
- * entry points). */
+ * and end repeat modes; a key index not there reads zeros and changes nothing. A copy
+ * takes the keys and modes. The empty curve C# passes for null is a null pointer. Between
+ * two keys the curve is the cubic Bezier through the first key, the first key plus its
+ * right tangent, the second key plus its left tangent and the second key, its value at x
+ * found along it (so keys without tangents are joined by straight lines). Before the first
+ * key the start mode, after the last the end mode applies: clamp keeps the first or last
+ * key's value, loop wraps x into the keys' span, ping-pong runs it back and forth.
+ * Wrappers share the curve, so a dtor leaves it alone. Written for the particle modifiers'
+ * curves (particles.c reads the keys through these entry points). */
 #include <math.h>
 #include <stdlib.h>
 #include <string.h>
@@ -35,6 +35,27 @@ void *Curve2d_createEmptyPtr(void) { return NULL; }
 void Curve2d_dtor(Curve *self) {}
 void *Curve2d_getPtr(Curve *self) { return self; }
 int Curve2d_getNumKeys(Curve *self) { return self ? self->num_keys : 0; }
+
+/* The keys and repeat modes of curve, copied. */
+void Curve2d_copy(Curve *self, Curve *curve)
+{
+	if (curve == NULL || curve == self)
+		return;
+	self->keys = realloc(self->keys, (curve->num_keys + 1) * sizeof(Key));
+	if (self->keys == NULL)
+		abort();
+	memcpy(self->keys, curve->keys, curve->num_keys * sizeof(Key));
+	self->num_keys = curve->num_keys;
+	self->repeat_start = curve->repeat_start;
+	self->repeat_end = curve->repeat_end;
+}
+
+void *Curve2d_create_1(Curve *curve)
+{
+	Curve *self = Curve2d_create();
+	Curve2d_copy(self, curve);
+	return self;
+}
 
 /* Inserted after the keys with a smaller or equal x; returns its index. */
 int Curve2d_addKey_1(Curve *self, const vec2 *point, const vec2 *left, const vec2 *right)

@@ -47,6 +47,7 @@ struct Body
 	Node *object;
 	double transform[12]; /* without an object */
 	unsigned char disabled;
+	double force[3], torque[3]; /* added since the last physics frame */
 	Shape **shapes;
 	int num_shapes;
 	Joint **joints;

@@ -183,6 +183,7 @@ namespace Dravorix.Tests
 				curve.RemoveKey(1);
 				curve.RemoveKey(5); // the mistake: no such key, nothing is removed
 				Assert.Equal((2, 0f), (curve.NumKeys, curve.Evaluate(1)));
+				Assert.Equal(new vec2(2, 0), new Curve2d(curve).GetKeyPoint(1));
 			});
 		}
 

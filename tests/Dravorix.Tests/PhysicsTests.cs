@@ -146,6 +146,13 @@ namespace Dravorix.Tests
 				// Without shapes a body has no inertia to turn with.
 				((BodyRigid)moving).AddImpulse(new vec3(0, 1, 0), new vec3(1, 0, 0));
 				Assert.Equal(vec3.ZERO, ((BodyRigid)moving).AngularVelocity);
+				// A force waits for the next frame, which uses it once: 120 / 2 * 1/60.
+				var pushed = (BodyRigid)Make(new BodyRigid { Mass = 2 }, 20);
+				pushed.AddForce(new vec3(120, 0, 0));
+				Assert.Equal(1, pushed.LinearVelocity.x);
+				Engine.Iterate();
+				Engine.Iterate();
+				Assert.Equal(2, pushed.LinearVelocity.x, 5);
 				Physics.Gravity = vec3.ZERO;
 			});
 		}
