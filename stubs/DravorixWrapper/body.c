@@ -379,13 +379,21 @@ void body_step(Body *body, const vec3 *gravity, float ifps)
 	unsigned char immovable;
 	vec3 v, w;
 	double m[12], r[3] = { 0, 0, 0 }, force[3], torque[3];
+	int pushed = 0;
 	for (int i = 0; i < 3; i++)
-		force[i] = body->force[i] * ifps, torque[i] = body->torque[i] * ifps, body->force[i] = body->torque[i] = 0;
+	{
+		force[i] = body->force[i] * ifps, torque[i] = body->torque[i] * ifps;
+		pushed |= force[i] != 0 || torque[i] != 0;
+		body->force[i] = body->torque[i] = 0;
+	}
 	prop_get(body, "Immovable", &immovable, sizeof(immovable));
 	if (handle_type(body) != BODY_RIGID || immovable || !body_active(body))
 		return;
-	impulse(body, r, force);
-	turn(body, torque);
+	if (pushed)
+	{
+		impulse(body, r, force);
+		turn(body, torque);
+	}
 	BodyRigid_getLinearVelocity(body, &v);
 	for (int i = 0; i < 3; i++)
 		v.v[i] += gravity->v[i] * ifps;
