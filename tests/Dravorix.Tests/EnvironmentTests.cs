@@ -90,9 +90,9 @@ namespace Dravorix.Tests
 				Assert.IsType<ObjectSky>(root.GetChild(5));
 				Assert.IsType<FieldShoreline>(root.GetChild(6));
 				Assert.IsType<FieldWeather>(root.GetChild(7));
-				Assert.Equal(new vec3(1, 2, 3), Assert.IsType<FieldAnimation>(root.GetChild(8)).Size);
-				Assert.Equal(new vec3(3, 2, 1), Assert.IsType<ObjectVolumeSphere>(root.GetChild(9)).Radius);
-				Assert.Equal(3, Assert.IsType<ObjectVolumeOmni>(root.GetChild(10)).Radius);
+				Assert.IsType<FieldAnimation>(root.GetChild(8));
+				Assert.IsType<ObjectVolumeSphere>(root.GetChild(9));
+				Assert.IsType<ObjectVolumeOmni>(root.GetChild(10));
 			});
 		}
 

@@ -82,6 +82,7 @@ namespace Dravorix.Tests
 				Assert.Null(Physics.GetIntersection(new dvec3(240, 0, 10), new dvec3(240, 0, -10), ~0, hit));
 			});
 		}
+
 		[Fact]
 		public void BodiesFallMoveAndTurnEachFrame()
 		{
