@@ -101,6 +101,7 @@ void BootConfig_setWindowTitle(const char *title);
 void windows_shutdown(void);
 int WindowManager_getNumWindows(void);
 void *WindowManager_getWindow(int index);
+void physics_step(void); /* physics.c: one physics frame */
 
 static double now(void)
 {
@@ -411,6 +412,7 @@ static void stage(Engine *e, int index)
 	case BEGIN_PHYSICS:
 		call(e, &e->world_logics, WORLD_UPDATE_PHYSICS, RETURNS_INT);
 		call(e, &e->plugins, PLUGIN_UPDATE_PHYSICS, RETURNS_VOID);
+		physics_step();
 		break;
 	case BEGIN_EDITOR_RENDER: call_windows(e, &e->editor_logics, EDITOR_RENDER, WINDOW_RETURNS_INT); break;
 	case BEGIN_PLUGINS_RENDER: call_windows(e, &e->plugins, PLUGIN_RENDER, WINDOW_RETURNS_VOID); break;

@@ -4,9 +4,13 @@
  * segment-added callbacks. A segment joins a start and an end point with a tangent and an
  * up vector at each; its curve is the cubic Bezier through the start point, the start point
  * plus the start tangent, the end point minus the end tangent and the end point (both
- * tangents point along the segment). Positions are taken as given (world coordinates). An
- * index or a point that is not there gives -1, zeros or NULL and changes nothing. Wrappers
- * share the objects, so a dtor releases nothing. */
+ * tangents point along the segment), so moving a point moves the segments that use it. Its
+ * length is that of the curve, summed over 1024 straight pieces. A point removed takes the
+ * segments that use it along (nothing is merged); a segment removed takes its points only
+ * when asked. Positions are taken as given (world coordinates). An index or a point that
+ * is not there gives -1, zeros or NULL and changes nothing. Wrappers share the objects, so
+ * a dtor releases nothing. */
+#include <math.h>
 #include <stdlib.h>
 #include <string.h>
 #include "node.h"
@@ -20,6 +24,19 @@ static void bezier(const dvec3 *p0, const vec3 *t0, const vec3 *t1, const dvec3 
 	for (int i = 0; i < 3; i++)
 		ret->v[i] = s * s * s * p0->v[i] + 3 * s * s * t * (p0->v[i] + t0->v[i])
 			+ 3 * s * t * t * (p1->v[i] - t1->v[i]) + t * t * t * p1->v[i];
+}
+
+/* The length of the curve, summed over straight pieces. */
+static float curve_length(const dvec3 *p0, const vec3 *t0, const vec3 *t1, const dvec3 *p1)
+{
+	dvec3 a = *p0, b;
+	double sum = 0;
+	for (int i = 1; i <= 1024; i++, a = b)
+	{
+		bezier(p0, t0, t1, p1, i / 1024.0f, &b);
+		sum += sqrt((b.v[0] - a.v[0]) * (b.v[0] - a.v[0]) + (b.v[1] - a.v[1]) * (b.v[1] - a.v[1]) + (b.v[2] - a.v[2]) * (b.v[2] - a.v[2]));
+	}
+	return (float)sum;
 }
 
 /* SplineGraph */
@@ -85,6 +102,80 @@ void SplineGraph_calcSegmentPoint(Graph *self, int index, float t, dvec3 *ret)
 	else
 		memset(ret, 0, sizeof(*ret));
 }
+
+float SplineGraph_getLength(Graph *self, int index)
+{
+	Segment *s = graph_segment(self, index);
+	return s != NULL ? curve_length(&self->points[s->start], &s->start_tangent, &s->end_tangent, &self->points[s->end]) : 0.0f;
+}
+
+void SplineGraph_getPoint(Graph *self, int index, dvec3 *ret) { copy_point(graph_point(self, index), ret); }
+
+void SplineGraph_setPoint(Graph *self, int index, const dvec3 *point)
+{
+	if (graph_point(self, index) != NULL)
+		self->points[index] = *point;
+}
+
+void SplineGraph_setSegmentStartPoint(Graph *self, int index, const dvec3 *point) { SplineGraph_setPoint(self, SplineGraph_getSegmentStartPointIndex(self, index), point); }
+void SplineGraph_setSegmentEndPoint(Graph *self, int index, const dvec3 *point) { SplineGraph_setPoint(self, SplineGraph_getSegmentEndPointIndex(self, index), point); }
+
+/* The getter and setter of a vector of segment index. */
+#define GRAPH_VECTOR(Name, field) \
+	void SplineGraph_getSegment##Name(Graph *self, int index, vec3 *ret) \
+	{ \
+		Segment *s = graph_segment(self, index); \
+		if (s != NULL) \
+			*ret = s->field; \
+		else \
+			memset(ret, 0, sizeof(*ret)); \
+	} \
+	void SplineGraph_setSegment##Name(Graph *self, int index, const vec3 *value) \
+	{ \
+		if (graph_segment(self, index) != NULL) \
+			graph_segment(self, index)->field = *value; \
+	}
+GRAPH_VECTOR(StartTangent, start_tangent)
+GRAPH_VECTOR(StartUpVector, start_up)
+GRAPH_VECTOR(EndTangent, end_tangent)
+GRAPH_VECTOR(EndUpVector, end_up)
+
+/* Removing a segment keeps the points unless asked (then they go as removePoint does). */
+void SplineGraph_removePoint(Graph *self, int index, unsigned char merge);
+void SplineGraph_removeSegment(Graph *self, int index, unsigned char with_points)
+{
+	Segment *s = graph_segment(self, index);
+	if (s == NULL)
+		return;
+	int start = s->start, end = s->end;
+	memmove(s, s + 1, (self->num_segments - index - 1) * sizeof(Segment));
+	self->num_segments--;
+	if (with_points)
+	{
+		SplineGraph_removePoint(self, start > end ? start : end, 0);
+		if (start != end)
+			SplineGraph_removePoint(self, start < end ? start : end, 0);
+	}
+}
+
+/* The point goes with the segments that use it (no merging); the later indices move down. */
+void SplineGraph_removePoint(Graph *self, int index, unsigned char merge)
+{
+	if (graph_point(self, index) == NULL)
+		return;
+	for (int i = self->num_segments - 1; i >= 0; i--)
+	{
+		Segment *s = &self->segments[i];
+		if (s->start == index || s->end == index)
+			SplineGraph_removeSegment(self, i, 0);
+		else
+			s->start -= s->start > index, s->end -= s->end > index;
+	}
+	memmove(&self->points[index], &self->points[index + 1], (self->num_points - index - 1) * sizeof(dvec3));
+	self->num_points--;
+}
+
+void SplineGraph_clear(Graph *self) { self->num_points = self->num_segments = 0; }
 
 /* WorldSplineGraph, SplinePoint, SplineSegment */
 
@@ -170,6 +261,44 @@ void *WorldSplineGraph_createSplineSegment(Node *self, Point *start, const vec3 
 	return segment;
 }
 
+/* Takes item out of a list of pointers; whether it was there. */
+static int list_remove(void **items, int *num, void *item)
+{
+	for (int i = 0; i < *num; i++)
+		if (items[i] == item)
+		{
+			memmove(&items[i], &items[i + 1], (*num - i - 1) * sizeof(void *));
+			(*num)--;
+			return 1;
+		}
+	return 0;
+}
+
+void WorldSplineGraph_removeSplinePoint(Node *self, Point *point, unsigned char merge);
+void WorldSplineGraph_removeSplineSegment(Node *self, Spline *segment, unsigned char with_points)
+{
+	World *world = world_of(self);
+	if (segment == NULL || !list_remove((void **)world->segments, &world->num_segments, segment))
+		return;
+	if (with_points)
+	{
+		WorldSplineGraph_removeSplinePoint(self, segment->start, 0);
+		WorldSplineGraph_removeSplinePoint(self, segment->end, 0);
+	}
+}
+
+void WorldSplineGraph_removeSplinePoint(Node *self, Point *point, unsigned char merge)
+{
+	World *world = world_of(self);
+	if (point == NULL || !list_remove((void **)world->points, &world->num_points, point))
+		return;
+	for (int i = world->num_segments - 1; i >= 0; i--)
+		if (world->segments[i]->start == point || world->segments[i]->end == point)
+			WorldSplineGraph_removeSplineSegment(self, world->segments[i], 0);
+}
+
+void WorldSplineGraph_clear(Node *self) { world_of(self)->num_points = world_of(self)->num_segments = 0; }
+
 int WorldSplineGraph_getNumSplinePoints(Node *self) { return world_of(self)->num_points; }
 int WorldSplineGraph_getNumSplineSegments(Node *self) { return world_of(self)->num_segments; }
 
@@ -200,6 +329,7 @@ void wrapper_delete_SplineSegment_array(void **array) { free(array); }
 
 void *SplinePoint_getPtr(Point *self) { return self; }
 void SplinePoint_dtor(Point *self) {}
+void SplinePoint_setPosition(Point *self, const dvec3 *position) { self->position = *position; }
 void SplinePoint_getPosition(Point *self, dvec3 *ret) { *ret = self->position; }
 void *SplinePoint_getParent(Point *self) { return self->parent; }
 
@@ -207,6 +337,29 @@ void *SplineSegment_getPtr(Spline *self) { return self; }
 void SplineSegment_dtor(Spline *self) {}
 void *SplineSegment_getStartPoint(Spline *self) { return self->start; }
 void *SplineSegment_getEndPoint(Spline *self) { return self->end; }
+
+/* Another point of the same graph. */
+void SplineSegment_setStartPoint(Spline *self, Point *point)
+{
+	if (point != NULL && point->parent == self->parent)
+		self->start = point;
+}
+
+void SplineSegment_setEndPoint(Spline *self, Point *point)
+{
+	if (point != NULL && point->parent == self->parent)
+		self->end = point;
+}
+
+#define SEGMENT_VECTOR(Name, field) \
+	void SplineSegment_set##Name(Spline *self, const vec3 *value) { self->field = *value; } \
+	void SplineSegment_get##Name(Spline *self, vec3 *ret) { *ret = self->field; }
+SEGMENT_VECTOR(StartTangent, start_tangent)
+SEGMENT_VECTOR(StartUp, start_up)
+SEGMENT_VECTOR(EndTangent, end_tangent)
+SEGMENT_VECTOR(EndUp, end_up)
+
+float SplineSegment_getLength(Spline *self) { return curve_length(&self->start->position, &self->start_tangent, &self->end_tangent, &self->end->position); }
 
 void SplineSegment_calcPoint(Spline *self, float t, dvec3 *ret)
 {
