@@ -1,7 +1,5 @@
-#if __DRAVORIX__
 using System;
 using System.Runtime.InteropServices;
-using Dravorix.CException;
 
 
 namespace Dravorix
@@ -145,6 +143,15 @@ namespace Dravorix
 				/// * **false** in another case.
 				public virtual bool IsNullPtr {
 					get { return self.Handle == System.IntPtr.Zero; }
+				}
+
+				/// Gets flag indicating that this object is not NULL pointer.
+				/// @returns 
+				/// * **true** if it is not NULL pointer.
+				/// @n
+				/// * **false** in another case.
+				public bool IsValidPtr {
+					get { return self.Handle != System.IntPtr.Zero; }
 				}
 
 				/// @}
@@ -429,8 +436,8 @@ namespace Dravorix
 				///
 				/// @return Retrieved instance of bank.
 				///
-				unsafe public FMODBank GetBank(int id) {
-					FMODBank ret = new FMODBank(FMOD_FMODStudio_getBank(self, id));
+				unsafe public Bank GetBank(int id) {
+					Bank ret = new Bank(FMOD_FMODStudio_getBank(self, id));
 					return ret;
 				}
 
@@ -441,8 +448,8 @@ namespace Dravorix
 				///
 				/// @return Retrieved instance of event.
 				///
-				unsafe public FMODEvent GetEventDescription(int id) {
-					FMODEvent ret = new FMODEvent(FMOD_FMODStudio_getEventDescription_1(self, id));
+				unsafe public EventDescription GetEventDescription(int id) {
+					EventDescription ret = new EventDescription(FMOD_FMODStudio_getEventDescription_1(self, id));
 					return ret;
 				}
 
@@ -453,8 +460,8 @@ namespace Dravorix
 				///
 				/// @return Retrieved instance of bus.
 				///
-				unsafe public FMODBus GetBus(int id) {
-					FMODBus ret = new FMODBus(FMOD_FMODStudio_getBus_1(self, id));
+				unsafe public Bus GetBus(int id) {
+					Bus ret = new Bus(FMOD_FMODStudio_getBus_1(self, id));
 					return ret;
 				}
 
@@ -465,8 +472,8 @@ namespace Dravorix
 				///
 				/// @return Retrieved instance of VCA.
 				///
-				unsafe public FMODVCA GetVCA(int id) {
-					FMODVCA ret = new FMODVCA(FMOD_FMODStudio_getVCA_1(self, id));
+				unsafe public VCA GetVCA(int id) {
+					VCA ret = new VCA(FMOD_FMODStudio_getVCA_1(self, id));
 					return ret;
 				}
 
@@ -477,8 +484,20 @@ namespace Dravorix
 				///
 				/// @return Retrieved instance of event.
 				///
-				unsafe public FMODEvent GetEventDescription(string path) {
-					FMODEvent ret = new FMODEvent(FMOD_FMODStudio_getEventDescription(self, path));
+				unsafe public EventDescription GetEventDescription(string path) {
+					EventDescription ret = new EventDescription(FMOD_FMODStudio_getEventDescription(self, path));
+					return ret;
+				}
+
+				///
+				/// Creates an instance of the @ref Event with the requested event path.
+				///
+				/// @param path Path of bank event.
+				///
+				/// @return Instance of the event; its pointer is null when no loaded bank has the event.
+				///
+				unsafe public EventInstance GetEvent(string path) {
+					EventInstance ret = new EventInstance(FMOD_FMODStudio_getEvent(self, path));
 					return ret;
 				}
 
@@ -489,8 +508,8 @@ namespace Dravorix
 				///
 				/// @return Retrieved instance of bus.
 				///
-				unsafe public FMODBus GetBus(string path) {
-					FMODBus ret = new FMODBus(FMOD_FMODStudio_getBus(self, path));
+				unsafe public Bus GetBus(string path) {
+					Bus ret = new Bus(FMOD_FMODStudio_getBus(self, path));
 					return ret;
 				}
 
@@ -501,8 +520,8 @@ namespace Dravorix
 				///
 				/// @return Retrieved instance of VCA.
 				///
-				unsafe public FMODVCA GetVCA(string path) {
-					FMODVCA ret = new FMODVCA(FMOD_FMODStudio_getVCA(self, path));
+				unsafe public VCA GetVCA(string path) {
+					VCA ret = new VCA(FMOD_FMODStudio_getVCA(self, path));
 					return ret;
 				}
 
@@ -513,8 +532,8 @@ namespace Dravorix
 				///
 				/// @return Instance of the loaded bank.
 				///
-				unsafe public FMODBank LoadBank(string path) {
-					FMODBank ret = new FMODBank(FMOD_FMODStudio_loadBank(self, path));
+				unsafe public Bank LoadBank(string path) {
+					Bank ret = new Bank(FMOD_FMODStudio_loadBank(self, path));
 					return ret;
 				}
 
@@ -541,6 +560,25 @@ namespace Dravorix
 					if (!loaded)
 						self = FMOD_FMOD_get();
 					loaded = true;
+				}
+
+				internal static FMODCore InternalGetCore() {
+					GetPlugin();
+					return new FMODCore(FMOD_FMOD_getCore(self));
+				}
+
+				internal static FMODStudio InternalGetStudio() {
+					GetPlugin();
+					return new FMODStudio(FMOD_FMOD_getStudio(self));
+				}
+
+				///
+				/// Flags whether the FMOD plugin is loaded.
+				///
+				/// @return true if the plugin is loaded, otherwise false.
+				public static bool IsLoaded
+				{
+					get { GetPlugin(); return self != IntPtr.Zero; }
 				}
 
 				///
@@ -603,4 +641,3 @@ namespace Dravorix
 		}
 	}
 }
-#endif

@@ -171,9 +171,8 @@ namespace Dravorix
 			internal static extern void Steam_Steam_deleteLeaderboard(IntPtr self, HandleRef leaderboard);
 
 			/// <summary>
-			/// Every public Steam member must call this before touching self, except the callback
-			/// methods, which use self as it stands. It is not synchronized, so two threads racing
-			/// on first use may both call the native getter.
+			/// Every public Steam member must call this before touching self. It is not
+			/// synchronized, so two threads racing on first use may both call the native getter.
 			/// </summary>
 			internal static void GetPlugin() {
 				if(!loaded) self = Steam_Steam_get();
@@ -521,14 +520,13 @@ namespace Dravorix
 			/// Use Steam.RemoveCallback() to remove the callback.
 			/// </summary>
 			public static IntPtr AddCallback(Steam.CALLBACK_INDEX callback, Steam.Callback0Delegate func) {
+				GetPlugin();
 				// A null delegate is reported the same way as a native failure, by returning
 				// IntPtr.Zero.
 				if(func == null) return IntPtr.Zero;
 				// The GCHandle stops the delegate from being collected while native code holds its
 				// function pointer; collecting it would leave native code calling freed memory.
 				GCHandle gch = GCHandle.Alloc(func);
-				// self is used without GetPlugin, so a callback added before any other Steam
-				// member has run is registered against IntPtr.Zero.
 				IntPtr result = Steam_addCallback0(self, callback, Marshal.GetFunctionPointerForDelegate(func), GCHandle.ToIntPtr(gch));
 				// When registration fails, nobody will ever release the handle, so it is freed at
 				// once. On success, ownership passes to the native side together with the returned
@@ -543,6 +541,7 @@ namespace Dravorix
 			/// Use Steam.RemoveCallback() to remove the callback.
 			/// </summary>
 			public static IntPtr AddCallback(Steam.CALLBACK_INDEX callback, Steam.Callback1Delegate func) {
+				GetPlugin();
 				if(func == null) return IntPtr.Zero;
 				GCHandle gch = GCHandle.Alloc(func);
 				IntPtr result = Steam_addCallback1(self, callback, Marshal.GetFunctionPointerForDelegate(func), GCHandle.ToIntPtr(gch));
@@ -556,6 +555,7 @@ namespace Dravorix
 			/// Use Steam.RemoveCallback() to remove the callback.
 			/// </summary>
 			public static IntPtr AddCallback(Steam.CALLBACK_INDEX callback, Steam.Callback2Delegate func) {
+				GetPlugin();
 				if(func == null) return IntPtr.Zero;
 				GCHandle gch = GCHandle.Alloc(func);
 				IntPtr result = Steam_addCallback2(self, callback, Marshal.GetFunctionPointerForDelegate(func), GCHandle.ToIntPtr(gch));
@@ -569,6 +569,7 @@ namespace Dravorix
 			/// Use Steam.RemoveCallback() to remove the callback.
 			/// </summary>
 			public static IntPtr AddCallback(Steam.CALLBACK_INDEX callback, Steam.Callback3Delegate func) {
+				GetPlugin();
 				if(func == null) return IntPtr.Zero;
 				GCHandle gch = GCHandle.Alloc(func);
 				IntPtr result = Steam_addCallback3(self, callback, Marshal.GetFunctionPointerForDelegate(func), GCHandle.ToIntPtr(gch));
@@ -581,6 +582,7 @@ namespace Dravorix
 			/// Removes a Steam callback. Returns true if the callback was found and removed; otherwise, returns false.
 			/// </summary>
 			public static bool RemoveCallback(Steam.CALLBACK_INDEX callback, IntPtr id) {
+				GetPlugin();
 				// id must be a value returned by AddCallback for this same index.
 				bool ret = Steam_removeCallback(self, callback, id);
 				return ret;
@@ -590,6 +592,7 @@ namespace Dravorix
 			/// Removes all subscriber callbacks by the index.
 			/// </summary>
 			public static void ClearCallbacks(Steam.CALLBACK_INDEX callback) {
+				GetPlugin();
 				Steam_clearCallbacks(self, callback);
 			}
 

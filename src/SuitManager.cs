@@ -86,12 +86,12 @@ namespace Dravorix
 				public delegate void Callback0Delegate(ulong arg1);
 				[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
 				public delegate void Callback1Delegate(ulong arg1);
+				public Suit GetSuit(SuitManager.SUIT_NUM num) { IntPtr ptr = TeslaSuit_SuitManager_getSuit(self, num); return ptr == IntPtr.Zero ? null : new Suit(ptr); }
 				/// <summary>
 				/// The GCHandle keeps the delegate alive while native code holds its function
 				/// pointer; it is freed here only when registration returns a zero id, otherwise it
 				/// stays allocated after this call returns.
 				/// </summary>
-				public Suit GetSuit(SuitManager.SUIT_NUM num) { IntPtr ptr = TeslaSuit_SuitManager_getSuit(self, num); return ptr == IntPtr.Zero ? null : new Suit(ptr); }
 				public IntPtr AddCallback(SuitManager.CALLBACK_INDEX callback, SuitManager.Callback0Delegate func) { if (func == null) return IntPtr.Zero; GCHandle h = GCHandle.Alloc(func); IntPtr result = SuitManager_addCallback0(self, callback, Marshal.GetFunctionPointerForDelegate(func), GCHandle.ToIntPtr(h)); if (result == IntPtr.Zero) h.Free(); return result; }
 				public IntPtr AddCallback(SuitManager.CALLBACK_INDEX callback, SuitManager.Callback1Delegate func) { if (func == null) return IntPtr.Zero; GCHandle h = GCHandle.Alloc(func); IntPtr result = SuitManager_addCallback1(self, callback, Marshal.GetFunctionPointerForDelegate(func), GCHandle.ToIntPtr(h)); if (result == IntPtr.Zero) h.Free(); return result; }
 				/// <summary>

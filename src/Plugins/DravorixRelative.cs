@@ -337,6 +337,13 @@ namespace Dravorix.Plugins
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr GPUMonitor_GPUMonitorPlugin_getMonitor(IntPtr self, int num);
 
+		public static GPUMonitor GetMonitor(int num)
+		{
+			GetPlugin();
+			IntPtr ptr = GPUMonitor_GPUMonitorPlugin_getMonitor(self, num);
+			return ptr == IntPtr.Zero ? null : new GPUMonitor(ptr);
+		}
+
 		internal static void GetPlugin()
 		{
 			// Same lazy, fetch-once caching as the other plugin classes. Whatever pointer comes

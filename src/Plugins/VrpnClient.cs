@@ -67,6 +67,13 @@ namespace Dravorix.Plugins
 			return ptr == System.IntPtr.Zero ? null : new VrpnButtonDevice(ptr);
 		}
 
+		public static Dravorix.Plugins.VrpnTrackerDevice CreateTrackerDevice(string name)
+		{
+			GetPlugin();
+			System.IntPtr ptr = VrpnClient_VrpnClient_createTrackerDevice(self, name);
+			return ptr == System.IntPtr.Zero ? null : new VrpnTrackerDevice(ptr);
+		}
+
 		/// <summary>
 		/// A null device is sent as the zero handle from GetSelf; what native code does with it is
 		/// decided there.

@@ -9,10 +9,12 @@
  * - receive: takes one frame (waiting at most a second) in DTrack's ASCII format, a line a
  *   kind: "fr" frame counter, "ts" time stamp, "6dcal" calibrated bodies, "6d" bodies
  *   ([id quality][sx sy sz eta theta phi][b0..b8]), "6df2" flysticks ([id quality buttons
- *   controllers][sx sy sz][b0..b8][button words, controller values]); other lines are
- *   skipped. On an error (TIMEOUT, NET, PARSE) the previous frame stays.
- * Bodies and flysticks are indexed by their id; those missing from the frame have quality
- * -1, and an index out of range reads as id -1, quality -1 and zeros. Rotations are the
+ *   controllers][sx sy sz][b0..b8][button words, controller values]), "3d" single markers
+ *   ([id quality][sx sy sz]); other lines are skipped. On an error (TIMEOUT, NET, PARSE)
+ *   the previous frame stays.
+ * Bodies and flysticks are indexed by their id, markers by their order in the line; bodies
+ * and flysticks missing from the frame have quality -1, and an index out of range reads as
+ * id -1, quality -1 and zeros. Rotations are the
  * frame's 3x3 matrices (column by column) in a dmat4 with no translation. */
 #include <arpa/inet.h>
 #include <errno.h>
@@ -43,8 +45,8 @@ typedef struct Frame
 {
 	int counter;
 	double timestamp;
-	int num_bodies, num_flysticks;
-	Item bodies[MAX_ITEMS], flysticks[MAX_ITEMS];
+	int num_bodies, num_flysticks, num_markers;
+	Item bodies[MAX_ITEMS], flysticks[MAX_ITEMS], markers[MAX_ITEMS];
 } Frame;
 
 typedef struct ARTTracker
@@ -243,6 +245,18 @@ static int parse(char *text, Frame *frame)
 				memcpy(item->joysticks, values + words, item->num_joysticks * sizeof(double));
 			}
 		}
+		else if (strcmp(kind, "3d") == 0)
+		{
+			if (sscanf(p, "%d%n", &count, &n) != 1 || count < 0 || count > MAX_ITEMS)
+				return 0;
+			for (p += n; frame->num_markers < count; frame->num_markers++)
+			{
+				double head[2], loc[3];
+				if (!bracket(&p, head, 2) || !bracket(&p, loc, 3))
+					return 0;
+				frame->markers[frame->num_markers] = (Item){ .id = (int)head[0], .quality = head[1], .location = { { loc[0], loc[1], loc[2] } } };
+			}
+		}
 	}
 	return 1;
 }
@@ -300,6 +314,16 @@ int ARTTracker_ARTTracker_getBodyID(ARTTracker *self, int index) { return body(s
 double ARTTracker_ARTTracker_getBodyQuality(ARTTracker *self, int index) { return body(self, index)->quality; }
 void ARTTracker_ARTTracker_getBodyLocation(ARTTracker *self, int index, dvec3 *ret) { *ret = body(self, index)->location; }
 void ARTTracker_ARTTracker_getBodyRotation(ARTTracker *self, int index, dmat4 *ret) { rotation(body(self, index), ret); }
+
+static const Item *marker(ARTTracker *self, int index)
+{
+	return index >= 0 && index < self->frame.num_markers ? &self->frame.markers[index] : &none;
+}
+
+int ARTTracker_ARTTracker_getNumMarker(ARTTracker *self) { return self->frame.num_markers; }
+int ARTTracker_ARTTracker_getMarkID(ARTTracker *self, int index) { return marker(self, index)->id; }
+double ARTTracker_ARTTracker_getMarkQuality(ARTTracker *self, int index) { return marker(self, index)->quality; }
+void ARTTracker_ARTTracker_getMarkLocation(ARTTracker *self, int index, dvec3 *ret) { *ret = marker(self, index)->location; }
 
 int ARTTracker_ARTTracker_getNumFlyStick(ARTTracker *self) { return self->frame.num_flysticks; }
 int ARTTracker_ARTTracker_getFlyStickID(ARTTracker *self, int index) { return flystick(self, index)->id; }

@@ -5,9 +5,12 @@
  * id, made when it is missing and auto_create is set, else NULL; an object keeps its id.
  * A removed entity leaves the manager but is not freed, so a wrapper still holding it
  * stays safe. Positions and rotations are kept as given (the timestamps that come with
- * them are not used: the stand-in does not interpolate). A region's layer is made by
- * createLayer with an id not yet used in that region (else NULL) and keeps its type
- * (WeatherLayer.WEATHER_LAYER_TYPE) and its region's id. */
+ * them are not used: the stand-in does not interpolate). An entity has no parent (id -1)
+ * until setParent. A region's layer is made by createLayer with an id not yet used in that
+ * region (else NULL) and keeps its type (WeatherLayer.WEATHER_LAYER_TYPE) and its region's
+ * id. Removing a view, region or layer (or clearing the regions) takes it out of its list,
+ * not out of memory. The meteo calls its OnCreateRegion callbacks with each region made and
+ * its OnRemoveRegion ones with each region removed, in the order added. */
 #include <stdlib.h>
 #include "stub.h"
 
@@ -58,7 +61,7 @@ static int idlist_remove(IdList *list, long long id)
 typedef struct Entity
 {
 	Handle handle;
-	long long id;
+	long long id, parent_id;
 	IdList parts;
 } Entity;
 
@@ -101,6 +104,7 @@ typedef struct Meteo
 {
 	Handle handle;
 	IdList regions;
+	Listener *on_create, *on_remove;
 } Meteo;
 
 static Manager *manager;
@@ -120,6 +124,7 @@ void *IG_Manager_getEntity(Manager *m, long long id, unsigned char auto_create)
 	{
 		entity = handle_new(sizeof(Entity), 0, "IG::Entity");
 		entity->id = id;
+		entity->parent_id = -1;
 		idlist_add(&m->entities, id, entity);
 	}
 	return entity;
@@ -142,6 +147,7 @@ void *IG_Manager_getView(Manager *m, int id, unsigned char auto_create)
 }
 
 unsigned char IG_Manager_isViewExist(Manager *m, int id) { return idlist_find(&m->views, id) != NULL; }
+unsigned char IG_Manager_removeView(Manager *m, int id) { return idlist_remove(&m->views, id); }
 
 void *IG_Manager_getMeteo(Manager *m)
 {
@@ -157,6 +163,9 @@ void IG_Entity_setGeoPosition(Entity *e, const dvec3 *position, double timestamp
 void IG_Entity_getGeoPosition(Entity *e, dvec3 *ret) { prop_get(e, "GeoPosition", ret, sizeof(dvec3)); }
 void IG_Entity_setRotationEuler(Entity *e, const vec3 *euler, double timestamp) { prop_set(e, "RotationEuler", euler, sizeof(vec3)); }
 void IG_Entity_getRotationEuler(Entity *e, vec3 *ret) { prop_get(e, "RotationEuler", ret, sizeof(vec3)); }
+void IG_Entity_setParent(Entity *e, Entity *parent) { e->parent_id = parent != NULL ? parent->id : -1; }
+void IG_Entity_unparent(Entity *e) { e->parent_id = -1; }
+long long IG_Entity_getParentID(Entity *e) { return e->parent_id; }
 
 void *IG_Entity_getArticulatedPart(Entity *e, int id, unsigned char auto_create)
 {
@@ -185,6 +194,15 @@ STUB_STRUCT(IG_ViewBase, Position, dvec3)
 STUB_STRUCT(IG_ViewBase, RotationEuler, vec3)
 
 /* Meteo */
+static void call_region_callbacks(Listener *list, void *region)
+{
+	for (Listener *l = list, *next; l != NULL; l = next)
+	{
+		next = l->next;
+		((void (*)(void *))l->func)(region);
+	}
+}
+
 void *IG_Meteo_getRegion(Meteo *m, long long id, unsigned char auto_create)
 {
 	Region *region = idlist_find(&m->regions, id);
@@ -193,15 +211,40 @@ void *IG_Meteo_getRegion(Meteo *m, long long id, unsigned char auto_create)
 		region = handle_new(sizeof(Region), 0, "IG::Region");
 		region->id = id;
 		idlist_add(&m->regions, id, region);
+		call_region_callbacks(m->on_create, region);
 	}
 	return region;
 }
+
+unsigned char IG_Meteo_removeRegion(Meteo *m, long long id)
+{
+	Region *region = idlist_find(&m->regions, id);
+	if (region == NULL)
+		return 0;
+	idlist_remove(&m->regions, id);
+	call_region_callbacks(m->on_remove, region);
+	return 1;
+}
+
+void IG_Meteo_clearRegions(Meteo *m)
+{
+	while (m->regions.num > 0)
+		IG_Meteo_removeRegion(m, m->regions.ids[0]);
+}
+
+void *Meteo_addOnCreateRegionCallback(Meteo *m, void *func, void *gchandle) { return listener_add(&m->on_create, func, gchandle); }
+unsigned char Meteo_removeOnCreateRegionCallback(Meteo *m, void *id) { return listener_remove(&m->on_create, id); }
+void Meteo_clearOnCreateRegionCallbacks(Meteo *m) { while (m->on_create) listener_remove(&m->on_create, m->on_create); }
+void *Meteo_addOnRemoveRegionCallback(Meteo *m, void *func, void *gchandle) { return listener_add(&m->on_remove, func, gchandle); }
+unsigned char Meteo_removeOnRemoveRegionCallback(Meteo *m, void *id) { return listener_remove(&m->on_remove, id); }
+void Meteo_clearOnRemoveRegionCallbacks(Meteo *m) { while (m->on_remove) listener_remove(&m->on_remove, m->on_remove); }
 
 int IG_Meteo_getNumRegions(Meteo *m) { return m->regions.num; }
 
 /* Region */
 long long IG_Region_getID(Region *r) { return r->id; }
 int IG_Region_getNumLayers(Region *r) { return r->layers.num; }
+unsigned char IG_Region_removeLayer(Region *r, long long id) { return idlist_remove(&r->layers, id); }
 int IG_Region_getRegionType(Region *r) { return r->type; }
 void IG_Region_getShapeSize(Region *r, dvec2 *ret) { *ret = r->size; }
 double IG_Region_getShapeRectangleRadius(Region *r) { return r->corner_radius; }

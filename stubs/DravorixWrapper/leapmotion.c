@@ -79,6 +79,15 @@ void tracked_hand_set(TrackedHand *hand, int id, int type, const float *f)
 		}
 		finger->is_extended = dot(finger->bones[1].direction, finger->bones[3].direction) > 0.866f;
 	}
+	hand->pinch_distance = len(sub(hand->fingers[0].bones[3].next_joint, hand->fingers[1].bones[3].next_joint));
+	hand->pinch_strength = hand->palm_width > hand->pinch_distance ? 1 - hand->pinch_distance / hand->palm_width : 0;
+	hand->grab_angle = 0;
+	for (int i = 1; i < 5; i++)
+	{
+		float cosine = dot(unit(hand->direction), hand->fingers[i].bones[3].direction);
+		hand->grab_angle += acosf(cosine < -1 ? -1 : cosine > 1 ? 1 : cosine) / 4;
+	}
+	hand->grab_strength = hand->grab_angle / (float)M_PI;
 }
 
 typedef struct LeapMotion

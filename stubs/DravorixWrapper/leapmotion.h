@@ -30,6 +30,11 @@ typedef struct TrackedHand
 	float arm_width;
 	vec3 elbow_position, wrist_position, arm_center, arm_direction;
 	TrackedFinger fingers[5];
+	/* From the fingers: the distance between the thumb's and the index's tips; the pinch
+	 * strength 1 - that distance / the palm width (0 when farther); the grab angle, the mean
+	 * angle between the hand's direction and the distal bones of the index to the pinky
+	 * (0 open, pi a fist); the grab strength that angle / pi. */
+	float pinch_distance, pinch_strength, grab_angle, grab_strength;
 } TrackedHand;
 
 /* The floats that describe a hand, in this order: palm width; palm position, velocity,

@@ -1,15 +1,25 @@
 /* Stand-in for the native engine library: the Syncker plugin, a master keeping slaves in
  * step, and the Projections of each syncker. Everything stays in this process, on the
- * loopback: the manager holds at most one master and one slave (a second init while one is
- * there gives NULL). A slave joins the master at once when the master is there, listens on
- * the slave's port and the slave names no master address or 127.0.0.1; past the master's
- * peers count it joins only with extra slaves allowed. The master calls its SLAVE_CONNECTED
- * callbacks with the slave's number, and SESSION_STARTED once the peers count is reached.
+ * loopback: the manager holds at most one master (a second init while one is there gives
+ * NULL) and the slaves inited here, each one a slave on this machine (Manager.getSlave gives
+ * the first). A slave joins the master when both are there (whichever came first) and it
+ * fits: the same addressing method and port (multicast: and address), the slave naming no
+ * master address or 127.0.0.1, and, past the master's peers count, extra slaves allowed.
+ * On joining, the master calls its SLAVE_CONNECTED callbacks with the slave's number and the
+ * slave its MASTER_CONNECTED ones; once the peers count is reached, the master and its slaves
+ * call their SESSION_STARTED ones. A master callback gets the slave's number (0 for the
+ * session) and address, a slave callback the master's address. initMaster and initSlave
+ * take the engine's command line: -sync_method (Syncker.ADDRESSING_METHOD, 0),
+ * -sync_swap_mode (0), -sync_count (peers, 1), -sync_broadcast_address (255.255.255.255),
+ * -sync_multicast_address (239.0.0.1), -sync_master_address (none), -sync_port (25111),
+ * -sync_slave_port (25112), -sync_allow_extra_slaves (0) and -sync_master (0).
  * A message (the bytes of a Blob) goes from the master to its slaves, or from a slave to its
  * master, at once, whatever the delivery method: each receiver's callback for the channel
  * gets a new Blob holding those bytes. sendMessage says whether there was a receiver.
- * DestroySyncker lets both go (their memory is kept, as C# wrappers may still hold it). */
+ * A slave maps its nodes' ids to the master's. DestroySyncker lets the master and the slaves
+ * go (their memory is kept, as C# wrappers may still hold it). */
 #include <stdint.h>
+#include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
 #include "node.h"
@@ -18,9 +28,14 @@
 void *Blob_create(uint32_t size); /* blob.c */
 void *Blob_getData(void *blob);
 uint32_t Blob_getSize(void *blob);
+void *Engine_get(void); /* engine.c */
+int Engine_getNumArgs(void *engine);
+char *Engine_getArg(void *engine, int num);
+int Node_getID(Node *self); /* node.c */
 
-enum { BROADCAST = 0 }; /* Syncker.ADDRESSING_METHOD */
+enum { BROADCAST = 0, UNICAST = 1, MULTICAST = 2 }; /* Syncker.ADDRESSING_METHOD */
 enum { MASTER_SESSION_STARTED = 0, MASTER_SLAVE_CONNECTED = 3 }; /* Master.CALLBACK_INDEX */
+enum { SLAVE_SESSION_STARTED = 0, SLAVE_MASTER_CONNECTED = 2 }; /* Slave.CALLBACK_INDEX */
 enum { PLAYER_BEGIN = 56, PLAYER_END = 59 }; /* Node.TYPE */
 
 typedef struct Channel
@@ -49,8 +64,9 @@ typedef struct Syncker
 {
 	Handle handle;
 	int addressing, swap_mode;
-	char *address; /* master: its broadcast address; slave: the master's, "" for any */
-	int port, peers, allow_extra;
+	char *address; /* master: its broadcast or multicast address; slave: the master's, "" for any */
+	char *multicast; /* slave: the multicast address */
+	int port, slave_port, peers, allow_extra;
 	int64_t id;
 	char **views;
 	int num_views;
@@ -64,12 +80,15 @@ typedef struct Syncker
 	Node **players;
 	int num_slaves;
 	struct Syncker *master; /* slave: the master joined, or NULL */
+	int (*node_ids)[2]; /* slave: its node ids and the master's */
+	int num_node_ids;
 } Syncker;
 
 typedef struct Manager
 {
 	Handle handle;
-	Syncker *master, *slave;
+	Syncker *master, **slaves;
+	int num_slaves;
 } Manager;
 
 static Manager *manager;
@@ -82,23 +101,71 @@ void *Syncker_Manager_get(void)
 	return manager;
 }
 
+/* The value after -name on the engine's command line (malloc'd), else a copy of fallback. */
+static char *arg(const char *name, const char *fallback)
+{
+	void *engine = Engine_get();
+	int num = engine ? Engine_getNumArgs(engine) : 0;
+	for (int i = 0; i + 1 < num; i++)
+	{
+		char *a = Engine_getArg(engine, i);
+		int found = a[0] == '-' && strcmp(a + 1, name) == 0;
+		free(a);
+		if (found)
+			return Engine_getArg(engine, i + 1);
+	}
+	return str_dup(fallback);
+}
+
+static int arg_int(const char *name, int fallback)
+{
+	char text[16], *value;
+	snprintf(text, sizeof(text), "%d", fallback);
+	value = arg(name, text);
+	int ret = atoi(value);
+	free(value);
+	return ret;
+}
+
+unsigned char Syncker_Manager_getArgIsMaster(Manager *self) { return arg_int("sync_master", 0) != 0; }
+int Syncker_Manager_getArgAddressingMethod(Manager *self) { return arg_int("sync_method", BROADCAST); }
+int Syncker_Manager_getArgSwapSyncMode(Manager *self) { return arg_int("sync_swap_mode", 0); }
+int Syncker_Manager_getArgPeersCount(Manager *self) { return arg_int("sync_count", 1); }
+char *Syncker_Manager_getArgBroadcastAddress(Manager *self) { return arg("sync_broadcast_address", "255.255.255.255"); }
+char *Syncker_Manager_getArgMulticastAddress(Manager *self) { return arg("sync_multicast_address", "239.0.0.1"); }
+char *Syncker_Manager_getArgMasterAddress(Manager *self) { return arg("sync_master_address", ""); }
+int Syncker_Manager_getArgUdpPort(Manager *self) { return arg_int("sync_port", 25111); }
+int Syncker_Manager_getArgUdpSlavePort(Manager *self) { return arg_int("sync_slave_port", 25112); }
+unsigned char Syncker_Manager_getArgAllowExtraSlaves(Manager *self) { return arg_int("sync_allow_extra_slaves", 0) != 0; }
+
 static Syncker *syncker_new(const char *type_name, int addressing, const char *address, int port, int swap_mode)
 {
 	Syncker *s = handle_new(sizeof(Syncker), 0, type_name);
 	s->addressing = addressing;
 	s->swap_mode = swap_mode;
 	s->address = str_dup(address);
+	s->multicast = str_dup("");
 	s->port = port;
 	return s;
 }
 
-static void call_callbacks(Syncker *s, int index, int arg)
+static void call_master(Syncker *m, int index, int num)
+{
+	for (Callback *c = m->callbacks, *next; c != NULL; c = next)
+	{
+		next = c->next;
+		if (c->index == index)
+			((void (*)(int, const char *))c->func)(num, "127.0.0.1");
+	}
+}
+
+static void call_slave(Syncker *s, int index)
 {
 	for (Callback *c = s->callbacks, *next; c != NULL; c = next)
 	{
 		next = c->next;
 		if (c->index == index)
-			((void (*)(int))c->func)(arg);
+			((void (*)(const char *))c->func)("127.0.0.1");
 	}
 }
 
@@ -106,7 +173,9 @@ static void call_callbacks(Syncker *s, int index, int arg)
 static void slave_join(Syncker *slave)
 {
 	Syncker *m = manager->master;
-	if (m == NULL || m->port != slave->port || (slave->address[0] && strcmp(slave->address, "127.0.0.1") != 0)
+	if (m == NULL || slave->master != NULL || m->addressing != slave->addressing || m->port != slave->port
+		|| (slave->addressing == MULTICAST && strcmp(m->address, slave->multicast) != 0)
+		|| (slave->address[0] && strcmp(slave->address, "127.0.0.1") != 0)
 		|| (m->num_slaves >= m->peers && !m->allow_extra))
 		return;
 	m->slaves = realloc(m->slaves, (m->num_slaves + 1) * sizeof(Syncker *));
@@ -116,42 +185,123 @@ static void slave_join(Syncker *slave)
 	m->slaves[m->num_slaves] = slave;
 	m->players[m->num_slaves] = NULL;
 	slave->master = m;
-	call_callbacks(m, MASTER_SLAVE_CONNECTED, m->num_slaves++);
-	if (m->num_slaves == m->peers)
-		call_callbacks(m, MASTER_SESSION_STARTED, 0);
+	call_master(m, MASTER_SLAVE_CONNECTED, m->num_slaves++);
+	call_slave(slave, SLAVE_MASTER_CONNECTED);
+	if (m->num_slaves != m->peers)
+		return;
+	call_master(m, MASTER_SESSION_STARTED, 0);
+	for (int i = 0; i < m->num_slaves; i++)
+		call_slave(m->slaves[i], SLAVE_SESSION_STARTED);
+}
+
+static Syncker *master_init(Manager *self, int addressing, int peers_count, const char *address, int port, int swap_mode)
+{
+	if (self->master != NULL)
+		return NULL;
+	self->master = syncker_new("Syncker::Master", addressing, address, port, swap_mode);
+	self->master->peers = peers_count;
+	for (int i = 0; i < self->num_slaves; i++)
+		slave_join(self->slaves[i]);
+	return self->master;
 }
 
 void *Syncker_Manager_initMasterBroadcast(Manager *self, int peers_count, const char *address, uint16_t udp_port, int swap_mode)
 {
-	if (self->master != NULL)
-		return NULL;
-	self->master = syncker_new("Syncker::Master", BROADCAST, address, udp_port, swap_mode);
-	self->master->peers = peers_count;
-	return self->master;
+	return master_init(self, BROADCAST, peers_count, address, udp_port, swap_mode);
+}
+
+void *Syncker_Manager_initMasterMulticast(Manager *self, int peers_count, const char *address, uint16_t udp_port, int swap_mode)
+{
+	return master_init(self, MULTICAST, peers_count, address, udp_port, swap_mode);
+}
+
+void *Syncker_Manager_initMasterUnicast(Manager *self, int peers_count, uint16_t udp_port, int swap_mode)
+{
+	return master_init(self, UNICAST, peers_count, "", udp_port, swap_mode);
+}
+
+void *Syncker_Manager_initMaster(Manager *self)
+{
+	int method = Syncker_Manager_getArgAddressingMethod(self);
+	char *address = method == MULTICAST ? Syncker_Manager_getArgMulticastAddress(self) : Syncker_Manager_getArgBroadcastAddress(self);
+	Syncker *m = master_init(self, method, Syncker_Manager_getArgPeersCount(self), method == UNICAST ? "" : address,
+		Syncker_Manager_getArgUdpPort(self), Syncker_Manager_getArgSwapSyncMode(self));
+	free(address);
+	if (m != NULL)
+		m->allow_extra = Syncker_Manager_getArgAllowExtraSlaves(self);
+	return m;
+}
+
+static Syncker *slave_init(Manager *self, int addressing, const char *master_address, const char *multicast, int port, int slave_port, int swap_mode)
+{
+	Syncker *slave = syncker_new("Syncker::Slave", addressing, master_address, port, swap_mode);
+	str_set(&slave->multicast, multicast);
+	slave->slave_port = slave_port;
+	slave->id = ++last_slave_id;
+	self->slaves = realloc(self->slaves, (self->num_slaves + 1) * sizeof(Syncker *));
+	if (self->slaves == NULL)
+		abort();
+	self->slaves[self->num_slaves++] = slave;
+	slave_join(slave);
+	return slave;
+}
+
+void *Syncker_Manager_initSlaveBroadcast(Manager *self, uint16_t udp_port, int swap_mode)
+{
+	return slave_init(self, BROADCAST, "", "", udp_port, udp_port, swap_mode);
 }
 
 void *Syncker_Manager_initSlaveBroadcast_1(Manager *self, const char *master_address, uint16_t udp_port, int swap_mode)
 {
-	if (self->slave != NULL)
-		return NULL;
-	self->slave = syncker_new("Syncker::Slave", BROADCAST, master_address, udp_port, swap_mode);
-	self->slave->id = ++last_slave_id;
-	slave_join(self->slave);
-	return self->slave;
+	return slave_init(self, BROADCAST, master_address, "", udp_port, udp_port, swap_mode);
+}
+
+void *Syncker_Manager_initSlaveMulticast(Manager *self, const char *multicast_address, uint16_t udp_port, int swap_mode)
+{
+	return slave_init(self, MULTICAST, "", multicast_address, udp_port, udp_port, swap_mode);
+}
+
+void *Syncker_Manager_initSlaveMulticast_1(Manager *self, const char *master_address, const char *multicast_address, uint16_t udp_port, int swap_mode)
+{
+	return slave_init(self, MULTICAST, master_address, multicast_address, udp_port, udp_port, swap_mode);
+}
+
+void *Syncker_Manager_initSlaveUnicast(Manager *self, uint16_t master_udp_port, uint16_t slave_udp_port, int swap_mode)
+{
+	return slave_init(self, UNICAST, "", "", master_udp_port, slave_udp_port, swap_mode);
+}
+
+void *Syncker_Manager_initSlaveUnicast_1(Manager *self, const char *master_address, uint16_t master_udp_port, uint16_t slave_udp_port, int swap_mode)
+{
+	return slave_init(self, UNICAST, master_address, "", master_udp_port, slave_udp_port, swap_mode);
+}
+
+void *Syncker_Manager_initSlave(Manager *self)
+{
+	int method = Syncker_Manager_getArgAddressingMethod(self);
+	char *master = Syncker_Manager_getArgMasterAddress(self), *multicast = Syncker_Manager_getArgMulticastAddress(self);
+	int port = Syncker_Manager_getArgUdpPort(self);
+	Syncker *slave = slave_init(self, method, master, method == MULTICAST ? multicast : "", port,
+		method == UNICAST ? Syncker_Manager_getArgUdpSlavePort(self) : port, Syncker_Manager_getArgSwapSyncMode(self));
+	free(master);
+	free(multicast);
+	return slave;
 }
 
 unsigned char Syncker_Manager_isMasterInitialized(Manager *self) { return self->master != NULL; }
-unsigned char Syncker_Manager_isSlaveInitialized(Manager *self) { return self->slave != NULL; }
+unsigned char Syncker_Manager_isSlaveInitialized(Manager *self) { return self->num_slaves > 0; }
+unsigned char Syncker_Manager_isSynckerInitialized(Manager *self) { return self->master != NULL || self->num_slaves > 0; }
 void *Syncker_Manager_getMaster(Manager *self) { return self->master; }
-void *Syncker_Manager_getSlave(Manager *self) { return self->slave; }
+void *Syncker_Manager_getSlave(Manager *self) { return self->num_slaves > 0 ? self->slaves[0] : NULL; }
 
 void Syncker_Manager_destroySyncker(Manager *self)
 {
-	if (self->slave != NULL)
-		self->slave->master = NULL;
+	for (int i = 0; i < self->num_slaves; i++)
+		self->slaves[i]->master = NULL;
 	if (self->master != NULL)
 		self->master->num_slaves = 0;
-	self->master = self->slave = NULL;
+	self->master = NULL;
+	self->num_slaves = 0;
 }
 
 /* Master and Slave are Synckers: the same object. */
@@ -182,6 +332,13 @@ static const char *view(Syncker *s, int display_num)
 }
 
 char *Syncker_Syncker_getView(Syncker *self, int display_num) { return str_dup(view(self, display_num)); }
+
+void Syncker_Syncker_clearViews(Syncker *self)
+{
+	for (int i = 0; i < self->num_views; i++)
+		free(self->views[i]);
+	self->num_views = 0;
+}
 
 void *Syncker_Syncker_getProjections(Syncker *self)
 {
@@ -254,7 +411,7 @@ char *Syncker_Master_getSlaveAddress(Syncker *self, int num) { return str_dup(sl
 int Syncker_Master_getSlavePort(Syncker *self, int num)
 {
 	Syncker *s = slave_at(self, num);
-	return s ? s->port : 0;
+	return s ? s->slave_port : 0;
 }
 
 char *Syncker_Master_getSlaveView(Syncker *self, int num, int display_num)
@@ -329,13 +486,91 @@ void Syncker_Master_removeSyncNode(Syncker *self, int num)
 
 void Syncker_Master_removeSyncNode_1(Syncker *self, Node *node) { Syncker_Master_removeSyncNode(self, node ? sync_node_index(self, node) : -1); }
 
+void Syncker_Master_removeSyncNodes(Syncker *self, Node **nodes, int nodes_length)
+{
+	for (int i = 0; i < nodes_length; i++)
+		Syncker_Master_removeSyncNode_1(self, nodes[i]);
+}
+
+void Syncker_Master_clearSyncNodes(Syncker *self) { self->num_nodes = 0; }
+
+/* Only a synced node takes a new mask. */
+void Syncker_Master_setSyncNodeMask(Syncker *self, Node *node, unsigned char sync_mask)
+{
+	int i = node != NULL ? sync_node_index(self, node) : -1;
+	if (i >= 0)
+		self->masks[i] = sync_mask;
+}
+
 void *Master_addCallback0(Syncker *self, int index, void *func, void *handle) { return callback_add(&self->callbacks, index, func, handle); }
 void *Master_addCallback1(Syncker *self, int index, void *func, void *handle) { return callback_add(&self->callbacks, index, func, handle); }
+void *Master_addCallback2(Syncker *self, int index, void *func, void *handle) { return callback_add(&self->callbacks, index, func, handle); }
 unsigned char Master_removeCallback(Syncker *self, int index, void *id) { return callback_remove(&self->callbacks, index, id); }
+void Master_clearCallbacks(Syncker *self, int index) { callback_clear(&self->callbacks, index); }
 
 /* slave */
 
 int64_t Syncker_Slave_getID(Syncker *self) { return self->id; }
+
+void *Slave_addCallback0(Syncker *self, int index, void *func, void *handle) { return callback_add(&self->callbacks, index, func, handle); }
+void *Slave_addCallback1(Syncker *self, int index, void *func, void *handle) { return callback_add(&self->callbacks, index, func, handle); }
+void *Slave_addCallback2(Syncker *self, int index, void *func, void *handle) { return callback_add(&self->callbacks, index, func, handle); }
+unsigned char Slave_removeCallback(Syncker *self, int index, void *id) { return callback_remove(&self->callbacks, index, id); }
+void Slave_clearCallbacks(Syncker *self, int index) { callback_clear(&self->callbacks, index); }
+
+/* A slave node id's pair (its own id, the master's), or -1. */
+static int node_id_index(Syncker *self, int which, int id)
+{
+	for (int i = 0; i < self->num_node_ids; i++)
+		if (self->node_ids[i][which] == id)
+			return i;
+	return -1;
+}
+
+/* A slave node already mapped takes the new master node id. */
+void Syncker_Slave_addSyncNodeID(Syncker *self, int slave_node_id, int master_node_id)
+{
+	int i = node_id_index(self, 0, slave_node_id);
+	if (i < 0)
+	{
+		self->node_ids = realloc(self->node_ids, (self->num_node_ids + 1) * sizeof(self->node_ids[0]));
+		if (self->node_ids == NULL)
+			abort();
+		i = self->num_node_ids++;
+		self->node_ids[i][0] = slave_node_id;
+	}
+	self->node_ids[i][1] = master_node_id;
+}
+
+unsigned char Syncker_Slave_removeSyncNodeID(Syncker *self, int slave_node_id)
+{
+	int i = node_id_index(self, 0, slave_node_id);
+	if (i < 0)
+		return 0;
+	self->num_node_ids--;
+	memmove(self->node_ids + i, self->node_ids + i + 1, (self->num_node_ids - i) * sizeof(self->node_ids[0]));
+	return 1;
+}
+
+void Syncker_Slave_addSyncNode(Syncker *self, Node *node, int master_node_id)
+{
+	if (node != NULL)
+		Syncker_Slave_addSyncNodeID(self, Node_getID(node), master_node_id);
+}
+
+unsigned char Syncker_Slave_removeSyncNode(Syncker *self, Node *node) { return node != NULL && Syncker_Slave_removeSyncNodeID(self, Node_getID(node)); }
+
+int Syncker_Slave_getSlaveNodeID(Syncker *self, int master_node_id)
+{
+	int i = node_id_index(self, 1, master_node_id);
+	return i >= 0 ? self->node_ids[i][0] : -1;
+}
+
+int Syncker_Slave_getMasterNodeID(Syncker *self, int slave_node_id)
+{
+	int i = node_id_index(self, 0, slave_node_id);
+	return i >= 0 ? self->node_ids[i][1] : -1;
+}
 
 /* Projections: projectors by index, in the order added; an index not there is ignored
  * and reads as zeros. */

@@ -1,9 +1,12 @@
 /* Stand-in for the native engine library: the TeslaSuit plugin. No suit service is run:
  * the run plays it through teslasuit_connect, which connects a suit (its name and serial)
- * into the first free of the manager's 8 slots. An asset is loaded from a file that must
- * open (its id, counting from 1, or 0); a suit plays a loaded asset until it is stopped,
- * and answers the TSP_R_CODE of each call: TSP_SUCCESS, or TSP_FAIL_ARG for an asset id
- * never loaded or removed. */
+ * into the first free of the manager's 8 slots; what the service does not say of a suit
+ * (network names, firmware, hardware version) reads empty or 0. An asset is loaded from a
+ * file that must open (its id, counting from 1, or 0), static and looped as loaded until
+ * loopedAsset; a suit plays a loaded asset until it is stopped (a paused one is not playing
+ * until unpaused), and answers the TSP_R_CODE of each call: TSP_SUCCESS, or TSP_FAIL_ARG
+ * for an asset id never loaded or removed. Nothing is felt: an asset's position and duration
+ * read 0. */
 #include <stdint.h>
 #include <stdlib.h>
 #include <string.h>
@@ -15,17 +18,40 @@ enum { MAX_SUITS = 8 }; /* SuitManager.SUIT_NUM */
 typedef struct Asset
 {
 	uint64_t id;
+	int is_static, looped;
 	struct Asset *next;
 } Asset;
+
+typedef struct Playing
+{
+	uint64_t id;
+	int paused;
+} Playing;
 
 typedef struct Suit
 {
 	Handle handle;
 	uint64_t id;
 	char *name, *serial;
-	uint64_t *playing;
+	Playing *playing;
 	int num_playing;
 } Suit;
+
+/* Suit.suit_info and Suit.asset_info as C# lays them out. */
+typedef struct SuitInfo
+{
+	uint64_t id;
+	char *name, *serial, *ssid, *user_ssid, *firmware;
+	int hardware_version;
+} SuitInfo;
+
+typedef struct AssetInfo
+{
+	uint64_t id;
+	int type;
+	uint32_t position_ms, duration;
+	int is_static, looped, is_playing;
+} AssetInfo;
 
 typedef struct SuitManager
 {
@@ -57,8 +83,6 @@ void *TeslaSuit_TeslaSuitGeneral_getSuitManager(TeslaSuitGeneral *self) { return
 
 uint64_t TeslaSuit_TeslaSuitGeneral_loadAsset(TeslaSuitGeneral *self, const char *path, unsigned char is_static, unsigned char is_loop, short layer)
 {
-	(void)is_static;
-	(void)is_loop;
 	(void)layer;
 	void *buffer = NULL;
 	FILE *file = filesystem_fopen(path, "rb", &buffer);
@@ -70,6 +94,8 @@ uint64_t TeslaSuit_TeslaSuitGeneral_loadAsset(TeslaSuitGeneral *self, const char
 	if (asset == NULL)
 		abort();
 	asset->id = ++self->next_asset;
+	asset->is_static = is_static;
+	asset->looped = is_loop;
 	asset->next = self->assets;
 	self->assets = asset;
 	return asset->id;
@@ -125,11 +151,20 @@ void *TeslaSuit_SuitManager_getSuit(SuitManager *self, int num)
 uint64_t TeslaSuit_Suit_getID(Suit *self) { return self->id; }
 char *TeslaSuit_Suit_getName(Suit *self) { return str_dup(self->name); }
 char *TeslaSuit_Suit_getSerial(Suit *self) { return str_dup(self->serial); }
+char *TeslaSuit_Suit_getSSID(Suit *self) { return str_dup(""); }
+char *TeslaSuit_Suit_getUserNetworkSSID(Suit *self) { return str_dup(""); }
+char *TeslaSuit_Suit_getFirmwareVersion(Suit *self) { return str_dup(""); }
+int TeslaSuit_Suit_getHardwareVersion(Suit *self) { return 0; }
+
+void TeslaSuit_Suit_getInfo(Suit *self, SuitInfo *info)
+{
+	*info = (SuitInfo){ self->id, str_dup(self->name), str_dup(self->serial), str_dup(""), str_dup(""), str_dup(""), 0 };
+}
 
 static int playing_index(Suit *self, uint64_t id)
 {
 	for (int i = 0; i < self->num_playing; i++)
-		if (self->playing[i] == id)
+		if (self->playing[i].id == id)
 			return i;
 	return -1;
 }
@@ -140,11 +175,11 @@ uint32_t TeslaSuit_Suit_playAsset(Suit *self, uint64_t id)
 		return TSP_FAIL_ARG;
 	if (playing_index(self, id) < 0)
 	{
-		uint64_t *playing = realloc(self->playing, (self->num_playing + 1) * sizeof(uint64_t));
+		Playing *playing = realloc(self->playing, (self->num_playing + 1) * sizeof(Playing));
 		if (playing == NULL)
 			abort();
 		self->playing = playing;
-		playing[self->num_playing++] = id;
+		playing[self->num_playing++] = (Playing){ id, 0 };
 	}
 	return TSP_SUCCESS;
 }
@@ -159,7 +194,52 @@ uint32_t TeslaSuit_Suit_stopAsset(Suit *self, uint64_t id)
 	return TSP_SUCCESS;
 }
 
-unsigned char TeslaSuit_Suit_isPlayingAsset(Suit *self, uint64_t id) { return playing_index(self, id) >= 0; }
+unsigned char TeslaSuit_Suit_isPlayingAsset(Suit *self, uint64_t id)
+{
+	int i = playing_index(self, id);
+	return i >= 0 && !self->playing[i].paused;
+}
+
+uint32_t TeslaSuit_Suit_pausedAsset(Suit *self, uint64_t id, unsigned char paused)
+{
+	if (*asset_find(id) == NULL)
+		return TSP_FAIL_ARG;
+	int i = playing_index(self, id);
+	if (i >= 0)
+		self->playing[i].paused = paused;
+	return TSP_SUCCESS;
+}
+
+uint32_t TeslaSuit_Suit_pausedAssets(Suit *self, unsigned char paused)
+{
+	for (int i = 0; i < self->num_playing; i++)
+		self->playing[i].paused = paused;
+	return TSP_SUCCESS;
+}
+
+uint32_t TeslaSuit_Suit_stopAssets(Suit *self)
+{
+	self->num_playing = 0;
+	return TSP_SUCCESS;
+}
+
+uint32_t TeslaSuit_Suit_loopedAsset(Suit *self, uint64_t id, unsigned char looped)
+{
+	Asset *asset = *asset_find(id);
+	if (asset == NULL)
+		return TSP_FAIL_ARG;
+	asset->looped = looped;
+	return TSP_SUCCESS;
+}
+
+/* Zeros for an asset id never loaded or removed. */
+void TeslaSuit_Suit_getAssetInfo(Suit *self, uint64_t id, AssetInfo *info)
+{
+	Asset *asset = *asset_find(id);
+	*info = (AssetInfo){ 0 };
+	if (asset != NULL)
+		*info = (AssetInfo){ id, 0, 0, 0, asset->is_static, asset->looped, TeslaSuit_Suit_isPlayingAsset(self, id) };
+}
 
 static void stop_everywhere(uint64_t id)
 {

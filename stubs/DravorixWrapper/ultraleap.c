@@ -1,11 +1,14 @@
 /* Stand-in for the native engine library: the Ultraleap plugin. Its devices are the ones
  * the run connects through ultraleap_connect_device (the tracking service's side,
  * numbered in that order); each device has a left and a right hand, visible once the run
- * describes it through ultraleap_set_hand (the hand model of leapmotion.h). A
- * hand's arm, fingers and bones are parts of it, each knowing what it belongs to. */
+ * describes it through ultraleap_set_hand (the hand model of leapmotion.h, which gives the
+ * pinch and grab too); its visible time counts the microseconds since then. A hand's
+ * stabilized palm position is its palm position (nothing is smoothed). A hand's arm,
+ * fingers and bones are parts of it, each knowing what it belongs to. */
 #include <stdint.h>
 #include <stdlib.h>
 #include <string.h>
+#include <time.h>
 #include "leapmotion.h"
 
 struct UltraleapHand;
@@ -32,6 +35,7 @@ typedef struct UltraleapArm
 typedef struct UltraleapHand
 {
 	int type, visible;
+	long long visible_since; /* microseconds */
 	TrackedHand data;
 	UltraleapArm arm;
 	UltraleapFinger fingers[5];
@@ -96,10 +100,19 @@ void *ultraleap_connect_device(const char *serial)
 
 /* The service's side: the device sees its hand of the type (0 left, 1 right) as the
  * TRACKED_HAND_FLOATS values describe it. */
+static long long now(void)
+{
+	struct timespec t;
+	clock_gettime(CLOCK_MONOTONIC, &t);
+	return t.tv_sec * 1000000LL + t.tv_nsec / 1000;
+}
+
 void ultraleap_set_hand(UltraleapDevice *device, int type, const float *values)
 {
 	UltraleapHand *hand = &device->hands[type];
 	tracked_hand_set(&hand->data, 0, type, values);
+	if (!hand->visible)
+		hand->visible_since = now();
 	hand->visible = 1;
 }
 
@@ -115,6 +128,13 @@ double Ultraleap_UltraleapHand_getPalmWidth(UltraleapHand *self) { return self->
 void Ultraleap_UltraleapHand_getPalmPosition(UltraleapHand *self, dvec3 *ret) { *ret = d3(self->data.palm_position); }
 void Ultraleap_UltraleapHand_getPalmNormal(UltraleapHand *self, vec3 *ret) { *ret = self->data.palm_normal; }
 void Ultraleap_UltraleapHand_getDirection(UltraleapHand *self, vec3 *ret) { *ret = self->data.direction; }
+void Ultraleap_UltraleapHand_getPalmStabilizedPosition(UltraleapHand *self, dvec3 *ret) { *ret = d3(self->data.palm_position); }
+void Ultraleap_UltraleapHand_getPalmVelocity(UltraleapHand *self, dvec3 *ret) { *ret = d3(self->data.palm_velocity); }
+long long Ultraleap_UltraleapHand_getVisibleTime(UltraleapHand *self) { return self->visible ? now() - self->visible_since : 0; }
+float Ultraleap_UltraleapHand_getPinchDistance(UltraleapHand *self) { return self->data.pinch_distance; }
+float Ultraleap_UltraleapHand_getPinchStrength(UltraleapHand *self) { return self->data.pinch_strength; }
+float Ultraleap_UltraleapHand_getGrabAngle(UltraleapHand *self) { return self->data.grab_angle; }
+float Ultraleap_UltraleapHand_getGrabStrength(UltraleapHand *self) { return self->data.grab_strength; }
 void *Ultraleap_UltraleapHand_getArm(UltraleapHand *self) { return &self->arm; }
 void *Ultraleap_UltraleapHand_getFingerThumb(UltraleapHand *self) { return &self->fingers[0]; }
 void *Ultraleap_UltraleapHand_getFingerIndex(UltraleapHand *self) { return &self->fingers[1]; }

@@ -1,11 +1,11 @@
 /* Stand-in for the native engine library: the VRPN client plugin. The VRPN servers are
- * not run: the run plays them through vrpn_set_analog / vrpn_set_buttons,
- * which set the channels or buttons a server gives under a device name
+ * not run: the run plays them through vrpn_set_analog / vrpn_set_buttons / vrpn_set_tracker,
+ * which set the channels, buttons or tracker sensors a server gives under a device name
  * ("Device@host[:port]"). A client device made for a name takes that server's values
  * on update (nothing while no server gives the name); an analog device has changes when
  * an update brought values other than those it had. A channel out of range reads 0, a
- * button out of range -1. A deleted device leaves the client (its memory is kept, as a
- * C# wrapper may still hold it). */
+ * button out of range -1, a sensor out of range zeros. A deleted device leaves the client
+ * (its memory is kept, as a C# wrapper may still hold it). */
 #include <stdlib.h>
 #include <string.h>
 #include "stub.h"
@@ -17,6 +17,8 @@ typedef struct Server
 	int num_channels;
 	int *buttons;
 	int num_buttons;
+	double *sensors; /* SENSOR_VALUES each */
+	int num_sensors;
 	struct Server *next;
 } Server;
 
@@ -64,12 +66,27 @@ void vrpn_set_buttons(const char *name, int num, const int *states)
 	server->buttons = copy(states, server->num_buttons * sizeof(int));
 }
 
+/* A tracker sensor's values: position (3), rotation (quaternion x, y, z, w), velocity (3),
+ * velocity orientation (quaternion), velocity interval, acceleration (3), acceleration
+ * orientation (quaternion), acceleration interval. */
+enum { SENSOR_POSITION = 0, SENSOR_ROTATION = 3, SENSOR_VELOCITY = 7, SENSOR_VELOCITY_ORIENTATION = 10,
+	SENSOR_VELOCITY_IFPS = 14, SENSOR_ACCELERATION = 15, SENSOR_ACCELERATION_ORIENTATION = 18,
+	SENSOR_ACCELERATION_IFPS = 22, SENSOR_VALUES = 23 };
+
+void vrpn_set_tracker(const char *name, int num, const double *sensors)
+{
+	Server *server = server_get(name, 1);
+	free(server->sensors);
+	server->num_sensors = num > 0 ? num : 0;
+	server->sensors = copy(sensors, server->num_sensors * SENSOR_VALUES * sizeof(double));
+}
+
 typedef struct VrpnDevice
 {
 	Handle handle;
 	char *name;
 	int deleted;
-	void *values; /* double channels or int buttons */
+	void *values; /* double channels, int buttons or tracker sensors */
 	int num;
 	int changed;
 } VrpnDevice;
@@ -97,6 +114,7 @@ static void *device_new(const char *name, const char *type_name)
 
 void *VrpnClient_VrpnClient_createAnalogDevice(VrpnClient *self, const char *name) { (void)self; return device_new(name, "VrpnAnalogDevice"); }
 void *VrpnClient_VrpnClient_createButtonDevice(VrpnClient *self, const char *name) { (void)self; return device_new(name, "VrpnButtonDevice"); }
+void *VrpnClient_VrpnClient_createTrackerDevice(VrpnClient *self, const char *name) { (void)self; return device_new(name, "VrpnTrackerDevice"); }
 
 static void device_delete(VrpnDevice *device)
 {
@@ -106,6 +124,7 @@ static void device_delete(VrpnDevice *device)
 
 void VrpnClient_VrpnClient_deleteAnalogDevice(VrpnClient *self, VrpnDevice *device) { (void)self; device_delete(device); }
 void VrpnClient_VrpnClient_deleteButtonDevice(VrpnClient *self, VrpnDevice *device) { (void)self; device_delete(device); }
+void VrpnClient_VrpnClient_deleteTrackerDevice(VrpnClient *self, VrpnDevice *device) { (void)self; device_delete(device); }
 
 /* Takes the server's values; says whether they differ from the ones the device had. */
 static int device_update(VrpnDevice *self, const void *values, int num, size_t size)
@@ -145,4 +164,47 @@ int VrpnClient_VrpnButtonDevice_getNumButtons(VrpnDevice *self) { return self->n
 int VrpnClient_VrpnButtonDevice_getButtonState(VrpnDevice *self, int num)
 {
 	return num >= 0 && num < self->num ? ((int *)self->values)[num] != 0 : -1;
+}
+
+void VrpnClient_VrpnTrackerDevice_update(VrpnDevice *self)
+{
+	Server *server = server_get(self->name, 0);
+	if (server != NULL)
+		device_update(self, server->sensors, server->num_sensors, SENSOR_VALUES * sizeof(double));
+}
+
+int VrpnClient_VrpnTrackerDevice_getNumSensors(VrpnDevice *self) { return self->num; }
+
+/* The sensor's values from at, count of them, into ret as doubles or floats (zeros out of range). */
+static void sensor_get(VrpnDevice *self, int num, int at, int count, double *d, float *f)
+{
+	for (int i = 0; i < count; i++)
+	{
+		double v = num >= 0 && num < self->num ? ((double *)self->values)[num * SENSOR_VALUES + at + i] : 0.0;
+		if (d)
+			d[i] = v;
+		else
+			f[i] = (float)v;
+	}
+}
+
+void VrpnClient_VrpnTrackerDevice_getSensorPosition(VrpnDevice *self, int num, dvec3 *ret) { sensor_get(self, num, SENSOR_POSITION, 3, ret->v, NULL); }
+void VrpnClient_VrpnTrackerDevice_getSensorRotation(VrpnDevice *self, int num, quat *ret) { sensor_get(self, num, SENSOR_ROTATION, 4, NULL, ret->v); }
+void VrpnClient_VrpnTrackerDevice_getSensorVelocity(VrpnDevice *self, int num, dvec3 *ret) { sensor_get(self, num, SENSOR_VELOCITY, 3, ret->v, NULL); }
+void VrpnClient_VrpnTrackerDevice_getSensorVelocityOrientation(VrpnDevice *self, int num, quat *ret) { sensor_get(self, num, SENSOR_VELOCITY_ORIENTATION, 4, NULL, ret->v); }
+void VrpnClient_VrpnTrackerDevice_getSensorAcceleration(VrpnDevice *self, int num, dvec3 *ret) { sensor_get(self, num, SENSOR_ACCELERATION, 3, ret->v, NULL); }
+void VrpnClient_VrpnTrackerDevice_getSensorAccelerationOrientation(VrpnDevice *self, int num, quat *ret) { sensor_get(self, num, SENSOR_ACCELERATION_ORIENTATION, 4, NULL, ret->v); }
+
+double VrpnClient_VrpnTrackerDevice_getSensorVelocityIFps(VrpnDevice *self, int num)
+{
+	double v;
+	sensor_get(self, num, SENSOR_VELOCITY_IFPS, 1, &v, NULL);
+	return v;
+}
+
+double VrpnClient_VrpnTrackerDevice_getSensorAccelerationIFps(VrpnDevice *self, int num)
+{
+	double v;
+	sensor_get(self, num, SENSOR_ACCELERATION_IFPS, 1, &v, NULL);
+	return v;
 }

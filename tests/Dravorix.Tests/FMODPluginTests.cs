@@ -111,5 +111,79 @@ namespace Dravorix.Tests
 				Assert.EndsWith("Música.bank", bank.GetPath());
 			});
 		}
+
+		// The Studio of src/FMOD.cs finds events, buses and VCAs by path and by number across the
+		// loaded banks; unloading a bank leaves what it held invalid, and what failed is reported.
+		[Fact]
+		public void StudioFindsCountsAndUnloadsWhatTheBanksHold()
+		{
+			EngineRun.Run(() =>
+			{
+				FMODStudio studio = FMOD.Studio;
+				Assert.True(FMOD.IsLoaded && studio);
+				int banks = studio.GetBankCount(), buses = studio.GetBusCount();
+				Bank sfx = studio.LoadBank(TempFile("Sfx.bank", "event:/Sfx/Door", "bus:/Sfx", "vca:/Sfx"));
+				Bank music = studio.LoadBank(TempFile("Music.bank", "event:/Score/Theme", "event:/Score/Menu", "bus:/Score"));
+				Assert.Equal((banks + 2, buses + 2, music), (studio.GetBankCount(), studio.GetBusCount(), studio.GetBank(banks + 1)));
+				Assert.Equal(("event:/Score/Menu", "bus:/Score", "vca:/Sfx"), (music.GetEventDescription(1).GetPath(), studio.GetBus(buses + 1).GetPath(), studio.GetVCA("vca:/Sfx").GetPath()));
+				Assert.Equal(sfx.GetEventDescription(0), studio.GetEventDescription("event:/Sfx/Door"));
+
+				Bus bus = studio.GetBus("bus:/Score");
+				bus.Paused = true;
+				bus.Muted = true;
+				EventInstance theme = studio.GetEvent("event:/Score/Theme");
+				theme.Play();
+				theme.Paused = true;
+				Assert.Equal((true, true, true, true), (music.GetBus(0).Paused, music.GetBus(0).Muted, theme.Paused, theme.IsPlaying));
+
+				Assert.True(studio.UnloadBank(music.GetPath()));
+				Assert.Equal((false, false, false, false, false), (music.IsLoaded, bus.IsValid, bus.Paused, theme.IsValid, theme.IsPlaying));
+				Assert.Equal((banks + 1, buses + 1), (studio.GetBankCount(), studio.GetBusCount()));
+				Assert.False(studio.GetBus("bus:/Score"));
+				Assert.True(FMOD.HasErrors(out int error));
+				Assert.Equal((int)FMODEnums.ERROR_TYPE.ERR_EVENT_NOTFOUND, error);
+				Assert.False(studio.UnloadBank(music.GetPath()));
+				Assert.True(FMOD.HasErrors(out error));
+				Assert.Equal((int)FMODEnums.ERROR_TYPE.ERR_STUDIO_NOT_LOADED, error);
+				Assert.False(FMOD.HasErrors(out error));
+			});
+		}
+
+		static (double, double, double) T(dvec3 v) => (v.x, v.y, v.z);
+
+		// The Core and the Studio share their listeners; a channel's DSP chain loses what is
+		// removed from it, and a released DSP takes no parameter.
+		[Fact]
+		public void ListenersAreSharedAndDSPsLeaveTheirChain()
+		{
+			EngineRun.Run(() =>
+			{
+				FMOD.Core.SetListener3DAttributes(1, new dvec3(1, 2, 3), new dvec3(0, 0, 1), new dvec3(0, 1, 0), new dvec3(4, 0, 0));
+				FMOD.Studio.GetListener3DAttributes(1, out dvec3 position, out dvec3 up, out dvec3 forward, out dvec3 velocity);
+				Assert.Equal(((1.0, 2.0, 3.0), (0.0, 0.0, 1.0), (0.0, 1.0, 0.0), (4.0, 0.0, 0.0)), (T(position), T(up), T(forward), T(velocity)));
+				FMOD.Studio.SetListenerTransform(MathLib.Translate(new dvec3(5, 6, 7)));
+				FMOD.Studio.SetListenerVelocity(new dvec3(0, 2, 0));
+				FMOD.Core.GetListener3DAttributes(0, out position, out up, out forward, out velocity);
+				Assert.Equal(((5.0, 6.0, 7.0), (0.0, 1.0, 0.0), (0.0, 0.0, -1.0), (0.0, 2.0, 0.0)), (T(position), T(up), T(forward), T(velocity)));
+				FMOD.Core.GetListener3DAttributes(8, out position, out _, out _, out _);
+				Assert.Equal((0.0, 0.0, 0.0), T(position));
+
+				FMOD.HasErrors(out _);
+				Channel channel = FMOD.Core.PlaySound(FMOD.Core.CreateSound(TempFile("hum.wav", "RIFF"), FMODEnums.FMOD_MODE.DEFAULT), null, false);
+				channel.AddDSP(0, DSPType.TYPE.ECHO);
+				DSP fader = channel.AddDSP(1, DSPType.TYPE.FADER), pitch = channel.AddDSP(2, DSPType.TYPE.PITCHSHIFT);
+				channel.RemoveDSP(0);
+				fader.ReleaseFromChannel();
+				pitch.SetParameterFloat(0, 1.5f);
+				Assert.True(channel.GetDSP(0) == pitch && !channel.GetDSP(1) && !FMOD.HasErrors(out _));
+				pitch.Release();
+				pitch.SetParameterFloat(0, 2.0f);
+				Assert.True(FMOD.HasErrors(out int error) && !channel.GetDSP(0));
+				Assert.Equal((int)FMODEnums.ERROR_TYPE.ERR_INVALID_HANDLE, error);
+				channel.RemoveDSP(0);
+				Assert.True(FMOD.HasErrors(out error));
+				Assert.Equal((int)FMODEnums.ERROR_TYPE.ERR_INVALID_PARAM, error);
+			});
+		}
 	}
 }

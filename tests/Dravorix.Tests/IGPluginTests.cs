@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
 using Dravorix;
 using Dravorix.Plugins.IG;
 using Dravorix.Plugins.IG.CIGI;
@@ -24,6 +27,8 @@ namespace Dravorix.Tests
 				{
 					byte b => new[] { b },
 					ushort u => BitConverter.GetBytes(u),
+					uint u => BitConverter.GetBytes(u),
+					string t => System.Text.Encoding.ASCII.GetBytes(t),
 					float f => BitConverter.GetBytes(f),
 					_ => BitConverter.GetBytes((double)value),
 				};
@@ -83,8 +88,7 @@ namespace Dravorix.Tests
 					Connector.AddOnReceivePacketCallback(opcode, onPacket);
 				Assert.Equal(IntPtr.Zero, Connector.AddOnReceivePacketCallback(8, null));
 
-				uint frame = Connector.HostFrame;
-				var datagram = new List<byte>();
+				var datagram = new List<byte>(Packet(1, 24, (2, (byte)3), (8, 4242u)));
 				datagram.AddRange(Packet(2, 48, (2, (ushort)11), (4, (byte)(1 | 1 << 3)), (6, (byte)200), (8, (ushort)101),
 					(20, 90.0f), (24, 55.8), (32, 37.7), (40, 1500.0)));
 				datagram.AddRange(Packet(8, 32, (2, (ushort)11), (4, (byte)3), (5, (byte)1), (8, 0.5f), (24, 10.0f)));
@@ -93,7 +97,7 @@ namespace Dravorix.Tests
 				host.Send(Packet(240, 8), 8, new IPEndPoint(IPAddress.Loopback, recv));
 				Engine.Iterate();
 
-				Assert.Equal(frame + 2, Connector.HostFrame);
+				Assert.Equal(4242u, Connector.HostFrame);
 				Assert.Equal(4, packets.Count);
 				var entity = Assert.IsType<CigiEntityControl>(packets[0]);
 				Assert.Equal((11, 1, 1, 200, 101, 90.0f, 1500.0), (entity.EntityID, entity.EntityState, entity.Collision, entity.Alpha,
@@ -120,7 +124,7 @@ namespace Dravorix.Tests
 				Engine.Iterate();
 				IPEndPoint from = null;
 				byte[] sent = host.Receive(ref from);
-				Assert.Equal((ig_frame + 2, recv, 56), (Connector.IGFrame, from.Port, sent.Length));
+				Assert.Equal((ig_frame + 1, recv, 56), (Connector.IGFrame, from.Port, sent.Length));
 				Assert.Equal((108, 11, 1, 1.5, 45.0f, 250), ((int)sent[0], (int)BitConverter.ToUInt16(sent, 2), sent[5] & 7,
 					BitConverter.ToDouble(sent, 8), BitConverter.ToSingle(sent, 36), (int)sent[48]));
 
@@ -145,6 +149,122 @@ namespace Dravorix.Tests
 				Entity missing = Manager.GetEntity(99);
 				Assert.False(missing);
 			});
+		}
+
+		// The IG Control a host sends first in each frame, and packets of other classes, read at
+		// their CIGI 3.3 offsets (a circle past the packet's count reads 0); the IG answers with
+		// packets of its own classes, each one made by CreateIGPacket.
+		[Fact]
+		public void IGControlAndThePacketClassesComeAndGoInTheirCigiLayout()
+		{
+			EngineRun.Run(() =>
+			{
+				using var host = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
+				host.Client.ReceiveTimeout = 5000;
+				int recv = FreePort();
+				Assert.True(Connector.Init(3, "127.0.0.1", ((IPEndPoint)host.Client.LocalEndPoint).Port, recv));
+				int connects = 0;
+				var packets = new List<CigiHostPacket>();
+				Connector.OnConnectDelegate onConnect = () => connects++;
+				Connector.OnReceivePacketDelegate onPacket = packets.Add;
+				Connector.AddOnConnectCallback(onConnect);
+				foreach (int opcode in new[] { 1, 9, 12, 30, 31 })
+					Connector.AddOnReceivePacketCallback(opcode, onPacket);
+				var datagram = new List<byte>(Packet(1, 24, (2, (byte)3), (3, (byte)0xFE), (4, (byte)(2 | 1 << 2)), (8, 77u), (16, 76u)));
+				datagram.AddRange(Packet(9, 16, (2, (byte)18), (3, (byte)30), (4, (byte)0b10110), (8, 6152024u), (12, 0.5f)));
+				datagram.AddRange(Packet(12, 56, (2, (ushort)5), (4, (byte)2), (6, (byte)(1 | 3 << 4)), (7, (byte)(2 | 4 << 2)), (24, 3000.0f), (32, 150.0f)));
+				datagram.AddRange(Packet(30, 24, (2, (ushort)4), (8, 12.0f), (16, "Hi")));
+				datagram.AddRange(Packet(31, 64, (2, (ushort)9), (16, 1.5f), (20, -2.0f), (24, 10.0f), (60, 90.0f)));
+				host.Send(datagram.ToArray(), datagram.Count, new IPEndPoint(IPAddress.Loopback, recv));
+				Engine.Iterate();
+
+				Assert.Equal((1, 77u, 5), (connects, Connector.HostFrame, packets.Count));
+				var control = Assert.IsType<CigiIGControl>(packets[0]);
+				Assert.Equal(("CigiIGControl", -2, 2, 1, 77u, 76u), (control.TypeName, control.Database, control.IGMode, control.TimeValid, control.HostFrame, control.IGFrame));
+				var sky = Assert.IsType<CigiCelestialControl>(packets[1]);
+				Assert.Equal((18, 30, 1, 1, 0, 1, 6152024u, 0.5f), (sky.Hour, sky.Minute, sky.SunEnabled, sky.MoonEnabled, sky.StarsEnabled, sky.TimeValid, sky.Date, sky.StarsIntensity));
+				var weather = Assert.IsType<CigiWeatherControl>(packets[2]);
+				Assert.Equal((5, 2, 1, 3, 2, 4, 3000.0f, 150.0f), (weather.RegionID, weather.LayerID, weather.WeatherEnabled, weather.CloudType, weather.Scope, weather.Severity, weather.Elevation, weather.TransitionThicknessTop));
+				var text = Assert.IsType<CigiSymbolTextDef>(packets[3]);
+				Assert.Equal((4, 12.0f, "Hi"), (text.SymbolID, text.FontSize, text.Text));
+				var circles = Assert.IsType<CigiSymbolCircleDef>(packets[4]);
+				Assert.Equal((2, 1.5f, -2.0f, 10.0f, 90.0f, 0.0f), (circles.NumCircles, circles.GetCenter(0).x, circles.GetCenter(0).y, circles.GetOuterRadius(0), circles.GetEndAngle(1), circles.GetEndAngle(2)));
+
+				Assert.All(Enumerable.Range(101, 17), opcode => Assert.NotEqual(typeof(CigiIGPacket), Connector.CreateIGPacket(opcode).GetType()));
+				uint frame = Connector.IGFrame;
+				var start = Assert.IsType<CigiStartOfFrame>(Connector.CreateIGPacket(101));
+				start.SetIGFrame(frame + 1);
+				start.SetDatabase(-2);
+				var hat = Assert.IsType<CigiHatHotResponse>(Connector.CreateIGPacket(102));
+				hat.SetHatHotID(7);
+				hat.SetResponseValid(1);
+				hat.SetHeight(123.5);
+				var message = Assert.IsType<CigiIGMessage>(Connector.CreateIGPacket(117));
+				message.SetMessageText("ready");
+				foreach (CigiIGPacket packet in new CigiIGPacket[] { start, hat, message })
+					Connector.AddIGPacket(packet);
+				Engine.Iterate();
+				IPEndPoint from = null;
+				byte[] sent = host.Receive(ref from);
+				Assert.Equal((frame + 1, 56), (Connector.IGFrame, sent.Length));
+				Assert.Equal((101, 3, -2, frame + 1, 77u), ((int)sent[0], (int)sent[2], (int)(sbyte)sent[3], BitConverter.ToUInt32(sent, 8), BitConverter.ToUInt32(sent, 16)));
+				Assert.Equal((102, 7, 1, 123.5), ((int)sent[24], (int)BitConverter.ToUInt16(sent, 26), sent[28] & 1, BitConverter.ToDouble(sent, 32)));
+				Assert.Equal((117, 16, "ready"), ((int)sent[40], (int)sent[41], Encoding.ASCII.GetString(sent, 44, 5)));
+				Assert.True(Connector.Shutdown());
+			});
+		}
+
+		// Views, regions and layers removed are gone (their ids free again); removing what is not
+		// there says so.
+		[Fact]
+		public void RemovedViewsRegionsAndLayersAreGone()
+		{
+			EngineRun.Run(() =>
+			{
+				Meteo meteo = Manager.Meteo;
+				var removed = new List<long>();
+				Meteo.OnRemoveRegionDelegate onRemove = r => removed.Add(r.ID);
+				IntPtr id = meteo.AddOnRemoveRegionCallback(onRemove);
+				Region region = meteo.GetRegion(21, true);
+				region.CreateLayer(1, WeatherLayer.WEATHER_LAYER_TYPE.CLOUD);
+				region.CreateLayer(2, WeatherLayer.WEATHER_LAYER_TYPE.PRECIPITATION);
+				Assert.True(region.RemoveLayer(1));
+				Assert.False(region.RemoveLayer(1));
+				Assert.Equal(1, region.NumLayers);
+				Assert.NotNull(region.CreateLayer(1, WeatherLayer.WEATHER_LAYER_TYPE.CLOUD));
+
+				int regions = meteo.NumRegions;
+				Assert.True(meteo.RemoveRegion(21));
+				Assert.False(meteo.RemoveRegion(21));
+				Assert.Equal((regions - 1, 21L), (meteo.NumRegions, Assert.Single(removed)));
+				Assert.Null(meteo.GetRegion(21));
+				Assert.True(meteo.RemoveOnRemoveRegionCallback(id));
+
+				Manager.GetView(31, true);
+				Assert.True(Manager.RemoveView(31));
+				Assert.False(Manager.IsViewExist(31) || Manager.RemoveView(31));
+			});
+		}
+
+		// A program whose first CIGI call removes or clears callbacks: the connector is fetched
+		// first, as for every other call.
+		[Fact]
+		public void RemovingOrClearingCallbacksFirstFetchesTheConnector()
+		{
+			static void Unload()
+			{
+				typeof(Connector).GetField("loaded", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, false);
+				typeof(Connector).GetField("self", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, IntPtr.Zero);
+			}
+			Unload();
+			Assert.False(Connector.RemoveOnReceivePacketCallback(new IntPtr(-1)));
+			Unload();
+			Connector.ClearOnReceivePacketCallbacks();
+			Unload();
+			Assert.False(Connector.RemoveOnConnectCallback(new IntPtr(-1)));
+			Unload();
+			Connector.ClearOnConnectCallbacks();
+			Assert.False(Connector.IsInitialized);
 		}
 	}
 }

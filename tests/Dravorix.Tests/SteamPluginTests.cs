@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using Dravorix.Plugins;
 using Xunit;
@@ -77,6 +78,30 @@ namespace Dravorix.Tests
 			Steam.DeleteLeaderboard(null);
 			Assert.Null(Steam.GetLeaderboard(board.ID));
 			Assert.False((bool)(SteamLeaderboard)null);
+		}
+
+		// A program whose first Steam call adds a callback: the plugin is fetched first, so the
+		// callback is registered and called; removing or clearing as the first call fetch it too.
+		[Fact]
+		public void CallbacksAsTheFirstSteamCallReachThePlugin()
+		{
+			static void Unload()
+			{
+				typeof(Steam).GetField("loaded", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, false);
+				typeof(Steam).GetField("self", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, IntPtr.Zero);
+			}
+			Unload();
+			var shown = new List<byte>();
+			IntPtr id = Steam.AddCallback(Steam.CALLBACK_INDEX.OVERLAY_SHOWN, (Steam.Callback0Delegate)shown.Add);
+			Steam.ShowOverlay("Stats");
+			Assert.Single(shown);
+			Unload();
+			Assert.True(Steam.RemoveCallback(Steam.CALLBACK_INDEX.OVERLAY_SHOWN, id));
+			Steam.AddCallback(Steam.CALLBACK_INDEX.OVERLAY_SHOWN, (Steam.Callback0Delegate)shown.Add);
+			Unload();
+			Steam.ClearCallbacks(Steam.CALLBACK_INDEX.OVERLAY_SHOWN);
+			Steam.ShowOverlay("Stats");
+			Assert.Single(shown);
 		}
 	}
 }

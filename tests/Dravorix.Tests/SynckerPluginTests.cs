@@ -34,11 +34,12 @@ namespace Dravorix.Tests
 			}
 		}
 
-		// EngineRun.Run on a system with three displays; the syncker goes at the end.
-		static void Run(Action job)
+		// EngineRun.Run on a system with three displays, with the command line given; the syncker
+		// goes at the end.
+		static void Run(Action job, params string[] args)
 		{
 			var logic = new JobLogic { job = job };
-			Engine.Init(new Engine.InitParameters { app_path = AppContext.BaseDirectory, home_path = AppContext.BaseDirectory }, new string[0], new Proxy());
+			Engine.Init(new Engine.InitParameters { app_path = AppContext.BaseDirectory, home_path = AppContext.BaseDirectory }, args, new Proxy());
 			Engine.Main(null, logic, null);
 			Engine.Shutdown();
 			if (logic.error != null)
@@ -149,6 +150,78 @@ namespace Dravorix.Tests
 			var copy = new List<vec2> { new vec2(1, 1) };
 			Projection.GetWarpPoints(7, copy, out int columns, out int rows);
 			Assert.Equal((0, 0, 0), (copy.Count, columns, rows));
+		}
+
+		// A master of the command line waiting for two slaves, which came first, starts its
+		// session with both; what it and they keep changes as asked.
+		[Fact]
+		public void MasterOfTheCommandLineStartsItsSessionWithTwoSlaves()
+		{
+			Run(() =>
+			{
+				var events = new List<string>();
+				var slaves = new List<Slave>();
+				for (int i = 0; i < 2; i++)
+				{
+					Slave slave = Manager.InitSlaveBroadcast(25020, Mode);
+					string name = "slave " + i;
+					slave.AddCallback(Slave.CALLBACK_INDEX.MASTER_CONNECTED, (Slave.Callback1Delegate)(address => events.Add(name + " " + address)));
+					slave.AddCallback(Slave.CALLBACK_INDEX.SESSION_STARTED, (Slave.Callback0Delegate)(() => events.Add(name + " session")));
+					slaves.Add(slave);
+				}
+				Assert.False(Manager.Master);
+				Master master = Manager.InitMaster();
+				Assert.Equal(new[] { "slave 0 127.0.0.1", "slave 1 127.0.0.1", "slave 0 session", "slave 1 session" }, events);
+				Assert.Equal((2, 2, slaves[0].ID), (Manager.ArgPeersCount, master.NumSlaves, Manager.Slave.ID));
+
+				master.AddCallback(Master.CALLBACK_INDEX.SLAVE_CONNECTED, (Master.Callback1Delegate)(n => events.Add("extra " + n)));
+				master.ClearCallbacks(Master.CALLBACK_INDEX.SLAVE_CONNECTED);
+				master.AllowExtraSlaves = true;
+				Manager.InitSlaveBroadcast(25020, Mode);
+				Assert.Equal((3, 4), (master.NumSlaves, events.Count));
+
+				var node = new NodeDummy();
+				master.AddSyncNode(node);
+				master.SetSyncNodeMask(node, (byte)Master.SYNC_MASK.TRANSFORM);
+				Assert.Equal((byte)Master.SYNC_MASK.TRANSFORM, master.GetSyncNodeMask(node));
+				master.ClearSyncNodes();
+				slaves[0].SetView(0, "left");
+				slaves[0].ClearViews();
+				Assert.Equal((0, ""), (master.NumSyncNodes, master.GetSlaveView(0, 0)));
+
+				slaves[1].AddSyncNode(node, 500);
+				Assert.Equal((500, node.ID), (slaves[1].GetMasterNodeID(node.ID), slaves[1].GetSlaveNodeID(500)));
+				Assert.True(slaves[1].RemoveSyncNode(node));
+				Assert.Equal((-1, -1), (slaves[1].GetMasterNodeID(node.ID), slaves[1].GetSlaveNodeID(500)));
+
+				int monitors = GPUMonitorPlugin.NumMonitors;
+				Assert.All(Enumerable.Range(0, monitors), n => Assert.StartsWith("card", GPUMonitorPlugin.GetMonitor(n).Name));
+				Assert.Null(GPUMonitorPlugin.GetMonitor(monitors));
+			}, "-sync_count", "2", "-sync_port", "25020");
+		}
+
+		// A slave joins only a master of its addressing method, port and multicast group, on this
+		// machine; a callback removed is not called, and a node not synced takes no mask.
+		[Fact]
+		public void SlavesJoinOnlyAMasterOfTheirMethodPortAndGroup()
+		{
+			Run(() =>
+			{
+				Manager.InitSlaveMulticast("239.1.1.2", 25030, Mode);
+				Manager.InitSlaveMulticast("239.1.1.1", 25031, Mode);
+				Manager.InitSlaveMulticast("10.0.0.9", "239.1.1.1", 25030, Mode);
+				Manager.InitSlaveBroadcast(25030, Mode);
+				var connected = new List<string>();
+				Slave slave = Manager.InitSlaveMulticast("127.0.0.1", "239.1.1.1", 25030, Mode);
+				IntPtr id = slave.AddCallback(Slave.CALLBACK_INDEX.MASTER_CONNECTED, (Slave.Callback1Delegate)connected.Add);
+				Assert.True(slave.RemoveCallback(Slave.CALLBACK_INDEX.MASTER_CONNECTED, id));
+				Assert.False(slave.RemoveCallback(Slave.CALLBACK_INDEX.MASTER_CONNECTED, id));
+
+				Master master = Manager.InitMasterMulticast(3, "239.1.1.1", 25030, Mode);
+				Assert.Equal((1, slave.ID, 0), (master.NumSlaves, master.GetSlaveID(0), connected.Count));
+				master.SetSyncNodeMask(new NodeDummy(), 1);
+				Assert.Equal(0, master.NumSyncNodes);
+			});
 		}
 	}
 }

@@ -23,6 +23,7 @@ namespace Dravorix.Tests
 		[DllImport(Lib)] static extern void ultraleap_set_hand(IntPtr device, int type, float[] values);
 		[DllImport(Lib)] static extern void vrpn_set_analog(string name, int num, double[] channels);
 		[DllImport(Lib)] static extern void vrpn_set_buttons(string name, int num, int[] states);
+		[DllImport(Lib)] static extern void vrpn_set_tracker(string name, int num, double[] sensors);
 		[DllImport(Lib)] static extern ulong teslasuit_connect(string name, string serial);
 
 		// A hand at x, palm down, pointing to -z; its fingers straight, 20 apart, of bones 25 long.
@@ -157,6 +158,102 @@ namespace Dravorix.Tests
 			Assert.Equal(new IntPtr(0x5a10), marshaler.MarshalManagedToNative(suit));
 			Assert.Equal(IntPtr.Zero, marshaler.MarshalManagedToNative("not a suit"));
 			Assert.False((Suit)marshaler.MarshalNativeToManaged(IntPtr.Zero));
+		}
+
+		// A VRPN tracker device takes its server's sensors on update, until deleted; a sensor
+		// past them reads zeros.
+		[Fact]
+		public void VrpnTrackerDeviceTakesItsServersSensors()
+		{
+			EngineRun.Run(() =>
+			{
+				var sensor = new double[23];
+				new double[] { 1, 2, 3, 0, 0, 0.6, 0.8, 0.5, 0, 0 }.CopyTo(sensor, 0);
+				sensor[14] = 0.01;
+				vrpn_set_tracker("Head@127.0.0.1", 1, sensor);
+				VrpnTrackerDevice head = VrpnClient.CreateTrackerDevice("Head@127.0.0.1");
+				Assert.Equal(0, head.NumSensors);
+				head.Update();
+				Assert.Equal((1, (1.0, 2.0, 3.0), 0.8f, (0.5, 0.0, 0.0), 0.01), (head.NumSensors, T(head.GetSensorPosition(0)),
+					head.GetSensorRotation(0).w, T(head.GetSensorVelocity(0)), head.GetSensorVelocityIFps(0)));
+				Assert.Equal((0.0, 0.0, 0.0), T(head.GetSensorPosition(1)));
+				VrpnClient.DeleteTrackerDevice(head);
+				vrpn_set_tracker("Head@127.0.0.1", 2, new double[46]);
+				head.Update();
+				Assert.Equal(1, head.NumSensors);
+			});
+		}
+
+		// A suit's info is what the service says of it; an asset's info follows what the suit was
+		// asked (a paused asset is not playing), and an asset never loaded is refused.
+		[Fact]
+		public void SuitAndAssetInfoFollowTheSuit()
+		{
+			EngineRun.Run(() =>
+			{
+				ulong id = teslasuit_connect("Vest", "TS-900");
+				SuitManager manager = TeslaSuitGeneral.GetSuitManager();
+				Suit suit = Enumerable.Range(0, (int)SuitManager.SUIT_NUM.MAX_SUITS).Select(n => manager.GetSuit((SuitManager.SUIT_NUM)n)).First(s => s && s.GetSerial() == "TS-900");
+				Suit.suit_info info = suit.GetInfo();
+				Assert.Equal((id, "Vest", "TS-900", ""), (info.id, info.name, info.serialNumber, info.SSID));
+
+				string path = System.IO.Path.GetTempFileName();
+				ulong asset = TeslaSuitGeneral.LoadAsset(path, true, false, 0);
+				System.IO.File.Delete(path);
+				suit.PlayAsset(asset);
+				suit.LoopedAsset(asset, true);
+				suit.PausedAsset(asset, true);
+				Suit.asset_info playing = suit.GetAssetInfo(asset);
+				Assert.Equal((asset, true, true, false), (playing.asset_id, playing.is_static, playing.looped, playing.is_playing));
+				suit.PausedAssets(false);
+				Assert.True(suit.GetAssetInfo(asset).is_playing);
+				Assert.Equal((uint)Suit.TSP_R_CODE.TSP_SUCCESS, suit.StopAssets());
+				Assert.False(suit.IsPlayingAsset(asset));
+				Assert.Equal((uint)Suit.TSP_R_CODE.TSP_FAIL_ARG, suit.LoopedAsset(asset + 100, true));
+				Assert.Equal(0UL, suit.GetAssetInfo(asset + 100).asset_id);
+			});
+		}
+
+		// An Ultraleap hand's pinch follows its thumb and index tips (none past a palm width),
+		// its grab the angle of its fingers' distal bones to the hand's direction.
+		[Fact]
+		public void UltraleapPinchAndGrabFollowTheFingers()
+		{
+			EngineRun.Run(() =>
+			{
+				float[] fist = Hand(0);
+				fist[0] = 10;
+				for (int f = 1; f < 5; f++)
+					fist[20 + 16 * f + 15] = fist[20 + 16 * f + 12] + 25;
+				IntPtr leap = ultraleap_connect_device("LP-0043");
+				ultraleap_set_hand(leap, 1, Hand(50));
+				ultraleap_set_hand(leap, 0, fist);
+				UltraleapDevice device = Ultraleap.GetDevice(Ultraleap.NumDevices - 1);
+				UltraleapHand open = device.RightHand, closed = device.LeftHand;
+				Assert.Equal((20.0f, 0.75f, 0.0f, 0.0f), (open.PinchDistance, open.PinchStrength, open.GrabAngle, open.GrabStrength));
+				Assert.Equal(((50.0, 200.0, 0.0), (0.0, 0.0, 10.0)), (T(open.PalmStabilizedPosition), T(open.PalmVelocity)));
+				Assert.Equal((0.0f, 1.0f), (closed.PinchStrength, closed.GrabStrength));
+				Assert.Equal(Math.PI, closed.GrabAngle, 5);
+			});
+		}
+
+		// Single markers come from the frame's "3d" line, in its order; one past them reads id -1.
+		[Fact]
+		public void ARTTrackerReadsTheFramesSingleMarkers()
+		{
+			EngineRun.Run(() =>
+			{
+				var probe = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
+				int port = ((IPEndPoint)probe.Client.LocalEndPoint).Port;
+				probe.Close();
+				Assert.Equal(1, ARTTracker.Init("127.0.0.1", port));
+				byte[] frame = Encoding.ASCII.GetBytes("fr 13\r\n3d 2 [7 0.9][1 2 3] [12 0.5][4 5 6]\r\n");
+				using (var tracker = new UdpClient())
+					tracker.Send(frame, frame.Length, "127.0.0.1", port);
+				Assert.True(ARTTracker.Receive());
+				Assert.Equal((2, 12, 0.5, (4.0, 5.0, 6.0)), (ARTTracker.NumMarker, ARTTracker.GetMarkID(1), ARTTracker.GetMarkQuality(1), T(ARTTracker.GetMarkLocation(1))));
+				Assert.Equal((-1, -1.0), (ARTTracker.GetMarkID(2), ARTTracker.GetMarkQuality(2)));
+			});
 		}
 	}
 }

@@ -121,6 +121,11 @@ namespace Dravorix.Plugins.FMOD
 			return FMOD_Bank_getVCACount(self);
 		}
 
+		public EventDescription GetEventDescription(int index)
+		{
+			return new EventDescription(FMOD_Bank_getEventDescription(self, index));
+		}
+
 		public Bus GetBus(int index)
 		{
 			return new Bus(FMOD_Bank_getBus(self, index));

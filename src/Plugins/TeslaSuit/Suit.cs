@@ -150,21 +150,21 @@ namespace Dravorix.Plugins.TeslaSuit
 		
 		
 		/// <summary>
-		/// The string fields go through a custom UTF-8 marshaler rather than the default ANSI or
+		/// The string fields are marshalled as UTF-8 (LPUTF8Str) rather than the default ANSI or
 		/// Unicode conversion. Field order must match the native layout.
 		/// </summary>
 		[StructLayout(LayoutKind.Sequential)]
 		public struct suit_info {
 			public ulong id;
-			[MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")]
+			[MarshalAs(UnmanagedType.LPUTF8Str)]
 			public string name;
-			[MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")]
+			[MarshalAs(UnmanagedType.LPUTF8Str)]
 			public string serialNumber;
-			[MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")]
+			[MarshalAs(UnmanagedType.LPUTF8Str)]
 			public string SSID;
-			[MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")]
+			[MarshalAs(UnmanagedType.LPUTF8Str)]
 			public string userNetworkSSID;
-			[MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")]
+			[MarshalAs(UnmanagedType.LPUTF8Str)]
 			public string frimewareVersion;
 			public Suit.TSP_SUIT_HARDWARE_VERSION hardwareVersion;
 		}

@@ -133,8 +133,7 @@ namespace Dravorix.Plugins.IG.CIGI
 		internal static extern void Connector_clearOnConnectCallbacks(IntPtr self);
 
 		/// <summary>
-		/// Lazily fetches the native singleton. Every entry point calls this first, except the
-		/// Remove and Clear callback methods, which use self as it stands.
+		/// Lazily fetches the native singleton. Every entry point calls this first.
 		/// </summary>
 		internal static void GetPlugin()
 		{
@@ -252,7 +251,7 @@ namespace Dravorix.Plugins.IG.CIGI
 			return CIGIConnector_Connector_getIGFrame(self);
 		}
 
-		/// <summary>This parameter is a counter, incremented on each IGConnector::Connector::addIGPacket call. IG frame.</summary>
+		/// <summary>IG frame: a counter, incremented on each frame the IG runs while the connector is initialized.</summary>
 		public static uint IGFrame { get { return InternalGetIGFrame(); } }
 
 		protected static uint InternalGetHostFrame()
@@ -261,7 +260,7 @@ namespace Dravorix.Plugins.IG.CIGI
 			return CIGIConnector_Connector_getHostFrame(self);
 		}
 
-		/// <summary>Host frame is a counter, it is incremented when host received a packet. This method returns a frame of the latest received packet.</summary>
+		/// <summary>Host frame is the frame number the host's latest IG Control packet carries.</summary>
 		public static uint HostFrame { get { return InternalGetHostFrame(); } }
 
 		protected static double InternalGetTime()
@@ -337,10 +336,10 @@ namespace Dravorix.Plugins.IG.CIGI
 		}
 
 		/// <summary>Remove OnConnectCallback from callback list.</summary>
-		public static bool RemoveOnConnectCallback(IntPtr id) { return Connector_removeOnConnectCallback(self, id); }
+		public static bool RemoveOnConnectCallback(IntPtr id) { GetPlugin(); return Connector_removeOnConnectCallback(self, id); }
 
 		/// <summary>Clear all OnConnectCallback's from callback list.</summary>
-		public static void ClearOnConnectCallbacks() { Connector_clearOnConnectCallbacks(self); }
+		public static void ClearOnConnectCallbacks() { GetPlugin(); Connector_clearOnConnectCallbacks(self); }
 
 		/// <summary>Add callback function on CIGIConnector::OnReceivePacketDelegate Callback.</summary>
 		/// <param name="func">
@@ -367,9 +366,9 @@ namespace Dravorix.Plugins.IG.CIGI
 		}
 
 		/// <summary>Remove OnReceivePacketCallback from callback priority list.</summary>
-		public static bool RemoveOnReceivePacketCallback(IntPtr id) { return Connector_removeOnReceivePacketCallback(self, id); }
+		public static bool RemoveOnReceivePacketCallback(IntPtr id) { GetPlugin(); return Connector_removeOnReceivePacketCallback(self, id); }
 
 		/// <summary>Clear all OnReceivePacketCallback's from callback priority list.</summary>
-		public static void ClearOnReceivePacketCallbacks() { Connector_clearOnReceivePacketCallbacks(self); }
+		public static void ClearOnReceivePacketCallbacks() { GetPlugin(); Connector_clearOnReceivePacketCallbacks(self); }
 	}
 }
