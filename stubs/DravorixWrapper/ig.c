@@ -76,6 +76,7 @@ typedef struct View
 	Handle handle;
 	int id;
 	long long parent_id; /* -1: no parent entity */
+	float near, far, left, right, top, bottom; /* the definition: planes and angles (degrees) */
 } View;
 
 typedef struct Region
@@ -191,6 +192,25 @@ int IG_View_getID(View *v) { return v->id; }
 void IG_ViewBase_setParentEntity(View *v, Entity *entity) { v->parent_id = entity != NULL ? entity->id : -1; }
 long long IG_ViewBase_getParentEntityID(View *v) { return v->parent_id; }
 STUB_STRUCT(IG_ViewBase, Position, dvec3)
+
+void IG_View_setDefinition(View *v, float near, float far, float left_deg, float right_deg, float top_deg, float bottom_deg)
+{
+	v->near = near;
+	v->far = far;
+	v->left = left_deg;
+	v->right = right_deg;
+	v->top = top_deg;
+	v->bottom = bottom_deg;
+}
+
+/* A field of view of fov degrees, as wide as high: left and bottom at -fov / 2. */
+void IG_View_setDefinition_1(View *v, float near, float far, float fov) { IG_View_setDefinition(v, near, far, -fov / 2, fov / 2, fov / 2, -fov / 2); }
+float IG_View_getNear(View *v) { return v->near; }
+float IG_View_getFar(View *v) { return v->far; }
+float IG_View_getLeftDeg(View *v) { return v->left; }
+float IG_View_getRightDeg(View *v) { return v->right; }
+float IG_View_getTopDeg(View *v) { return v->top; }
+float IG_View_getBottomDeg(View *v) { return v->bottom; }
 STUB_STRUCT(IG_ViewBase, RotationEuler, vec3)
 
 /* Meteo */

@@ -1,10 +1,11 @@
 /* Stand-in for the native engine library: the Syncker plugin, a master keeping slaves in
- * step, and the Projections of each syncker. Everything stays in this process, on the
- * loopback: the manager holds at most one master (a second init while one is there gives
- * NULL) and the slaves inited here, each one a slave on this machine (Manager.getSlave gives
- * the first). A slave joins the master when both are there (whichever came first) and it
- * fits: the same addressing method and port (multicast: and address), the slave naming no
- * master address or 127.0.0.1, and, past the master's peers count, extra slaves allowed.
+ * step, and the Projections of each syncker (displays and projectors, below). Everything
+ * stays in this process, on the loopback: the manager holds at most one master (a second
+ * init while one is there gives NULL) and the slaves inited here, each one a slave on this
+ * machine (Manager.getSlave gives the first). A slave joins the master when both are there
+ * (whichever came first) and it fits: the same addressing method and port (multicast: and
+ * address), the slave naming no master address or 127.0.0.1, and, past the master's peers
+ * count, extra slaves allowed.
  * On joining, the master calls its SLAVE_CONNECTED callbacks with the slave's number and the
  * slave its MASTER_CONNECTED ones; once the peers count is reached, the master and its slaves
  * call their SESSION_STARTED ones. A master callback gets the slave's number (0 for the
@@ -45,19 +46,20 @@ typedef struct Channel
 	struct Channel *next;
 } Channel;
 
-/* A projector of the Projections. */
+/* A display or projector of the Projections. */
 typedef struct Screen
 {
 	char *name;
+	int enabled;
 	dmat4 transform;
-	float vfov;
+	float aspect, vfov, hoffset, voffset;
 } Screen;
 
 typedef struct Projections
 {
 	Handle handle;
-	Screen *projectors;
-	int num_projectors;
+	Screen *displays, *projectors;
+	int num_displays, num_projectors;
 } Projections;
 
 typedef struct Syncker
@@ -572,64 +574,124 @@ int Syncker_Slave_getMasterNodeID(Syncker *self, int slave_node_id)
 	return i >= 0 ? self->node_ids[i][1] : -1;
 }
 
-/* Projections: projectors by index, in the order added; an index not there is ignored
- * and reads as zeros. */
+/* Projections: displays and projectors by index, in the order added, enabled when added; an
+ * index not there is ignored and reads as zeros. saveProjections writes them as text (binary
+ * or not), a line each: "display" or "projector", enabled, the 12 numbers of the transform,
+ * for a projector its aspect ratio, vertical FOV and horizontal and vertical offsets, then
+ * the name; loadProjections replaces them with what such a file holds (a file that cannot
+ * be opened changes nothing). */
 
-static Screen *projector(Projections *p, int num) { return num >= 0 && num < p->num_projectors ? &p->projectors[num] : NULL; }
-
-int Syncker_Projections_addProjector(Projections *self, const char *name)
+static Screen *screen_add(Screen **list, int *num, const char *name)
 {
-	self->projectors = realloc(self->projectors, (self->num_projectors + 1) * sizeof(Screen));
-	if (self->projectors == NULL)
+	*list = realloc(*list, (*num + 1) * sizeof(Screen));
+	if (*list == NULL)
 		abort();
-	Screen *s = &self->projectors[self->num_projectors];
+	Screen *s = &(*list)[*num];
 	memset(s, 0, sizeof(Screen));
 	s->name = str_dup(name);
-	return self->num_projectors++;
+	s->enabled = 1;
+	(*num)++;
+	return s;
 }
 
-int Syncker_Projections_getNumProjectors(Projections *self) { return self->num_projectors; }
-
-void Syncker_Projections_removeProjector(Projections *self, int num)
+static void screen_remove(Screen *list, int *num, int index)
 {
-	if (projector(self, num) == NULL)
+	if (index < 0 || index >= *num)
 		return;
-	free(self->projectors[num].name);
-	self->num_projectors--;
-	memmove(self->projectors + num, self->projectors + num + 1, (self->num_projectors - num) * sizeof(Screen));
+	free(list[index].name);
+	(*num)--;
+	memmove(list + index, list + index + 1, (*num - index) * sizeof(Screen));
 }
 
-char *Syncker_Projections_getProjectorName(Projections *self, int num)
+static Screen *display(Projections *p, int num) { return num >= 0 && num < p->num_displays ? &p->displays[num] : NULL; }
+static Screen *projector(Projections *p, int num) { return num >= 0 && num < p->num_projectors ? &p->projectors[num] : NULL; }
+static Screen none;
+
+int Syncker_Projections_addDisplay(Projections *self, const char *name) { screen_add(&self->displays, &self->num_displays, name); return self->num_displays - 1; }
+int Syncker_Projections_getNumDisplays(Projections *self) { return self->num_displays; }
+void Syncker_Projections_removeDisplay(Projections *self, int num) { screen_remove(self->displays, &self->num_displays, num); }
+int Syncker_Projections_addProjector(Projections *self, const char *name) { screen_add(&self->projectors, &self->num_projectors, name); return self->num_projectors - 1; }
+int Syncker_Projections_getNumProjectors(Projections *self) { return self->num_projectors; }
+void Syncker_Projections_removeProjector(Projections *self, int num) { screen_remove(self->projectors, &self->num_projectors, num); }
+
+/* A setter and getter of a screen's field, for the displays (by display) or the projectors. */
+#define SCREEN_VALUE(Kind, Name, field, T) \
+	void Syncker_Projections_set##Kind##Name(Projections *self, int num, T value) { Screen *s = Kind##_at(self, num); if (s) s->field = value; } \
+	T Syncker_Projections_get##Kind##Name(Projections *self, int num) { Screen *s = Kind##_at(self, num); return (s ? s : &none)->field; }
+#define SCREEN_FLAG(Kind, Name) \
+	void Syncker_Projections_set##Kind##Name(Projections *self, int num, unsigned char value) { Screen *s = Kind##_at(self, num); if (s) s->enabled = value; } \
+	unsigned char Syncker_Projections_is##Kind##Name(Projections *self, int num) { Screen *s = Kind##_at(self, num); return s && s->enabled; }
+#define SCREEN_NAME(Kind) \
+	void Syncker_Projections_set##Kind##Name(Projections *self, int num, const char *name) { Screen *s = Kind##_at(self, num); if (s) str_set(&s->name, name); } \
+	char *Syncker_Projections_get##Kind##Name(Projections *self, int num) { Screen *s = Kind##_at(self, num); return str_dup(s ? s->name : NULL); }
+#define SCREEN_TRANSFORM(Kind) \
+	void Syncker_Projections_set##Kind##Transform(Projections *self, int num, const dmat4 *t) { Screen *s = Kind##_at(self, num); if (s) s->transform = *t; } \
+	void Syncker_Projections_get##Kind##Transform(Projections *self, int num, dmat4 *ret) { Screen *s = Kind##_at(self, num); *ret = (s ? s : &none)->transform; }
+
+static Screen *Display_at(Projections *p, int num) { return display(p, num); }
+static Screen *Projector_at(Projections *p, int num) { return projector(p, num); }
+
+SCREEN_FLAG(Display, Enabled)
+SCREEN_NAME(Display)
+SCREEN_TRANSFORM(Display)
+SCREEN_FLAG(Projector, Enabled)
+SCREEN_NAME(Projector)
+SCREEN_TRANSFORM(Projector)
+SCREEN_VALUE(Projector, AspectRatio, aspect, float)
+SCREEN_VALUE(Projector, VFOV, vfov, float)
+SCREEN_VALUE(Projector, HorizontalOffset, hoffset, float)
+SCREEN_VALUE(Projector, VerticalOffset, voffset, float)
+
+static void screen_write(FILE *file, const char *kind, const Screen *s, int projector)
 {
-	Screen *s = projector(self, num);
-	return str_dup(s ? s->name : NULL);
+	fprintf(file, "%s %d", kind, s->enabled);
+	for (int i = 0; i < 12; i++)
+		fprintf(file, " %.17g", s->transform.m[i]);
+	if (projector)
+		fprintf(file, " %.9g %.9g %.9g %.9g", s->aspect, s->vfov, s->hoffset, s->voffset);
+	fprintf(file, " %s\n", s->name);
 }
 
-void Syncker_Projections_setProjectorTransform(Projections *self, int num, const dmat4 *transform)
+void Syncker_Projections_saveProjections(Projections *self, const char *file_name, unsigned char binary)
 {
-	Screen *s = projector(self, num);
-	if (s)
-		s->transform = *transform;
+	FILE *file = fopen(file_name, "w");
+	if (file == NULL)
+		return;
+	for (int i = 0; i < self->num_displays; i++)
+		screen_write(file, "display", &self->displays[i], 0);
+	for (int i = 0; i < self->num_projectors; i++)
+		screen_write(file, "projector", &self->projectors[i], 1);
+	fclose(file);
 }
 
-void Syncker_Projections_getProjectorTransform(Projections *self, int num, dmat4 *ret)
+void Syncker_Projections_loadProjections(Projections *self, const char *file_name, unsigned char binary)
 {
-	Screen *s = projector(self, num);
-	if (s)
-		*ret = s->transform;
-	else
-		memset(ret, 0, sizeof(dmat4));
-}
-
-void Syncker_Projections_setProjectorVFOV(Projections *self, int num, float vfov)
-{
-	Screen *s = projector(self, num);
-	if (s)
-		s->vfov = vfov;
-}
-
-float Syncker_Projections_getProjectorVFOV(Projections *self, int num)
-{
-	Screen *s = projector(self, num);
-	return s ? s->vfov : 0.0f;
+	FILE *file = fopen(file_name, "r");
+	char line[4096], kind[16];
+	if (file == NULL)
+		return;
+	while (self->num_displays > 0)
+		screen_remove(self->displays, &self->num_displays, 0);
+	while (self->num_projectors > 0)
+		screen_remove(self->projectors, &self->num_projectors, 0);
+	while (fgets(line, sizeof(line), file) != NULL)
+	{
+		Screen s = { 0 };
+		int at = 0, n;
+		line[strcspn(line, "\r\n")] = '\0';
+		if (sscanf(line, "%15s %d%n", kind, &s.enabled, &n) != 2)
+			continue;
+		for (int i = 0; i < 12 && sscanf(line + (at += n), "%lf%n", &s.transform.m[i], &n) == 1; i++)
+			;
+		int projector = strcmp(kind, "projector") == 0;
+		if (projector && sscanf(line + (at += n), "%f %f %f %f%n", &s.aspect, &s.vfov, &s.hoffset, &s.voffset, &n) != 4)
+			continue;
+		at += n + (line[at + n] == ' ');
+		Screen *added = projector ? screen_add(&self->projectors, &self->num_projectors, line + at)
+			: screen_add(&self->displays, &self->num_displays, line + at);
+		char *name = added->name;
+		*added = s;
+		added->name = name;
+	}
+	fclose(file);
 }

@@ -246,6 +246,20 @@ namespace Dravorix.Tests
 			});
 		}
 
+		// A view keeps the definition set; one of a field of view is as wide as high.
+		[Fact]
+		public void ViewDefinitionsOfPlanesAndAngles()
+		{
+			EngineRun.Run(() =>
+			{
+				View view = Manager.GetView(32, true);
+				view.SetDefinition(0.5f, 900.0f, -40.0f, 30.0f, 20.0f, -25.0f);
+				Assert.Equal((0.5f, 900.0f, -40.0f, 30.0f, 20.0f, -25.0f), (view.GetNear(), view.GetFar(), view.GetLeftDeg(), view.GetRightDeg(), view.GetTopDeg(), view.GetBottomDeg()));
+				view.SetDefinition(1.0f, 500.0f, 60.0f);
+				Assert.Equal((1.0f, 500.0f, -30.0f, 30.0f, 30.0f, -30.0f), (view.GetNear(), view.GetFar(), view.GetLeftDeg(), view.GetRightDeg(), view.GetTopDeg(), view.GetBottomDeg()));
+			});
+		}
+
 		// A program whose first CIGI call removes or clears callbacks: the connector is fetched
 		// first, as for every other call.
 		[Fact]

@@ -223,5 +223,31 @@ namespace Dravorix.Tests
 				Assert.Equal(0, master.NumSyncNodes);
 			});
 		}
+
+		// A syncker's projections keep displays and projectors by index, and a file saved loads
+		// them back in place of what they became.
+		[Fact]
+		public void ProjectionsSaveAndLoadTheirDisplaysAndProjectors()
+		{
+			Run(() =>
+			{
+				Projections p = Manager.InitMasterBroadcast(1, "127.0.0.1", 25050, Mode).Projections;
+				var transform = MathLib.Translate(new dvec3(0, 0, 3));
+				p.AddDisplay("wall");
+				p.SetDisplayTransform(0, transform);
+				int left = p.AddProjector("left"), right = p.AddProjector("right side");
+				p.SetProjectorEnabled(left, false);
+				p.SetProjectorAspectRatio(right, 1.6f);
+				string path = System.IO.Path.GetTempFileName();
+				p.SaveProjections(path);
+				p.RemoveProjector(left);
+				p.SetDisplayName(0, "other");
+				p.LoadProjections(path);
+				System.IO.File.Delete(path);
+				Assert.Equal((1, 2, "wall", transform), (p.NumDisplays, p.NumProjectors, p.GetDisplayName(0), p.GetDisplayTransform(0)));
+				Assert.Equal((false, true, "right side", 1.6f), (p.IsProjectorEnabled(0), p.IsProjectorEnabled(1), p.GetProjectorName(1), p.GetProjectorAspectRatio(1)));
+				Assert.Equal(("", 0.0f), (p.GetProjectorName(2), p.GetProjectorVFOV(2)));
+			});
+		}
 	}
 }
