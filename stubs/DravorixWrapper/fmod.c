@@ -332,15 +332,17 @@ static char *parameter_key(const char *name)
 void FMOD_EventInstance_setParameter(EventInstance *self, const char *name, float value)
 {
 	char *key = parameter_key(name);
-	prop_set(self, key, &value, sizeof(float));
+	if (instance(self))
+		prop_set(self, key, &value, sizeof(float));
 	free(key);
 }
 
 float FMOD_EventInstance_getParameter(EventInstance *self, const char *name)
 {
-	float value;
+	float value = 0.0f;
 	char *key = parameter_key(name);
-	prop_get(self, key, &value, sizeof(float));
+	if (instance(self))
+		prop_get(self, key, &value, sizeof(float));
 	free(key);
 	return value;
 }
