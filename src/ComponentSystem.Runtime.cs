@@ -189,7 +189,7 @@ namespace Dravorix
 		/// </summary>
 		static void DropDeleted()
 		{
-			foreach (var component in components.FindAll((v) => v.node_owner.IsDeleted))
+			foreach (var component in components.FindAll((v) => v.node_owner != null && v.node_owner.IsDeleted))
 				Remove(component);
 		}
 
