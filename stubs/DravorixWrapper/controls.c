@@ -1,8 +1,9 @@
 /* Stand-in for the native engine library: controls. ControlsApp keeps its states and a key and a
- * mouse button bound to each; a state is 1 while its key or button is pressed (input.c tells them
- * as they are sent) and 0 after it goes up, unless set or cleared meanwhile; clearing a state gives
- * its value. A ControlsJoystick is a plain object of its Controls.TYPE that keeps its number and
- * reads the joystick in that slot of the input (input.c). */
+ * mouse button bound to each (isStateKey/isStateMouseButton tell whether a state is bound to one);
+ * a state is 1 while its key or button is pressed (input.c tells them as they are sent) and 0 after
+ * it goes up, unless set or cleared meanwhile; clearing a state gives its value. A ControlsJoystick
+ * is a plain object of its Controls.TYPE that keeps its number and reads the joystick in that slot
+ * of the input (input.c). */
 #include "stub.h"
 
 enum { CONTROLS_JOYSTICK = 3 }; /* Controls.TYPE */
@@ -29,6 +30,17 @@ void ControlsApp_setStateMouseButton(int state, int button)
 		app_state_buttons[state] = button;
 }
 int ControlsApp_getStateMouseButton(int state) { return valid_state(state) ? app_state_buttons[state] : 0; }
+
+/* Whether a state is bound to the key or mouse button (the unknown one, 0, is bound to none). */
+static int bound(const int *codes, int code)
+{
+	for (int state = 0; state < NUM_STATES; state++)
+		if (code != 0 && codes[state] == code)
+			return 1;
+	return 0;
+}
+int ControlsApp_isStateKey(int key) { return bound(app_state_keys, key); }
+int ControlsApp_isStateMouseButton(int button) { return bound(app_state_buttons, button); }
 
 void ControlsApp_setState(int state, int value)
 {

@@ -1,7 +1,8 @@
 /* Stand-in for the native engine library: input. An input event is a plain object of its
  * InputEvent.TYPE keeping its timestamp, mouse position and the values of it that the input reads.
  * Input_sendEvent takes the event as it is (no copy): the events filter may drop it; else it keeps
- * it in the events buffer under the frame being run, applies it to the state of the keys, mouse
+ * it in the events buffer under the frame being run (where the events of a frame, or of a key, mouse
+ * button or touch slot in this frame, are read back), applies it to the state of the keys, mouse
  * buttons, mouse position, wheel, touches, gamepads and joysticks, and calls the input callbacks of
  * its kind (with the event, or its button, key, wheel or character as the callback takes) and those
  * of IMMEDIATE_INPUT. A key or button is down in the frame it went down in, pressed until it goes
@@ -279,6 +280,42 @@ EVENT_CREATE(InputEventPadDevice, PAD_DEVICE)
 EVENT_CREATE(InputEventPadButton, PAD_BUTTON)
 EVENT_CREATE(InputEventPadAxisMotion, PAD_AXIS_MOTION)
 void *InputEventSystem_create(void) { return event_new(SYSTEM, "InputEventSystem", 0, NULL); }
+void *InputEventSystem_create_1(unsigned int timestamp, const ivec2 *mouse_pos) { return event_new(SYSTEM, "InputEventSystem", timestamp, mouse_pos); }
+
+void *InputEventSystem_create_2(unsigned int timestamp, const ivec2 *mouse_pos, int action)
+{
+	void *event = InputEventSystem_create_1(timestamp, mouse_pos);
+	prop_set(event, "Action", &action, sizeof(action));
+	return event;
+}
+
+void *InputEventJoyButton_create_2(unsigned long long timestamp, const ivec2 *mouse_pos, int action, int connection_id, int button)
+{
+	void *event = device_event(JOY_BUTTON, "InputEventJoyButton", timestamp, mouse_pos, action, connection_id);
+	prop_set(event, "Button", &button, sizeof(button));
+	return event;
+}
+
+/* A pov, or a gamepad's axis, and its value. */
+static void *motion_event(int type, const char *type_name, unsigned long long timestamp, const ivec2 *mouse_pos, int connection_id,
+	const char *name, int num, const void *value, size_t size)
+{
+	void *event = event_new(type, type_name, timestamp, mouse_pos);
+	prop_set(event, "ConnectionID", &connection_id, sizeof(connection_id));
+	prop_set(event, name, &num, sizeof(num));
+	prop_set(event, "Value", value, size);
+	return event;
+}
+
+void *InputEventJoyPovMotion_create_2(unsigned long long timestamp, const ivec2 *mouse_pos, int connection_id, int pov, int value)
+{
+	return motion_event(JOY_POV_MOTION, "InputEventJoyPovMotion", timestamp, mouse_pos, connection_id, "Pov", pov, &value, sizeof(value));
+}
+
+void *InputEventPadAxisMotion_create_2(unsigned long long timestamp, const ivec2 *mouse_pos, int connection_id, int axis, float value)
+{
+	return motion_event(PAD_AXIS_MOTION, "InputEventPadAxisMotion", timestamp, mouse_pos, connection_id, "Axis", axis, &value, sizeof(value));
+}
 
 /* Gamepads and joysticks: the slot of a connection id, or -1. */
 static int pad_slot(int connection_id)
@@ -361,6 +398,7 @@ static int touch(void *event, int action)
 	long long id;
 	prop_get(event, "TouchID", &id, sizeof(id));
 	int slot = touch_slot(id, action == TOUCH_DOWN);
+	prop_set(event, "Slot", &slot, sizeof(slot));
 	if (slot < 0)
 		return -1;
 	Touch *t = &input.touches[slot];
@@ -494,6 +532,37 @@ int Input_getEventsBuffer(int frame_num, void ***events, int *num)
 }
 
 void wrapper_delete_InputEvent_array(void **events) { free(events); }
+
+/* The events of a kind sent during this frame whose value of that name is code (a touch's: its slot), in the
+ * order sent, in an array C# frees (wrapper_delete_<kind>_array); and the last of them, or none. */
+static int frame_events(int type, const char *name, int code, void ***events, int *num)
+{
+	*events = malloc((input.num_events + 1) * sizeof(void *));
+	if (*events == NULL)
+		abort();
+	*num = 0;
+	for (int i = 0; i < input.num_events; i++)
+		if (input.event_frames[i] == engine_frame() && handle_type(input.events[i]) == type && event_int(input.events[i], name) == code)
+			(*events)[(*num)++] = input.events[i];
+	return *num;
+}
+
+static void *frame_event(int type, const char *name, int code)
+{
+	void **events, *last;
+	int num;
+	frame_events(type, name, code, &events, &num);
+	last = num > 0 ? events[num - 1] : NULL;
+	free(events);
+	return last;
+}
+
+int Input_getKeyEvents(int key, void ***events, int *num) { return frame_events(KEYBOARD, "Key", key, events, num); }
+void *Input_getKeyEvent(int key) { return frame_event(KEYBOARD, "Key", key); }
+int Input_getMouseButtonEvents(int button, void ***events, int *num) { return frame_events(MOUSE_BUTTON, "Button", button, events, num); }
+void *Input_getMouseButtonEvent(int button) { return frame_event(MOUSE_BUTTON, "Button", button); }
+int Input_getTouchEvents(int index, void ***events, int *num) { return frame_events(TOUCH, "Slot", index, events, num); }
+void *Input_getTouchEvent(int index) { return frame_event(TOUCH, "Slot", index); }
 
 /* Keys, the mouse and touches (bools are one byte). */
 static int valid(int num, int code) { return code >= 0 && code < num; }

@@ -1,23 +1,24 @@
 /* Stand-in for the native engine library: widgets. A widget keeps its kind (Widget.TYPE), its Gui
  * (the current one, Gui_getCurrent, when made without one), its parent and children in order, the
- * callbacks added to it by Gui.CALLBACK_INDEX, and for the list kinds and the tab box its items (tabs)
- * and current item; its
- * text and the other values of its kind (a constructor's arguments, the value of a slider...) are in
- * props ("Text", shared by the kinds). RunCallback calls the callbacks of an index in the order they
- * were added, with the widget as the sender (no second widget, data 0). A change of a kind's value
- * (text of the edit kinds, checked, toggled, value, current item, color) runs its CHANGED callbacks;
- * a slider's or spin box's value stays within its min and max. Sizes, spacing and alignment only lay
- * widgets out on a screen, which the stand-in has not; no one clicks a dialog's buttons, so a dialog
- * is never done. The empty widget C# passes for null is a null
- * pointer. Wrappers share the widget, so a dtor leaves it; a deleted widget leaves its parent and
- * stays in memory marked deleted. */
+ * callbacks added to it by Gui.CALLBACK_INDEX, for the list kinds and the tab box its items (tabs)
+ * and current item, and for the sprite kinds their layers; its text and the other values of its kind
+ * (a constructor's arguments, the value of a slider...) are in props ("Text", shared by the kinds).
+ * A widget is enabled when made; the focus it takes is its Gui's. RunCallback calls the enabled
+ * callbacks of an index in the order they were added, with the widget as the sender (no second
+ * widget, data 0). A change of a kind's value (text of the edit kinds, checked, toggled, value,
+ * current item, color) runs its CHANGED callbacks; a slider's or spin box's value stays within its
+ * min and max. Sizes, spacing and alignment only lay widgets out on a screen, which the stand-in has
+ * not; no one clicks, so a dialog is done only once one of its buttons' CLICKED callbacks is run.
+ * The empty widget C# passes for null is a null pointer. Wrappers share the widget, so a dtor leaves
+ * it; a deleted widget leaves its parent and its Gui's focus and stays in memory marked deleted. */
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
 #include <strings.h>
 #include "widget.h"
 
-enum { CHANGED = 4 }; /* Gui.CALLBACK_INDEX */
+enum { CHANGED = 4, CLICKED = 5 }; /* Gui.CALLBACK_INDEX */
+enum { DIALOG_OK = 1, DIALOG_CANCEL, DIALOG_CLOSE }; /* a dialog's buttons, as WidgetDialog.Result tells the first two */
 
 /* The class of each Widget.TYPE. */
 static const char *type_names[NUM_WIDGETS] = {
@@ -44,8 +45,10 @@ struct WidgetCallback
 Widget *widget_make(int type, Gui *gui)
 {
 	Widget *w = handle_new(sizeof(Widget), type, type_names[type]);
+	unsigned char enabled = 1;
 	w->gui = gui;
 	w->current_item = -1;
+	prop_set(w, "Enabled", &enabled, sizeof(enabled));
 	return w;
 }
 
@@ -99,6 +102,10 @@ static void widget_delete(Widget *w)
 {
 	widget_detach(w);
 	w->deleted = 1;
+	if (w->gui != NULL && w->gui->focus == w)
+		w->gui->focus = NULL;
+	if (w->gui != NULL && w->gui->permanent_focus == w)
+		w->gui->permanent_focus = NULL;
 }
 
 /* What every widget kind's wrapper asks of its pointer. */
@@ -184,6 +191,19 @@ void Widget_removeChild(Widget *self, Widget *w)
 		widget_detach(w);
 }
 
+/* The new widget takes the old one's place, which leaves the parent. */
+void Widget_replaceChild(Widget *self, Widget *w, Widget *old, int flags)
+{
+	if (w == NULL || old == NULL || old->parent != self || w == old || w == self)
+		return;
+	widget_detach(w);
+	for (int i = 0; i < self->children.num; i++)
+		if (self->children.items[i] == old)
+			self->children.items[i] = w;
+	old->parent = NULL;
+	w->parent = self;
+}
+
 int Widget_isChild(Widget *self, Widget *w) { return w != NULL && w->parent == self; }
 int Widget_getNumChildren(Widget *self) { return self->children.num; }
 void *Widget_getChild(Widget *self, int num) { return num >= 0 && num < self->children.num ? self->children.items[num] : NULL; }
@@ -240,8 +260,38 @@ unsigned char Widget_isCallback(Widget *self, int index)
 	return 0;
 }
 
+/* A callback index is enabled until disabled. */
+static void callback_key(char *key, int index) { snprintf(key, 64, "CallbackDisabled/%d", index); }
+
+void Widget_setCallbackEnabled(Widget *self, int index, unsigned char enabled)
+{
+	char key[64];
+	unsigned char disabled = !enabled;
+	callback_key(key, index);
+	prop_set(self, key, &disabled, sizeof(disabled));
+}
+
+int Widget_isCallbackEnabled(Widget *self, int index)
+{
+	char key[64];
+	unsigned char disabled;
+	callback_key(key, index);
+	prop_get(self, key, &disabled, sizeof(disabled));
+	return !disabled;
+}
+
+/* A click of a dialog's button (a CLICKED run) tells the dialog. */
 void Widget_runCallback(Widget *self, int index)
 {
+	Widget *dialog;
+	int button;
+	if (!Widget_isCallbackEnabled(self, index))
+		return;
+	if (index == CLICKED && prop_get(self, "Dialog", &dialog, sizeof(dialog)))
+	{
+		prop_get(self, "DialogButton", &button, sizeof(button));
+		prop_set(dialog, "Clicked", &button, sizeof(button));
+	}
 	for (WidgetCallback *c = self->callbacks, *next; c != NULL; c = next)
 	{
 		next = c->next;
@@ -257,6 +307,36 @@ void Widget_runCallback(Widget *self, int index)
 			((void (*)(void *, void *, int))c->func)(self, NULL, 0);
 	}
 }
+
+/* Focus: a widget has its Gui's (none when in none); the permanent one is kept apart. */
+void Widget_setFocus(Widget *self)
+{
+	if (self->gui != NULL)
+		self->gui->focus = self;
+}
+
+void Widget_removeFocus(Widget *self)
+{
+	if (self->gui != NULL && self->gui->focus == self)
+		self->gui->focus = NULL;
+}
+
+int Widget_isFocused(Widget *self) { return self->gui != NULL && self->gui->focus == self; }
+
+void Widget_setPermanentFocus(Widget *self)
+{
+	if (self->gui != NULL)
+		self->gui->permanent_focus = self;
+}
+
+/* The position is set at once and read by its coordinates; the tooltip's reset only draws it. */
+void Widget_setPosition(Widget *self, int x, int y)
+{
+	prop_set(self, "PositionX", &x, sizeof(x));
+	prop_set(self, "PositionY", &y, sizeof(y));
+}
+
+void Widget_setToolTip(Widget *self, const char *str, int reset) { prop_set_string(self, "ToolTip", str); }
 
 /* A kind's value: stored under its name; a new one runs the CHANGED callbacks. */
 static void value_set(Widget *w, const char *name, const void *value, size_t size)
@@ -345,11 +425,14 @@ void *WidgetGridBox_create_1(int num, int x, int y) { return WidgetGridBox_creat
 void *WidgetExtern_create(Gui *gui, int class_id) { return widget_new_int(WIDGET_EXTERN, gui, "ClassID", class_id); }
 void *WidgetExtern_create_1(int class_id) { return WidgetExtern_create(Gui_getCurrent(), class_id); }
 
-/* The sprites keep the texture (the shader's material, the video's file) they are made with; nothing is drawn. */
+/* The sprites keep the texture (the shader's material name, the video's file) they are made with as their first
+ * layer's; nothing is drawn. */
+void WidgetSprite_setTexture(Widget *self, const char *texture);
+
 static Widget *sprite_new(int type, Gui *gui, const char *name)
 {
 	Widget *w = widget_make(type, gui);
-	prop_set_string(w, "Texture", name);
+	WidgetSprite_setTexture(w, name);
 	return w;
 }
 void *WidgetSprite_create(Gui *gui, const char *name) { return sprite_new(WIDGET_SPRITE, gui, name); }
@@ -370,9 +453,14 @@ void *WidgetSpriteNode_create_1(int width, int height) { return sprite_sized(WID
 void *WidgetSpriteViewport_create(Gui *gui, int width, int height) { return sprite_sized(WIDGET_SPRITE_VIEWPORT, gui, width, height); }
 void *WidgetSpriteViewport_create_1(int width, int height) { return sprite_sized(WIDGET_SPRITE_VIEWPORT, Gui_getCurrent(), width, height); }
 
-/* width and height lay the icon out. */
-void *WidgetIcon_create(Gui *gui, const char *str, int width, int height) { return sprite_new(WIDGET_ICON, gui, str); }
-void *WidgetIcon_create_1(const char *str, int width, int height) { return sprite_new(WIDGET_ICON, Gui_getCurrent(), str); }
+/* The icon keeps its texture; width and height lay it out. */
+void *WidgetIcon_create(Gui *gui, const char *str, int width, int height)
+{
+	Widget *w = widget_make(WIDGET_ICON, gui);
+	prop_set_string(w, "Texture", str);
+	return w;
+}
+void *WidgetIcon_create_1(const char *str, int width, int height) { return WidgetIcon_create(Gui_getCurrent(), str, width, height); }
 
 void *WidgetScroll_create(Gui *gui, int object, int frame, int step, int value)
 {
@@ -398,6 +486,29 @@ void WidgetCheckBox_setChecked(Widget *self, unsigned char checked) { value_set(
 void WidgetButton_setToggled(Widget *self, unsigned char toggled) { value_set(self, "Toggled", &toggled, sizeof(toggled)); }
 void WidgetIcon_setToggled(Widget *self, unsigned char toggled) { value_set(self, "Toggled", &toggled, sizeof(toggled)); }
 void WidgetDialogColor_setColor(Widget *self, const vec4 *color) { value_set(self, "Color", color, sizeof(vec4)); }
+void WidgetDialogColor_getColor(Widget *self, vec4 *ret) { prop_get(self, "Color", ret, sizeof(vec4)); }
+
+/* The web color is the color as "#RRGGBBAA" (Gui_parseColor reads it, gui.c). */
+void Gui_parseColor(Gui *self, const char *str, vec4 *ret);
+
+void WidgetDialogColor_setWebColor(Widget *self, const char *color)
+{
+	vec4 c;
+	Gui_parseColor(self->gui, color, &c);
+	WidgetDialogColor_setColor(self, &c);
+}
+
+char *WidgetDialogColor_getWebColor(Widget *self)
+{
+	vec4 c;
+	char str[16];
+	WidgetDialogColor_getColor(self, &c);
+	for (int i = 0; i < 4; i++)
+		c.v[i] = c.v[i] < 0.0f ? 0.0f : c.v[i] > 1.0f ? 1.0f : c.v[i];
+	snprintf(str, sizeof(str), "#%02X%02X%02X%02X", (int)(c.v[0] * 255.0f + 0.5f), (int)(c.v[1] * 255.0f + 0.5f),
+		(int)(c.v[2] * 255.0f + 0.5f), (int)(c.v[3] * 255.0f + 0.5f));
+	return str_dup(str);
+}
 
 /* Sliders and spin boxes: the value within min and max (when min is below max). */
 #define WIDGET_RANGE(Class, T) \
@@ -589,14 +700,41 @@ STUB_STRUCT(WidgetWindow, DragAreaBackgroundColor, vec4)
 STUB_STRUCT(WidgetWindow, Transform, mat4)
 
 /* Dialogs: no one clicks the stand-in's buttons, so a dialog is never done. The message's font only draws it. */
-STUB_STRING(WidgetDialog, OkText)
-STUB_STRING(WidgetDialog, CancelText)
-STUB_STRING(WidgetDialog, CloseText)
-unsigned char WidgetDialog_isDone(Widget *self) { return 0; }
-unsigned char WidgetDialog_isOkClicked(Widget *self) { return 0; }
-int WidgetDialog_isCancelClicked(Widget *self) { return 0; }
-int WidgetDialog_isCloseClicked(Widget *self) { return 0; }
-int WidgetDialog_getResult(Widget *self) { return 0; }
+/* A dialog's buttons are made when first asked for, in its Gui; their texts are the dialog's. A button's
+ * CLICKED run (Widget_runCallback) is a click: the dialog is done, with that button clicked. */
+static Widget *dialog_button(Widget *self, const char *name, int button)
+{
+	Widget *w;
+	if (!prop_get(self, name, &w, sizeof(w)))
+	{
+		w = widget_make(WIDGET_BUTTON, self->gui);
+		prop_set(w, "Dialog", &self, sizeof(self));
+		prop_set(w, "DialogButton", &button, sizeof(button));
+		prop_set(self, name, &w, sizeof(w));
+	}
+	return w;
+}
+
+#define DIALOG_BUTTON(Name, button) \
+	void *WidgetDialog_get##Name##Button(Widget *self) { return dialog_button(self, #Name "Button", button); } \
+	void WidgetDialog_set##Name##Text(Widget *self, const char *text) { prop_set_string(dialog_button(self, #Name "Button", button), "Text", text); } \
+	char *WidgetDialog_get##Name##Text(Widget *self) { return prop_get_string(dialog_button(self, #Name "Button", button), "Text"); }
+DIALOG_BUTTON(Ok, DIALOG_OK)
+DIALOG_BUTTON(Cancel, DIALOG_CANCEL)
+DIALOG_BUTTON(Close, DIALOG_CLOSE)
+
+static int dialog_clicked(Widget *self)
+{
+	int button;
+	prop_get(self, "Clicked", &button, sizeof(button));
+	return button;
+}
+
+unsigned char WidgetDialog_isDone(Widget *self) { return dialog_clicked(self) != 0; }
+unsigned char WidgetDialog_isOkClicked(Widget *self) { return dialog_clicked(self) == DIALOG_OK; }
+int WidgetDialog_isCancelClicked(Widget *self) { return dialog_clicked(self) == DIALOG_CANCEL; }
+int WidgetDialog_isCloseClicked(Widget *self) { return dialog_clicked(self) == DIALOG_CLOSE; }
+int WidgetDialog_getResult(Widget *self) { return dialog_clicked(self) == DIALOG_OK || dialog_clicked(self) == DIALOG_CANCEL ? dialog_clicked(self) : -1; }
 STUB_STRING(WidgetDialogMessage, MessageText)
 STUB_FLAG(WidgetDialogMessage, MessageHidden, unsigned char)
 void WidgetDialogMessage_setMessageFont(Widget *self, const char *name) {}
@@ -604,6 +742,110 @@ void WidgetDialogMessage_setMessageFontColor(Widget *self, const vec4 *color) {}
 void WidgetDialogMessage_setMessageFontRich(Widget *self, int rich) {}
 void WidgetDialogMessage_setMessageFontSize(Widget *self, int size) {}
 
-/* The sprite's texture (the one it is made with) and color; nothing is drawn. */
-STUB_STRING(WidgetSprite, Texture)
-STUB_STRUCT(WidgetSprite, Color, vec4)
+/* A sprite's layers, in order: the first is made when first used, and the calls without a layer act on it. A new
+ * layer is enabled, white, shows its whole texture and is not transformed. An image's dynamic flag and a render
+ * texture's flip only draw it, and a layer's size is its texture's, which the stand-in does not load (0). */
+struct SpriteLayer
+{
+	unsigned char enabled;
+	vec4 color;
+	int wrap_repeat;
+	int buffer_mask;
+	int blend_src;
+	int blend_dest;
+	vec4 texcoord;
+	mat4 transform;
+	void *image;
+	char *texture;
+	void *render;
+};
+
+int WidgetSprite_addLayer(Widget *self)
+{
+	self->layers = array_grow(self->layers, self->num_layers, sizeof(SpriteLayer));
+	SpriteLayer *l = &self->layers[self->num_layers];
+	*l = (SpriteLayer){ .enabled = 1, .color = { { 1, 1, 1, 1 } }, .texcoord = { { 0, 0, 1, 1 } } };
+	for (int i = 0; i < 4; i++)
+		l->transform.m[i * 5] = 1;
+	l->texture = str_dup("");
+	return self->num_layers++;
+}
+
+/* The layer, or none out of range. */
+static SpriteLayer *layer(Widget *self, int num)
+{
+	if (self->num_layers == 0)
+		WidgetSprite_addLayer(self);
+	return num >= 0 && num < self->num_layers ? &self->layers[num] : NULL;
+}
+
+int WidgetSprite_getNumLayers(Widget *self) { return layer(self, 0) != NULL ? self->num_layers : 0; }
+
+void WidgetSprite_removeLayer(Widget *self, int num)
+{
+	if (layer(self, num) == NULL)
+		return;
+	free(self->layers[num].texture);
+	memmove(self->layers + num, self->layers + num + 1, (self->num_layers - num - 1) * sizeof(SpriteLayer));
+	self->num_layers--;
+}
+
+#define LAYER_VALUE(Name, T, field) \
+	void WidgetSprite_setLayer##Name(Widget *self, int num, T value) { SpriteLayer *l = layer(self, num); if (l != NULL) l->field = value; } \
+	T WidgetSprite_getLayer##Name(Widget *self, int num) { SpriteLayer *l = layer(self, num); return l != NULL ? l->field : 0; } \
+	void WidgetSprite_set##Name(Widget *self, T value) { WidgetSprite_setLayer##Name(self, 0, value); } \
+	T WidgetSprite_get##Name(Widget *self) { return WidgetSprite_getLayer##Name(self, 0); }
+#define LAYER_STRUCT(Name, T, field) \
+	void WidgetSprite_setLayer##Name(Widget *self, int num, const T *value) { SpriteLayer *l = layer(self, num); if (l != NULL) l->field = *value; } \
+	void WidgetSprite_getLayer##Name(Widget *self, int num, T *ret) { SpriteLayer *l = layer(self, num); *ret = l != NULL ? l->field : (T){ { 0 } }; } \
+	void WidgetSprite_set##Name(Widget *self, const T *value) { WidgetSprite_setLayer##Name(self, 0, value); } \
+	void WidgetSprite_get##Name(Widget *self, T *ret) { WidgetSprite_getLayer##Name(self, 0, ret); }
+#define LAYER_OBJECT(Name, field) \
+	void WidgetSprite_setLayer##Name(Widget *self, int num, void *value, int flag) { SpriteLayer *l = layer(self, num); if (l != NULL) l->field = value; } \
+	void *WidgetSprite_getLayer##Name(Widget *self, int num) { SpriteLayer *l = layer(self, num); return l != NULL ? l->field : NULL; } \
+	void WidgetSprite_set##Name(Widget *self, void *value, int flag) { WidgetSprite_setLayer##Name(self, 0, value, flag); } \
+	void *WidgetSprite_get##Name(Widget *self) { return WidgetSprite_getLayer##Name(self, 0); }
+LAYER_VALUE(WrapRepeat, int, wrap_repeat)
+LAYER_VALUE(BufferMask, int, buffer_mask)
+LAYER_STRUCT(Color, vec4, color)
+LAYER_STRUCT(TexCoord, vec4, texcoord)
+LAYER_STRUCT(Transform, mat4, transform)
+LAYER_OBJECT(Image, image)
+LAYER_OBJECT(Render, render)
+
+void WidgetSprite_setLayerEnabled(Widget *self, int num, unsigned char enabled) { SpriteLayer *l = layer(self, num); if (l != NULL) l->enabled = enabled; }
+int WidgetSprite_isLayerEnabled(Widget *self, int num) { SpriteLayer *l = layer(self, num); return l != NULL && l->enabled; }
+
+void WidgetSprite_setLayerBlendFunc(Widget *self, int num, int src, int dest)
+{
+	SpriteLayer *l = layer(self, num);
+	if (l != NULL)
+	{
+		l->blend_src = src;
+		l->blend_dest = dest;
+	}
+}
+int WidgetSprite_getLayerBlendSrcFunc(Widget *self, int num) { SpriteLayer *l = layer(self, num); return l != NULL ? l->blend_src : 0; }
+int WidgetSprite_getLayerBlendDestFunc(Widget *self, int num) { SpriteLayer *l = layer(self, num); return l != NULL ? l->blend_dest : 0; }
+void WidgetSprite_setBlendFunc(Widget *self, int src, int dest) { WidgetSprite_setLayerBlendFunc(self, 0, src, dest); }
+int WidgetSprite_getBlendSrcFunc(Widget *self) { return WidgetSprite_getLayerBlendSrcFunc(self, 0); }
+int WidgetSprite_getBlendDestFunc(Widget *self) { return WidgetSprite_getLayerBlendDestFunc(self, 0); }
+
+void WidgetSprite_setLayerTexture(Widget *self, int num, const char *name) { SpriteLayer *l = layer(self, num); if (l != NULL) str_set(&l->texture, name); }
+char *WidgetSprite_getLayerTexture(Widget *self, int num) { SpriteLayer *l = layer(self, num); return str_dup(l != NULL ? l->texture : ""); }
+void WidgetSprite_setTexture(Widget *self, const char *texture) { WidgetSprite_setLayerTexture(self, 0, texture); }
+char *WidgetSprite_getTexture(Widget *self) { return WidgetSprite_getLayerTexture(self, 0); }
+
+/* A video plays until stopped; the node and viewport sprites' skip flags are a mask. */
+void WidgetSpriteVideo_play(Widget *self) { unsigned char playing = 1; prop_set(self, "Playing", &playing, sizeof(playing)); }
+void WidgetSpriteVideo_stop(Widget *self) { unsigned char playing = 0; prop_set(self, "Playing", &playing, sizeof(playing)); }
+unsigned char WidgetSpriteVideo_isPlaying(Widget *self) { unsigned char playing; prop_get(self, "Playing", &playing, sizeof(playing)); return playing; }
+unsigned char WidgetSpriteVideo_isStopped(Widget *self) { return !WidgetSpriteVideo_isPlaying(self); }
+
+#define SKIP_FLAGS(Class) \
+	STUB_VALUE(Class, SkipFlags, int) \
+	void Class##_appendSkipFlags(Widget *self, int flags) { Class##_setSkipFlags(self, Class##_getSkipFlags(self) | flags); } \
+	void Class##_removeSkipFlags(Widget *self, int flags) { Class##_setSkipFlags(self, Class##_getSkipFlags(self) & ~flags); } \
+	int Class##_checkSkipFlags(Widget *self, int flags) { return (Class##_getSkipFlags(self) & flags) != 0; }
+SKIP_FLAGS(WidgetSpriteNode)
+SKIP_FLAGS(WidgetSpriteViewport)

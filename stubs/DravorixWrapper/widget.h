@@ -14,15 +14,21 @@ typedef struct WidgetList
 	int num;
 } WidgetList;
 
-/* A Gui holds its top widgets. */
+/* A Gui holds its top widgets, the ones with its focus, its own vbox (made when first asked for) and its
+ * update callbacks. */
 typedef struct Gui
 {
 	Handle handle;
 	WidgetList children;
 	int deleted;
+	Widget *focus;
+	Widget *permanent_focus;
+	Widget *vbox;
+	HandlerList update_callbacks;
 } Gui;
 
 typedef struct WidgetCallback WidgetCallback;
+typedef struct SpriteLayer SpriteLayer;
 
 /* The handle's type is Widget.TYPE. A widget sits in its parent's children, or in its Gui's when
  * added there (parent NULL); text and the other plain values of a kind go in props. */
@@ -38,6 +44,8 @@ struct Widget
 	char **items; /* the list kinds' items */
 	int num_items;
 	int current_item;
+	SpriteLayer *layers; /* the sprite kinds' layers, the first made when first used */
+	int num_layers;
 };
 
 /* Widget.TYPE */
