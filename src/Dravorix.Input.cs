@@ -288,7 +288,7 @@ namespace Dravorix
 			// pointer; without it the garbage collector could reclaim the delegate and the next
 			// filtered event would call into freed code.
 			eventsFilterHandle = GCHandle.Alloc(func);
-			Input_setEventsFilter(Marshal.GetFunctionPointerForDelegate(func));
+			Input_setEventsFilter(func == null ? IntPtr.Zero : Marshal.GetFunctionPointerForDelegate(func));
 		}
 
 		/// <summary>

@@ -1,11 +1,12 @@
 /* Stand-in for the native engine library: the Gui. A Gui keeps its top widgets in the order they
  * were added; a widget added to it leaves its parent (or another Gui). Each engine window has its
- * own Gui (EngineWindow_getGui, window.c); the current Gui is the main window's. A Gui also keeps
- * the widget with its focus and the one with its permanent focus (widget.c sets them), its own vbox,
- * its size, tooltip and other plain values, and its update callbacks, which Gui_update runs (the
- * engine updates each window's Gui every frame). No dictionary is read, so a string translates to
- * itself. The empty Gui C# passes for null is a null pointer. Wrappers share the Gui, so a dtor
- * leaves it; a deleted Gui stays in memory marked deleted. */
+ * own Gui (EngineWindow_getGui, window.c), and so have a gui mesh object and the profiler; the
+ * current Gui is the main window's. A Gui also keeps the widget with its focus and the one with its
+ * permanent focus (widget.c sets them), its own vbox, its size, tooltip and other plain values, and
+ * its update callbacks, which Gui_update runs (the engine updates each window's Gui every frame).
+ * No dictionary is read, so a string translates to itself. The empty Gui C# passes for null is a
+ * null pointer. Wrappers share the Gui, so a dtor leaves it; a deleted Gui stays in memory marked
+ * deleted. */
 #include <stdio.h>
 #include <string.h>
 #include "widget.h"
@@ -26,6 +27,21 @@ void *gui_new(void)
 
 /* The name is of the Gui's resources (its skin and fonts), which only draw it. */
 void *Gui_create(const char *name) { return gui_new(); }
+
+/* The Gui a gui mesh object or the profiler holds, made when first asked for (the profiler's may be set). */
+static void *held_gui(const void *owner)
+{
+	void *gui;
+	if (!prop_get(owner, "Gui", &gui, sizeof(gui)))
+	{
+		gui = gui_new();
+		prop_set(owner, "Gui", &gui, sizeof(gui));
+	}
+	return gui;
+}
+
+void *ObjectGuiMesh_getGui(void *object) { return held_gui(object); }
+void *Profiler_getGui(void) { return held_gui(class_owner("Profiler")); }
 
 void *Gui_getCurrent(void)
 {

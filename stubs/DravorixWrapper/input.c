@@ -684,6 +684,14 @@ void *Input_getGamePad(int num) { return num >= 0 && num < NUM_GAME_PADS ? pad_g
 
 void InputGamePad_dtor(GamePad *self) {}
 unsigned char InputGamePad_isAvailable(GamePad *self) { return self->available; }
+
+int InputGamePad_getNumber(GamePad *self)
+{
+	for (int i = 0; i < NUM_GAME_PADS; i++)
+		if (input.pads[i] == self)
+			return i;
+	return -1;
+}
 unsigned char InputGamePad_isButtonDown(GamePad *self, int button) { return valid(NUM_PAD_BUTTONS, button) && is_down(&self->buttons[button]); }
 unsigned char InputGamePad_isButtonPressed(GamePad *self, int button) { return valid(NUM_PAD_BUTTONS, button) && self->buttons[button].pressed; }
 unsigned char InputGamePad_isButtonUp(GamePad *self, int button) { return valid(NUM_PAD_BUTTONS, button) && is_up(&self->buttons[button]); }

@@ -8,7 +8,7 @@
  * widget, data 0). A change of a kind's value (text of the edit kinds, checked, toggled, value,
  * current item, color) runs its CHANGED callbacks; a slider's or spin box's value stays within its
  * min and max. Sizes, spacing and alignment only lay widgets out on a screen, which the stand-in has
- * not; no one clicks, so a dialog is done only once one of its buttons' CLICKED callbacks is run.
+ * not; no one clicks a dialog's buttons, so a dialog is never done.
  * The empty widget C# passes for null is a null pointer. Wrappers share the widget, so a dtor leaves
  * it; a deleted widget leaves its parent and its Gui's focus and stays in memory marked deleted. */
 #include <stdio.h>
@@ -17,8 +17,7 @@
 #include <strings.h>
 #include "widget.h"
 
-enum { CHANGED = 4, CLICKED = 5 }; /* Gui.CALLBACK_INDEX */
-enum { DIALOG_OK = 1, DIALOG_CANCEL, DIALOG_CLOSE }; /* a dialog's buttons, as WidgetDialog.Result tells the first two */
+enum { CHANGED = 4 }; /* Gui.CALLBACK_INDEX */
 
 /* The class of each Widget.TYPE. */
 static const char *type_names[NUM_WIDGETS] = {
@@ -280,18 +279,10 @@ int Widget_isCallbackEnabled(Widget *self, int index)
 	return !disabled;
 }
 
-/* A click of a dialog's button (a CLICKED run) tells the dialog. */
 void Widget_runCallback(Widget *self, int index)
 {
-	Widget *dialog;
-	int button;
 	if (!Widget_isCallbackEnabled(self, index))
 		return;
-	if (index == CLICKED && prop_get(self, "Dialog", &dialog, sizeof(dialog)))
-	{
-		prop_get(self, "DialogButton", &button, sizeof(button));
-		prop_set(dialog, "Clicked", &button, sizeof(button));
-	}
 	for (WidgetCallback *c = self->callbacks, *next; c != NULL; c = next)
 	{
 		next = c->next;
@@ -699,42 +690,16 @@ STUB_STRUCT(WidgetWindow, BorderColor, vec4)
 STUB_STRUCT(WidgetWindow, DragAreaBackgroundColor, vec4)
 STUB_STRUCT(WidgetWindow, Transform, mat4)
 
-/* Dialogs: no one clicks the stand-in's buttons, so a dialog is never done. The message's font only draws it. */
-/* A dialog's buttons are made when first asked for, in its Gui; their texts are the dialog's. A button's
- * CLICKED run (Widget_runCallback) is a click: the dialog is done, with that button clicked. */
-static Widget *dialog_button(Widget *self, const char *name, int button)
-{
-	Widget *w;
-	if (!prop_get(self, name, &w, sizeof(w)))
-	{
-		w = widget_make(WIDGET_BUTTON, self->gui);
-		prop_set(w, "Dialog", &self, sizeof(self));
-		prop_set(w, "DialogButton", &button, sizeof(button));
-		prop_set(self, name, &w, sizeof(w));
-	}
-	return w;
-}
-
-#define DIALOG_BUTTON(Name, button) \
-	void *WidgetDialog_get##Name##Button(Widget *self) { return dialog_button(self, #Name "Button", button); } \
-	void WidgetDialog_set##Name##Text(Widget *self, const char *text) { prop_set_string(dialog_button(self, #Name "Button", button), "Text", text); } \
-	char *WidgetDialog_get##Name##Text(Widget *self) { return prop_get_string(dialog_button(self, #Name "Button", button), "Text"); }
-DIALOG_BUTTON(Ok, DIALOG_OK)
-DIALOG_BUTTON(Cancel, DIALOG_CANCEL)
-DIALOG_BUTTON(Close, DIALOG_CLOSE)
-
-static int dialog_clicked(Widget *self)
-{
-	int button;
-	prop_get(self, "Clicked", &button, sizeof(button));
-	return button;
-}
-
-unsigned char WidgetDialog_isDone(Widget *self) { return dialog_clicked(self) != 0; }
-unsigned char WidgetDialog_isOkClicked(Widget *self) { return dialog_clicked(self) == DIALOG_OK; }
-int WidgetDialog_isCancelClicked(Widget *self) { return dialog_clicked(self) == DIALOG_CANCEL; }
-int WidgetDialog_isCloseClicked(Widget *self) { return dialog_clicked(self) == DIALOG_CLOSE; }
-int WidgetDialog_getResult(Widget *self) { return dialog_clicked(self) == DIALOG_OK || dialog_clicked(self) == DIALOG_CANCEL ? dialog_clicked(self) : -1; }
+/* Dialogs: no one clicks the stand-in's buttons, so a dialog is never done and its result is -1 (neither OK nor
+ * cancel). The message's font only draws it. */
+STUB_STRING(WidgetDialog, OkText)
+STUB_STRING(WidgetDialog, CancelText)
+STUB_STRING(WidgetDialog, CloseText)
+unsigned char WidgetDialog_isDone(Widget *self) { return 0; }
+unsigned char WidgetDialog_isOkClicked(Widget *self) { return 0; }
+int WidgetDialog_isCancelClicked(Widget *self) { return 0; }
+int WidgetDialog_isCloseClicked(Widget *self) { return 0; }
+int WidgetDialog_getResult(Widget *self) { return -1; }
 STUB_STRING(WidgetDialogMessage, MessageText)
 STUB_FLAG(WidgetDialogMessage, MessageHidden, unsigned char)
 void WidgetDialogMessage_setMessageFont(Widget *self, const char *name) {}

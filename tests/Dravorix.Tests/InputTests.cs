@@ -178,9 +178,39 @@ namespace Dravorix.Tests
 				Input.SetEventsFilter(e => e is InputEventKeyboard k && k.Key == Input.KEY.F12 ? 0 : 1);
 				Input.SendEvent(new InputEventKeyboard(0, Pos, InputEventKeyboard.ACTION.DOWN, Input.KEY.F12));
 				Input.SendEvent(new InputEventKeyboard(0, Pos, InputEventKeyboard.ACTION.DOWN, Input.KEY.F11));
-				Input.SetEventsFilter(e => 1); // a filter stays set: this one lets all through
 				Assert.Equal((false, true), (Input.IsKeyPressed(Input.KEY.F12), Input.IsKeyPressed(Input.KEY.F11)));
+				Input.SetEventsFilter(null);
+				Input.SendEvent(new InputEventKeyboard(0, Pos, InputEventKeyboard.ACTION.DOWN, Input.KEY.F12));
+				Assert.True(Input.IsKeyPressed(Input.KEY.F12));
 				Input.SendEvent(new InputEventKeyboard(0, Pos, InputEventKeyboard.ACTION.UP, Input.KEY.F11));
+				Input.SendEvent(new InputEventKeyboard(0, Pos, InputEventKeyboard.ACTION.UP, Input.KEY.F12));
+			});
+		}
+
+		[Fact]
+		public void AKeysAndATouchsEventsOfTheFrameAndTheKeysBoundToStates()
+		{
+			EngineRun.Run(() =>
+			{
+				var keys = new List<InputEventKeyboard>();
+				int before = Input.GetKeyEvents(Input.KEY.F5, keys); // earlier runs' events share the frame number
+				Input.SendEvent(new InputEventKeyboard(0, Pos, InputEventKeyboard.ACTION.DOWN, Input.KEY.F5));
+				Input.SendEvent(new InputEventKeyboard(0, Pos, InputEventKeyboard.ACTION.DOWN, Input.KEY.F6));
+				Input.SendEvent(new InputEventKeyboard(0, Pos, InputEventKeyboard.ACTION.UP, Input.KEY.F5));
+				Assert.Equal(before + 2, Input.GetKeyEvents(Input.KEY.F5, keys));
+				Assert.Equal(new[] { InputEventKeyboard.ACTION.DOWN, InputEventKeyboard.ACTION.UP }, keys.Skip(before).Select(k => k.Action));
+				Input.SendEvent(new InputEventKeyboard(0, Pos, InputEventKeyboard.ACTION.UP, Input.KEY.F6));
+
+				int slot = Enumerable.Range(0, Input.NUM_TOUCHES).First(i => !Input.IsTouchPressed(i));
+				var touches = new List<InputEventTouch>();
+				Input.SendEvent(Touch(InputEventTouch.ACTION.DOWN, 900, new ivec2(1, 2)));
+				Input.SendEvent(Touch(InputEventTouch.ACTION.UP, 900, new ivec2(1, 2)));
+				Input.GetTouchEvents(slot, touches);
+				Assert.Equal((900L, InputEventTouch.ACTION.UP), (touches.Last().TouchID, touches.Last().Action));
+
+				ControlsApp.SetStateKey(Controls.STATE_USE, Input.KEY.F7);
+				Assert.Equal((1, 0), (ControlsApp.IsStateKey(Input.KEY.F7), ControlsApp.IsStateKey(Input.KEY.F8)));
+				Assert.Equal(2, Input.GetGamePad(2).Number);
 			});
 		}
 

@@ -215,6 +215,55 @@ namespace Dravorix.Tests
 		}
 
 		[Fact]
+		public void AGuiKeepsItsFocusRunsItsUpdateCallbacksAndADisabledCallbackIsNotRun()
+		{
+			EngineRun.Run(() =>
+			{
+				Gui gui = MainGui();
+				var name = new WidgetEditLine(gui, "Ann");
+				var ok = new WidgetButton(gui, "OK");
+				name.SetFocus();
+				ok.SetFocus();
+				Assert.True(gui.Focus == ok);
+				Assert.Equal((0, 1, true), (name.IsFocused(), ok.IsFocused(), name.Enabled));
+				ok.DeleteForce();
+				Assert.Null(gui.Focus);
+
+				int updates = 0, changes = 0;
+				IntPtr id = gui.AddUpdateCallback(() => updates++);
+				gui.Update();
+				Assert.True(gui.RemoveUpdateCallback(id));
+				gui.Update();
+				name.AddCallback(Gui.CALLBACK_INDEX.CHANGED, () => changes++);
+				name.SetCallbackEnabled((int)Gui.CALLBACK_INDEX.CHANGED, false);
+				name.Text = "Bo";
+				Assert.Equal((1, 0, 0, "Bo"), (updates, changes, name.IsCallbackEnabled((int)Gui.CALLBACK_INDEX.CHANGED), name.Text));
+			});
+		}
+
+		[Fact]
+		public void ASpriteKeepsItsLayersAndAColorDialogItsColorAsAWebColor()
+		{
+			EngineRun.Run(() =>
+			{
+				Gui gui = MainGui();
+				var sprite = new WidgetSprite(gui, "logo.png");
+				Assert.Equal((1, "logo.png", new vec4(1, 1, 1, 1)), (sprite.NumLayers, sprite.Texture, sprite.Color));
+				int glow = sprite.AddLayer();
+				sprite.SetLayerTexture(glow, "glow.png");
+				sprite.SetLayerColor(glow, new vec4(1, 0, 0, 0.5f));
+				sprite.RemoveLayer(0);
+				Assert.Equal((1, "glow.png", new vec4(1, 0, 0, 0.5f), ""), (sprite.NumLayers, sprite.Texture, sprite.Color, sprite.GetLayerTexture(1)));
+
+				var picker = new WidgetDialogColor(gui);
+				picker.WebColor = "#FF8000";
+				Assert.Equal(new vec4(1, 128 / 255f, 0, 1), picker.Color);
+				picker.Color = new vec4(0, 0, 1, 0.5f);
+				Assert.Equal("#0000FF80", picker.WebColor);
+			});
+		}
+
+		[Fact]
 		public void WidgetMarshalerHandsOnTheWidgetsHandle()
 		{
 			EngineRun.Run(() =>

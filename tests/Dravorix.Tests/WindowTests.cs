@@ -136,6 +136,31 @@ namespace Dravorix.Tests
 		}
 
 		[Fact]
+		public void EventsMadeBySettersReachTheirWindowWhichMinimizesMaximizesAndGoesToTheTop()
+		{
+			var proxy = new Proxy();
+			Run(proxy, () =>
+			{
+				var a = new EngineWindow("a", 10, 10);
+				var b = new EngineWindow("b", 10, 10);
+				var moved = new WindowEventGeneric { WinID = a.ID, Action = WindowEventGeneric.ACTION.MOVED, Position = new ivec2(5, 6) };
+				proxy.invokeWindowEvent(moved);
+				proxy.invokeWindowEvent(new WindowEventGeneric { WinID = b.ID, Action = WindowEventGeneric.ACTION.MAXIMIZED });
+				proxy.invokeWindowEvent(new WindowEventDrop { WinID = b.ID, Action = WindowEventDrop.ACTION.ITEM_DROP, Path = "z.png" });
+				Assert.Equal((new ivec2(5, 6), true, "z.png"), (a.Position, b.IsMaximized, b.GetDroppedItem(0)));
+				Assert.True(moved.Generic == moved && moved.Drop == null && moved.Window == a);
+
+				a.Minimize();
+				b.Restore();
+				Assert.Equal((true, false, false), (a.IsMinimized, b.IsMaximized, b.IsMinimized));
+				Assert.Equal((1, 0), (a.Order, b.Order));
+				a.ToTop();
+				Assert.Equal((0, 1, 0), (a.Order, b.Order, proxy.getWindowOrder(new WIN_HANDLE { win_id = a.ID })));
+				Assert.Equal(int.MinValue, proxy.getWindowOrder(new WIN_HANDLE { win_id = 999 }));
+			});
+		}
+
+		[Fact]
 		public void DialogsAreShownByTheProxyAndFileDialogsAreCancelled()
 		{
 			var proxy = new DialogProxy();
@@ -148,6 +173,14 @@ namespace Dravorix.Tests
 				Assert.Null(WindowManager.DialogOpenFile("data", "*.png"));
 				Assert.Null(WindowManager.DialogSaveFile());
 				Assert.Null(WindowManager.DialogOpenFolder());
+
+				var quit = new SystemDialog { Type = 3, Title = "Quit?" };
+				quit.AddButton("Save");
+				quit.AddButton();
+				quit.SetButtonName(1, "Discard");
+				quit.SwapButtons(0, 1);
+				Assert.Equal((3, 2, "Discard", "Save", ""), (quit.Type, quit.NumButtons, quit.GetButtonName(0), quit.GetButtonName(1), quit.GetButtonName(2)));
+				Assert.Equal(-1, WindowManager.ShowSystemDialog(quit));
 			});
 			Assert.Equal(new[] { "Save: Saved. on 100", "Load: No such file." }, proxy.shown);
 			EngineRun.Run(() => Assert.False(WindowManager.DialogMessage("Save", "Saved.")));
@@ -161,6 +194,7 @@ namespace Dravorix.Tests
 			{
 				var window = new EngineWindow("Game", 320, 240);
 				window.AddCallback(EngineWindow.CALLBACK_INDEX.FUNC_UPDATE, () => calls.Add("update"));
+				window.Gui.AddUpdateCallback(() => calls.Add("gui"));
 				window.AddCallback(EngineWindow.CALLBACK_INDEX.FUNC_SWAP, (float ifps) => calls.Add(ifps == Engine.IFps ? "swap" : "swap with another frame time"));
 				IntPtr render = IntPtr.Zero;
 				render = window.AddCallback(EngineWindow.CALLBACK_INDEX.FUNC_RENDER, () =>
@@ -169,7 +203,7 @@ namespace Dravorix.Tests
 					window.RemoveCallback(EngineWindow.CALLBACK_INDEX.FUNC_RENDER, render);
 				});
 			}, 2);
-			Assert.Equal(new[] { "update", "render", "swap", "update", "swap" }, calls);
+			Assert.Equal(new[] { "update", "gui", "render", "swap", "update", "gui", "swap" }, calls);
 		}
 
 		[Fact]
