@@ -8,9 +8,9 @@
  * widget, data 0). A change of a kind's value (text of the edit kinds, checked, toggled, value,
  * current item, color) runs its CHANGED callbacks; a slider's or spin box's value stays within its
  * min and max. Sizes, spacing and alignment only lay widgets out on a screen, which the stand-in has
- * not; no one clicks a dialog's buttons, so a dialog is never done.
- * The empty widget C# passes for null is a null pointer. Wrappers share the widget, so a dtor leaves
- * it; a deleted widget leaves its parent and its Gui's focus and stays in memory marked deleted. */
+ * not; no one clicks a dialog's buttons, so a dialog is never done. The empty widget C# passes for
+ * null is a null pointer. Wrappers share the widget, so a dtor leaves it; a deleted widget leaves its
+ * parent and its Gui's focus and stays in memory marked deleted. */
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>

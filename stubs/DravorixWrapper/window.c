@@ -28,8 +28,8 @@ float Engine_getIFps(void *engine);
 /* CustomSystemProxy.SYSTEM_PROXY_FEATURES.WINDOWS and the places of its window callbacks. */
 enum { WINDOWS = 1 };
 enum { CREATE_WINDOW = 3, REMOVE_WINDOW = 4, SET_WINDOW_TITLE = 5, SET_WINDOW_SIZE = 7, SET_WINDOW_POSITION = 10,
-	SHOW_WINDOW = 11, HIDE_WINDOW = 12, SET_WINDOW_FOCUS = 13, MINIMIZE_WINDOW = 19, MAXIMIZE_WINDOW = 20, RESTORE_WINDOW = 21, SHOW_DIALOG_MESSAGE = 85, SHOW_DIALOG_WARNING = 86,
-	SHOW_DIALOG_ERROR = 87 };
+	SHOW_WINDOW = 11, HIDE_WINDOW = 12, SET_WINDOW_FOCUS = 13, MINIMIZE_WINDOW = 19, MAXIMIZE_WINDOW = 20, RESTORE_WINDOW = 21,
+	SHOW_DIALOG_MESSAGE = 85, SHOW_DIALOG_WARNING = 86, SHOW_DIALOG_ERROR = 87 };
 /* EngineWindow.FLAGS and EngineWindow.CALLBACK_INDEX */
 enum { FLAG_MAIN = 1, FLAG_SHOWN = 16 };
 enum { WINDOW_EVENT, FUNC_UPDATE, FUNC_BEGIN_RENDER, FUNC_RENDER, FUNC_BEGIN_RENDER_GUI, FUNC_END_RENDER_GUI,
@@ -41,7 +41,8 @@ enum { END_UPDATE = 53, BEGIN_RENDER = 54, BEGIN_RENDER_WORLD = 59, BEGIN_GUI_RE
 enum { WINDOW_CREATED, WINDOW_REMOVED, NUM_MANAGER_CALLBACKS = 4 };
 /* WindowEvent.TYPE, WindowEventGeneric.ACTION, WindowEventDrop.ACTION */
 enum { TYPE_WINDOW_EVENT, TYPE_WINDOW_EVENT_GENERIC, TYPE_WINDOW_EVENT_DROP };
-enum { RESIZED, MOVED, SIZE_CHANGED, FOCUS_GAINED, FOCUS_LOST, MOUSE_ENTER, MOUSE_LEAVE, SHOWN, HIDDEN, MINIMIZED, MAXIMIZED, RESTORED };
+enum { RESIZED, MOVED, SIZE_CHANGED, FOCUS_GAINED, FOCUS_LOST, MOUSE_ENTER, MOUSE_LEAVE, SHOWN, HIDDEN, MINIMIZED, MAXIMIZED,
+	RESTORED };
 enum { ITEMS_DROP_BEGIN, ITEM_DROP, ITEMS_DROP_END };
 
 typedef struct Window
@@ -521,7 +522,13 @@ int SystemDialog_getNumButtons(void *self)
 	return num;
 }
 
-int SystemDialog_addButton_1(void *self, const char *name) { return prop_list_add(self, "Button", name != NULL ? name : "", strlen(name != NULL ? name : "") + 1); }
+int SystemDialog_addButton_1(void *self, const char *name)
+{
+	if (name == NULL)
+		name = "";
+	return prop_list_add(self, "Button", name, strlen(name) + 1);
+}
+
 int SystemDialog_addButton(void *self) { return SystemDialog_addButton_1(self, NULL); }
 void SystemDialog_removeButton(void *self, int num) { prop_list_remove(self, "Button", num, NULL, 0); }
 
@@ -583,7 +590,10 @@ static Event *event_new(int type, const char *type_name, uint64_t timestamp, uin
 
 #define EVENT_CREATE(Class, type) \
 	void *Class##_create(void) { return event_new(type, #Class, 0, 0, NULL, NULL, NULL, 0, NULL); } \
-	void *Class##_create_1(uint64_t timestamp, uint64_t win_id) { return event_new(type, #Class, timestamp, win_id, NULL, NULL, NULL, 0, NULL); } \
+	void *Class##_create_1(uint64_t timestamp, uint64_t win_id) \
+	{ \
+		return event_new(type, #Class, timestamp, win_id, NULL, NULL, NULL, 0, NULL); \
+	} \
 	void *Class##_create_2(uint64_t timestamp, uint64_t win_id, const ivec2 *mouse_position) \
 	{ \
 		return event_new(type, #Class, timestamp, win_id, mouse_position, NULL, NULL, 0, NULL); \
@@ -661,7 +671,10 @@ void CustomSystemProxyWrapper_invokeWindowEvents(void *system_proxy, Event *e)
 		case FOCUS_GAINED: focused_window = w; break;
 		case FOCUS_LOST: if (focused_window == w) focused_window = NULL; break;
 		case SHOWN: case HIDDEN: w->shown = e->action == SHOWN; break;
-		case MINIMIZED: case MAXIMIZED: case RESTORED: w->minimized = e->action == MINIMIZED; w->maximized = e->action == MAXIMIZED; break;
+		case MINIMIZED: case MAXIMIZED: case RESTORED:
+			w->minimized = e->action == MINIMIZED;
+			w->maximized = e->action == MAXIMIZED;
+			break;
 		}
 	else if (e->handle.type == TYPE_WINDOW_EVENT_DROP)
 	{
