@@ -9,9 +9,12 @@
  * impulse adds impulse / mass to the linear velocity and, at a point away from the centre,
  * the inverse inertia times radius x impulse to the angular one (around an axis with no
  * inertia it does not turn). Forces and torques are summed until the next physics frame
- * (physics.c), where an enabled rigid body that is not immovable takes them as impulses of
- * force * ifps, gains gravity * ifps of velocity, then moves by its velocities * ifps. A
- * fracture body keeps its material. Wrappers share the body, so a dtor releases nothing;
+ * (physics.c), where an enabled rigid body that is neither immovable nor frozen takes them
+ * as impulses of force * ifps, gains gravity * ifps of velocity (unless its gravity is
+ * off), loses damping * ifps of each velocity (the larger of physics' damping and its
+ * own), is kept within physics' and its own maximum velocities, then moves by its
+ * velocities * ifps. Each body has an ID, its number in the order made until one is set.
+ * A fracture body keeps its material. Wrappers share the body, so a dtor releases nothing;
  * the empty body that C# passes for null is a null pointer. */
 #include <math.h>
 #include <stdlib.h>
@@ -48,6 +51,7 @@ static void set_object(Body *body, Node *object)
 void *body_new(int type, const char *type_name)
 {
 	Body *body = handle_new(sizeof(Body), type, type_name);
+	body->id = num_bodies + 1;
 	memcpy(body->transform, identity, sizeof(identity));
 	bodies = array_grow(bodies, num_bodies, sizeof(Body *));
 	bodies[num_bodies++] = body;
@@ -62,7 +66,7 @@ void body_transform(const Body *body, double *ret)
 		memcpy(ret, body->transform, sizeof(body->transform));
 }
 
-static void set_transform(Body *body, const double *m)
+void body_set_transform(Body *body, const double *m)
 {
 	if (body->object != NULL)
 		Node_setWorldTransform(body->object, (const dmat4 *)m);
@@ -109,7 +113,29 @@ int body_active(const Body *body)
 	return !body->disabled && (body->object == NULL || (!body->object->deleted && node_enabled(body->object)));
 }
 
+Body *body_find(int id)
+{
+	for (int i = 0; i < num_bodies; i++)
+		if (bodies[i]->id == id)
+			return bodies[i];
+	return NULL;
+}
+
 void *Body_createEmptyPtr(void) { return NULL; }
+void Body_setID(Body *self, int id) { self->id = id; }
+int Body_getID(Body *self) { return self->id; }
+/* Gravity pulls a body unless turned off (prop "NoGravity"). */
+void Body_setGravity(Body *self, unsigned char gravity)
+{
+	unsigned char off = !gravity;
+	prop_set(self, "NoGravity", &off, sizeof(off));
+}
+unsigned char Body_isGravity(Body *self)
+{
+	unsigned char off;
+	prop_get(self, "NoGravity", &off, sizeof(off));
+	return !off;
+}
 int Body_getType(Body *self) { return handle_type(self); }
 void *Body_getPtr(Body *self) { return self; }
 void Body_dtor(Body *self) {}
@@ -145,7 +171,7 @@ unsigned char Body_isEnabledSelf(Body *self) { return !self->disabled; }
 
 void Body_setTransform(Body *self, const dmat4 *transform)
 {
-	set_transform(self, transform->m);
+	body_set_transform(self, transform->m);
 	physics_update();
 }
 void Body_getTransform(Body *self, dmat4 *ret) { body_transform(self, ret->m); }
@@ -228,6 +254,8 @@ unsigned char Body_removeContactEnterCallback(Body *self, void *id) { return cal
 /* rigid */
 
 STUB_VALUE(BodyRigid, Mass, float)
+STUB_VALUE(BodyRigid, LinearDamping, float)
+STUB_VALUE(BodyRigid, AngularDamping, float)
 STUB_STRUCT(BodyRigid, LinearVelocity, vec3)
 STUB_STRUCT(BodyRigid, AngularVelocity, vec3)
 
@@ -374,10 +402,28 @@ void BodyRigid_addTorque(Body *self, const vec3 *torque) { add_torque(self, torq
 void BodyRigid_addTorque_1(Body *self, const vec3 *radius, const vec3 *torque) { add_torque(self, torque); }
 void BodyRigid_addWorldTorque(Body *self, const dvec3 *point, const vec3 *torque) { add_torque(self, torque); }
 
-void body_step(Body *body, const vec3 *gravity, float ifps)
+/* The velocity v damped by damping over ifps and kept within max (and the body's own
+ * limit when it has one). */
+static void limit(Body *body, vec3 *v, float damping, float max, const char *own, float ifps)
 {
-	unsigned char immovable;
+	float own_max, length = 0;
+	if (prop_get(body, own, &own_max, sizeof(own_max)))
+		max = fminf(max, own_max);
+	for (int i = 0; i < 3; i++)
+	{
+		v->v[i] *= fmaxf(0, 1 - damping * ifps);
+		length += v->v[i] * v->v[i];
+	}
+	length = sqrtf(length);
+	for (int i = 0; length > max && i < 3; i++)
+		v->v[i] *= max / length;
+}
+
+void body_step(Body *body, const Step *step)
+{
+	unsigned char immovable, frozen;
 	vec3 v, w;
+	float ifps = step->ifps;
 	double m[12], r[3] = { 0, 0, 0 }, force[3], torque[3];
 	int pushed = 0;
 	for (int i = 0; i < 3; i++)
@@ -387,7 +433,8 @@ void body_step(Body *body, const vec3 *gravity, float ifps)
 		body->force[i] = body->torque[i] = 0;
 	}
 	prop_get(body, "Immovable", &immovable, sizeof(immovable));
-	if (handle_type(body) != BODY_RIGID || immovable || !body_active(body))
+	prop_get(body, "Frozen", &frozen, sizeof(frozen));
+	if (handle_type(body) != BODY_RIGID || immovable || frozen || !body_active(body))
 		return;
 	if (pushed)
 	{
@@ -395,10 +442,13 @@ void body_step(Body *body, const vec3 *gravity, float ifps)
 		turn(body, torque);
 	}
 	BodyRigid_getLinearVelocity(body, &v);
-	for (int i = 0; i < 3; i++)
-		v.v[i] += gravity->v[i] * ifps;
+	for (int i = 0; Body_isGravity(body) && i < 3; i++)
+		v.v[i] += step->gravity.v[i] * ifps;
+	limit(body, &v, fmaxf(step->linear_damping, BodyRigid_getLinearDamping(body)), step->max_linear_velocity, "MaxLinearVelocity", ifps);
 	BodyRigid_setLinearVelocity(body, &v);
 	BodyRigid_getAngularVelocity(body, &w);
+	limit(body, &w, fmaxf(step->angular_damping, BodyRigid_getAngularDamping(body)), step->max_angular_velocity, "MaxAngularVelocity", ifps);
+	BodyRigid_setAngularVelocity(body, &w);
 	body_transform(body, m);
 	for (int i = 0; i < 3; i++)
 		m[9 + i] += v.v[i] * ifps;
@@ -413,7 +463,7 @@ void body_step(Body *body, const vec3 *gravity, float ifps)
 			m[i * 3 + j] = c[j] * cos(angle) + (k[(j + 1) % 3] * c[(j + 2) % 3] - k[(j + 2) % 3] * c[(j + 1) % 3]) * sin(angle)
 				+ k[j] * along * (1 - cos(angle));
 	}
-	set_transform(body, m);
+	body_set_transform(body, m);
 }
 
 /* fracture */

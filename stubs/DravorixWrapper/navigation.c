@@ -1,8 +1,9 @@
 /* Stand-in for the native engine library: navigation. A NavigationSector and an
  * ObstacleBox are nodes (node_new) that keep their size (props "Size"); each is the box of
  * that size centred on its node, in the node's axes. A NavigationMesh is a node that keeps
- * the bounds of the vertices of the mesh it was given (SetMesh, or a mesh file read by
- * Mesh_load), in its node's axes: it serves routes like a sector of those bounds. An
+ * a copy of the mesh it was given (SetMesh, or a mesh file read by Mesh_load), which
+ * GetMesh copies out and SaveMesh writes, and the bounds of its vertices, in its node's
+ * axes: it serves routes like a sector of those bounds. An
  * ObstacleSphere (Radius) and an ObstacleCapsule (Radius, Height of its part along its z
  * axis) are the sphere and capsule centred on their node. A PathRoute keeps its radius
  * and, once made, its points. create2D and create3D work at once (the stand-in has no
@@ -31,6 +32,8 @@ int Mesh_load(void *self, const char *name);
 int Mesh_getNumSurfaces(void *self);
 int Mesh_getNumVertex(void *self, int surface, int target);
 void Mesh_getVertex(void *self, int num, int surface, int target, vec3 *ret);
+void Mesh_assignFrom(void *self, void *mesh);
+int Mesh_save(void *self, const char *name);
 
 static void *sized_node(int type, const char *type_name, const vec3 *size)
 {
@@ -63,7 +66,30 @@ int NavigationMesh_setMesh(Node *self, void *mesh)
 		return 0;
 	prop_set(self, "Minimum", &minimum, sizeof(minimum));
 	prop_set(self, "Maximum", &maximum, sizeof(maximum));
+	void *own = NULL;
+	if (!prop_get(self, "Mesh", &own, sizeof(own)))
+	{
+		own = Mesh_create();
+		prop_set(self, "Mesh", &own, sizeof(own));
+	}
+	Mesh_assignFrom(own, mesh);
 	return 1;
+}
+
+/* A copy of the mesh given, into mesh; 0 when there is none. */
+int NavigationMesh_getMesh(Node *self, void *mesh)
+{
+	void *own = NULL;
+	if (!prop_get(self, "Mesh", &own, sizeof(own)) || mesh == NULL)
+		return 0;
+	Mesh_assignFrom(mesh, own);
+	return 1;
+}
+
+int NavigationMesh_saveMesh(Node *self, const char *path)
+{
+	void *own = NULL;
+	return prop_get(self, "Mesh", &own, sizeof(own)) && Mesh_save(own, path);
 }
 
 int NavigationMesh_loadMesh(Node *self, const char *path)

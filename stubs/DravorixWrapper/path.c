@@ -3,8 +3,12 @@
  * time 0. Frame times are absolute and kept in order by the caller; the position at a
  * time is the straight blend of the two frames around it, clamped to the first and last
  * frame, or, when looping, with the time wrapped into the span of the frame times. A
- * frame keeps the rotation and scale set on it; the frames after a frame removed move
- * down. A frame number that is not there gives zeros and changes nothing. save writes the
+ * frame keeps the rotation and scale set on it (a transform set is taken apart into its
+ * position, rotation and scale); the frames after a frame removed move down, and setting
+ * the number of frames drops the last ones or adds new ones. The rotation at a time is
+ * the blend of the two frames' along the shorter arc, made unit; the scale is blended
+ * straight; the velocities are those between the two frames around the time. The closest
+ * time to a point is on the straight lines between the frames' positions. A frame number that is not there gives zeros and changes nothing. save writes the
  * frames to the named file as text, one frame a line (time, position, rotation, scale);
  * load (and the constructor given a name) reads such a file and keeps the frames
  * unchanged when it cannot. A WorldTransformPath (made in node.c with its PathName) and a
@@ -97,11 +101,24 @@ void Path_setFrameTime(Path *self, int num, float time)
 
 float Path_getFrameTime(Path *self, int num) { return frame(self, num) != NULL ? frame(self, num)->time : 0; }
 
-void Path_getPosition(Path *self, float time, unsigned char loop, dvec3 *ret)
+void Path_setNumFrames(Path *self, int frames)
+{
+	while (self->num_frames < frames)
+		Path_addFrame(self);
+	if (frames >= 0 && frames < self->num_frames)
+		self->num_frames = frames;
+}
+
+/* The frame at a time: the blend of the two frames around it (the rotation along the
+ * shorter arc), and the derivative of its position and rotation there (zero beyond the
+ * frames). 0 without frames. */
+static int sample(Path *self, float time, unsigned char loop, Frame *ret, double *velocity, double *angular)
 {
 	memset(ret, 0, sizeof(*ret));
+	memset(velocity, 0, 3 * sizeof(double));
+	memset(angular, 0, 3 * sizeof(double));
 	if (self->num_frames == 0)
-		return;
+		return 0;
 	Frame *first = &self->frames[0], *last = &self->frames[self->num_frames - 1];
 	float span = last->time - first->time;
 	if (loop && span > 0)
@@ -109,22 +126,189 @@ void Path_getPosition(Path *self, float time, unsigned char loop, dvec3 *ret)
 		time = fmodf(time - first->time, span);
 		time = first->time + (time < 0 ? time + span : time);
 	}
-	if (time <= first->time)
-	{
-		*ret = first->position;
-		return;
-	}
-	for (int i = 1; i < self->num_frames; i++)
+	*ret = time <= first->time ? *first : *last;
+	for (int i = 1; time > first->time && i < self->num_frames; i++)
 	{
 		Frame *a = &self->frames[i - 1], *b = &self->frames[i];
 		if (time > b->time)
 			continue;
-		double k = b->time > a->time ? (time - a->time) / (b->time - a->time) : 1;
+		double dt = b->time - a->time, k = dt > 0 ? (time - a->time) / dt : 1, d = 0, qa[4], qb[4], length = 0;
+		for (int j = 0; j < 4; j++)
+			qa[j] = a->rotation.v[j], qb[j] = b->rotation.v[j], d += qa[j] * qb[j];
+		for (int j = 0; d < 0 && j < 4; j++)
+			qb[j] = -qb[j];
+		ret->time = time;
 		for (int j = 0; j < 3; j++)
-			ret->v[j] = a->position.v[j] + (b->position.v[j] - a->position.v[j]) * k;
-		return;
+		{
+			ret->position.v[j] = a->position.v[j] + (b->position.v[j] - a->position.v[j]) * k;
+			ret->scale.v[j] = (float)(a->scale.v[j] + (b->scale.v[j] - a->scale.v[j]) * k);
+			velocity[j] = dt > 0 ? (b->position.v[j] - a->position.v[j]) / dt : 0;
+		}
+		for (int j = 0; j < 4; j++)
+			ret->rotation.v[j] = (float)(qa[j] + (qb[j] - qa[j]) * k), length += ret->rotation.v[j] * ret->rotation.v[j];
+		for (int j = 0; length > 0 && j < 4; j++)
+			ret->rotation.v[j] /= (float)sqrt(length);
+		/* the turn from a to b, qb * conjugate(qa), as an angle around its axis over dt */
+		double t[4] = { qa[3] * qb[0] - qb[3] * qa[0] - (qb[1] * qa[2] - qb[2] * qa[1]),
+			qa[3] * qb[1] - qb[3] * qa[1] - (qb[2] * qa[0] - qb[0] * qa[2]),
+			qa[3] * qb[2] - qb[3] * qa[2] - (qb[0] * qa[1] - qb[1] * qa[0]),
+			qb[3] * qa[3] + qb[0] * qa[0] + qb[1] * qa[1] + qb[2] * qa[2] };
+		double sine = sqrt(t[0] * t[0] + t[1] * t[1] + t[2] * t[2]), angle = 2 * atan2(sine, t[3]);
+		for (int j = 0; dt > 0 && sine > 0 && j < 3; j++)
+			angular[j] = t[j] / sine * angle / dt;
+		break;
 	}
-	*ret = last->position;
+	return 1;
+}
+
+void Path_getPosition(Path *self, float time, unsigned char loop, dvec3 *ret)
+{
+	Frame f;
+	double v[3], w[3];
+	sample(self, time, loop, &f, v, w);
+	*ret = f.position;
+}
+
+void Path_getRotation(Path *self, float time, unsigned char loop, quat *ret)
+{
+	Frame f;
+	double v[3], w[3];
+	sample(self, time, loop, &f, v, w);
+	*ret = f.rotation;
+}
+
+void Path_getScale(Path *self, float time, unsigned char loop, vec3 *ret)
+{
+	Frame f;
+	double v[3], w[3];
+	sample(self, time, loop, &f, v, w);
+	*ret = f.scale;
+}
+
+void Path_getLinearVelocity(Path *self, float time, unsigned char loop, dvec3 *ret)
+{
+	Frame f;
+	double w[3];
+	sample(self, time, loop, &f, ret->v, w);
+}
+
+void Path_getAngularVelocity(Path *self, float time, unsigned char loop, vec3 *ret)
+{
+	Frame f;
+	double v[3], w[3];
+	sample(self, time, loop, &f, v, w);
+	for (int j = 0; j < 3; j++)
+		ret->v[j] = (float)w[j];
+}
+
+/* A frame's transform: its rotation's axes times its scale, at its position. */
+static void frame_transform(const Frame *f, dmat4 *ret)
+{
+	double x = f->rotation.v[0], y = f->rotation.v[1], z = f->rotation.v[2], w = f->rotation.v[3];
+	double r[9] = { 1 - 2 * (y * y + z * z), 2 * (x * y + z * w), 2 * (x * z - y * w),
+		2 * (x * y - z * w), 1 - 2 * (x * x + z * z), 2 * (y * z + x * w),
+		2 * (x * z + y * w), 2 * (y * z - x * w), 1 - 2 * (x * x + y * y) };
+	for (int c = 0; c < 3; c++)
+		for (int k = 0; k < 3; k++)
+			ret->m[c * 3 + k] = r[c * 3 + k] * f->scale.v[c];
+	for (int k = 0; k < 3; k++)
+		ret->m[9 + k] = f->position.v[k];
+}
+
+void Path_getTransform(Path *self, float time, unsigned char loop, dmat4 *ret)
+{
+	Frame f;
+	double v[3], w[3];
+	if (!sample(self, time, loop, &f, v, w))
+		f = (Frame){ 0, { { 0, 0, 0 } }, { { 0, 0, 0, 1 } }, { { 1, 1, 1 } } };
+	frame_transform(&f, ret);
+}
+
+void Path_getFrameTransform(Path *self, int num, dmat4 *ret)
+{
+	if (frame(self, num) != NULL)
+		frame_transform(frame(self, num), ret);
+	else
+		memset(ret, 0, sizeof(*ret));
+}
+
+/* A transform as a position, a scale (its axes' lengths) and a rotation (its unit axes). */
+void Path_setFrameTransform(Path *self, int num, const dmat4 *transform)
+{
+	Frame *f = frame(self, num);
+	double r[9], q[4];
+	if (f == NULL)
+		return;
+	for (int c = 0; c < 3; c++)
+	{
+		const double *axis = &transform->m[c * 3];
+		double length = sqrt(axis[0] * axis[0] + axis[1] * axis[1] + axis[2] * axis[2]);
+		f->scale.v[c] = (float)length;
+		for (int k = 0; k < 3; k++)
+			r[c * 3 + k] = length > 0 ? axis[k] / length : (c == k);
+		f->position.v[c] = transform->m[9 + c];
+	}
+	/* r[c * 3 + k] is row k of column c */
+	double trace = r[0] + r[4] + r[8];
+	if (trace > 0)
+	{
+		double s = sqrt(trace + 1) * 2;
+		q[3] = s / 4, q[0] = (r[5] - r[7]) / s, q[1] = (r[6] - r[2]) / s, q[2] = (r[1] - r[3]) / s;
+	}
+	else if (r[0] > r[4] && r[0] > r[8])
+	{
+		double s = sqrt(1 + r[0] - r[4] - r[8]) * 2;
+		q[3] = (r[5] - r[7]) / s, q[0] = s / 4, q[1] = (r[3] + r[1]) / s, q[2] = (r[6] + r[2]) / s;
+	}
+	else if (r[4] > r[8])
+	{
+		double s = sqrt(1 + r[4] - r[0] - r[8]) * 2;
+		q[3] = (r[6] - r[2]) / s, q[0] = (r[3] + r[1]) / s, q[1] = s / 4, q[2] = (r[7] + r[5]) / s;
+	}
+	else
+	{
+		double s = sqrt(1 + r[8] - r[0] - r[4]) * 2;
+		q[3] = (r[1] - r[3]) / s, q[0] = (r[6] + r[2]) / s, q[1] = (r[7] + r[5]) / s, q[2] = s / 4;
+	}
+	for (int k = 0; k < 4; k++)
+		f->rotation.v[k] = (float)q[k];
+}
+
+/* The frame whose position is nearest, and the time of the nearest point of the line
+ * through the frames' positions (-1 and 0 without frames). */
+int Path_getClosestFrame(Path *self, const dvec3 *position)
+{
+	int best = -1;
+	double best_d = INFINITY;
+	for (int i = 0; i < self->num_frames; i++)
+	{
+		double d = 0;
+		for (int k = 0; k < 3; k++)
+			d += (self->frames[i].position.v[k] - position->v[k]) * (self->frames[i].position.v[k] - position->v[k]);
+		if (d < best_d)
+			best_d = d, best = i;
+	}
+	return best;
+}
+
+float Path_getClosestTime(Path *self, const dvec3 *position)
+{
+	int num = Path_getClosestFrame(self, position);
+	double best_d = INFINITY, best_time = num >= 0 ? self->frames[num].time : 0;
+	for (int i = 1; i < self->num_frames; i++)
+	{
+		Frame *a = &self->frames[i - 1], *b = &self->frames[i];
+		double ab = 0, t = 0, d = 0, p;
+		for (int k = 0; k < 3; k++)
+			ab += (b->position.v[k] - a->position.v[k]) * (b->position.v[k] - a->position.v[k]),
+			t += (position->v[k] - a->position.v[k]) * (b->position.v[k] - a->position.v[k]);
+		t = ab > 0 ? fmax(0, fmin(1, t / ab)) : 0;
+		for (int k = 0; k < 3; k++)
+			p = a->position.v[k] + (b->position.v[k] - a->position.v[k]) * t - position->v[k], d += p * p;
+		if (d < best_d)
+			best_d = d, best_time = a->time + (b->time - a->time) * t;
+	}
+	return (float)best_time;
 }
 
 unsigned char Path_save(Path *self, const char *name)
@@ -170,6 +354,17 @@ unsigned char Path_load(Path *self, const char *name)
 	self->frames = frames;
 	self->num_frames = num;
 	return 1;
+}
+
+void *Path_create_2(Path *path)
+{
+	Path *self = Path_create();
+	for (int i = 0; path != NULL && i < path->num_frames; i++)
+	{
+		int num = Path_addFrame(self);
+		self->frames[num] = path->frames[i];
+	}
+	return self;
 }
 
 void *Path_create_1(const char *name)

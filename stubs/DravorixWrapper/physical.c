@@ -77,6 +77,25 @@ void *PhysicalTrigger_create(int type, const vec3 *size)
 	return node;
 }
 
+/* A volume changed: the bodies in it are looked for again. */
+void PhysicalTrigger_setShapeType(Node *self, int type)
+{
+	prop_set(self, "ShapeType", &type, sizeof(type));
+	physics_update();
+}
+int PhysicalTrigger_getShapeType(Node *self)
+{
+	int type;
+	prop_get(self, "ShapeType", &type, sizeof(type));
+	return type;
+}
+void PhysicalTrigger_setSize(Node *self, const vec3 *size)
+{
+	prop_set(self, "Size", size, sizeof(vec3));
+	physics_update();
+}
+void PhysicalTrigger_getSize(Node *self, vec3 *ret) { prop_get(self, "Size", ret, sizeof(vec3)); }
+
 int PhysicalTrigger_getNumBodies(Node *self) { return trigger_get(&triggers, self)->num_inside; }
 
 void *PhysicalTrigger_getBody(Node *self, int num)

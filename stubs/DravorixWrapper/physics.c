@@ -1,31 +1,259 @@
 /* Stand-in for the native engine library: the physics settings, frames, contacts and ray
- * queries. Physics is enabled when the library loads, with a frame of 1/60 s (IFps) and no
- * gravity until one is set. Each frame of the engine loop (physics_step, at BEGIN_PHYSICS)
- * moves every body by body_step (body.c) while physics is enabled; nothing collides or
- * bounces. Contacts are looked for after every frame and at once whenever a body, a shape
- * or a physical trigger changes through the physics calls: two shapes of different enabled
- * bodies touch when their volumes overlap (shape.c); the depth is the overlap. Each body
- * keeps its contacts and calls its contact-enter callbacks for those new since the last
- * look, after every body's contacts are found. A ray hits the nearest shape volume it
- * meets, skipping the objects excluded; the object is the shape's body's object. The mask
- * is not looked at. NumBodies counts every body made. Intersection records keep what was
- * found; wrappers share them. */
+ * queries. The settings are kept under class_owner("Physics") (the generated calls keep
+ * the others there too): physics is enabled when the library loads, with a frame of 1/60 s
+ * (IFps), a time scale of 1, no gravity until one is set, no damping and no limit to the
+ * velocities. Each frame of the engine loop (physics_step, at BEGIN_PHYSICS) counts a
+ * physics frame (Frame) and moves every body by body_step (body.c) over IFps * Scale
+ * seconds while physics is enabled; nothing collides or bounces. Contacts are looked for
+ * after every frame and at once whenever a body, a shape or a physical trigger changes
+ * through the physics calls: two shapes of different enabled bodies touch when their
+ * volumes overlap (shape.c); the depth is the overlap. Each body keeps its contacts and
+ * calls its contact-enter callbacks for those new since the last look, after every body's
+ * contacts are found; NumContacts counts each touching pair once. A ray hits the nearest
+ * shape volume it meets, skipping the objects excluded; the object is the shape's body's
+ * object. The mask is not looked at. NumBodies and NumJoints count every body and joint
+ * made; bodies, joints and shapes are found by their IDs. A scene (SaveScene, SaveState to
+ * a stream) is every body's transform and velocities, which RestoreScene and RestoreState
+ * give back to the same bodies. SaveSettings writes the settings to a text file that
+ * LoadSettings reads (clear: the others go back to their defaults first). Intersection
+ * records keep what was found; wrappers share them. */
 #include <math.h>
+#include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
 #include "physics.h"
+#include "stream.h"
 
-static vec3 gravity;
-static unsigned char enabled = 1;
-static float ifps = 1.0f / 60;
+unsigned int Stream_read(Stream *self, void *ptr, unsigned int size);
+unsigned int Stream_write(Stream *self, const void *ptr, unsigned int size);
 
-void Physics_setGravity(const vec3 *value) { gravity = *value; }
-void Physics_getGravity(vec3 *ret) { *ret = gravity; }
-void Physics_setEnabled(unsigned char enable) { enabled = enable; }
-unsigned char Physics_isEnabled(void) { return enabled; }
-void Physics_setIFps(float value) { ifps = value; }
-float Physics_getIFps(void) { return ifps; }
+static int frame;
+
+static void set_default(const char *name, float value)
+{
+	prop_set(class_owner("Physics"), name, &value, sizeof(value));
+}
+
+/* The owner of the settings, with their defaults set the first time. */
+static const void *settings(void)
+{
+	static const void *owner;
+	unsigned char enabled = 1;
+	if (owner != NULL)
+		return owner;
+	owner = class_owner("Physics");
+	prop_set(owner, "Enabled", &enabled, sizeof(enabled));
+	set_default("IFps", 1.0f / 60);
+	set_default("Scale", 1);
+	set_default("MaxLinearVelocity", INFINITY);
+	set_default("MaxAngularVelocity", INFINITY);
+	return owner;
+}
+
+static float get_setting(const char *name)
+{
+	float value;
+	prop_get(settings(), name, &value, sizeof(value));
+	return value;
+}
+
+static void set_setting(const char *name, float value) { prop_set(settings(), name, &value, sizeof(value)); }
+
+void Physics_setGravity(const vec3 *value) { prop_set(settings(), "Gravity", value, sizeof(vec3)); }
+void Physics_getGravity(vec3 *ret) { prop_get(settings(), "Gravity", ret, sizeof(vec3)); }
+void Physics_setEnabled(unsigned char enable) { prop_set(settings(), "Enabled", &enable, sizeof(enable)); }
+
+unsigned char Physics_isEnabled(void)
+{
+	unsigned char enabled;
+	prop_get(settings(), "Enabled", &enabled, sizeof(enabled));
+	return enabled;
+}
+
+void Physics_setIFps(float value) { set_setting("IFps", value); }
+float Physics_getIFps(void) { return get_setting("IFps"); }
+void Physics_setScale(float value) { set_setting("Scale", value); }
+float Physics_getScale(void) { return get_setting("Scale"); }
+void Physics_setMaxLinearVelocity(float value) { set_setting("MaxLinearVelocity", value); }
+float Physics_getMaxLinearVelocity(void) { return get_setting("MaxLinearVelocity"); }
+void Physics_setMaxAngularVelocity(float value) { set_setting("MaxAngularVelocity", value); }
+float Physics_getMaxAngularVelocity(void) { return get_setting("MaxAngularVelocity"); }
 int Physics_getNumBodies(void) { return num_bodies; }
+int Physics_getNumJoints(void) { return num_joints; }
+int Physics_getFrame(void) { return frame; }
+
+int Physics_getNumContacts(void)
+{
+	int num = 0;
+	for (int i = 0; i < num_bodies; i++)
+		num += bodies[i]->num_contacts;
+	return num / 2;
+}
+
+unsigned char Physics_isBody(int id) { return body_find(id) != NULL; }
+void *Physics_getBody(int id) { return body_find(id); }
+unsigned char Physics_isJoint(int id) { return joint_find(id) != NULL; }
+void *Physics_getJoint(int id) { return joint_find(id); }
+unsigned char Physics_isShape(int id) { return shape_find(id) != NULL; }
+void *Physics_getShape(int id) { return shape_find(id); }
+
+/* settings files: a line a setting, "size hex-bytes name" */
+
+static void write_setting(const char *name, const void *data, size_t size, void *context)
+{
+	fprintf(context, "%zu ", size);
+	for (size_t i = 0; i < size; i++)
+		fprintf(context, "%02x", ((const unsigned char *)data)[i]);
+	fprintf(context, " %s\n", name);
+}
+
+unsigned char Physics_saveSettings(const char *name, int force)
+{
+	FILE *file = name != NULL ? fopen(name, "w") : NULL;
+	if (file == NULL)
+		return 0;
+	prop_each(settings(), write_setting, file);
+	return fclose(file) == 0;
+}
+
+static void clear_setting(const char *name, const void *data, size_t size, void *context)
+{
+	void *zero = calloc(1, size + 1);
+	if (zero == NULL)
+		abort();
+	prop_set(context, name, zero, size);
+	free(zero);
+}
+
+unsigned char Physics_loadSettings(const char *name, unsigned char clear)
+{
+	FILE *file = name != NULL ? fopen(name, "r") : NULL;
+	char key[256], hex[1024];
+	unsigned char data[512];
+	size_t size;
+	if (file == NULL)
+		return 0;
+	if (clear)
+	{
+		prop_each(settings(), clear_setting, (void *)settings());
+		Physics_setEnabled(1);
+		set_setting("IFps", 1.0f / 60);
+		set_setting("Scale", 1);
+		set_setting("MaxLinearVelocity", INFINITY);
+		set_setting("MaxAngularVelocity", INFINITY);
+	}
+	while (fscanf(file, "%zu %1023s %255s", &size, hex, key) == 3 && size <= sizeof(data) && strlen(hex) == size * 2)
+	{
+		for (size_t i = 0; i < size; i++)
+			sscanf(hex + i * 2, "%2hhx", &data[i]);
+		prop_set(settings(), key, data, size);
+	}
+	int read = feof(file);
+	fclose(file);
+	return read;
+}
+
+/* scenes: each body's transform and velocities */
+
+typedef struct
+{
+	double transform[12];
+	vec3 linear, angular;
+} BodyState;
+
+typedef struct
+{
+	int id;
+	BodyState *states;
+	int num;
+} Scene;
+
+static Scene *scenes;
+static int num_scenes, last_scene;
+
+static BodyState *scene_take(void)
+{
+	BodyState *states = calloc(num_bodies + 1, sizeof(BodyState));
+	if (states == NULL)
+		abort();
+	for (int i = 0; i < num_bodies; i++)
+	{
+		body_transform(bodies[i], states[i].transform);
+		prop_get(bodies[i], "LinearVelocity", &states[i].linear, sizeof(vec3));
+		prop_get(bodies[i], "AngularVelocity", &states[i].angular, sizeof(vec3));
+	}
+	return states;
+}
+
+static void scene_give(const BodyState *states, int num)
+{
+	for (int i = 0; i < num && i < num_bodies; i++)
+	{
+		body_set_transform(bodies[i], states[i].transform);
+		prop_set(bodies[i], "LinearVelocity", &states[i].linear, sizeof(vec3));
+		prop_set(bodies[i], "AngularVelocity", &states[i].angular, sizeof(vec3));
+	}
+	physics_update();
+}
+
+static Scene *scene(int id)
+{
+	for (int i = 0; i < num_scenes; i++)
+		if (scenes[i].id == id)
+			return &scenes[i];
+	return NULL;
+}
+
+int Physics_saveScene(void)
+{
+	scenes = array_grow(scenes, num_scenes, sizeof(Scene));
+	scenes[num_scenes] = (Scene){ ++last_scene, scene_take(), num_bodies };
+	return scenes[num_scenes++].id;
+}
+
+int Physics_restoreScene(int id)
+{
+	Scene *s = scene(id);
+	if (s == NULL)
+		return 0;
+	scene_give(s->states, s->num);
+	return 1;
+}
+
+int Physics_removeScene(int id)
+{
+	Scene *s = scene(id);
+	if (s == NULL)
+		return 0;
+	free(s->states);
+	*s = scenes[--num_scenes];
+	return 1;
+}
+
+unsigned char Physics_saveState(Stream *stream)
+{
+	BodyState *states = scene_take();
+	size_t size = num_bodies * sizeof(BodyState);
+	int ok = Stream_write(stream, &num_bodies, sizeof(num_bodies)) == sizeof(num_bodies)
+		&& Stream_write(stream, states, size) == size;
+	free(states);
+	return ok;
+}
+
+unsigned char Physics_restoreState(Stream *stream)
+{
+	int num;
+	if (Stream_read(stream, &num, sizeof(num)) != sizeof(num) || num < 0 || num > num_bodies)
+		return 0;
+	BodyState *states = calloc(num + 1, sizeof(BodyState));
+	if (states == NULL)
+		abort();
+	int ok = Stream_read(stream, states, num * sizeof(BodyState)) == num * sizeof(BodyState);
+	if (ok)
+		scene_give(states, num);
+	free(states);
+	return ok;
+}
 
 static int had(const Body *body, const Contact *contact)
 {
@@ -107,10 +335,18 @@ void physics_update(void)
 
 void physics_step(void)
 {
-	if (!enabled)
+	Step step;
+	if (!Physics_isEnabled())
 		return;
+	frame++;
+	Physics_getGravity(&step.gravity);
+	step.ifps = get_setting("IFps") * get_setting("Scale");
+	step.linear_damping = get_setting("LinearDamping");
+	step.angular_damping = get_setting("AngularDamping");
+	step.max_linear_velocity = get_setting("MaxLinearVelocity");
+	step.max_angular_velocity = get_setting("MaxAngularVelocity");
 	for (int i = 0; i < num_bodies; i++)
-		body_step(bodies[i], &gravity, ifps);
+		body_step(bodies[i], &step);
 	physics_update();
 }
 

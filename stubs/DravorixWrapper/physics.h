@@ -17,6 +17,7 @@ typedef struct Shape
 {
 	Handle handle;
 	Body *body;
+	int id;
 } Shape;
 
 /* A contact of a body: its shape0 touches shape1 of another body. */
@@ -32,6 +33,7 @@ typedef struct Joint
 	Handle handle;
 	Body *body0;
 	Body *body1;
+	int id;
 } Joint;
 
 /* Where a contact is: its point and its normal, from shape0 towards shape1. */
@@ -56,11 +58,18 @@ struct Body
 	ContactPlace *places;
 	int num_contacts;
 	Callback *callbacks;
+	int id;
 };
 
-/* Every body made, in the order made (body.c). */
+/* Every body made, in the order made (body.c); the number of joints made (joint.c). */
 extern Body **bodies;
 extern int num_bodies;
+extern int num_joints;
+
+/* The body, joint or shape of that ID; NULL when none has it. */
+Body *body_find(int id);
+Joint *joint_find(int id);
+Shape *shape_find(int id);
 
 /* The body's transform: its object's world transform, or its own. */
 void body_transform(const Body *body, double *ret);
@@ -71,8 +80,17 @@ void body_remove_joint(Body *body, Joint *joint);
 void body_contact_enter(Body *body, int num);
 /* Enabled, with its object when it has one (physics.c looks only at these). */
 int body_active(const Body *body);
-/* Moves an enabled rigid body one step of ifps seconds (gravity, velocities). */
-void body_step(Body *body, const vec3 *gravity, float ifps);
+void body_set_transform(Body *body, const double *m);
+/* What a physics frame moves bodies by: the settings of physics.c. */
+typedef struct Step
+{
+	vec3 gravity;
+	float ifps;
+	float linear_damping, angular_damping;
+	float max_linear_velocity, max_angular_velocity;
+} Step;
+/* Moves an enabled rigid body one step of ifps seconds (gravity, damping, velocities). */
+void body_step(Body *body, const Step *step);
 
 /* A volume in the world: a shape's (at its body's origin, in its body's axes) or a
  * physical trigger's. type is a Shape.TYPE: a sphere, a capsule or a cylinder of radius

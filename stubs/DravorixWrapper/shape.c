@@ -1,7 +1,8 @@
 /* Stand-in for the native engine library: shapes. A shape remembers its kind and its body
  * and sits at the body's origin, in the body's axes (no shape transform is kept); its sizes
  * go in props (Size of a box, Radius, Height of a capsule's or a cylinder's part along its
- * z axis). Physics sees a shape by its own geometry: a sphere, a capsule, a cylinder or a
+ * z axis); a size set makes physics look for contacts again, and a capsule's caps are the
+ * ends of its axis. Physics sees a shape by its own geometry: a sphere, a capsule, a cylinder or a
  * box; a convex shape (no mesh here) is a point. Two volumes overlap by the least distance
  * one must move to clear the other: for a sphere or a capsule found along its axis from the
  * distance to the other volume, for boxes and cylinders over the directions that part them
@@ -13,7 +14,29 @@
 #include <string.h>
 #include "physics.h"
 
-void *shape_new(int type, const char *type_name) { return handle_new(sizeof(Shape), type, type_name); }
+/* Every shape made, in the order made; a shape's ID is its number in that order until one is set. */
+static Shape **shapes;
+static int num_shapes;
+
+void *shape_new(int type, const char *type_name)
+{
+	Shape *shape = handle_new(sizeof(Shape), type, type_name);
+	shapes = array_grow(shapes, num_shapes, sizeof(Shape *));
+	shapes[num_shapes++] = shape;
+	shape->id = num_shapes;
+	return shape;
+}
+
+Shape *shape_find(int id)
+{
+	for (int i = 0; i < num_shapes; i++)
+		if (shapes[i]->id == id)
+			return shapes[i];
+	return NULL;
+}
+
+void Shape_setID(Shape *self, int id) { self->id = id; }
+int Shape_getID(Shape *self) { return self->id; }
 
 static float get_float(const Shape *shape, const char *name)
 {
@@ -295,5 +318,39 @@ void *ShapeBox_create_2(Body *body, const vec3 *size)
 	return shape_made(shape, body);
 }
 
+/* A size set changes the shape's geometry: contacts are looked for again. */
+static void set_float(Shape *shape, const char *name, float value)
+{
+	prop_set(shape, name, &value, sizeof(value));
+	physics_update();
+}
+
+void ShapeSphere_setRadius(Shape *self, float radius) { set_float(self, "Radius", radius); }
 float ShapeSphere_getRadius(Shape *self) { return get_float(self, "Radius"); }
+void ShapeCapsule_setRadius(Shape *self, float radius) { set_float(self, "Radius", radius); }
+float ShapeCapsule_getRadius(Shape *self) { return get_float(self, "Radius"); }
+void ShapeCapsule_setHeight(Shape *self, float height) { set_float(self, "Height", height); }
+float ShapeCapsule_getHeight(Shape *self) { return get_float(self, "Height"); }
+void ShapeCylinder_setRadius(Shape *self, float radius) { set_float(self, "Radius", radius); }
+float ShapeCylinder_getRadius(Shape *self) { return get_float(self, "Radius"); }
+void ShapeCylinder_setHeight(Shape *self, float height) { set_float(self, "Height", height); }
+float ShapeCylinder_getHeight(Shape *self) { return get_float(self, "Height"); }
+
+void ShapeBox_setSize(Shape *self, const vec3 *size)
+{
+	prop_set(self, "Size", size, sizeof(vec3));
+	physics_update();
+}
 void ShapeBox_getSize(Shape *self, vec3 *ret) { prop_get(self, "Size", ret, sizeof(vec3)); }
+
+/* The centres of a capsule's caps: the ends of its axis in the world. */
+static void cap(Shape *shape, double side, dvec3 *ret)
+{
+	Geometry g;
+	shape_geometry(shape, &g);
+	for (int k = 0; k < 3; k++)
+		ret->v[k] = g.center[k] + side * g.half_height * g.axes[6 + k];
+}
+
+void ShapeCapsule_getBottomCap(Shape *self, dvec3 *ret) { cap(self, -1, ret); }
+void ShapeCapsule_getTopCap(Shape *self, dvec3 *ret) { cap(self, 1, ret); }
