@@ -29,24 +29,28 @@ unsigned int Stream_write(Stream *self, const void *ptr, unsigned int size);
 
 static int frame;
 
-static void set_default(const char *name, float value)
+static const void *settings(void);
+static void set_setting(const char *name, float value) { prop_set(settings(), name, &value, sizeof(value)); }
+
+static void set_defaults(void)
 {
-	prop_set(class_owner("Physics"), name, &value, sizeof(value));
+	unsigned char enabled = 1;
+	prop_set(settings(), "Enabled", &enabled, sizeof(enabled));
+	set_setting("IFps", 1.0f / 60);
+	set_setting("Scale", 1);
+	set_setting("MaxLinearVelocity", INFINITY);
+	set_setting("MaxAngularVelocity", INFINITY);
 }
 
 /* The owner of the settings, with their defaults set the first time. */
 static const void *settings(void)
 {
 	static const void *owner;
-	unsigned char enabled = 1;
-	if (owner != NULL)
-		return owner;
-	owner = class_owner("Physics");
-	prop_set(owner, "Enabled", &enabled, sizeof(enabled));
-	set_default("IFps", 1.0f / 60);
-	set_default("Scale", 1);
-	set_default("MaxLinearVelocity", INFINITY);
-	set_default("MaxAngularVelocity", INFINITY);
+	if (owner == NULL)
+	{
+		owner = class_owner("Physics");
+		set_defaults();
+	}
 	return owner;
 }
 
@@ -56,8 +60,6 @@ static float get_setting(const char *name)
 	prop_get(settings(), name, &value, sizeof(value));
 	return value;
 }
-
-static void set_setting(const char *name, float value) { prop_set(settings(), name, &value, sizeof(value)); }
 
 void Physics_setGravity(const vec3 *value) { prop_set(settings(), "Gravity", value, sizeof(vec3)); }
 void Physics_getGravity(vec3 *ret) { prop_get(settings(), "Gravity", ret, sizeof(vec3)); }
@@ -116,13 +118,34 @@ unsigned char Physics_saveSettings(const char *name, int force)
 	return fclose(file) == 0;
 }
 
-static void clear_setting(const char *name, const void *data, size_t size, void *context)
+typedef struct { char **names; size_t *sizes; int num; } Names;
+
+static void note_setting(const char *name, const void *data, size_t size, void *context)
 {
-	void *zero = calloc(1, size + 1);
-	if (zero == NULL)
-		abort();
-	prop_set(context, name, zero, size);
-	free(zero);
+	Names *n = context;
+	n->names = array_grow(n->names, n->num, sizeof(char *));
+	n->sizes = array_grow(n->sizes, n->num, sizeof(size_t));
+	n->names[n->num] = str_dup(name);
+	n->sizes[n->num++] = size;
+}
+
+/* Every setting zeroed, then the defaults set. */
+static void clear_settings(void)
+{
+	Names n = { NULL, NULL, 0 };
+	prop_each(settings(), note_setting, &n);
+	for (int i = 0; i < n.num; i++)
+	{
+		void *zero = calloc(1, n.sizes[i] + 1);
+		if (zero == NULL)
+			abort();
+		prop_set(settings(), n.names[i], zero, n.sizes[i]);
+		free(zero);
+		free(n.names[i]);
+	}
+	free(n.names);
+	free(n.sizes);
+	set_defaults();
 }
 
 unsigned char Physics_loadSettings(const char *name, unsigned char clear)
@@ -134,14 +157,7 @@ unsigned char Physics_loadSettings(const char *name, unsigned char clear)
 	if (file == NULL)
 		return 0;
 	if (clear)
-	{
-		prop_each(settings(), clear_setting, (void *)settings());
-		Physics_setEnabled(1);
-		set_setting("IFps", 1.0f / 60);
-		set_setting("Scale", 1);
-		set_setting("MaxLinearVelocity", INFINITY);
-		set_setting("MaxAngularVelocity", INFINITY);
-	}
+		clear_settings();
 	while (fscanf(file, "%zu %1023s %255s", &size, hex, key) == 3 && size <= sizeof(data) && strlen(hex) == size * 2)
 	{
 		for (size_t i = 0; i < size; i++)
