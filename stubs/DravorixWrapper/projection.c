@@ -68,6 +68,7 @@ void Mesh_assignFrom(void *self, void *mesh);
 /* stream.c */
 unsigned char Stream_writeString(void *self, const char *str);
 char *Stream_readString(void *self);
+unsigned char Stream_isError(void *self);
 
 void *Projection_Projection_get(void)
 {
@@ -510,8 +511,8 @@ static int save_state(ProjectionPlugin *self, int num, void *stream)
 static int restore_state(ProjectionPlugin *self, void *stream)
 {
 	char *text = Stream_readString(stream);
-	FILE *file = text != NULL ? fmemopen(text, strlen(text) + 1, "r") : NULL;
-	int ok = file != NULL && read_projection(self, file);
+	FILE *file = text != NULL && text[0] != 0 ? fmemopen(text, strlen(text), "r") : NULL;
+	int ok = !Stream_isError(stream) && (text[0] == 0 || (file != NULL && read_projection(self, file)));
 	if (file != NULL)
 		fclose(file);
 	free(text);

@@ -108,5 +108,20 @@ namespace Dravorix.Tests
 				Assert.Null(dunes.Texture);
 			});
 		}
+
+		[Fact]
+		public void MeshWaterRisesWithItsWaves()
+		{
+			EngineRun.Run(() =>
+			{
+				var water = new ObjectWaterMesh { WorldPosition = new dvec3(0, 0, 2) };
+				water.SetWave(0, new vec4(0, 1, 8, 0.5f));
+				water.SetWaveHeight(1, 0.25f);
+				// Along x, 8 long: a quarter of it from the node is the crest; the second wave has no length.
+				Assert.Equal((8f, 2.5f), (water.GetWaveLength(0), water.GetHeight(new dvec3(2, 0, 0))));
+				double slope = 0.5 * 2 * System.Math.PI / 8;
+				Assert.Equal(-slope / System.Math.Sqrt(slope * slope + 1), water.GetNormal(new dvec3(0, 0, 0)).x, 5);
+			});
+		}
 	}
 }

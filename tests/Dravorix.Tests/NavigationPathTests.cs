@@ -265,6 +265,38 @@ namespace Dravorix.Tests
 			});
 		}
 
+		[Fact]
+		public void PathsTurnAndScaleBetweenFramesAndNavigationMeshesComeFromFiles()
+		{
+			EngineRun.Run(() =>
+			{
+				var path = new Path { NumFrames = 2 };
+				path.SetFrameTime(1, 2);
+				path.SetFrameRotation(1, new quat(0, 0, 90));
+				path.SetFrameScale(1, new vec3(3, 3, 3));
+				quat half = new quat(0, 0, 45), got = path.GetRotation(1, false);
+				Assert.Equal(new[] { half.z, half.w }, new[] { got.z, got.w }, new FloatNear());
+				// Half way: half the turn and scale, and the turn's rate over the 2 s.
+				Assert.Equal(2f, path.GetScale(1, false).x, 4);
+				Assert.Equal(System.Math.PI / 4, path.GetAngularVelocity(1, false).z, 4);
+				path.NumFrames = 1;
+				Assert.Equal(1, path.NumFrames);
+
+				var mesh = new Mesh();
+				mesh.AddBoxSurface("floor", new vec3(10, 10, 1));
+				string file = TempFile();
+				Assert.Equal(1, mesh.Save(file));
+				var floor = new NavigationMesh(file) { WorldPosition = new dvec3(900, 0, 0) };
+				var copy = new Mesh();
+				Assert.Equal((1, 24), (floor.GetMesh(copy), copy.GetNumVertex(0)));
+				var route = new PathRoute(0.5f);
+				route.Create2D(new dvec3(897, 0, 0), new dvec3(903, 0, 0));
+				Assert.True(route.IsReached);
+				route.Create2D(new dvec3(897, 0, 0), new dvec3(907, 0, 0));
+				Assert.False(route.IsReached);
+			});
+		}
+
 		class FloatNear : IEqualityComparer<float>
 		{
 			public bool Equals(float a, float b) => System.Math.Abs(a - b) < 1e-4f;

@@ -250,6 +250,85 @@ namespace Dravorix.Tests
 			});
 		}
 
+		[Fact]
+		public void FramesUseTheDampingLimitAndScaleSet()
+		{
+			EngineRun.Run(() =>
+			{
+				var body = new BodyRigid(new ObjectDummy { WorldPosition = new dvec3(700, 0, 0) }) { Mass = 1, LinearVelocity = new vec3(12, 0, 0) };
+				int frame = Physics.Frame;
+				Physics.LinearDamping = 6;
+				Engine.Iterate();
+				// A frame of 1/60 s takes 6/60 of the velocity away; then 3 at most, for 2/60 s.
+				Assert.Equal(10.8f, body.LinearVelocity.x, 4);
+				Physics.LinearDamping = 0;
+				Physics.MaxLinearVelocity = 3;
+				Physics.Scale = 2;
+				Engine.Iterate();
+				Assert.Equal(3f, body.LinearVelocity.x, 4);
+				Assert.Equal(700 + 10.8 / 60 + 3 * 2.0 / 60, body.Position.x, 4);
+				Assert.Equal(2, Physics.Frame - frame);
+				Physics.MaxLinearVelocity = float.PositiveInfinity;
+				Physics.Scale = 1;
+			});
+		}
+
+		[Fact]
+		public void ScenesStatesAndSettingsComeBack()
+		{
+			EngineRun.Run(() =>
+			{
+				var body = new BodyRigid(new ObjectDummy { WorldPosition = new dvec3(720, 0, 0) }) { LinearVelocity = new vec3(6, 0, 0) };
+				Assert.True(Physics.GetBody(body.ID) == body);
+				int scene = Physics.SaveScene();
+				var state = new Blob();
+				Assert.True(Physics.SaveState(state));
+				Engine.Iterate();
+				body.LinearVelocity = vec3.ZERO;
+				Assert.Equal(1, Physics.RestoreScene(scene));
+				Assert.Equal((720.0, 6f), (body.Position.x, body.LinearVelocity.x));
+				Engine.Iterate();
+				state.SeekSet(0);
+				Assert.True(Physics.RestoreState(state));
+				Assert.Equal(720.0, body.Position.x);
+				Assert.Equal(1, Physics.RemoveScene(scene));
+				Assert.Equal(0, Physics.RestoreScene(scene));
+
+				string path = System.IO.Path.GetTempFileName();
+				Physics.AngularDamping = 0.5f;
+				Assert.True(Physics.SaveSettings(path));
+				Physics.AngularDamping = 0;
+				Physics.IFps = 0.01f;
+				Assert.True(Physics.LoadSettings(path, true));
+				Assert.Equal((0.5f, 1f / 60), (Physics.AngularDamping, Physics.IFps));
+				Physics.AngularDamping = 0;
+			});
+		}
+
+		[Fact]
+		public void ResizedShapesTouchAtOnceAndJointAxesTurnWithTheirBodies()
+		{
+			EngineRun.Run(() =>
+			{
+				var crate = new ObjectDummy { WorldPosition = new dvec3(740, 0, 0) };
+				var body = new BodyDummy(crate);
+				var ball = new ShapeSphere(body, 0.5f);
+				var box = new ShapeBox(new BodyDummy(new ObjectDummy { WorldPosition = new dvec3(742, 0, 0) }), new vec3(1, 1, 1));
+				Assert.Equal(0, body.NumContacts);
+				ball.Radius = 1.75f;
+				Assert.Equal(0.25f, body.GetContactDepth(0), 5);
+				box.Size = new vec3(0.5f, 0.5f, 0.5f);
+				Assert.Equal(0, body.NumContacts);
+				// The axis is kept in the body's axes: x, turned 90 degrees about z with it, is y.
+				var hinge = new JointHinge(body, null, new dvec3(740, 0, 1), new vec3(1, 0, 0));
+				crate.SetWorldRotation(new quat(0, 0, 90));
+				Assert.Equal(new vec3(1, 0, 0), hinge.Axis0);
+				Assert.Equal(1, hinge.WorldAxis.y, 5);
+				hinge.WorldAxis = new vec3(0, 0, 2);
+				Assert.Equal(new vec3(0, 0, 1), hinge.Axis0);
+			});
+		}
+
 		class FloatNear : IEqualityComparer<float>
 		{
 			public bool Equals(float a, float b) => Math.Abs(a - b) < 1e-4f;

@@ -202,5 +202,32 @@ namespace Dravorix.Tests
 				Assert.Equal((0, 0, 0), (tiles.IsOpened(), tiles.GetTileSize(), tiles.SetTile(0, 0, new byte[] { 1 })));
 			});
 		}
+
+		[Fact]
+		public void DetailsMoveBetweenMasksAndGlobalMasksAndDetailsAreListed()
+		{
+			EngineRun.Run(() =>
+			{
+				var terrain = new ObjectLandscapeTerrain();
+				var masks = new List<TerrainDetailMask>();
+				terrain.GetDetailMasks(masks);
+				TerrainDetail grass = masks[0].AddDetail();
+				grass.DetailMask = masks[1];
+				Assert.Equal((0, 1), (masks[0].NumDetails, masks[1].NumDetails));
+				Assert.True(grass.DetailMask == masks[1] && masks[1].GetDetail(0) == grass);
+				masks[0].SwapRenderOrder(masks[1]);
+				terrain.GetDetailMasksSortRender(masks);
+				Assert.Equal((1, 0, 2), (masks[0].Index, masks[1].Index, masks[2].Index));
+
+				var global = new ObjectTerrainGlobal();
+				global.AddMask("sand");
+				global.AddMask("rock");
+				global.SwapMask(0, 1);
+				global.RemoveMask(0);
+				int pebbles = global.AddDetail("pebbles");
+				Assert.Equal(1, global.CloneDetail(pebbles));
+				Assert.Equal((1, "sand", 2), (global.NumMasks, global.GetMaskName(0), global.NumDetails));
+			});
+		}
 	}
 }
