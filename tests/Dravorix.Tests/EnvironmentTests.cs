@@ -121,6 +121,7 @@ namespace Dravorix.Tests
 				Assert.Equal((8f, 2.5f), (water.GetWaveLength(0), water.GetHeight(new dvec3(2, 0, 0))));
 				double slope = 0.5 * 2 * System.Math.PI / 8;
 				Assert.Equal(-slope / System.Math.Sqrt(slope * slope + 1), water.GetNormal(new dvec3(0, 0, 0)).x, 5);
+				water.DeleteForce();
 			});
 		}
 	}

@@ -249,5 +249,27 @@ namespace Dravorix.Tests
 				Assert.Equal(("", 0.0f), (p.GetProjectorName(2), p.GetProjectorVFOV(2)));
 			});
 		}
+
+		// A projector's blends, masks and values are saved to a file and loaded back over a reset.
+		[Fact]
+		public void ProjectorBlendsMasksAndValuesComeBackFromAFile()
+		{
+			var edge = new[] { new vec2(0.8f, 0), new vec2(0.8f, 1) };
+			int blend = Projection.AddBlend(3, edge, new[] { new vec2(0.9f, 0.5f) }, new vec2[0]);
+			Projection.SetBlendGamma(3, blend, 2.2f);
+			Projection.AddMask(3, edge, new vec2[0], new vec2[0]);
+			Projection.SetAngle(3, 90);
+			string file = System.IO.Path.GetTempFileName();
+			Projection.Save(3, file);
+			Projection.Reset(3);
+			Assert.Equal((0, 0, 0), (Projection.GetNumBlends(3), Projection.GetNumMasks(3), Projection.GetAngle(3)));
+			Projection.Load(3, file);
+			var points = new List<vec2>();
+			var left = new List<vec2>();
+			Projection.GetBlend(3, 0, points, left, new List<vec2>());
+			Assert.Equal(edge, points);
+			Assert.Equal((1, 2.2f), (left.Count, Projection.GetBlendGamma(3, 0)));
+			Assert.Equal((1, 90, 1), (Projection.GetNumMasks(3), Projection.GetAngle(3), Projection.IsBlendEnabled(3, 0)));
+		}
 	}
 }

@@ -218,6 +218,7 @@ namespace Dravorix.Tests
 				masks[0].SwapRenderOrder(masks[1]);
 				terrain.GetDetailMasksSortRender(masks);
 				Assert.Equal((1, 0, 2), (masks[0].Index, masks[1].Index, masks[2].Index));
+				terrain.DeleteForce();
 
 				var global = new ObjectTerrainGlobal();
 				global.AddMask("sand");
@@ -227,6 +228,7 @@ namespace Dravorix.Tests
 				int pebbles = global.AddDetail("pebbles");
 				Assert.Equal(1, global.CloneDetail(pebbles));
 				Assert.Equal((1, "sand", 2), (global.NumMasks, global.GetMaskName(0), global.NumDetails));
+				global.DeleteForce();
 			});
 		}
 	}

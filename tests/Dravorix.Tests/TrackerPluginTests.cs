@@ -255,5 +255,62 @@ namespace Dravorix.Tests
 				Assert.Equal((-1, -1.0), (ARTTracker.GetMarkID(2), ARTTracker.GetMarkQuality(2)));
 			});
 		}
+
+		// Measurement tools, hands and humans come from the frame's "6dmt2", "gl" and "6dj" lines, by id.
+		[Fact]
+		public void ARTTrackerReadsToolsHandsAndHumans()
+		{
+			EngineRun.Run(() =>
+			{
+				var probe = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
+				int port = ((IPEndPoint)probe.Client.LocalEndPoint).Port;
+				probe.Close();
+				Assert.Equal(1, ARTTracker.Init("127.0.0.1", port));
+				const string I = "[1 0 0 0 1 0 0 0 1]";
+				byte[] frame = Encoding.ASCII.GetBytes("fr 14\r\n6dmt2 2 1 [1 0.9 3 0.005][1 2 3]" + I + "[5][1 0 0 0 2 0 0 0 3]\r\n" +
+					"gl 1 [0 1.0 1 2][7 8 9]" + I + " [10 11 12]" + I + "[8 30 20 25 15 20] [13 14 15]" + I + "[9 31 21 26 16 22]\r\n" +
+					"6dj 1 1 [0 2] [0 0.8][1 2 3 10 20 30]" + I + " [1 0.6][4 5 6 40 50 60]" + I + "\r\n");
+				using (var tracker = new UdpClient())
+					tracker.Send(frame, frame.Length, "127.0.0.1", port);
+				Assert.True(ARTTracker.Receive());
+				Assert.Equal((2, -1.0, 0.9, 0.005, 2.0), (ARTTracker.NumMeaTool, ARTTracker.GetMeaToolQuality(0), ARTTracker.GetMeaToolQuality(1),
+					ARTTracker.GetMeaToolTipRadius(1), ARTTracker.GetMeaToolCovariance(1).m11));
+				Assert.Equal((1, 0, 1), (ARTTracker.GetMeaToolButton(1, 0), ARTTracker.GetMeaToolButton(1, 1), ARTTracker.GetMeaToolButton(1, 2)));
+				Assert.Equal((1, 1, 2, (13.0, 14.0, 15.0), 9.0), (ARTTracker.NumHand, ARTTracker.GetHandLeft(0), ARTTracker.GetHandNumFinger(0),
+					T(ARTTracker.GetHandFingerLocation(0, 1)), ARTTracker.GetHandFingerTipRadius(0, 1)));
+				Assert.Equal(((31.0, 26.0, 22.0), 16.0), (T(ARTTracker.GetHandFingerLengthPhalanx(0, 1)), ARTTracker.GetHandFingerAnglePhalanx(0, 1).y));
+				Assert.Equal((2, 1, 0.6, (4.0, 5.0, 6.0), (40.0, 50.0, 60.0)), (ARTTracker.GetHumanNumJoints(0), ARTTracker.GetHumanJointID(0, 1),
+					ARTTracker.GetHumanJointQuality(0, 1), T(ARTTracker.GetHumanJointLocation(0, 1)), T(ARTTracker.GetHumanJointAngle(0, 1))));
+				Assert.Equal(-1, ARTTracker.GetHumanJointID(0, 2));
+			});
+		}
+
+		// The manager hears of each suit connected; a suit's streams start and stop once, and its
+		// hit map takes hits on the shapes cached on it only.
+		[Fact]
+		public void SuitsAreHeardOfAndKeepTheirStreamsAndHitMap()
+		{
+			EngineRun.Run(() =>
+			{
+				SuitManager manager = TeslaSuitGeneral.GetSuitManager();
+				var connected = new List<ulong>();
+				manager.AddCallback(SuitManager.CALLBACK_INDEX.CONNECTED, (SuitManager.Callback0Delegate)(id => connected.Add(id)));
+				ulong id = teslasuit_connect("Gloves", "TS-950");
+				Assert.Equal(new[] { id }, connected);
+				manager.ClearCallbacks(SuitManager.CALLBACK_INDEX.CONNECTED);
+				Suit suit = Enumerable.Range(0, (int)SuitManager.SUIT_NUM.MAX_SUITS).Select(n => manager.GetSuit((SuitManager.SUIT_NUM)n)).First(s => s && s.GetID() == id);
+				var codes = new[] { suit.MocapStart(), suit.MocapStart(), suit.MocapStop(), suit.BiometryStopEcg() };
+				Assert.Equal(new[] { Suit.TSP_R_CODE.TSP_SUCCESS, Suit.TSP_R_CODE.TSP_FAIL_STARTED, Suit.TSP_R_CODE.TSP_SUCCESS, Suit.TSP_R_CODE.TSP_FAIL_NOT_STARTED },
+					codes.Select(c => (Suit.TSP_R_CODE)c));
+				ulong map = suit.GetSourceMapID();
+				ulong point = suit.CachePoint(map, new vec2(0.5f, 0.5f));
+				Suit.cache_hit Hit(ulong shape) => new Suit.cache_hit { shape_id = (uint)shape, hit = new Suit.hit_info { points = new vec2[24] } };
+				Assert.Equal((uint)Suit.TSP_R_CODE.TSP_SUCCESS, suit.HapticCacheHit(map, new[] { Hit(point) }));
+				Assert.Equal((uint)Suit.TSP_R_CODE.TSP_FAIL_ARG, suit.HapticCacheHit(map, new[] { Hit(point + 1) }));
+				Assert.Equal((uint)Suit.TSP_R_CODE.TSP_SUCCESS, suit.RemoveHitMap(map));
+				Assert.Equal((uint)Suit.TSP_R_CODE.TSP_FAIL_ARG, suit.HapticCacheHit(map, new[] { Hit(point) }));
+				Assert.Equal("TSP_FAIL_ARG", TeslaSuitGeneral.CodeToString((uint)Suit.TSP_R_CODE.TSP_FAIL_ARG));
+			});
+		}
 	}
 }
