@@ -5,9 +5,10 @@
  * read back from body0's (body1's when there is no body0); a local anchor set alone is
  * kept as given. A world axis is kept the same way, as the local axes (Axis0, Axis1; a
  * wheel's or suspension's Axis00, Axis10, Axis11) it makes in the bodies' axes, made
- * unit; a kind's settings are kept as given, in props. Each joint
- * has an ID, its number in the order made, until another one no other joint has is set. Wrappers
- * share the joint, so a dtor releases nothing; the empty joint is a null pointer. */
+ * unit; a kind's settings are kept as given, in props. A joint is enabled until disabled
+ * (and reads as enabled while its bodies are). Each joint has an ID, its number in the
+ * order made, until another one no other joint has is set. Wrappers share the joint, so a
+ * dtor releases nothing; the empty joint is a null pointer. */
 #include <math.h>
 #include "physics.h"
 
@@ -154,6 +155,25 @@ static void set_body(Joint *joint, Body **slot, Body *body)
 		body_remove_joint(old, joint);
 	if (body != NULL && body != old && body != other)
 		body_add_joint(body, joint);
+}
+
+/* A joint is enabled until disabled (prop "Disabled"), and works while its bodies are enabled too. */
+void Joint_setEnabled(Joint *self, unsigned char enable)
+{
+	unsigned char disabled = !enable;
+	prop_set(self, "Disabled", &disabled, sizeof(disabled));
+}
+
+unsigned char Joint_isEnabledSelf(Joint *self)
+{
+	unsigned char disabled;
+	prop_get(self, "Disabled", &disabled, sizeof(disabled));
+	return !disabled;
+}
+
+unsigned char Joint_isEnabled(Joint *self)
+{
+	return Joint_isEnabledSelf(self) && (self->body0 == NULL || body_active(self->body0)) && (self->body1 == NULL || body_active(self->body1));
 }
 
 void Joint_setBody0(Joint *self, Body *body) { set_body(self, &self->body0, body); }

@@ -3,7 +3,7 @@
  * sphere of radius Size.x, a capsule or a cylinder of radius Size.x and height Size.y (a
  * convex type is a point). Whenever physics.c looks for contacts (each physics frame, or a
  * body, a shape or a trigger changed through the physics calls), each enabled trigger
- * keeps the enabled bodies one of whose shapes touches its volume (shape.c), calls its
+ * keeps the enabled bodies one of whose enabled shapes touches its volume (shape.c), calls its
  * leave callbacks for the bodies gone and its enter callbacks for the bodies new, at once
  * rather than at the next frame. */
 #include <math.h>
@@ -40,6 +40,8 @@ static int body_in(const Geometry *volume, Body *body)
 	{
 		Geometry g;
 		ContactPlace place;
+		if (!shape_active(body->shapes[i]))
+			continue;
 		shape_geometry(body->shapes[i], &g);
 		if (geometry_depth(volume, &g, &place) >= 0)
 			return 1;

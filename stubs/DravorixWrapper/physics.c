@@ -6,11 +6,11 @@
  * physics frame (Frame) and moves every body by body_step (body.c) over IFps * Scale
  * seconds while physics is enabled; nothing collides or bounces. Contacts are looked for
  * after every frame and at once whenever a body, a shape or a physical trigger changes
- * through the physics calls: two shapes of different enabled bodies touch when their
+ * through the physics calls: two enabled shapes of different enabled bodies touch when their
  * volumes overlap (shape.c); the depth is the overlap. Each body keeps its contacts and
  * calls its contact-enter callbacks for those new since the last look, after every body's
  * contacts are found; NumContacts counts each touching pair once. A ray hits the nearest
- * shape volume it meets, skipping the objects excluded; the object is the shape's body's
+ * enabled shape volume it meets, skipping the objects excluded; the object is the shape's body's
  * object. The mask is not looked at. NumBodies and NumJoints count every body and joint
  * made; bodies, joints and shapes are found by their IDs. A scene (SaveScene, SaveState to
  * a stream) is every body's transform and velocities, which RestoreScene and RestoreState
@@ -296,6 +296,8 @@ static Contact *find_contacts(const Body *body, int *num, ContactPlace **places,
 			{
 				Geometry g0, g1;
 				ContactPlace place;
+				if (!shape_active(body->shapes[s]) || !shape_active(other->shapes[t]))
+					continue;
 				shape_geometry(body->shapes[s], &g0);
 				shape_geometry(other->shapes[t], &g1);
 				double depth = geometry_depth(&g0, &g1, &place);
@@ -392,6 +394,8 @@ static Node *ray_shapes(const dvec3 *p0, const dvec3 *p1, Node **exclude, int nu
 		{
 			Geometry g;
 			vec3 n;
+			if (!shape_active(bodies[i]->shapes[s]))
+				continue;
 			shape_geometry(bodies[i]->shapes[s], &g);
 			double t = geometry_ray(&g, p0->v, d, &n);
 			if (t < 0 || t >= best)

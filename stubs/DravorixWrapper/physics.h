@@ -105,6 +105,8 @@ typedef struct Geometry
 } Geometry;
 
 void shape_geometry(const Shape *shape, Geometry *ret);
+/* Enabled, on an active body (physics looks only at these). */
+int shape_active(const Shape *shape);
 /* How deep a and b overlap (<= 0: apart); the place where, its normal from a towards b. */
 double geometry_depth(const Geometry *a, const Geometry *b, ContactPlace *place);
 /* Where the segment from p0 to p0 + d first meets g: the part of d (-1: it does not) and

@@ -2,14 +2,15 @@
  * and sits at the body's origin, in the body's axes (no shape transform is kept); its sizes
  * go in props (Size of a box, Radius, Height of a capsule's or a cylinder's part along its
  * z axis); a size set makes physics look for contacts again, and a capsule's caps are the
- * ends of its axis. Physics sees a shape by its own geometry: a sphere, a capsule, a cylinder or a
- * box; a convex shape (no mesh here) is a point. Two volumes overlap by the least distance
- * one must move to clear the other: for a sphere or a capsule found along its axis from the
- * distance to the other volume, for boxes and cylinders over the directions that part them
- * (the boxes' faces and edges exactly, a cylinder's rim by a search of the directions
- * near them). A ray meets a volume where its distance to it comes to zero. Wrappers share
- * the shape, so a dtor releases nothing; the empty shape that C# passes for null is a null
- * pointer. */
+ * ends of its axis. Each shape has an ID, its number in the order made until one is set. A
+ * disabled shape is not seen by physics. Physics sees a shape by its own geometry: a
+ * sphere, a capsule, a cylinder or a box; a convex shape (no mesh here) is a point. Two
+ * volumes overlap by the least distance one must move to clear the other: for a sphere or
+ * a capsule found along its axis from the distance to the other volume, for boxes and
+ * cylinders over the directions that part them (the boxes' faces and edges exactly, a
+ * cylinder's rim by a search of the directions near them). A ray meets a volume where its
+ * distance to it comes to zero. Wrappers share the shape, so a dtor releases nothing; the
+ * empty shape that C# passes for null is a null pointer. */
 #include <math.h>
 #include <string.h>
 #include "physics.h"
@@ -34,6 +35,24 @@ Shape *shape_find(int id)
 			return shapes[i];
 	return NULL;
 }
+
+/* A shape is enabled until disabled (prop "Disabled"); physics sees it while its body is active too. */
+void Shape_setEnabled(Shape *self, unsigned char enable)
+{
+	unsigned char disabled = !enable;
+	prop_set(self, "Disabled", &disabled, sizeof(disabled));
+	physics_update();
+}
+
+unsigned char Shape_isEnabledSelf(Shape *self)
+{
+	unsigned char disabled;
+	prop_get(self, "Disabled", &disabled, sizeof(disabled));
+	return !disabled;
+}
+
+int shape_active(const Shape *shape) { return Shape_isEnabledSelf((Shape *)shape) && shape->body != NULL && body_active(shape->body); }
+unsigned char Shape_isEnabled(Shape *self) { return shape_active(self); }
 
 void Shape_setID(Shape *self, int id) { self->id = id; }
 int Shape_getID(Shape *self) { return self->id; }
