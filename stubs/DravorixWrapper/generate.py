@@ -344,6 +344,11 @@ def generate(src, decls, defined):
         if re.match(r"add[A-Z]", method) and len(rest) == 1 and not rest[0].array and rest[0].by_ref != "out":
             adds.add((cls, method[3:]))
 
+    setters = {}  # lower-cased X_set<Name> -> the entry points of that name, for constructor arguments
+    for ep in decls:
+        if re.match(r"set[A-Z]", split_name(ep)[1]):
+            setters.setdefault(ep.lower(), []).append(ep)
+
     def listed(cls, plural):
         """The item name of the list that plural (Surfaces, Children, Vertices...) counts, if any."""
         for name in (plural, plural[:-1], plural[:-2], plural[:-3] + "y", plural[:-4] + "ex", plural[:-3]):
@@ -369,13 +374,10 @@ def generate(src, decls, defined):
         owner = "a0" if self_ else "class_owner(\"%s\")" % simple
         rest = params[1:] if self_ else params
         outs = [p for p in rest if p.by_ref == "out" and not p.array and p.kind != "string"]
-        for anc in chain[1:]:  # a hand-written ancestor's function of the same signature
-            other = "%s_%s" % (anc, ep[len(cls) + 1:])
-            if other in defined and other in decls and signature(*decls[other]) == (rtype, ptypes):
-                body, result = "", call(other, names)
-                break
-        if result is not None:
-            pass
+        forward = next((o for o in ("%s_%s" % (a, ep[len(cls) + 1:]) for a in chain[1:])
+                        if o in defined and o in decls and signature(*decls[o]) == (rtype, ptypes)), None)
+        if forward:  # a hand-written ancestor's function of the same signature
+            body, result = ("", call(forward, names)) if ret else ("\t%s;\n" % call(forward, names), None)
         elif (method == "ctor" or method.startswith("create") and method != "createEmptyPtr") and ret is not None and ret.kind == "ptr" \
                 and not (params and params[0].name == "self"):
             body += "\tvoid *self = %s;\n" % make(src, cls, simple, chain, decls, defined, call, out, protos)
@@ -383,9 +385,8 @@ def generate(src, decls, defined):
                 if p.kind == "ptr" and p.cs != "IntPtr" or p.array or p.by_ref == "out":
                     continue
                 name = "".join(w[:1].upper() + w[1:] for w in p.name.split("_"))
-                setter = next((c for c in ["%s_set%s" % (cls, name)] + ["%s_set%s" % (a, name) for a in chain[1:]]
-                               if c in decls and has_self(decls[c][1]) and len(decls[c][1]) == 2
-                               and decls[c][1][1].decl() == p.decl()), None)
+                setter = next((c for a in chain for c in setters.get((cls if a == simple else a).lower() + "_set" + name.lower(), [])
+                               if has_self(decls[c][1]) and len(decls[c][1]) == 2 and decls[c][1][1].decl() == p.decl()), None)
                 body += "\t%s;\n" % call(setter, ["self", p.v]) if setter else store("self", "\"%s\"" % name, p)
             result = "self"
         elif re.match(r"wrapper_delete_\w+_array$", ep) and len(params) == 1 and params[0].kind == "ptr":
