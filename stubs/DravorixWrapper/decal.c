@@ -4,11 +4,22 @@
  * their local -Z axis: a point in the decal's local space is inside when its depth lies
  * between znear and the radius and it is within the fov (degrees, vertical; the width is
  * the height times the aspect) at that depth, or within the width and height about the
- * axis. Their projection is the perspective or orthographic one of that volume. Nothing
- * is drawn and no material is loaded. */
+ * axis. Their projection is the perspective or orthographic one of that volume. A decal
+ * keeps the material set on it (material.c), also when set by its GUID (a GUID no material
+ * has sets nothing), and gives that material's GUID; its inherited material is a child of
+ * that material, made the first time it is asked for and set in its place. Nothing is
+ * drawn and no material is loaded. */
 #include <math.h>
+#include <stdint.h>
 #include <string.h>
 #include "stub.h"
+
+typedef struct { uint64_t value[3]; char str[48]; } UGUID; /* as uguid.c keeps it */
+/* material.c */
+void Material_getGUID(void *self, UGUID *ret);
+void *material_by_guid(const UGUID *guid);
+void *material_inherit(void *material, const void *owner);
+int material_inherited(void *material, const void *owner);
 
 enum { DECAL_PROJ = 27, DECAL_ORTHO = 28 }; /* Node.TYPE */
 
@@ -23,6 +34,31 @@ static float value(void *self, const char *name)
 STUB_STRING(Decal, MaterialPath)
 STUB_VALUE(Decal, Radius, float)
 STUB_VALUE(Decal, Opacity, float)
+STUB_VALUE(Decal, Material, void *)
+
+void Decal_setMaterialGUID(void *self, const UGUID *guid)
+{
+	if (material_by_guid(guid) != NULL)
+		Decal_setMaterial(self, material_by_guid(guid));
+}
+
+void Decal_getMaterialGUID(void *self, UGUID *ret)
+{
+	void *material = Decal_getMaterial(self);
+	if (material != NULL)
+		Material_getGUID(material, ret);
+	else
+		memset(ret, 0, sizeof(*ret));
+}
+
+void *Decal_getMaterialInherit(void *self)
+{
+	void *material = material_inherit(Decal_getMaterial(self), self);
+	Decal_setMaterial(self, material);
+	return material;
+}
+
+int Decal_isMaterialInherited(void *self) { return material_inherited(Decal_getMaterial(self), self); }
 
 int Decal_inside(void *self, const vec3 *p)
 {

@@ -4,16 +4,19 @@
  * float formats (R..RGBA) are kept; the half, packed and compressed ones are refused
  * (no codecs). An image made from a path loads it, one made from an image copies
  * it; Clear leaves it without pixels. A pixel outside the image reads as zeros and
- * is not written. Resize takes, by its filter, the nearest pixel (POINT), the
- * bilinear blend of the four around it (LINEAR, pixel centres aligned) or the least
- * of those four (MIN); copies and format changes go pixel by pixel through
- * normalized floats, a format without alpha reading as opaque. Save and Load write
- * and read the stand-in's own raw buffer. The converter keeps its settings in props;
- * Run calls the begin callbacks, changes the image's format, resizes it to the
- * converter's Width x Height in the MANUAL resolution mode (with its resize filter)
- * and flips it as set, then calls the end callbacks. Its Width and Height are the
- * ones set in the MANUAL mode, else those of the image it last ran on or updated its
- * parameters from. Wrappers share the objects: their dtors release nothing. */
+ * is not written. A pixel read at float coordinates (0 to 1 across the image) is the
+ * bilinear blend of the four pixels around it, leaving out those equal to the skip
+ * pixel given (the skip pixel itself when no other one weighs in). Resize takes, by
+ * its filter, the nearest pixel (POINT), the bilinear blend of the four around it
+ * (LINEAR, pixel centres aligned) or the least of those four (MIN); copies and format
+ * changes go pixel by pixel through normalized floats, a format without alpha reading
+ * as opaque. Save and Load write and read the stand-in's own raw buffer. The converter
+ * keeps its settings in props; Run calls the begin callbacks, changes the image's
+ * format, resizes it to the converter's Width x Height in the MANUAL resolution mode
+ * (with its resize filter) and flips it as set, then calls the end callbacks. Its Width
+ * and Height are the ones set on it, except in the ORIGINAL resolution mode, where they
+ * are those of the image it last ran on or updated its parameters from. Its Type is
+ * kept as set. Wrappers share the objects: their dtors release nothing. */
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
@@ -22,7 +25,7 @@
 enum { IMAGE_2D = 0 };
 enum { FORMAT_R8 = 0, FORMAT_R16 = 4, FORMAT_R16F = 8, FORMAT_R32F = 12, FORMAT_RGBA32F = 15, AUTO_FORMAT = -1 };
 enum { FILTER_POINT = 0, FILTER_LINEAR = 1, FILTER_MIN = 2 }; /* Image.FILTER */
-enum { RESOLUTION_MANUAL = 2 }; /* ImageConverter.RESOLUTION_MODE */
+enum { RESOLUTION_ORIGINAL = 1, RESOLUTION_MANUAL = 2 }; /* ImageConverter.RESOLUTION_MODE */
 
 typedef union { int i[4]; float f[4]; } Pixel;
 
@@ -189,32 +192,69 @@ void Image_set2D_1(Image *self, const ivec2 *coord, const Pixel *p) { write_pixe
 void Image_get2D(Image *self, int x, int y, Pixel *ret) { read_pixel(self, x, y, ret); }
 void Image_get2D_1(Image *self, const ivec2 *coord, Pixel *ret) { read_pixel(self, coord->v[0], coord->v[1], ret); }
 
+/* The pixel of img at (fx, fy), pixel centres at whole numbers (clamped to the image): the
+ * bilinear blend of the four pixels around it, or with FILTER_MIN the least of them; those
+ * equal to *skip (in the image's channels) are left out, and skip is the answer when no
+ * other one weighs in. */
+static void sample(Image *img, float fx, float fy, int filter, const Pixel *skip, Pixel *ret)
+{
+	fx = fx < 0 ? 0 : fx > img->width - 1 ? img->width - 1 : fx;
+	fy = fy < 0 ? 0 : fy > img->height - 1 ? img->height - 1 : fy;
+	int x0 = (int)fx, y0 = (int)fy, x1 = x0 + (x0 + 1 < img->width), y1 = y0 + (y0 + 1 < img->height), found = 0;
+	float tx = fx - x0, ty = fy - y0, v[4] = { 0, 0, 0, 0 }, total = 0;
+	for (int k = 0; k < 4; k++) /* the corners (x0, y0), (x1, y0), (x0, y1), (x1, y1) */
+	{
+		float corner[4], weight = (k & 1 ? tx : 1 - tx) * (k & 2 ? ty : 1 - ty);
+		int skipped = skip != NULL;
+		read_pixel(img, k & 1 ? x1 : x0, k & 2 ? y1 : y0, ret);
+		for (int c = 0; skipped && c < format_channels(img->format); c++)
+			skipped = ret->i[c] == skip->i[c];
+		if (skipped || (filter != FILTER_MIN && weight <= 0))
+			continue;
+		pixel_to_floats(img->format, ret, corner);
+		for (int c = 0; c < 4; c++)
+			if (filter == FILTER_MIN)
+				v[c] = !found || corner[c] < v[c] ? corner[c] : v[c];
+			else
+				v[c] += weight * corner[c];
+		total += weight;
+		found = 1;
+	}
+	if (!found)
+	{
+		if (skip != NULL)
+			*ret = *skip;
+		else
+			memset(ret, 0, sizeof(Pixel));
+		return;
+	}
+	for (int c = 0; filter != FILTER_MIN && c < 4; c++)
+		v[c] /= total;
+	floats_to_pixel(img->format, v, ret);
+}
+
 /* The pixel of old that pixel (x, y) of a new_width x new_height image takes, by filter. */
 static void resize_pixel(Image *old, int x, int y, int new_width, int new_height, int filter, Pixel *ret)
 {
 	if (filter == FILTER_POINT)
-	{
 		read_pixel(old, x * old->width / new_width, y * old->height / new_height, ret);
-		return;
-	}
-	float fx = (x + 0.5f) * old->width / new_width - 0.5f, fy = (y + 0.5f) * old->height / new_height - 0.5f;
-	fx = fx < 0 ? 0 : fx > old->width - 1 ? old->width - 1 : fx;
-	fy = fy < 0 ? 0 : fy > old->height - 1 ? old->height - 1 : fy;
-	int x0 = (int)fx, y0 = (int)fy, x1 = x0 + (x0 + 1 < old->width), y1 = y0 + (y0 + 1 < old->height);
-	float tx = fx - x0, ty = fy - y0, v[4];
-	for (int k = 0; k < 4; k++) /* the corners (x0, y0), (x1, y0), (x0, y1), (x1, y1) */
-	{
-		float corner[4], weight = (k & 1 ? tx : 1 - tx) * (k & 2 ? ty : 1 - ty);
-		read_pixel(old, k & 1 ? x1 : x0, k & 2 ? y1 : y0, ret);
-		pixel_to_floats(old->format, ret, corner);
-		for (int c = 0; c < 4; c++)
-			if (filter == FILTER_MIN)
-				v[c] = k == 0 || corner[c] < v[c] ? corner[c] : v[c];
-			else
-				v[c] = (k == 0 ? 0 : v[c]) + weight * corner[c];
-	}
-	floats_to_pixel(old->format, v, ret);
+	else
+		sample(old, (x + 0.5f) * old->width / new_width - 0.5f, (y + 0.5f) * old->height / new_height - 0.5f, filter, NULL, ret);
 }
+
+/* The pixel at (x, y) across the image (0 to 1 each way), blended from those around it;
+ * zeros for an image without pixels. */
+static void get_uv(Image *self, float x, float y, const Pixel *skip, Pixel *ret)
+{
+	memset(ret, 0, sizeof(Pixel));
+	if (self->data != NULL)
+		sample(self, x * self->width - 0.5f, y * self->height - 0.5f, FILTER_LINEAR, skip, ret);
+}
+
+void Image_get2D_2(Image *self, float x, float y, Pixel *ret) { get_uv(self, x, y, NULL, ret); }
+void Image_get2D_3(Image *self, const vec2 *uv, Pixel *ret) { get_uv(self, uv->v[0], uv->v[1], NULL, ret); }
+void Image_get2D_4(Image *self, float x, float y, const Pixel *skip, Pixel *ret) { get_uv(self, x, y, skip, ret); }
+void Image_get2D_5(Image *self, const vec2 *uv, const Pixel *skip, Pixel *ret) { get_uv(self, uv->v[0], uv->v[1], skip, ret); }
 
 unsigned char Image_resize(Image *self, int new_width, int new_height, int filter)
 {
@@ -350,6 +390,7 @@ typedef struct ImageConverter
 static intptr_t last_callback_id;
 
 STUB_VALUE(ImageConverter, Format, int)
+STUB_VALUE(ImageConverter, Type, int) /* (the plain layer would answer the handle's type) */
 
 static int setting(ImageConverter *self, const char *name)
 {
@@ -369,8 +410,8 @@ void *ImageConverter_getPtr(ImageConverter *self) { return self; }
 
 void ImageConverter_setWidth(ImageConverter *self, int width) { prop_set(self, "Width", &width, sizeof(width)); }
 void ImageConverter_setHeight(ImageConverter *self, int height) { prop_set(self, "Height", &height, sizeof(height)); }
-int ImageConverter_getWidth(ImageConverter *self) { return setting(self, "ResolutionMode") == RESOLUTION_MANUAL ? setting(self, "Width") : self->source_width; }
-int ImageConverter_getHeight(ImageConverter *self) { return setting(self, "ResolutionMode") == RESOLUTION_MANUAL ? setting(self, "Height") : self->source_height; }
+int ImageConverter_getWidth(ImageConverter *self) { return setting(self, "ResolutionMode") == RESOLUTION_ORIGINAL ? self->source_width : setting(self, "Width"); }
+int ImageConverter_getHeight(ImageConverter *self) { return setting(self, "ResolutionMode") == RESOLUTION_ORIGINAL ? self->source_height : setting(self, "Height"); }
 
 void ImageConverter_updateParameters(ImageConverter *self, Image *image)
 {

@@ -707,8 +707,10 @@ void Node_getHierarchy(Node *self, Node ***nodes, int *num)
 
 /* clone and delete */
 
-/* A clone has no body of its own and gets its property slots from property.c; a mesh
- * object's surfaces (mesh.c's "MeshObject") are shared with the clone, not copied. */
+void mesh_object_copy(const void *from, void *to); /* mesh.c */
+
+/* A clone has no body of its own and gets its property slots from property.c and its
+ * own copy of a mesh object's surfaces from mesh.c. */
 static void copy_prop(const char *name, const void *data, size_t size, void *copy)
 {
 	if (strcmp(name, "Body") != 0 && strcmp(name, "PropertySlots") != 0)
@@ -723,6 +725,7 @@ static Node *clone(Node *node)
 	memcpy(copy->transform, node->transform, sizeof(node->transform));
 	str_set(&copy->name, node->name);
 	prop_each(node, copy_prop, copy);
+	mesh_object_copy(node, copy);
 	node_properties_copy(node, copy);
 	for (int i = 0; i < node->num_children; i++)
 		attach(clone(node->children[i]), copy);

@@ -2,8 +2,15 @@
  * is a node (node_new) that keeps its projection and lens (Fov, ZNear, ZFar), which agree as
  * a camera's do (camera.c); its camera (made when first asked for) is handed out with the
  * player's projection and lens and, as modelview, the inverse of the player's world
- * transform, and a camera given to the player sets them back on it.
+ * transform, and a camera given to the player sets them back on it. A player looks along
+ * its node's -Z axis: its view direction is that axis in the world, and setting one turns
+ * the node (where it is) to look that way, its Y axis as near the world's up (+Z) as can
+ * be. A spectator's or actor's phi angle is the direction's heading (degrees from +X
+ * toward +Y) and its theta angle its elevation (degrees above the XY plane); setting one
+ * turns the player, keeping the other. A PlayerActor keeps its physical flag.
  * Game.Player keeps the player last set (NULL for none). */
+#include <math.h>
+#include <string.h>
 #include "render.h"
 
 enum { PLAYER_DUMMY = 56, PLAYER_SPECTATOR = 57, PLAYER_PERSECUTOR = 58 }; /* Node.TYPE */
@@ -40,6 +47,66 @@ void Player_setZNear(Node *self, float znear) { lens_set(self, "ZNear", znear); 
 float Player_getZNear(Node *self) { return lens_get(self, "ZNear"); }
 void Player_setZFar(Node *self, float zfar) { lens_set(self, "ZFar", zfar); }
 float Player_getZFar(Node *self) { return lens_get(self, "ZFar"); }
+
+void Player_getViewDirection(Node *self, vec3 *ret)
+{
+	double m[12], length = 0;
+	node_world_transform(self, m);
+	for (int i = 0; i < 3; i++)
+		length += m[6 + i] * m[6 + i];
+	for (int i = 0; i < 3; i++)
+		ret->v[i] = length > 0 ? (float)(-m[6 + i] / sqrt(length)) : 0;
+}
+
+void Player_setViewDirection(Node *self, const vec3 *direction)
+{
+	double d[3] = { direction->v[0], direction->v[1], direction->v[2] }, length = sqrt(d[0] * d[0] + d[1] * d[1] + d[2] * d[2]);
+	dmat4 t;
+	if (length == 0)
+		return;
+	node_world_transform(self, t.m);
+	double *x = &t.m[0], *y = &t.m[3], *z = &t.m[6];
+	for (int i = 0; i < 3; i++)
+		z[i] = -d[i] / length;
+	double across = sqrt(z[0] * z[0] + z[1] * z[1]); /* x = up x z, normalized */
+	x[0] = across > 1e-9 ? -z[1] / across : 1, x[1] = across > 1e-9 ? z[0] / across : 0, x[2] = 0;
+	y[0] = z[1] * x[2] - z[2] * x[1], y[1] = z[2] * x[0] - z[0] * x[2], y[2] = z[0] * x[1] - z[1] * x[0];
+	Node_setWorldTransform(self, &t);
+}
+
+/* The heading and elevation of the view direction, in degrees, and back. */
+static float view_angle(Node *self, int theta)
+{
+	vec3 d;
+	Player_getViewDirection(self, &d);
+	return (float)((theta ? asin(fmax(-1, fmin(1, d.v[2]))) : atan2(d.v[1], d.v[0])) * 180 / M_PI);
+}
+
+static void view_turn(Node *self, float phi, float theta)
+{
+	double p = phi * M_PI / 180, t = theta * M_PI / 180;
+	vec3 d = { { (float)(cos(t) * cos(p)), (float)(cos(t) * sin(p)), (float)sin(t) } };
+	Player_setViewDirection(self, &d);
+}
+
+/* (The plain layer would lose these calls to Player's.) */
+#define PLAYER_VIEW(Class) \
+	void Class##_setViewDirection(Node *self, const vec3 *direction) { Player_setViewDirection(self, direction); } \
+	void Class##_getViewDirection(Node *self, vec3 *ret) { Player_getViewDirection(self, ret); }
+
+PLAYER_VIEW(PlayerDummy)
+PLAYER_VIEW(PlayerSpectator)
+PLAYER_VIEW(PlayerActor)
+
+#define PLAYER_ANGLES(Class) \
+	float Class##_getPhiAngle(Node *self) { return view_angle(self, 0); } \
+	float Class##_getThetaAngle(Node *self) { return view_angle(self, 1); } \
+	void Class##_setPhiAngle(Node *self, float angle) { view_turn(self, angle, view_angle(self, 1)); } \
+	void Class##_setThetaAngle(Node *self, float angle) { view_turn(self, view_angle(self, 0), angle); }
+
+PLAYER_ANGLES(PlayerSpectator)
+PLAYER_ANGLES(PlayerActor)
+STUB_FLAG(PlayerActor, Physical, unsigned char) /* (the plain layer would answer Node.IsPhysical) */
 
 void *Player_getCamera(Node *self)
 {

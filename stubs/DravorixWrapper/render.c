@@ -7,7 +7,9 @@
  * outside 0-11 is ignored and reads 0). The SSR presets are the five that Render.2.cs's
  * SSRPreset documents; a name asked for another index is NULL. A view that is rendered
  * (render_view) calls, stage by stage, the Render callbacks and the viewport's; while it runs
- * the Renderer reports its viewport, camera and size, and nothing (zeros) outside. */
+ * the Renderer reports its viewport, camera and size, and nothing (zeros) outside. The
+ * Renderer's modelview and projection are the camera's while a view runs (a callback may
+ * set others for the rest of that view), and those last set outside. */
 #include <string.h>
 #include "render.h"
 
@@ -107,7 +109,7 @@ static void callbacks_call(Callback *list, int index)
 
 /* the view being rendered */
 
-typedef struct { void *viewport; void *camera; int width, height; } View;
+typedef struct { void *viewport; void *camera; int width, height; dmat4 modelview; mat4 projection; } View;
 static View current;
 
 void render_view(void *viewport, void *camera, int width, int height, Callback *callbacks)
@@ -117,6 +119,10 @@ void render_view(void *viewport, void *camera, int width, int height, Callback *
 	current.camera = camera;
 	current.width = width;
 	current.height = height;
+	memset(&current.modelview, 0, sizeof(current.modelview));
+	memset(&current.projection, 0, sizeof(current.projection));
+	if (camera != NULL)
+		Camera_getModelview(camera, &current.modelview), Camera_getProjection(camera, &current.projection);
 	for (int index = 0; index < NUM_CALLBACKS; index++)
 	{
 		callbacks_call(render_callbacks, index);
@@ -129,18 +135,7 @@ void *Renderer_getViewport(void) { return current.viewport; }
 int Renderer_getWidth(void) { return current.width; }
 int Renderer_getHeight(void) { return current.height; }
 
-void Renderer_getModelview(dmat4 *ret)
-{
-	if (current.camera != NULL)
-		Camera_getModelview(current.camera, ret);
-	else
-		memset(ret, 0, sizeof(*ret));
-}
-
-void Renderer_getProjection(mat4 *ret)
-{
-	if (current.camera != NULL)
-		Camera_getProjection(current.camera, ret);
-	else
-		memset(ret, 0, sizeof(*ret));
-}
+void Renderer_getModelview(dmat4 *ret) { *ret = current.modelview; }
+void Renderer_getProjection(mat4 *ret) { *ret = current.projection; }
+void Renderer_setModelview(const dmat4 *modelview) { current.modelview = *modelview; }
+void Renderer_setProjection(const mat4 *projection) { current.projection = *projection; }

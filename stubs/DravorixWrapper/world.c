@@ -15,10 +15,10 @@
  *   transform M0 ... M11                    (local, as the dmat4)
  *   prop SIZE HEX NAME                      (a value the node's kind keeps, props.c)
  *   property ... / value ...                (its property slots, property.c)
- * The values holding another file's struct (mesh.c's surfaces, body.c's body) are not
- * written: a loaded mesh object is made empty by its own constructor. A value that is
- * another object's handle is written as its bytes, which only the run that wrote the
- * file can read back. LoadWorld replaces the world's nodes with the file's at once and
+ *   meshobject HEX                          (a mesh object's surfaces, mesh.c)
+ * A body (body.c) is not written. A value that is another object's handle (a surface's
+ * material too) is written as its bytes, which only the run that wrote the file can
+ * read back. LoadWorld replaces the world's nodes with the file's at once and
  * keeps the path for SaveWorld and ReloadWorld. */
 #include <math.h>
 #include <stdio.h>
@@ -40,6 +40,8 @@ void *ObjectMeshCluster_create(const char *path, unsigned char unique);
 void *ObjectMeshDynamic_create_2(int flags);
 void Node_setParent(Node *self, Node *parent);
 void Node_deleteForcePtr(Node *self);
+void mesh_object_write(FILE *file, const void *node);
+int mesh_object_read(void *node, const char *line);
 
 static unsigned char unpack_node_references;
 
@@ -368,6 +370,7 @@ static void write_node(FILE *file, Node *node, int parent, int *count)
 	fputc('\n', file);
 	prop_each(node, write_prop, file);
 	node_properties_write(file, node);
+	mesh_object_write(file, node);
 	for (int i = 0; i < node->num_children; i++)
 		write_node(file, node->children[i], self, count);
 }
@@ -453,7 +456,7 @@ static Node **read_nodes(const char *path, int *num_roots)
 			free(data);
 		}
 		else
-			ok = node != NULL && node_properties_read(node, line);
+			ok = node != NULL && (node_properties_read(node, line) || mesh_object_read(node, line));
 	}
 	fclose(file);
 	free(line);
