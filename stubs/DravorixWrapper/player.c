@@ -48,19 +48,21 @@ float Player_getZNear(Node *self) { return lens_get(self, "ZNear"); }
 void Player_setZFar(Node *self, float zfar) { lens_set(self, "ZFar", zfar); }
 float Player_getZFar(Node *self) { return lens_get(self, "ZFar"); }
 
-void Player_getViewDirection(Node *self, vec3 *ret)
+/* The view direction (its node's world -Z axis, unit length; zeros for none), and a turn
+ * to look along d. */
+static void view_direction(Node *self, double *ret)
 {
 	double m[12], length = 0;
 	node_world_transform(self, m);
 	for (int i = 0; i < 3; i++)
 		length += m[6 + i] * m[6 + i];
 	for (int i = 0; i < 3; i++)
-		ret->v[i] = length > 0 ? (float)(-m[6 + i] / sqrt(length)) : 0;
+		ret[i] = length > 0 ? -m[6 + i] / sqrt(length) : 0;
 }
 
-void Player_setViewDirection(Node *self, const vec3 *direction)
+static void view_turn(Node *self, const double *d)
 {
-	double d[3] = { direction->v[0], direction->v[1], direction->v[2] }, length = sqrt(d[0] * d[0] + d[1] * d[1] + d[2] * d[2]);
+	double length = sqrt(d[0] * d[0] + d[1] * d[1] + d[2] * d[2]);
 	dmat4 t;
 	if (length == 0)
 		return;
@@ -74,19 +76,32 @@ void Player_setViewDirection(Node *self, const vec3 *direction)
 	Node_setWorldTransform(self, &t);
 }
 
-/* The heading and elevation of the view direction, in degrees, and back. */
-static float view_angle(Node *self, int theta)
+void Player_getViewDirection(Node *self, vec3 *ret)
 {
-	vec3 d;
-	Player_getViewDirection(self, &d);
-	return (float)((theta ? asin(fmax(-1, fmin(1, d.v[2]))) : atan2(d.v[1], d.v[0])) * 180 / M_PI);
+	double d[3];
+	view_direction(self, d);
+	for (int i = 0; i < 3; i++)
+		ret->v[i] = (float)d[i];
 }
 
-static void view_turn(Node *self, float phi, float theta)
+void Player_setViewDirection(Node *self, const vec3 *direction)
 {
-	double p = phi * M_PI / 180, t = theta * M_PI / 180;
-	vec3 d = { { (float)(cos(t) * cos(p)), (float)(cos(t) * sin(p)), (float)sin(t) } };
-	Player_setViewDirection(self, &d);
+	double d[3] = { direction->v[0], direction->v[1], direction->v[2] };
+	view_turn(self, d);
+}
+
+/* The heading and elevation of the view direction, in degrees, and a turn to them. */
+static double view_angle(Node *self, int theta)
+{
+	double d[3];
+	view_direction(self, d);
+	return (theta ? asin(fmax(-1, fmin(1, d[2]))) : atan2(d[1], d[0])) * 180 / M_PI;
+}
+
+static void view_turn_angles(Node *self, double phi, double theta)
+{
+	double p = phi * M_PI / 180, t = theta * M_PI / 180, d[3] = { cos(t) * cos(p), cos(t) * sin(p), sin(t) };
+	view_turn(self, d);
 }
 
 /* (The plain layer would lose these calls to Player's.) */
@@ -99,10 +114,10 @@ PLAYER_VIEW(PlayerSpectator)
 PLAYER_VIEW(PlayerActor)
 
 #define PLAYER_ANGLES(Class) \
-	float Class##_getPhiAngle(Node *self) { return view_angle(self, 0); } \
-	float Class##_getThetaAngle(Node *self) { return view_angle(self, 1); } \
-	void Class##_setPhiAngle(Node *self, float angle) { view_turn(self, angle, view_angle(self, 1)); } \
-	void Class##_setThetaAngle(Node *self, float angle) { view_turn(self, view_angle(self, 0), angle); }
+	float Class##_getPhiAngle(Node *self) { return (float)view_angle(self, 0); } \
+	float Class##_getThetaAngle(Node *self) { return (float)view_angle(self, 1); } \
+	void Class##_setPhiAngle(Node *self, float angle) { view_turn_angles(self, angle, view_angle(self, 1)); } \
+	void Class##_setThetaAngle(Node *self, float angle) { view_turn_angles(self, view_angle(self, 0), angle); }
 
 PLAYER_ANGLES(PlayerSpectator)
 PLAYER_ANGLES(PlayerActor)

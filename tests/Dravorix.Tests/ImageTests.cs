@@ -131,6 +131,20 @@ namespace Dravorix.Tests
 		}
 
 		[Fact]
+		public void PixelsReadAcrossTheImageBlendTheirNeighboursButTheSkipped()
+		{
+			EngineRun.Run(() =>
+			{
+				var image = new Image();
+				Assert.True(image.Create2D(2, 2, Image.FORMAT_R8));
+				image.Set2D(1, 0, 200);
+				image.Set2D(1, 1, 100);
+				Assert.Equal((100, 200, 75), (image.Get2D(0.5f, 0.25f).i.x, image.Get2D(new vec2(0.75f, 0.25f)).i.x, image.Get2D(0.5f, 0.5f).i.x));
+				Assert.Equal((150, 200), (image.Get2D(0.5f, 0.5f, new Image.Pixel(0)).i.x, image.Get2D(new vec2(0.5f, 0.25f), new Image.Pixel(0)).i.x));
+			});
+		}
+
+		[Fact]
 		public void ConverterSizeIsTheImagesUnlessSetByHand()
 		{
 			EngineRun.Run(() =>

@@ -96,6 +96,22 @@ namespace Dravorix.Tests
 		}
 
 		[Fact]
+		public void DecalTakesItsMaterialByGUIDAndInheritsFromIt()
+		{
+			EngineRun.Run(() =>
+			{
+				var crack = new Material();
+				var decal = new DecalOrtho { MaterialGUID = crack.GUID };
+				Assert.Equal((crack, 0), (decal.Material, decal.IsMaterialInherited()));
+				Material own = decal.MaterialInherit;
+				Assert.Equal((crack, own, own.GUID, 1), (own.Parent, decal.Material, decal.MaterialGUID, decal.IsMaterialInherited()));
+				Assert.Equal(own, decal.MaterialInherit);
+				decal.MaterialGUID = UGUID.Generate("no such material");
+				Assert.Equal(own, decal.Material);
+			});
+		}
+
+		[Fact]
 		public void ModifiersAreTheParticlesOwnAndANullCurveClearsIt()
 		{
 			EngineRun.Run(() =>

@@ -151,6 +151,120 @@ namespace Dravorix.Tests
 		}
 
 		[Fact]
+		public void MeshObjectsKeepTheirOwnSurfacesThroughClonesAndWorldFiles()
+		{
+			EngineRun.Run(() =>
+			{
+				var mesh = BoxAndQuad();
+				mesh.SetNumTexCoords0(4, 1);
+				mesh.SetTexCoord0(2, new vec2(1, 0.5f), 1);
+				var stat = new ObjectMeshStatic(mesh) { Name = "rock" };
+				Assert.Equal((4, new vec2(1, 0.5f), 6), (stat.GetNumTexCoords0(1), stat.GetTexCoord0(2, 1), stat.GetNumCIndices(1)));
+				var dynamic = new ObjectMeshDynamic(mesh) { Name = "wall" };
+				var back = new Mesh();
+				Assert.Equal(1, dynamic.GetMesh(back));
+				Assert.Equal((2, 4, new vec3(3, 2, 1)), (back.NumSurfaces, back.GetNumVertex(1), back.GetVertex(2, 1)));
+
+				var clone = (ObjectMeshStatic)stat.Clone();
+				clone.SetVertex(2, new vec3(7, 7, 7), 1);
+				Assert.Equal((new vec3(3, 2, 1), new vec3(7, 7, 7)), (stat.GetVertex(2, 1), clone.GetVertex(2, 1)));
+
+				string file = TempFile("w3-world");
+				Assert.True(World.SaveWorld(file));
+				Assert.True(World.LoadWorld(file));
+				System.IO.File.Delete(file);
+				var rock = (ObjectMeshStatic)World.GetNodeByName("rock");
+				var wall = (ObjectMeshDynamic)World.GetNodeByName("wall");
+				Assert.NotEqual(stat, rock);
+				Assert.Equal((2, new vec2(1, 0.5f), mesh.GetBoundBox(0)), (rock.NumSurfaces, rock.GetTexCoord0(2, 1), rock.GetBoundBox(0)));
+				Assert.Equal((28, 36, 42), (wall.NumVertex, wall.GetSurfaceBegin(1), wall.NumIndices));
+			});
+		}
+
+		[Fact]
+		public void BoundsSetOnAMeshStandUntilCreateBounds()
+		{
+			EngineRun.Run(() =>
+			{
+				var mesh = BoxAndQuad();
+				var box = new BoundBox(new vec3(-9, -9, -9), new vec3(9, 9, 9));
+				mesh.SetBoundBox(box);
+				mesh.SetBoundSphere(new BoundSphere(new vec3(1, 1, 1), 4), 1);
+				mesh.SetNumVertex(6, 1);
+				Assert.Equal((box, new BoundSphere(new vec3(1, 1, 1), 4)), (mesh.BoundBox, mesh.GetBoundSphere(1)));
+				Assert.Equal((new vec3(0, 2, 5), vec3.ZERO), (mesh.GetVertex(3, 1), mesh.GetVertex(5, 1)));
+				Assert.Equal(1, mesh.CreateBounds());
+				Assert.Equal(new BoundBox(new vec3(-1, -2, -3), new vec3(3, 2, 5)), mesh.BoundBox);
+				Assert.Equal(new BoundSphere(new vec3(1.5f, 1, 2.5f), MathF.Sqrt(1.5f * 1.5f + 1 + 2.5f * 2.5f)), mesh.GetBoundSphere(1));
+			});
+		}
+
+		[Fact]
+		public void MaterialsNumberTheirTexturesAndAreFoundByGUID()
+		{
+			EngineRun.Run(() =>
+			{
+				var basic = new Material();
+				var rock = new Material();
+				Assert.True(rock.SetParent(basic));
+				basic.SetParameterInt("layers", 2);
+				rock.SetParameterFloat("roughness", 0.5f);
+				Assert.Equal((true, false, true), (rock.IsParameterInt(0), rock.IsParameterFloat(0), rock.IsParameterFloat(1)));
+				basic.SetTexturePath("albedo", "a.png");
+				rock.SetTexturePath("normal", "n.png");
+				Assert.Equal((2, 1, "normal"), (rock.NumTextures, rock.FindTexture("normal"), rock.GetTextureName(1)));
+				rock.SetTexturePath(0, "b.png");
+				Assert.Equal(("b.png", "a.png"), (rock.GetTexturePath("albedo"), basic.GetTexturePath(0)));
+				Assert.True(rock.IsParent(basic.GUID));
+				Assert.False(basic.IsParent(rock.GUID));
+
+				var stat = new ObjectMeshStatic(BoxAndQuad());
+				stat.SetMaterial(rock, "MASK:qu*");
+				stat.SetMaterialGUID(basic.GUID, 0);
+				Assert.Equal((basic, rock, rock.GUID), (stat.GetMaterial(0), stat.GetMaterial(1), stat.GetMaterialGUID(1)));
+				stat.SetMaterialGUID(UGUID.Generate("no such material"), 1);
+				stat.SetMaterialTexture("albedo", "c.png", 1);
+				Assert.Equal((rock, "c.png"), (stat.GetMaterial(1), rock.GetTexturePath("albedo")));
+			});
+		}
+
+		[Fact]
+		public void TextureRampKeepsItsCurvesThroughSavesAndCopies()
+		{
+			EngineRun.Run(() =>
+			{
+				var ramp = new TextureRamp(2, 64, Texture.SAMPLER_FILTER_LINEAR);
+				int changes = 0;
+				ramp.AddChangedCallback(() => changes++);
+				var fade = new Curve2d();
+				fade.AddKey(new vec2(0, 1));
+				fade.AddKey(new vec2(1, 0));
+				ramp.SetDefaultCurve(1, fade);
+				Assert.Equal((true, true, 1), (ramp.IsDefault(1), ramp.IsDefaultAll(), changes));
+				Assert.Equal((64, 1, Texture.FORMAT_RG8), (ramp.Texture.GetWidth(), ramp.Texture.GetHeight(), ramp.Texture.Format));
+
+				var xml = new Xml("ramp");
+				ramp.Save(xml);
+				var loaded = new TextureRamp();
+				loaded.Load(xml);
+				Assert.Equal((2, 64, true), (loaded.NumChannels, loaded.Resolution, loaded.IsDefault(1)));
+				var other = new TextureRamp(1, 8, 0);
+				other.SetDefaultCurve(0, fade);
+				ramp.Copy(other);
+				Assert.Equal((1, 8, 2), (ramp.NumChannels, ramp.Texture.GetWidth(), changes));
+				Assert.False(ramp.IsDefault(1));
+				xml.Data = "not a ramp";
+				loaded.Load(xml);
+				Assert.Equal(2, loaded.NumChannels);
+
+				var texture = new Texture();
+				Assert.True(texture.Create2D(4, 4, Texture.FORMAT_RGBA8, Texture.FORMAT_MIPMAPS));
+				texture.SamplerFlags = Texture.SAMPLER_FILTER_POINT | Texture.FORMAT_INTEGER;
+				Assert.Equal((Texture.SAMPLER_FILTER_POINT, Texture.FORMAT_MIPMAPS), (texture.SamplerFlags, texture.FormatFlags));
+			});
+		}
+
+		[Fact]
 		public void MaterialParametersOfEachKindFollowTheParents()
 		{
 			EngineRun.Run(() =>

@@ -199,6 +199,39 @@ namespace Dravorix.Tests
 		}
 
 		[Fact]
+		public void SpectatorLooksWhereItsAnglesPointAndItsCameraFollows()
+		{
+			EngineRun.Run(() =>
+			{
+				var spectator = new PlayerSpectator { WorldPosition = new dvec3(1, 2, 3) };
+				spectator.ViewDirection = new vec3(0, 2, 0);
+				Assert.Equal(new[] { 0, 1, 0, 90f, 0 }, new[] { spectator.ViewDirection.x, spectator.ViewDirection.y, spectator.ViewDirection.z,
+					spectator.PhiAngle, spectator.ThetaAngle }, new FloatNear());
+				spectator.ThetaAngle = 30;
+				Assert.Equal(new[] { 0, 0.8660254f, 0.5f, 90 }, new[] { spectator.ViewDirection.x, spectator.ViewDirection.y, spectator.ViewDirection.z,
+					spectator.PhiAngle }, new FloatNear());
+				dmat4 sight = spectator.Camera.IModelview;
+				Assert.Equal(new[] { 0, -0.8660254f, -0.5f, 1, 2, 3 }, Array.ConvertAll(new[] { sight.m02, sight.m12, sight.m22, sight.m03, sight.m13, sight.m23 }, d => (float)d), new FloatNear());
+			});
+		}
+
+		[Fact]
+		public void RendererMatricesSetInACallbackHoldForTheRestOfThatView()
+		{
+			EngineRun.Run(() =>
+			{
+				var camera = new Camera { Modelview = MathLib.Translate(0.0, 0.0, -5.0) };
+				var viewport = new Viewport();
+				dmat4 shifted = MathLib.Translate(1.0, 0.0, 0.0), seen = dmat4.ZERO;
+				viewport.AddCallback(Render.CALLBACK_INDEX.BEGIN, () => Renderer.Modelview = shifted);
+				viewport.AddCallback(Render.CALLBACK_INDEX.END, () => seen = Renderer.Modelview);
+				Renderer.Modelview = MathLib.Translate(7.0, 7.0, 7.0);
+				viewport.Render(camera, 8, 8);
+				Assert.Equal((shifted, MathLib.Translate(7.0, 7.0, 7.0)), (seen, Renderer.Modelview));
+			});
+		}
+
+		[Fact]
 		public void GameGivesThePlayerOfItsKind()
 		{
 			EngineRun.Run(() =>
