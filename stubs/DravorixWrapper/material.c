@@ -6,7 +6,8 @@
  * names the material sees, its root parent's first, in the order they were first set (-1
  * and nothing for a name or number it does not see). Textures are numbered the same way
  * among the texture names. Each material has a GUID of its own (made with it), by which
- * IsParent and the GUID forms of the object and decal calls find it.
+ * IsParent, Materials.FindMaterialByGUID and the GUID forms of the object and decal calls
+ * find it.
  * SetParent refuses the material itself and its own children (a loop); with
  * save_all_values the values the material read from its old parents become its own;
  * the empty material C# passes for null is a null pointer, no parent. A material keeps

@@ -404,7 +404,7 @@ int Mesh_load(Mesh *self, const char *name)
 	Surfaces read = { NULL, 0 };
 	if (!mesh_read(&read, name))
 		return 0;
-	surfaces_clear(&self->surfaces);
+	Mesh_clear(self);
 	self->surfaces = read;
 	return 1;
 }
@@ -851,7 +851,8 @@ unsigned char ObjectMeshStatic_getMesh(Node *self, Mesh *mesh)
 {
 	if (mesh == NULL)
 		return 0;
-	surfaces_assign(&mesh->surfaces, object_surfaces(self));
+	Mesh_clear(mesh);
+	surfaces_append(&mesh->surfaces, object_surfaces(self));
 	return 1;
 }
 
