@@ -178,12 +178,12 @@ void *Material_create(void)
 	return self;
 }
 
-void Material_getGUID(Material *self, UGUID *ret) { *ret = self->guid; }
-void *Materials_findMaterialByGUID(const UGUID *guid) { return material_find(guid); }
-unsigned char Materials_isMaterialGUID(const UGUID *guid) { return material_find(guid) != NULL; }
 void *Material_createEmptyPtr(void) { return NULL; }
 void Material_dtor(Material *self) { (void)self; }
 void *Material_getPtr(Material *self) { return self; }
+void Material_getGUID(Material *self, UGUID *ret) { *ret = self->guid; }
+void *Materials_findMaterialByGUID(const UGUID *guid) { return material_find(guid); }
+unsigned char Materials_isMaterialGUID(const UGUID *guid) { return material_find(guid) != NULL; }
 void *Material_getParent(Material *self) { return self->parent; }
 
 unsigned char Material_isParent(Material *self, Material *parent)

@@ -25,6 +25,7 @@
  * it too. Wrappers share the objects: dtors release nothing. */
 #include <float.h>
 #include <math.h>
+#include <stdint.h>
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
@@ -32,6 +33,11 @@
 #include "node.h"
 
 enum { OBJECT_MESH_STATIC = 33, OBJECT_MESH_CLUSTER = 34, OBJECT_MESH_DYNAMIC = 37 };
+
+typedef struct { uint64_t value[3]; char str[48]; } UGUID; /* as uguid.c keeps it */
+/* material.c */
+void Material_getGUID(void *self, UGUID *ret);
+void *material_by_guid(const UGUID *guid);
 
 typedef struct { vec3 minimum, maximum; } BoundBox;
 typedef struct { dvec3 minimum, maximum; } WorldBoundBox;
@@ -708,9 +714,9 @@ void mesh_object_copy(const void *from, void *to)
 }
 
 /* What a mesh object keeps, as a line of a world file (world.c): "meshobject" and, in hex,
- * its surfaces as a mesh file has them, then each surface's range of indices and material,
- * its vertices, indices and instances (their numbers first). The material is the handle's
- * bytes, which only the run that wrote the line can read back. */
+ * its surfaces as a mesh file has them, then each surface's range of indices and its
+ * material's GUID (read back as the material of that GUID, none when there is none), its
+ * vertices, indices and instances (their numbers first). */
 void mesh_object_write(FILE *file, const void *node)
 {
 	MeshObject *object = mesh_object(node);
@@ -723,7 +729,10 @@ void mesh_object_write(FILE *file, const void *node)
 	for (int i = 0; i < object->surfaces.num; i++)
 	{
 		Surface *s = &object->surfaces.surface[i];
-		fwrite(&s->begin, sizeof(int), 1, blob), fwrite(&s->end, sizeof(int), 1, blob), fwrite(&s->material, sizeof(void *), 1, blob);
+		UGUID guid = { { 0, 0, 0 } };
+		if (s->material != NULL)
+			Material_getGUID(s->material, &guid);
+		fwrite(&s->begin, sizeof(int), 1, blob), fwrite(&s->end, sizeof(int), 1, blob), fwrite(&guid, sizeof(guid), 1, blob);
 	}
 	fwrite(&object->num_vertex, sizeof(int), 1, blob);
 	fwrite(object->vertex, sizeof(Vertex), (size_t)object->num_vertex, blob);
@@ -752,8 +761,10 @@ int mesh_object_read(void *node, const char *line)
 	for (int i = 0; ok && i < read.surfaces.num; i++)
 	{
 		Surface *s = &read.surfaces.surface[i];
+		UGUID guid;
 		ok = fread(&s->begin, sizeof(int), 1, blob) == 1 && fread(&s->end, sizeof(int), 1, blob) == 1
-			&& fread(&s->material, sizeof(void *), 1, blob) == 1;
+			&& fread(&guid, sizeof(guid), 1, blob) == 1;
+		s->material = ok ? material_by_guid(&guid) : NULL;
 	}
 	ok = ok && read_array(blob, sizeof(Vertex), (void **)&read.vertex, &read.num_vertex)
 		&& read_array(blob, sizeof(int), (void **)&read.indices, &read.num_indices)

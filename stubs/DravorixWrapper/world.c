@@ -16,10 +16,10 @@
  *   prop SIZE HEX NAME                      (a value the node's kind keeps, props.c)
  *   property ... / value ...                (its property slots, property.c)
  *   meshobject HEX                          (a mesh object's surfaces, mesh.c)
- * A body (body.c) is not written. A value that is another object's handle (a surface's
- * material too) is written as its bytes, which only the run that wrote the file can
- * read back. LoadWorld replaces the world's nodes with the file's at once and
- * keeps the path for SaveWorld and ReloadWorld. */
+ * A body (body.c) is not written. A value that is another object's handle is written
+ * as its bytes, which only the run that wrote the file can read back. LoadWorld
+ * replaces the world's nodes with the file's at once and keeps the path for SaveWorld
+ * and ReloadWorld. */
 #include <math.h>
 #include <stdio.h>
 #include <stdlib.h>

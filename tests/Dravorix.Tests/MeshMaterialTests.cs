@@ -159,6 +159,8 @@ namespace Dravorix.Tests
 				mesh.SetNumTexCoords0(4, 1);
 				mesh.SetTexCoord0(2, new vec2(1, 0.5f), 1);
 				var stat = new ObjectMeshStatic(mesh) { Name = "rock" };
+				var granite = new Material();
+				stat.SetMaterial(granite, 1);
 				Assert.Equal((4, new vec2(1, 0.5f), 6), (stat.GetNumTexCoords0(1), stat.GetTexCoord0(2, 1), stat.GetNumCIndices(1)));
 				var dynamic = new ObjectMeshDynamic(mesh) { Name = "wall" };
 				var back = new Mesh();
@@ -176,7 +178,7 @@ namespace Dravorix.Tests
 				var rock = (ObjectMeshStatic)World.GetNodeByName("rock");
 				var wall = (ObjectMeshDynamic)World.GetNodeByName("wall");
 				Assert.NotEqual(stat, rock);
-				Assert.Equal((2, new vec2(1, 0.5f), mesh.GetBoundBox(0)), (rock.NumSurfaces, rock.GetTexCoord0(2, 1), rock.GetBoundBox(0)));
+				Assert.Equal((2, new vec2(1, 0.5f), mesh.GetBoundBox(0), granite), (rock.NumSurfaces, rock.GetTexCoord0(2, 1), rock.GetBoundBox(0), rock.GetMaterial(1)));
 				Assert.Equal((28, 36, 42), (wall.NumVertex, wall.GetSurfaceBegin(1), wall.NumIndices));
 			});
 		}
