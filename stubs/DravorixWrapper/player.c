@@ -10,7 +10,6 @@
  * turns the player, keeping the other. A PlayerActor keeps its physical flag.
  * Game.Player keeps the player last set (NULL for none). */
 #include <math.h>
-#include <string.h>
 #include "render.h"
 
 enum { PLAYER_DUMMY = 56, PLAYER_SPECTATOR = 57, PLAYER_PERSECUTOR = 58 }; /* Node.TYPE */
