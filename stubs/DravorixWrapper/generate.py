@@ -374,8 +374,12 @@ def generate(src, decls, defined):
         owner = "a0" if self_ else "class_owner(\"%s\")" % simple
         rest = params[1:] if self_ else params
         outs = [p for p in rest if p.by_ref == "out" and not p.array and p.kind != "string"]
-        forward = next((o for o in ("%s_%s" % (a, ep[len(cls) + 1:]) for a in chain[1:])
-                        if o in defined and o in decls and signature(*decls[o]) == (rtype, ptypes)), None)
+        pair = re.match(r"(set|get|is)([A-Z0-9]\w*)$", method)
+        pair = [m + pair.group(2) for m in ("set", "get", "is")] if pair else []
+        forward = next((o for a, o in (("%s_" % a, "%s_%s" % (a, ep[len(cls) + 1:])) for a in chain[1:])
+                        if o in defined and o in decls and signature(*decls[o]) == (rtype, ptypes)
+                        # a getter and its setter go to the same ancestor, or both stay here
+                        and all(a + m in defined for m in pair if "%s_%s" % (cls, m) in decls)), None)
         if forward:  # a hand-written ancestor's function of the same signature
             body, result = ("", call(forward, names)) if ret else ("\t%s;\n" % call(forward, names), None)
         elif (method == "ctor" or method.startswith("create") and method != "createEmptyPtr") and ret is not None and ret.kind == "ptr" \
@@ -391,7 +395,8 @@ def generate(src, decls, defined):
             result = "self"
         elif re.match(r"wrapper_delete_\w+_array$", ep) and len(params) == 1 and params[0].kind == "ptr":
             body += "\tfree(a0);\n"
-        elif method == "getType" and params and params[0].kind == "ptr" and ret and ret.kind == "scalar":
+        elif method == "getType" and params and params[0].kind == "ptr" and ret and ret.kind == "scalar" \
+                and "%s_setType" % cls not in decls:
             result = "handle_type(a0)"
         elif method == "getTypeName" and params and params[0].kind == "ptr" and ret and ret.kind == "string":
             result = "str_dup(a0 ? ((Handle *)a0)->type_name : \"\")"
