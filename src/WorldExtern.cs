@@ -52,6 +52,15 @@ namespace Dravorix
 		/// factory helpers reach the object through this path.
 		/// </summary>
 		internal WorldExtern(System.IntPtr ptr) : base(ptr) { }
+		// The C# object made for each native node, so a user's subclass comes back as itself.
+		private static System.Collections.Generic.Dictionary<System.IntPtr, WorldExtern> instances = new System.Collections.Generic.Dictionary<System.IntPtr, WorldExtern>();
+		internal static WorldExtern get(System.IntPtr ptr)
+		{
+			WorldExtern res;
+			if (instances.TryGetValue(ptr, out res) == false)
+				res = new WorldExtern(ptr);
+			return res;
+		}
 
 		public override System.IntPtr GetPtr() { return WorldExtern_getPtr(self); }
 		public override bool IsValidPtr => WorldExtern_isValidPtr(self);
@@ -73,7 +82,7 @@ namespace Dravorix
 		/// </summary>
 		public WorldExtern(int class_id) : this(WorldExtern_create(class_id))
 		{
-			
+			instances[self.Handle] = this;
 		}
 		
 		/// <summary>

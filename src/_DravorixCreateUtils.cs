@@ -95,8 +95,8 @@ namespace Dravorix
 			if (ptr == IntPtr.Zero)
 				return null;
 			// The kind is asked of the native side on every call, so wrapping the same handle
-			// twice yields two distinct managed objects (except a NodeExtern or ObjectExtern made
-			// in C#, which comes back as that object). Identity comparisons between wrappers
+			// twice yields two distinct managed objects (except a NodeExtern, WorldExtern or
+			// ObjectExtern made in C#, which comes back as that object). Identity comparisons between wrappers
 			// must not be relied on.
 			Node.TYPE type = CreateUtils.Node_getType(ptr);
 			switch (type)
@@ -157,7 +157,7 @@ namespace Dravorix
 				case Node.TYPE.PHYSICAL_WATER: return new PhysicalWater(ptr);
 				case Node.TYPE.PHYSICAL_BEGIN: return new PhysicalWind(ptr);
 				case Node.TYPE.PHYSICAL_NOISE: return new PhysicalNoise(ptr);
-				case Node.TYPE.WORLD_EXTERN: return new WorldExtern(ptr);
+				case Node.TYPE.WORLD_EXTERN: return WorldExtern.get(ptr);
 				case Node.TYPE.NODE_BEGIN: return new NodeDummy(ptr);
 				case Node.TYPE.NODE_LAYER: return new NodeLayer(ptr);
 				case Node.TYPE.NODE_REFERENCE: return new NodeReference(ptr);

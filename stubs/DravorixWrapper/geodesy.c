@@ -10,13 +10,15 @@
  * given to it (WGS84 until one is given): the origin lies at the pivot, with the east,
  * north and up axes there as the pivot's local X, Y and Z, so a geodetic point's world
  * transform is the pivot's world transform times the point's place and east, north, up
- * axes in that frame, and back. The GeodeticsTransformer (one) keeps the projection last
- * set: the world origin (degrees) and the ellipsoid of the geodetic coordinate system,
- * WGS84 for the well-known "WGS84", else the SPHEROID or ELLIPSOID of the WKT given. A
- * system whose ellipsoid is unknown or not valid (a <= 0, inverse flattening neither 0
- * nor above 1) is refused and the projection set before stays. Its world coordinates are
- * those of the tangent plane at the world origin (east, north, up, as the pivot's): the
- * EPSG or WKT projection named is not applied. Nothing converts before a projection is set. */
+ * axes in that frame, and back (its ellipsoid world; its flat world and the mappings
+ * between the two are told below, at "The flat world"). The GeodeticsTransformer (one)
+ * keeps the projection last set: the world origin (degrees) and the ellipsoid of the
+ * geodetic coordinate system, WGS84 for the well-known "WGS84", else the SPHEROID or
+ * ELLIPSOID of the WKT given. A system whose ellipsoid is unknown or not valid (a <= 0,
+ * inverse flattening neither 0 nor above 1) is refused and the projection set before
+ * stays. Its world coordinates are those of the tangent plane at the world origin (east,
+ * north, up, as the pivot's): the EPSG or WKT projection named is not applied. Nothing
+ * converts before a projection is set. */
 #include <math.h>
 #include <stdio.h>
 #include <string.h>
@@ -185,11 +187,11 @@ static double vincenty_delta_sigma(double b, double sigma, double cos_2sm)
 
 /* The forward bearing (radians from north, clockwise) and the distance from start to end;
  * 0 and 0 for the same point. */
-void Ellipsoid_solveGeodeticInverse(void *self, const dvec3 *start, const dvec3 *end, double *bearing, double *distance)
+static void solve_inverse(const Spheroid *sp, const double *start, const double *end, double *bearing, double *distance)
 {
-	Spheroid s = spheroid(self);
-	double b = s.a * (1 - s.f), l = end->v[0] - start->v[0];
-	double u1 = atan2((1 - s.f) * sin(start->v[1]), cos(start->v[1])), u2 = atan2((1 - s.f) * sin(end->v[1]), cos(end->v[1]));
+	Spheroid s = *sp;
+	double b = s.a * (1 - s.f), l = end[0] - start[0];
+	double u1 = atan2((1 - s.f) * sin(start[1]), cos(start[1])), u2 = atan2((1 - s.f) * sin(end[1]), cos(end[1]));
 	double su1 = sin(u1), cu1 = cos(u1), su2 = sin(u2), cu2 = cos(u2);
 	double lambda = l, sin_s = 0, cos_s = 1, sigma = 0, cos2_alpha = 1, cos_2sm = 0;
 	for (int i = 0; i < 200; i++)
@@ -218,12 +220,18 @@ void Ellipsoid_solveGeodeticInverse(void *self, const dvec3 *start, const dvec3 
 	*bearing = atan2(cu2 * sin(lambda), cu1 * su2 - su1 * cu2 * cos(lambda));
 }
 
-/* The point at distance along the bearing from start; its height is start's. */
-void Ellipsoid_solveGeodeticDirect(void *self, const dvec3 *start, double bearing, double distance, dvec3 *ret)
+void Ellipsoid_solveGeodeticInverse(void *self, const dvec3 *start, const dvec3 *end, double *bearing, double *distance)
 {
 	Spheroid s = spheroid(self);
+	solve_inverse(&s, start->v, end->v, bearing, distance);
+}
+
+/* The point at distance along the bearing from start; its height is start's. */
+static void solve_direct(const Spheroid *sp, const double *start, double bearing, double distance, double *ret)
+{
+	Spheroid s = *sp;
 	double b = s.a * (1 - s.f);
-	double u1 = atan2((1 - s.f) * sin(start->v[1]), cos(start->v[1])), su1 = sin(u1), cu1 = cos(u1);
+	double u1 = atan2((1 - s.f) * sin(start[1]), cos(start[1])), su1 = sin(u1), cu1 = cos(u1);
 	double sa1 = sin(bearing), ca1 = cos(bearing);
 	double sigma1 = atan2(su1, cu1 * ca1), sin_alpha = cu1 * sa1, cos2_alpha = 1 - sin_alpha * sin_alpha;
 	double u2 = cos2_alpha * (s.a * s.a - b * b) / (b * b), a = vincenty_a(u2), bb = vincenty_b(u2);
@@ -241,13 +249,20 @@ void Ellipsoid_solveGeodeticDirect(void *self, const dvec3 *start, double bearin
 	double sin_s = sin(sigma), cos_s = cos(sigma), t = su1 * sin_s - cu1 * cos_s * ca1;
 	double lambda = atan2(sin_s * sa1, cu1 * cos_s - su1 * sin_s * ca1);
 	double c = s.f / 16 * cos2_alpha * (4 + s.f * (4 - 3 * cos2_alpha));
-	ret->v[0] = start->v[0] + lambda - (1 - c) * s.f * sin_alpha * (sigma + c * sin_s * (cos_2sm + c * cos_s * (-1 + 2 * cos_2sm * cos_2sm)));
-	ret->v[1] = atan2(su1 * cos_s + cu1 * sin_s * ca1, (1 - s.f) * hypot(sin_alpha, t));
-	ret->v[2] = start->v[2];
+	ret[0] = start[0] + lambda - (1 - c) * s.f * sin_alpha * (sigma + c * sin_s * (cos_2sm + c * cos_s * (-1 + 2 * cos_2sm * cos_2sm)));
+	ret[1] = atan2(su1 * cos_s + cu1 * sin_s * ca1, (1 - s.f) * hypot(sin_alpha, t));
+	ret[2] = start[2];
+}
+
+void Ellipsoid_solveGeodeticDirect(void *self, const dvec3 *start, double bearing, double distance, dvec3 *ret)
+{
+	Spheroid s = spheroid(self);
+	solve_direct(&s, start->v, bearing, distance, ret->v);
 }
 
 /* GeodeticPivot: its wrapper asks of its pointer as of any node's (node.c) */
 void *GeodeticPivot_create(void) { return node_new(GEODETIC_PIVOT, "GeodeticPivot"); }
+void *GeodeticPivot_ctor(void *self) { return GeodeticPivot_create(); }
 unsigned char Node_isValidPtr(Node *self);
 unsigned char Node_isNullPtr(Node *self);
 unsigned char Node_isDeletedPtr(Node *self);
@@ -263,38 +278,317 @@ void GeodeticPivot_dtor(Node *self) {}
 STUB_STRUCT(GeodeticPivot, Origin, dvec3)
 STUB_VALUE(GeodeticPivot, OriginBasis, int)
 void GeodeticPivot_setEllipsoid(Node *self, void *ellipsoid) { prop_set(self, "Ellipsoid", &ellipsoid, sizeof(ellipsoid)); }
+void *GeodeticPivot_getEllipsoid(Node *self) { void *ellipsoid; prop_get(self, "Ellipsoid", &ellipsoid, sizeof(ellipsoid)); return ellipsoid; }
 
-static Spheroid pivot_spheroid(Node *self)
+/* A pivot's ellipsoid, geodetic origin and world transform. */
+typedef struct { Spheroid s; double origin[3], world[12]; } Pivot;
+
+static Pivot pivot_of(Node *self)
 {
-	void *ellipsoid;
-	return prop_get(self, "Ellipsoid", &ellipsoid, sizeof(ellipsoid)) && ellipsoid != NULL ? spheroid(ellipsoid) : wgs84;
+	Pivot p;
+	void *ellipsoid = GeodeticPivot_getEllipsoid(self);
+	dvec3 origin;
+	p.s = ellipsoid != NULL ? spheroid(ellipsoid) : wgs84;
+	GeodeticPivot_getOrigin(self, &origin);
+	memcpy(p.origin, origin.v, sizeof(p.origin));
+	node_world_transform(self, p.world);
+	return p;
 }
+
+/* A geodetic point's world transform on the ellipsoid, and back from a world position. */
+static void ellipsoid_transform(const Pivot *p, const double *geodetic, double *ret) { frame_to_world(&p->s, p->origin, p->world, geodetic, ret); }
+static void ellipsoid_geodetic(const Pivot *p, const double *position, double *ret) { frame_to_geodetic(&p->s, p->origin, p->world, position, ret); }
 
 void GeodeticPivot_toWorld(Node *self, const dvec3 *geodetic, dmat4 *ret)
 {
-	Spheroid s = pivot_spheroid(self);
-	dvec3 origin;
-	double world[12];
-	GeodeticPivot_getOrigin(self, &origin);
-	node_world_transform(self, world);
-	frame_to_world(&s, origin.v, world, geodetic->v, ret->m);
+	Pivot p = pivot_of(self);
+	ellipsoid_transform(&p, geodetic->v, ret->m);
 }
 
 void GeodeticPivot_toGeodetic(Node *self, const dmat4 *world_transform, dvec3 *ret)
 {
-	Spheroid s = pivot_spheroid(self);
-	dvec3 origin;
-	double world[12];
-	GeodeticPivot_getOrigin(self, &origin);
-	node_world_transform(self, world);
-	frame_to_geodetic(&s, origin.v, world, world_transform->m + 9, ret->v);
+	Pivot p = pivot_of(self);
+	ellipsoid_geodetic(&p, world_transform->m + 9, ret->v);
 }
 
-/* The same from a mat4 (16 floats, column by column: its place is m[12..14]). */
+/* mat4: 16 floats, column by column (its place is m[12..14]), to and from a dmat4. */
+static void from_mat4(const mat4 *m, double *ret)
+{
+	for (int c = 0; c < 4; c++)
+		for (int r = 0; r < 3; r++)
+			ret[c * 3 + r] = m->m[c * 4 + r];
+}
+
+static void to_mat4(const double *m, mat4 *ret)
+{
+	for (int c = 0; c < 4; c++)
+		for (int r = 0; r < 4; r++)
+			ret->m[c * 4 + r] = r < 3 ? (float)m[c * 3 + r] : c == 3;
+}
+
 void GeodeticPivot_toGeodetic_1(Node *self, const mat4 *world_transform, dvec3 *ret)
 {
-	dmat4 transform = { { 1, 0, 0, 0, 1, 0, 0, 0, 1, world_transform->m[12], world_transform->m[13], world_transform->m[14] } };
+	dmat4 transform;
+	from_mat4(world_transform, transform.m);
 	GeodeticPivot_toGeodetic(self, &transform, ret);
+}
+
+/* A world transform moved to a geodetic point: turned as much as the east, north and up
+ * axes turn from its place to that point, so it keeps its rotation to them. */
+void GeodeticPivot_toWorldPreserveRotation(Node *self, const dmat4 *world_transform, const dvec3 *geodetic, dmat4 *ret)
+{
+	Pivot p = pivot_of(self);
+	double from[3], old[12], m[12];
+	ellipsoid_geodetic(&p, world_transform->m + 9, from);
+	ellipsoid_transform(&p, from, old);
+	ellipsoid_transform(&p, geodetic->v, m);
+	mat_inverse(old, old);
+	mat_mul(m, old, m);
+	mat_mul(m, world_transform->m, ret->m);
+}
+
+void GeodeticPivot_toWorldPreserveRotation_1(Node *self, const mat4 *world_transform, const dvec3 *geodetic, mat4 *ret)
+{
+	dmat4 transform;
+	from_mat4(world_transform, transform.m);
+	GeodeticPivot_toWorldPreserveRotation(self, &transform, geodetic, &transform);
+	to_mat4(transform.m, ret);
+}
+
+/* The flat world: the pivot's frame as a plane (its X east, Y north, Z up) on which a
+ * geodetic point lies at its distance along the ellipsoid from the origin, in the
+ * direction of its bearing there (an azimuthal equidistant map, by Vincenty's formulae),
+ * its height over the origin's as Z. A flat point's east, north and up axes are the
+ * pivot's; the ellipsoid world is the one of ToWorld. */
+static void flat_geodetic(const Pivot *p, const double *flat, double *ret)
+{
+	double iworld[12], local[3], start[3] = { p->origin[0], p->origin[1], 0 };
+	mat_inverse(p->world, iworld);
+	mat_apply(iworld, flat, local);
+	solve_direct(&p->s, start, atan2(local[0], local[1]), hypot(local[0], local[1]), ret);
+	ret[2] = p->origin[2] + local[2];
+}
+
+static void geodetic_flat(const Pivot *p, const double *geodetic, double *ret)
+{
+	double bearing, distance;
+	solve_inverse(&p->s, p->origin, geodetic, &bearing, &distance);
+	double local[3] = { distance * sin(bearing), distance * cos(bearing), geodetic[2] - p->origin[2] };
+	mat_apply(p->world, local, ret);
+}
+
+/* The flat frame at a flat point: the pivot's axes there. */
+static void flat_frame(const Pivot *p, const double *flat, double *ret)
+{
+	memcpy(ret, p->world, 9 * sizeof(double));
+	memcpy(ret + 9, flat, 3 * sizeof(double));
+}
+
+/* A unit vector of the column (an axis) of a transform. */
+static void unit_axis(const double *m, int column, double *ret)
+{
+	const double *v = m + column * 3;
+	double n = sqrt(v[0] * v[0] + v[1] * v[1] + v[2] * v[2]);
+	for (int i = 0; i < 3; i++)
+		ret[i] = n != 0 ? v[i] / n : 0;
+}
+
+void GeodeticPivot_mapFlatToGeodetic(Node *self, const dvec3 *flat, dvec3 *ret)
+{
+	Pivot p = pivot_of(self);
+	flat_geodetic(&p, flat->v, ret->v);
+}
+
+void GeodeticPivot_mapFlatToGeodetic_1(Node *self, const vec3 *flat, dvec3 *ret)
+{
+	dvec3 point = { { flat->v[0], flat->v[1], flat->v[2] } };
+	GeodeticPivot_mapFlatToGeodetic(self, &point, ret);
+}
+
+void GeodeticPivot_mapGeodeticToFlat(Node *self, const dvec3 *geodetic, dvec3 *ret)
+{
+	Pivot p = pivot_of(self);
+	geodetic_flat(&p, geodetic->v, ret->v);
+}
+
+/* The arrays: flat X and Y (at Z 0) to latitudes and longitudes, and back (at the origin's height). */
+void GeodeticPivot_mapFlatsToGeodetic(Node *self, const double *x, const double *y, int size, double *lat, double *lon)
+{
+	Pivot p = pivot_of(self);
+	for (int i = 0; i < size; i++)
+	{
+		double flat[3] = { x[i], y[i], 0 }, g[3];
+		flat_geodetic(&p, flat, g);
+		lat[i] = g[1], lon[i] = g[0];
+	}
+}
+
+void GeodeticPivot_mapGeodeticsToFlat(Node *self, const double *lat, const double *lon, int size, double *x, double *y)
+{
+	Pivot p = pivot_of(self);
+	for (int i = 0; i < size; i++)
+	{
+		double g[3] = { lon[i], lat[i], p.origin[2] }, flat[3];
+		geodetic_flat(&p, g, flat);
+		x[i] = flat[0], y[i] = flat[1];
+	}
+}
+
+/* A point of one world in the other, with the ellipsoid's normal (up axis) there. */
+void GeodeticPivot_mapFlatToEllipsoid(Node *self, const dvec3 *flat, dvec3 *ret_point, dvec3 *ret_normal)
+{
+	Pivot p = pivot_of(self);
+	double g[3], m[12];
+	flat_geodetic(&p, flat->v, g);
+	ellipsoid_transform(&p, g, m);
+	memcpy(ret_point->v, m + 9, sizeof(ret_point->v));
+	unit_axis(m, 2, ret_normal->v);
+}
+
+void GeodeticPivot_mapEllipsoidToFlat(Node *self, const dvec3 *point, dvec3 *ret_flat, dvec3 *ret_normal)
+{
+	Pivot p = pivot_of(self);
+	double g[3], m[12];
+	ellipsoid_geodetic(&p, point->v, g);
+	geodetic_flat(&p, g, ret_flat->v);
+	ellipsoid_transform(&p, g, m);
+	unit_axis(m, 2, ret_normal->v);
+}
+
+/* The vec3 forms through the dvec3 ones. */
+#define MAP_POINT_FLOAT(Name) \
+	void GeodeticPivot_##Name##_1(Node *self, const vec3 *point, vec3 *ret_point, vec3 *ret_normal) \
+	{ \
+		dvec3 in = { { point->v[0], point->v[1], point->v[2] } }, out, normal; \
+		GeodeticPivot_##Name(self, &in, &out, &normal); \
+		for (int i = 0; i < 3; i++) \
+			ret_point->v[i] = (float)out.v[i], ret_normal->v[i] = (float)normal.v[i]; \
+	}
+MAP_POINT_FLOAT(mapFlatToEllipsoid)
+MAP_POINT_FLOAT(mapEllipsoidToFlat)
+
+/* A transform of one world in the other: placed at its point's place there, and turned as
+ * much as the east, north and up axes turn from one world to the other at that point. */
+static void flat_to_ellipsoid(const Pivot *p, const double *flat, double *ret)
+{
+	double g[3], frame[12], m[12];
+	flat_geodetic(p, flat + 9, g);
+	flat_frame(p, flat + 9, frame);
+	ellipsoid_transform(p, g, m);
+	mat_inverse(frame, frame);
+	mat_mul(m, frame, m);
+	mat_mul(m, flat, ret);
+}
+
+static void ellipsoid_to_flat(const Pivot *p, const double *transform, double *ret)
+{
+	double g[3], frame[12], m[12], place[3];
+	ellipsoid_geodetic(p, transform + 9, g);
+	geodetic_flat(p, g, place);
+	flat_frame(p, place, frame);
+	ellipsoid_transform(p, g, m);
+	mat_inverse(m, m);
+	mat_mul(frame, m, m);
+	mat_mul(m, transform, ret);
+}
+
+void GeodeticPivot_mapFlatToEllipsoid_2(Node *self, const dmat4 *flat, dmat4 *ret)
+{
+	Pivot p = pivot_of(self);
+	flat_to_ellipsoid(&p, flat->m, ret->m);
+}
+
+void GeodeticPivot_mapEllipsoidToFlat_2(Node *self, const dmat4 *transform, dmat4 *ret)
+{
+	Pivot p = pivot_of(self);
+	ellipsoid_to_flat(&p, transform->m, ret->m);
+}
+
+void GeodeticPivot_mapFlatToEllipsoid_3(Node *self, const mat4 *flat, mat4 *ret)
+{
+	dmat4 m;
+	from_mat4(flat, m.m);
+	GeodeticPivot_mapFlatToEllipsoid_2(self, &m, &m);
+	to_mat4(m.m, ret);
+}
+
+void GeodeticPivot_mapEllipsoidToFlat_3(Node *self, const mat4 *transform, mat4 *ret)
+{
+	dmat4 m;
+	from_mat4(transform, m.m);
+	GeodeticPivot_mapEllipsoidToFlat_2(self, &m, &m);
+	to_mat4(m.m, ret);
+}
+
+/* A mesh at a transform of one world: the transform in the other (as above), and each
+ * vertex of the mesh (morph target 0) moved to where its point goes in the other world,
+ * seen from that transform; its surfaces' bounds follow. */
+int Mesh_getNumSurfaces(void *mesh);
+int Mesh_getNumVertex(void *mesh, int surface, int target);
+void Mesh_getVertex(void *mesh, int num, int surface, int target, vec3 *ret);
+void Mesh_setVertex(void *mesh, int num, const vec3 *vertex, int surface, int target);
+int Mesh_createBounds(void *mesh, int surface);
+
+static void map_mesh(const Pivot *p, void *mesh, const double *transform, int to_ellipsoid, double *ret)
+{
+	double from[12], inverse[12];
+	memcpy(from, transform, sizeof(from));
+	(to_ellipsoid ? flat_to_ellipsoid : ellipsoid_to_flat)(p, from, ret);
+	mat_inverse(ret, inverse);
+	for (int s = 0; mesh != NULL && s < Mesh_getNumSurfaces(mesh); s++)
+	{
+		for (int i = 0; i < Mesh_getNumVertex(mesh, s, 0); i++)
+		{
+			vec3 v;
+			Mesh_getVertex(mesh, i, s, 0, &v);
+			double point[3] = { v.v[0], v.v[1], v.v[2] }, g[3], m[12];
+			mat_apply(from, point, point);
+			if (to_ellipsoid)
+			{
+				flat_geodetic(p, point, g);
+				ellipsoid_transform(p, g, m);
+				memcpy(point, m + 9, sizeof(point));
+			}
+			else
+			{
+				ellipsoid_geodetic(p, point, g);
+				geodetic_flat(p, g, point);
+			}
+			mat_apply(inverse, point, point);
+			for (int k = 0; k < 3; k++)
+				v.v[k] = (float)point[k];
+			Mesh_setVertex(mesh, i, &v, s, 0);
+		}
+		Mesh_createBounds(mesh, s);
+	}
+}
+
+void GeodeticPivot_mapMeshFlatToEllipsoid(Node *self, void *mesh, const dmat4 *flat, dmat4 *ret)
+{
+	Pivot p = pivot_of(self);
+	map_mesh(&p, mesh, flat->m, 1, ret->m);
+}
+
+void GeodeticPivot_mapMeshEllipsoidToFlat(Node *self, void *mesh, const dmat4 *transform, dmat4 *ret)
+{
+	Pivot p = pivot_of(self);
+	map_mesh(&p, mesh, transform->m, 0, ret->m);
+}
+
+void GeodeticPivot_mapMeshFlatToEllipsoid_1(Node *self, void *mesh, const mat4 *flat, mat4 *ret)
+{
+	dmat4 m;
+	from_mat4(flat, m.m);
+	GeodeticPivot_mapMeshFlatToEllipsoid(self, mesh, &m, &m);
+	to_mat4(m.m, ret);
+}
+
+void GeodeticPivot_mapMeshEllipsoidToFlat_1(Node *self, void *mesh, const mat4 *transform, mat4 *ret)
+{
+	dmat4 m;
+	from_mat4(transform, m.m);
+	GeodeticPivot_mapMeshEllipsoidToFlat(self, mesh, &m, &m);
+	to_mat4(m.m, ret);
 }
 
 /* GeodeticsTransformer */

@@ -17,8 +17,13 @@
  * ImportNode, and hands the importer to the processor; the processor's mesh callback
  * saves each mesh (Mesh_save's format) as OUTPUT_PATH/NAME.mesh when the processor has an
  * output path (as ProcessMesh and Importer.ImportMesh do), its other callbacks have
- * nothing to do. Import(path) makes the folder and saves every mesh of the scene there. The empty objects C# passes for null are null
- * pointers; wrappers share the objects, dtors release nothing. */
+ * nothing to do. Import(path) makes the folder and saves every mesh of the scene there;
+ * DoImport and CreateImporterByFileName may name the vendor and importer too. A scene,
+ * node, mesh, light, camera or importer made in C# starts empty (a node at the origin)
+ * and keeps the links set on it as Init's items do (a node's parent, children, mesh,
+ * light, camera and transform, an item's node, a mesh's nodes and geometries). The empty
+ * objects C# passes for null are null pointers; wrappers share the objects, dtors release
+ * nothing. */
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
@@ -68,6 +73,19 @@ static void list_add(List *list, void *item)
 
 static void *list_get(const List *list, int i) { return i >= 0 && i < list->num ? list->item[i] : NULL; }
 
+/* Whether item was in the list (it is not any more). */
+static int list_remove(List *list, void *item)
+{
+	for (int i = 0; i < list->num; i++)
+		if (list->item[i] == item)
+		{
+			memmove(&list->item[i], &list->item[i + 1], (size_t)(list->num - i - 1) * sizeof(void *));
+			list->num--;
+			return 1;
+		}
+	return 0;
+}
+
 /* the import manager */
 
 static const struct { const char *vendor, *name, *extension; int priority; } importers[] = {
@@ -100,6 +118,13 @@ int Import_getImporterPriority(const char *vendor, const char *name, const char 
 	return found >= 0 ? importers[found].priority : 0;
 }
 void *Import_createImporterByFileName(const char *filename) { return importer_for(NULL, NULL, filename); }
+void *Import_createImporterByFileName_1(const char *vendor, const char *filename) { return importer_for(vendor, NULL, filename); }
+void *Import_createImporterByFileName_2(const char *vendor, const char *name, const char *filename) { return importer_for(vendor, name, filename); }
+
+void *Import_createImporter(const char *vendor, const char *name, const char *extension)
+{
+	return importer_find(vendor, name, extension) >= 0 ? handle_new(sizeof(Importer), 0, "Importer") : NULL;
+}
 
 /* the scene items */
 
@@ -235,6 +260,7 @@ static int read_line(ImportScene *scene, char *line, int flags, double scale)
 
 /* Importer */
 
+void *Importer_create(void) { return handle_new(sizeof(Importer), 0, "Importer"); }
 void *Importer_getPtr(Importer *self) { return self; }
 void Importer_dtor(Importer *self) { (void)self; }
 
@@ -349,50 +375,169 @@ unsigned char Importer_import(Importer *self, const char *output_path)
 	return (unsigned char)ok;
 }
 
-/* Import.DoImport: the importer for the file's extension, its Init and Import; NULL or
- * what went wrong. */
-char *Import_doImport(const char *filepath, const char *output_path)
+/* Import.DoImport: the importer for the file's extension (of that vendor and name when
+ * given), its Init and Import; NULL or what went wrong. */
+static char *do_import(const char *vendor, const char *name, const char *filepath, const char *output_path)
 {
-	Importer *importer = importer_for(NULL, NULL, filepath);
+	Importer *importer = importer_for(vendor, name, filepath);
 	const char *error = importer == NULL ? "no importer for the file's extension"
 		: !Importer_init(importer, filepath, -1) ? "the file could not be read"
 		: !Importer_import(importer, output_path) ? "the output could not be written" : NULL;
 	return error != NULL ? str_dup(error) : NULL;
 }
 
-/* ImportScene */
+char *Import_doImport(const char *filepath, const char *output_path) { return do_import(NULL, NULL, filepath, output_path); }
+char *Import_doImport_1(const char *vendor, const char *filepath, const char *output_path) { return do_import(vendor, NULL, filepath, output_path); }
+char *Import_doImport_2(const char *vendor, const char *name, const char *filepath, const char *output_path)
+{
+	return do_import(vendor, name, filepath, output_path);
+}
 
+/* ImportScene: removing a node takes its subtree out of the scene and off its parent;
+ * removing a mesh, light or camera takes it off the nodes that had it. */
+
+void *ImportScene_create(void) { return handle_new(sizeof(ImportScene), 0, "ImportScene"); }
 void *ImportScene_getPtr(ImportScene *self) { return self; }
 void ImportScene_dtor(ImportScene *self) { (void)self; }
 int ImportScene_getNumNodes(ImportScene *self) { return self->nodes.num; }
 void *ImportScene_getNode(ImportScene *self, int i) { return list_get(&self->nodes, i); }
 int ImportScene_getNumMeshes(ImportScene *self) { return self->meshes.num; }
+void *ImportScene_getMesh(ImportScene *self, int i) { return list_get(&self->meshes, i); }
 int ImportScene_getNumLights(ImportScene *self) { return self->lights.num; }
+void *ImportScene_getLight(ImportScene *self, int i) { return list_get(&self->lights, i); }
 int ImportScene_getNumCameras(ImportScene *self) { return self->cameras.num; }
+void *ImportScene_getCamera(ImportScene *self, int i) { return list_get(&self->cameras, i); }
 
-/* ImportNode */
+static void remove_subtree(ImportScene *scene, ImportNode *node)
+{
+	list_remove(&scene->nodes, node);
+	for (int i = 0; i < node->children.num; i++)
+		remove_subtree(scene, node->children.item[i]);
+}
+
+unsigned char ImportScene_removeNode(ImportScene *self, ImportNode *node)
+{
+	if (node == NULL || !list_remove(&self->nodes, node))
+		return 0;
+	for (int i = 0; i < node->children.num; i++)
+		remove_subtree(self, node->children.item[i]);
+	if (node->parent != NULL)
+		list_remove(&node->parent->children, node);
+	node->parent = NULL;
+	return 1;
+}
+
+/* Removes item from list and clears the link of that offset in the scene's nodes. */
+static void remove_item(ImportScene *scene, List *list, void *item, size_t link)
+{
+	if (item == NULL || !list_remove(list, item))
+		return;
+	for (int i = 0; i < scene->nodes.num; i++)
+	{
+		void **node_link = (void **)((char *)scene->nodes.item[i] + link);
+		if (*node_link == item)
+			*node_link = NULL;
+	}
+}
+
+void ImportScene_removeMesh(ImportScene *self, void *mesh) { remove_item(self, &self->meshes, mesh, offsetof(ImportNode, mesh)); }
+void ImportScene_removeLight(ImportScene *self, void *light) { remove_item(self, &self->lights, light, offsetof(ImportNode, light)); }
+void ImportScene_removeCamera(ImportScene *self, void *camera) { remove_item(self, &self->cameras, camera, offsetof(ImportNode, camera)); }
+
+/* ImportNode: a new one is placed at the origin. */
+
+void *ImportNode_create(void)
+{
+	static const dmat4 identity = { { 1, 0, 0, 0, 1, 0, 0, 0, 1, 0, 0, 0 } };
+	ImportNode *node = handle_new(sizeof(ImportNode), 0, "ImportNode");
+	node->transform = identity;
+	return node;
+}
 
 void *ImportNode_getPtr(ImportNode *self) { return self; }
 void ImportNode_dtor(ImportNode *self) { (void)self; }
 STUB_STRING(ImportNode, Name)
+
+/* A node becomes the last child of its new parent; NULL detaches it. */
+void ImportNode_setParent(ImportNode *self, ImportNode *parent)
+{
+	for (ImportNode *p = parent; p != NULL; p = p->parent)
+		if (p == self)
+			return;
+	if (self->parent != NULL)
+		list_remove(&self->parent->children, self);
+	self->parent = parent;
+	if (parent != NULL)
+		list_add(&parent->children, self);
+}
+
 void *ImportNode_getParent(ImportNode *self) { return self->parent; }
+void ImportNode_addChild(ImportNode *self, ImportNode *node) { if (node != NULL) ImportNode_setParent(node, self); }
+
+unsigned char ImportNode_removeChild(ImportNode *self, ImportNode *node)
+{
+	if (node == NULL || node->parent != self)
+		return 0;
+	ImportNode_setParent(node, NULL);
+	return 1;
+}
+
 int ImportNode_getNumChildren(ImportNode *self) { return self->children.num; }
+void *ImportNode_getChild(ImportNode *self, int i) { return list_get(&self->children, i); }
+void ImportNode_setMesh(ImportNode *self, void *mesh) { self->mesh = mesh; }
 void *ImportNode_getMesh(ImportNode *self) { return self->mesh; }
+void ImportNode_setLight(ImportNode *self, void *light) { self->light = light; }
 void *ImportNode_getLight(ImportNode *self) { return self->light; }
+void ImportNode_setCamera(ImportNode *self, void *camera) { self->camera = camera; }
 void *ImportNode_getCamera(ImportNode *self) { return self->camera; }
+void ImportNode_setTransform(ImportNode *self, const dmat4 *transform) { self->transform = *transform; }
 void ImportNode_getTransform(ImportNode *self, dmat4 *ret) { *ret = self->transform; }
 
-/* ImportMesh, ImportLight, ImportCamera */
+/* ImportMesh: its nodes and geometries; a copy of another's geometries shares their
+ * surfaces, a move leaves the other with none. */
 
+void *ImportMesh_create(void) { return handle_new(sizeof(ImportMesh), 0, "ImportMesh"); }
 void *ImportMesh_getPtr(ImportMesh *self) { return self; }
 void ImportMesh_dtor(ImportMesh *self) { (void)self; }
 STUB_STRING(ImportMesh, Name)
+int ImportMesh_getNumNodes(ImportMesh *self) { return self->nodes.num; }
+void *ImportMesh_getNode(ImportMesh *self, int i) { return list_get(&self->nodes, i); }
+void ImportMesh_addNode(ImportMesh *self, ImportNode *node) { if (node != NULL) list_add(&self->nodes, node); }
+unsigned char ImportMesh_removeNode(ImportMesh *self, ImportNode *node) { return (unsigned char)list_remove(&self->nodes, node); }
 int ImportMesh_getNumGeometries(ImportMesh *self) { return self->geometries.num; }
+void *ImportMesh_getGeometry(ImportMesh *self, int i) { return list_get(&self->geometries, i); }
+void ImportMesh_clearGeometries(ImportMesh *self) { self->geometries.num = 0; }
+
+void ImportMesh_copyGeometriesFrom(ImportMesh *self, ImportMesh *other)
+{
+	for (int i = 0; other != NULL && other != self && i < other->geometries.num; i++)
+	{
+		ImportGeometry *from = other->geometries.item[i], *geometry = handle_new(sizeof(ImportGeometry), 0, "ImportGeometry");
+		for (int s = 0; s < from->surfaces.num; s++)
+			list_add(&geometry->surfaces, from->surfaces.item[s]);
+		list_add(&self->geometries, geometry);
+	}
+}
+
+void ImportMesh_moveGeometriesFrom(ImportMesh *self, ImportMesh *other)
+{
+	for (int i = 0; other != NULL && other != self && i < other->geometries.num; i++)
+		list_add(&self->geometries, other->geometries.item[i]);
+	if (other != NULL && other != self)
+		other->geometries.num = 0;
+}
+
+/* ImportLight, ImportCamera */
+
+void *ImportLight_create(void) { return handle_new(sizeof(ImportItem), 0, "ImportLight"); }
 void *ImportLight_getPtr(ImportItem *self) { return self; }
 void ImportLight_dtor(ImportItem *self) { (void)self; }
+void ImportLight_setNode(ImportItem *self, ImportNode *node) { self->node = node; }
 void *ImportLight_getNode(ImportItem *self) { return self->node; }
+void *ImportCamera_create(void) { return handle_new(sizeof(ImportItem), 0, "ImportCamera"); }
 void *ImportCamera_getPtr(ImportItem *self) { return self; }
 void ImportCamera_dtor(ImportItem *self) { (void)self; }
+void ImportCamera_setNode(ImportItem *self, ImportNode *node) { self->node = node; }
 void *ImportCamera_getNode(ImportItem *self) { return self->node; }
 
 /* ImportProcessor */

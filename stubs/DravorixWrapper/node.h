@@ -44,10 +44,11 @@ void mat_apply(const double *m, const double *p, double *ret);
 
 /* The enabled object nearest p0 whose bounds the segment p0-p1 crosses (world.c), none
  * for a mask of 0; only that node when only is set, only that surface of it when surface
- * >= 0, none of the num_exclude nodes of exclude. Fills the intersection (its Point, and
- * its Normal when it has one) when there is one. */
+ * >= 0, none of the num_exclude nodes of exclude. Fills the intersection (its Point,
+ * Surface, and its Normal when it has one) when there is one, and *hit_surface (when not
+ * NULL) with the surface hit (-1 for none or the node's origin). */
 Node *ray_intersection(const dvec3 *p0, const dvec3 *p1, int mask, Node *only, int surface, Node **exclude, int num_exclude,
-	void *intersection);
+	void *intersection, int *hit_surface);
 
 /* A node's property slots (property.c): copied into a clone; written to a world file as
  * lines that node_properties_read takes back (it returns whether the line was one). */

@@ -13,6 +13,13 @@
 #include <stdlib.h>
 #include <string.h>
 #include "node.h"
+#include "script.h"
+
+/* variable.c, world.c */
+int Variable_getInt(const Variable *v);
+float Variable_getFloat(const Variable *v);
+double Variable_getDouble(const Variable *v);
+void *World_getNodeByID(int id);
 
 /* xml.c */
 void *Xml_create(void);
@@ -25,8 +32,10 @@ void *Xml_getChild(void *self, int num);
 
 /* Property.PARAMETER_* in order, and how each keeps its value. */
 enum { KIND_NONE, KIND_INT, KIND_FLOAT, KIND_DOUBLE, KIND_STRING };
-enum { PARAMETER_INT = 0, PARAMETER_FLOAT = 1, PARAMETER_DOUBLE = 2, PARAMETER_TOGGLE = 3, PARAMETER_SWITCH = 4,
-	PARAMETER_STRING = 5, PARAMETER_VEC3 = 8, PARAMETER_FILE = 17, PARAMETER_STRUCT = 23 };
+enum { PARAMETER_INT, PARAMETER_FLOAT, PARAMETER_DOUBLE, PARAMETER_TOGGLE, PARAMETER_SWITCH, PARAMETER_STRING,
+	PARAMETER_COLOR, PARAMETER_VEC2, PARAMETER_VEC3, PARAMETER_VEC4, PARAMETER_DVEC2, PARAMETER_DVEC3, PARAMETER_DVEC4,
+	PARAMETER_IVEC2, PARAMETER_IVEC3, PARAMETER_IVEC4, PARAMETER_MASK, PARAMETER_FILE, PARAMETER_PROPERTY,
+	PARAMETER_MATERIAL, PARAMETER_NODE, PARAMETER_CURVE2D, PARAMETER_ARRAY, PARAMETER_STRUCT };
 static const struct { const char *name; int kind, count; } types[] = {
 	{ "int", KIND_INT, 1 }, { "float", KIND_FLOAT, 1 }, { "double", KIND_DOUBLE, 1 }, { "toggle", KIND_INT, 1 },
 	{ "switch", KIND_INT, 1 }, { "string", KIND_STRING, 1 }, { "color", KIND_FLOAT, 4 }, { "vec2", KIND_FLOAT, 2 },
@@ -35,7 +44,7 @@ static const struct { const char *name; int kind, count; } types[] = {
 	{ "mask", KIND_INT, 1 }, { "file", KIND_STRING, 1 }, { "property", KIND_NONE, 0 }, { "material", KIND_NONE, 0 },
 	{ "node", KIND_NONE, 0 }, { "curve2d", KIND_NONE, 0 }, { "array", KIND_NONE, 0 }, { "struct", KIND_NONE, 0 },
 };
-#define NUM_TYPES (int)(sizeof(types) / sizeof(types[0]))
+#define NUM_PARAMETER_TYPES (int)(sizeof(types) / sizeof(types[0]))
 
 typedef struct Param
 {
@@ -90,7 +99,7 @@ static const Param *source(const Param *param)
 /* Parses the text of a parameter into its value. */
 static void param_parse(Param *param, const char *text)
 {
-	if (param->type < 0 || param->type >= NUM_TYPES)
+	if (param->type < 0 || param->type >= NUM_PARAMETER_TYPES)
 		return;
 	int kind = types[param->type].kind;
 	if (kind == KIND_STRING)
@@ -113,7 +122,7 @@ static void param_parse(Param *param, const char *text)
 
 static int type_by_name(const char *name)
 {
-	for (int i = 0; i < NUM_TYPES; i++)
+	for (int i = 0; i < NUM_PARAMETER_TYPES; i++)
 		if (strcmp(types[i].name, name) == 0)
 			return i;
 	return -1;
@@ -192,6 +201,15 @@ void *Property_getPtr(Property *self) { return self; }
 void Property_setName(Property *self, const char *name) { str_set(&self->name, name); }
 char *Property_getName(Property *self) { return str_dup(self->name); }
 
+enum { GUID_BYTES = 72 }; /* UGUID as C# lays it out */
+
+/* A property's GUID is the one kept as its GUID value (the stand-in gives none). */
+static int has_guid(const Property *property, const void *guid)
+{
+	unsigned char own[GUID_BYTES];
+	return property != NULL && prop_get(property, "GUID", own, sizeof(own)) && memcmp(own, guid, sizeof(own)) == 0;
+}
+
 /* Properties: the properties loaded, in the order loaded. */
 static Property **loaded;
 static int num_loaded;
@@ -249,6 +267,14 @@ char *Properties_getPropertyName(int num) { return num >= 0 && num < num_loaded 
 unsigned char Properties_isProperty(const char *name) { return find_loaded(name) != NULL; }
 void *Properties_findProperty(const char *name) { return find_loaded(name); }
 
+void *Properties_findPropertyByGUID(const void *guid)
+{
+	for (int i = 0; i < num_loaded; i++)
+		if (has_guid(loaded[i], guid))
+			return loaded[i];
+	return NULL;
+}
+
 void *Properties_findPropertyByPath(const char *path)
 {
 	for (int i = 0; i < num_loaded; i++)
@@ -275,6 +301,23 @@ int Property_setParent(Property *self, Property *parent, unsigned char save_all_
 }
 
 void *Property_getParent(Property *self) { return self->parent; }
+
+/* Whether a property up the parents has that name. */
+unsigned char Property_isParent(Property *self, const char *name)
+{
+	for (Property *p = self->parent; p != NULL; p = p->parent)
+		if (strcmp(p->name, name ? name : "") == 0)
+			return 1;
+	return 0;
+}
+
+unsigned char Property_isParent_1(Property *self, const void *guid)
+{
+	for (Property *p = self->parent; p != NULL; p = p->parent)
+		if (has_guid(p, guid))
+			return 1;
+	return 0;
+}
 void *Property_getParameterPtr(Property *self) { return self->root; }
 
 /* parameters */
@@ -316,7 +359,7 @@ static const Param *param_get(Param *self, int type, int other_type)
 
 void PropertyParameter_setValue(Param *self, int value) { param_set(self, PARAMETER_INT, PARAMETER_SWITCH, &value, sizeof(value)); }
 void PropertyParameter_setValue_1(Param *self, float value) { param_set(self, PARAMETER_FLOAT, -1, &value, sizeof(value)); }
-void PropertyParameter_setValue_5(Param *self, const vec3 *value) { param_set(self, PARAMETER_VEC3, -1, value, sizeof(*value)); }
+void PropertyParameter_setValue_2(Param *self, double value) { param_set(self, PARAMETER_DOUBLE, -1, &value, sizeof(value)); }
 
 void PropertyParameter_setValue_3(Param *self, const char *value)
 {
@@ -326,17 +369,62 @@ void PropertyParameter_setValue_3(Param *self, const char *value)
 	self->set = 1;
 }
 
+/* The vectors: SetValue for its types, the ValueX property for one type. */
+#define VALUE_VECTOR(num, Name, T, TYPE, OTHER) \
+	void PropertyParameter_setValue_##num(Param *self, const T *value) { param_set(self, TYPE, OTHER, value, sizeof(*value)); } \
+	void PropertyParameter_setValue##Name(Param *self, const T *value) { param_set(self, TYPE, -1, value, sizeof(*value)); } \
+	void PropertyParameter_getValue##Name(Param *self, T *ret) { memcpy(ret, param_get(self, TYPE, -1)->value, sizeof(*ret)); }
+VALUE_VECTOR(4, Vec2, vec2, PARAMETER_VEC2, -1)
+VALUE_VECTOR(5, Vec3, vec3, PARAMETER_VEC3, -1)
+VALUE_VECTOR(6, Vec4, vec4, PARAMETER_VEC4, PARAMETER_COLOR)
+VALUE_VECTOR(7, DVec2, dvec2, PARAMETER_DVEC2, -1)
+VALUE_VECTOR(8, DVec3, dvec3, PARAMETER_DVEC3, -1)
+VALUE_VECTOR(9, DVec4, dvec4, PARAMETER_DVEC4, -1)
+VALUE_VECTOR(10, IVec2, ivec2, PARAMETER_IVEC2, -1)
+VALUE_VECTOR(11, IVec3, ivec3, PARAMETER_IVEC3, -1)
+VALUE_VECTOR(12, IVec4, ivec4, PARAMETER_IVEC4, -1)
+void PropertyParameter_setValueColor(Param *self, const vec4 *value) { param_set(self, PARAMETER_COLOR, -1, value, sizeof(*value)); }
+void PropertyParameter_getValueColor(Param *self, vec4 *ret) { memcpy(ret, param_get(self, PARAMETER_COLOR, -1)->value, sizeof(*ret)); }
+
+/* A node, material, property or curve is kept by its pointer. */
+#define VALUE_OBJECT(num, Name, TYPE) \
+	void PropertyParameter_setValue_##num(Param *self, void *value) { param_set(self, TYPE, -1, &value, sizeof(value)); } \
+	void PropertyParameter_setValue##Name(Param *self, void *value) { param_set(self, TYPE, -1, &value, sizeof(value)); } \
+	void *PropertyParameter_getValue##Name(Param *self) { return *(void *const *)param_get(self, TYPE, -1)->value; }
+VALUE_OBJECT(15, Material, PARAMETER_MATERIAL)
+VALUE_OBJECT(16, Property, PARAMETER_PROPERTY)
+VALUE_OBJECT(17, Curve2d, PARAMETER_CURVE2D)
+
+/* A deleted node reads as none. */
+void PropertyParameter_setValue_14(Param *self, Node *value) { param_set(self, PARAMETER_NODE, -1, &value, sizeof(value)); }
+void PropertyParameter_setValueNode(Param *self, Node *value) { PropertyParameter_setValue_14(self, value); }
+void PropertyParameter_setValueNodeID(Param *self, int id) { PropertyParameter_setValue_14(self, World_getNodeByID(id)); }
+
+void *PropertyParameter_getValueNode(Param *self)
+{
+	Node *node = *(Node *const *)param_get(self, PARAMETER_NODE, -1)->value;
+	return node != NULL && !node->deleted ? node : NULL;
+}
+
+int PropertyParameter_getValueNodeID(Param *self)
+{
+	Node *node = PropertyParameter_getValueNode(self);
+	return node != NULL ? node->id : 0;
+}
+
+/* No parameter type holds a GUID: SetValue(UGUID) keeps it as ValueGUID does. */
+void PropertyParameter_setValue_13(Param *self, const void *guid) { prop_set(self, "ValueGUID", guid, 72); }
+
 int PropertyParameter_getValueInt(Param *self) { return *(const int *)param_get(self, PARAMETER_INT, PARAMETER_SWITCH)->value; }
 float PropertyParameter_getValueFloat(Param *self) { return *(const float *)param_get(self, PARAMETER_FLOAT, -1)->value; }
 char *PropertyParameter_getValueString(Param *self) { return str_dup(param_get(self, PARAMETER_STRING, PARAMETER_FILE)->string); }
-void PropertyParameter_getValueVec3(Param *self, vec3 *ret) { memcpy(ret, param_get(self, PARAMETER_VEC3, -1)->value, sizeof(*ret)); }
-void PropertyParameter_setValue_2(Param *self, double value) { param_set(self, PARAMETER_DOUBLE, -1, &value, sizeof(value)); }
 double PropertyParameter_getValueDouble(Param *self) { return *(const double *)param_get(self, PARAMETER_DOUBLE, -1)->value; }
 
 /* The Value properties act as setValue does. */
 void PropertyParameter_setValueInt(Param *self, int value) { PropertyParameter_setValue(self, value); }
 void PropertyParameter_setValueFloat(Param *self, float value) { PropertyParameter_setValue_1(self, value); }
 void PropertyParameter_setValueDouble(Param *self, double value) { PropertyParameter_setValue_2(self, value); }
+void PropertyParameter_setValueString(Param *self, const char *value) { PropertyParameter_setValue_3(self, value); }
 
 void PropertyParameter_setValueToggle(Param *self, unsigned char toggle)
 {
@@ -345,6 +433,85 @@ void PropertyParameter_setValueToggle(Param *self, unsigned char toggle)
 }
 
 unsigned char PropertyParameter_getValueToggle(Param *self) { return *(const int *)param_get(self, PARAMETER_TOGGLE, -1)->value != 0; }
+void PropertyParameter_setValueSwitch(Param *self, int value) { param_set(self, PARAMETER_SWITCH, -1, &value, sizeof(value)); }
+int PropertyParameter_getValueSwitch(Param *self) { return *(const int *)param_get(self, PARAMETER_SWITCH, -1)->value; }
+void PropertyParameter_setValueMask(Param *self, int value) { param_set(self, PARAMETER_MASK, -1, &value, sizeof(value)); }
+int PropertyParameter_getValueMask(Param *self) { return *(const int *)param_get(self, PARAMETER_MASK, -1)->value; }
+
+void PropertyParameter_setValueFile(Param *self, const char *file)
+{
+	if (self->type == PARAMETER_FILE)
+		PropertyParameter_setValue_3(self, file);
+}
+
+char *PropertyParameter_getValueFile(Param *self) { return str_dup(param_get(self, PARAMETER_FILE, -1)->string); }
+char *PropertyParameter_getValueFile_1(Param *self, unsigned char fast) { return PropertyParameter_getValueFile(self); }
+
+/* A reset value shows the parent property's again. */
+void PropertyParameter_resetValue(Param *self) { self->set = self->base == NULL && self->set; }
+unsigned char PropertyParameter_isInherited(Param *self) { return self->base != NULL; }
+
+/* The Variable type of a parameter's value: an int for a toggle, switch or mask, a vec4 for
+ * a colour, a string for a file; -1 for the types that hold none. */
+static int variable_type(const Param *param)
+{
+	if (param->type < 0 || param->type >= NUM_PARAMETER_TYPES || types[param->type].kind == KIND_NONE)
+		return -1;
+	int kind = types[param->type].kind, count = types[param->type].count;
+	if (kind == KIND_STRING)
+		return TYPE_STRING;
+	if (count == 1)
+		return kind == KIND_INT ? TYPE_INT : kind == KIND_FLOAT ? TYPE_FLOAT : TYPE_DOUBLE;
+	return (kind == KIND_INT ? TYPE_IVEC2 : kind == KIND_FLOAT ? TYPE_VEC2 : TYPE_DVEC2) + count - 2;
+}
+
+void PropertyParameter_getValue(Param *self, Variable *ret)
+{
+	int type = variable_type(self);
+	const Param *from = source(self);
+	if (ret == NULL)
+		return;
+	variable_clear(ret);
+	if (type == TYPE_STRING)
+		Variable_setString(ret, from->string);
+	else if (type >= 0)
+	{
+		ret->type = type;
+		ret->null = 0;
+		memcpy(ret->value.bytes, from->value, variable_size(type));
+	}
+}
+
+/* A number converts to the parameter's number type; any other value needs its type. */
+unsigned char PropertyParameter_setValue_18(Param *self, const Variable *v)
+{
+	int type = variable_type(self);
+	if (type < 0 || v == NULL || v->null || (v->type != type && !(type <= TYPE_DOUBLE && v->type <= TYPE_DOUBLE)))
+		return 0;
+	if (type == TYPE_STRING)
+		str_set(&self->string, v->string);
+	else if (type == TYPE_INT)
+		*(int *)self->value = self->type == PARAMETER_TOGGLE ? Variable_getInt(v) != 0 : Variable_getInt(v);
+	else if (type == TYPE_FLOAT)
+		*(float *)self->value = Variable_getFloat(v);
+	else if (type == TYPE_DOUBLE)
+		*(double *)self->value = Variable_getDouble(v);
+	else
+		memcpy(self->value, v->value.bytes, variable_size(type));
+	self->set = 1;
+	return 1;
+}
+
+/* The type tests. */
+#define TYPE_TEST(Name, TYPE) unsigned char PropertyParameter_is##Name(Param *self) { return self->type == TYPE; }
+TYPE_TEST(Int, PARAMETER_INT) TYPE_TEST(Float, PARAMETER_FLOAT) TYPE_TEST(Double, PARAMETER_DOUBLE)
+TYPE_TEST(Toggle, PARAMETER_TOGGLE) TYPE_TEST(Switch, PARAMETER_SWITCH) TYPE_TEST(String, PARAMETER_STRING)
+TYPE_TEST(Color, PARAMETER_COLOR) TYPE_TEST(Vec2, PARAMETER_VEC2) TYPE_TEST(Vec3, PARAMETER_VEC3) TYPE_TEST(Vec4, PARAMETER_VEC4)
+TYPE_TEST(DVec2, PARAMETER_DVEC2) TYPE_TEST(DVec3, PARAMETER_DVEC3) TYPE_TEST(DVec4, PARAMETER_DVEC4)
+TYPE_TEST(IVec2, PARAMETER_IVEC2) TYPE_TEST(IVec3, PARAMETER_IVEC3) TYPE_TEST(IVec4, PARAMETER_IVEC4)
+TYPE_TEST(Mask, PARAMETER_MASK) TYPE_TEST(File, PARAMETER_FILE) TYPE_TEST(Property, PARAMETER_PROPERTY)
+TYPE_TEST(Material, PARAMETER_MATERIAL) TYPE_TEST(Node, PARAMETER_NODE) TYPE_TEST(Curve2d, PARAMETER_CURVE2D)
+TYPE_TEST(Array, PARAMETER_ARRAY) TYPE_TEST(Struct, PARAMETER_STRUCT)
 
 unsigned char PropertyParameter_isValidPtr(Param *self) { return self != NULL; }
 unsigned char PropertyParameter_isNullPtr(Param *self) { return self == NULL; }
@@ -435,6 +602,13 @@ char *Node_getPropertyName(void *self, int num)
 	return str_dup(num >= 0 && num < slots->num ? slots->added[num]->name : "");
 }
 
+/* The GUID forms take the loaded property of that GUID. */
+void *Properties_findPropertyByGUID(const void *guid);
+int Node_addProperty_1(void *self, const void *guid) { return Node_addProperty_2(self, Properties_findPropertyByGUID(guid)); }
+int Node_insertProperty_1(void *self, int num, const void *guid) { return slot_put(self, num, Properties_findPropertyByGUID(guid), 1); }
+int Node_setProperty_4(void *self, int num, const void *guid) { return Node_setProperty_5(self, num, Properties_findPropertyByGUID(guid)); }
+int Node_setProperty_1(void *self, const void *guid) { return Node_setProperty_5(self, 0, Properties_findPropertyByGUID(guid)); }
+
 int Node_findProperty(void *self, const char *name)
 {
 	Slots *slots = node_slots(self);
@@ -456,6 +630,12 @@ int Node_findProperty_2(void *self, Property *property)
 void Node_removeProperty(void *self, int num) { slot_remove(self, num); }
 void Node_removeProperty_1(void *self, const char *name) { slot_remove(self, Node_findProperty(self, name)); }
 void Node_removeProperty_3(void *self, Property *property) { slot_remove(self, Node_findProperty_2(self, property)); }
+int Node_findProperty_1(void *self, const void *guid)
+{
+	Property *property = Properties_findPropertyByGUID(guid);
+	return property != NULL ? Node_findProperty_2(self, property) : -1;
+}
+void Node_removeProperty_2(void *self, const void *guid) { slot_remove(self, Node_findProperty_1(self, guid)); }
 void Node_clearProperties(void *self) { node_slots(self)->num = 0; }
 
 void Node_swapProperty(void *self, int from_num, int to_num)
@@ -506,7 +686,7 @@ static void write_values(FILE *file, const Param *param, const char *path)
 		if (child_path == NULL)
 			abort();
 		sprintf(child_path, "%s%s%s", path, *path ? "/" : "", child->name);
-		if (child->set && child->type >= 0 && child->type < NUM_TYPES && types[child->type].kind != KIND_NONE)
+		if (child->set && child->type >= 0 && child->type < NUM_PARAMETER_TYPES && types[child->type].kind != KIND_NONE)
 		{
 			fprintf(file, "value %s ", child_path);
 			int kind = types[child->type].kind;

@@ -4,7 +4,10 @@
  * box, its origin. A segment hits an object whose bounds it crosses (an origin within
  * 1e-5, for rounding), the one nearest p0 first; the point found is where it enters
  * them and the normal is the face's it enters by (back along the segment for an origin
- * or a p0 inside). A mask of 0 hits nothing; the surfaces' own masks are not looked at.
+ * or a p0 inside). Each surface box of an object is tried, the nearest hit is its
+ * surface; a surface whose intersection is off (Object.SetIntersection, on until set) is
+ * not hit, and an object whose boxes are all off is not hit at all. A mask of 0 hits
+ * nothing; the surfaces' own masks are not looked at.
  * A box or sphere query takes the nodes whose world box (their bounds' corners in the
  * world) it touches.
  *
@@ -179,8 +182,9 @@ static void world_bounds(Node *node, double *min, double *max)
 	}
 }
 
-/* Where the segment p0 + d t (t in 0..1) first meets the node's bounds: t, or -1 for a
- * miss; normal (world) the face's it enters by, back along d when none. */
+/* Where the segment p0 + d t (t in 0..1) first meets the node's bounds (that surface's
+ * when surface >= 0): t, or -1 for a miss; normal (world) the face's it enters by, back
+ * along d when none. */
 static double segment_hit(Node *node, const double *p0, const double *d, int surface, double *normal)
 {
 	double m[12], inverse[12], a[3], b[3], end[3], min[3], max[3], t0 = 0, t1 = 1;
@@ -229,6 +233,41 @@ static double segment_hit(Node *node, const double *p0, const double *d, int sur
 	return t0;
 }
 
+void Object_setIntersection(Node *self, unsigned char enabled, int surface)
+{
+	char key[32];
+	snprintf(key, sizeof(key), "Intersection/%d", surface);
+	prop_set(self, key, &enabled, sizeof(enabled));
+}
+
+unsigned char Object_getIntersection(Node *self, int surface)
+{
+	char key[32];
+	unsigned char enabled;
+	snprintf(key, sizeof(key), "Intersection/%d", surface);
+	return prop_get(self, key, &enabled, sizeof(enabled)) ? enabled : 1;
+}
+
+/* The nearest hit of the object's surface boxes whose intersection is on (only that
+ * surface when surface >= 0), its surface in *hit; the node's origin when it has no box
+ * (*hit -1). */
+static double object_hit(Node *node, const double *p0, const double *d, int surface, double *normal, int *hit)
+{
+	int num = is_object(node) ? Object_getNumSurfaces(node) : 0, boxes = 0;
+	double best = -1, n[3], min[3], max[3];
+	*hit = -1;
+	for (int s = surface >= 0 ? surface : 0; s < num && (surface < 0 || s == surface); s++)
+	{
+		if (!local_bounds(node, s, min, max))
+			continue;
+		boxes++;
+		double t = Object_getIntersection(node, s) ? segment_hit(node, p0, d, s, n) : -1;
+		if (t >= 0 && (best < 0 || t < best))
+			best = t, *hit = s, memcpy(normal, n, sizeof(n));
+	}
+	return boxes > 0 ? best : segment_hit(node, p0, d, surface, normal);
+}
+
 static int excluded(Node *node, Node **exclude, int num)
 {
 	for (int i = 0; i < num; i++)
@@ -237,30 +276,37 @@ static int excluded(Node *node, Node **exclude, int num)
 	return 0;
 }
 
-Node *ray_intersection(const dvec3 *p0, const dvec3 *p1, int mask, Node *only, int surface, Node **exclude, int num_exclude, void *intersection)
+Node *ray_intersection(const dvec3 *p0, const dvec3 *p1, int mask, Node *only, int surface, Node **exclude, int num_exclude,
+	void *intersection, int *hit_surface)
 {
 	Node *found = NULL;
 	double d[3], normal[3] = { 0, 0, 0 }, best = 2;
+	int found_surface = -1;
 	for (int k = 0; k < 3; k++)
 		d[k] = p1->v[k] - p0->v[k];
 	for (int i = 0; mask != 0 && i < world_num_nodes; i++)
 	{
 		Node *node = world_nodes[i];
 		double n[3], t;
+		int s;
 		if ((only != NULL && node != only) || !is_object(node) || !node_enabled(node) || excluded(node, exclude, num_exclude))
 			continue;
-		if ((t = segment_hit(node, p0->v, d, surface, n)) < 0 || t >= best)
+		if ((t = object_hit(node, p0->v, d, surface, n, &s)) < 0 || t >= best)
 			continue;
 		found = node;
 		best = t;
+		found_surface = s;
 		memcpy(normal, n, sizeof(normal));
 	}
+	if (hit_surface != NULL)
+		*hit_surface = found_surface;
 	if (found == NULL || intersection == NULL)
 		return found;
 	double point[3];
 	for (int k = 0; k < 3; k++)
 		point[k] = p0->v[k] + d[k] * best;
 	prop_set(intersection, "Point", point, sizeof(point));
+	prop_set(intersection, "Surface", &found_surface, sizeof(found_surface));
 	if (handle_type(intersection) >= 1)
 	{
 		vec3 n = { { (float)normal[0], (float)normal[1], (float)normal[2] } };
@@ -269,21 +315,22 @@ Node *ray_intersection(const dvec3 *p0, const dvec3 *p1, int mask, Node *only, i
 	return found;
 }
 
-void *World_getIntersection_9(const dvec3 *p0, const dvec3 *p1, int mask) { return ray_intersection(p0, p1, mask, NULL, -1, NULL, 0, NULL); }
-void *World_getIntersection_10(const dvec3 *p0, const dvec3 *p1, int mask, void *v) { return ray_intersection(p0, p1, mask, NULL, -1, NULL, 0, v); }
-void *World_getIntersection_11(const dvec3 *p0, const dvec3 *p1, int mask, void *v) { return ray_intersection(p0, p1, mask, NULL, -1, NULL, 0, v); }
-void *World_getIntersection_12(const dvec3 *p0, const dvec3 *p1, int mask, void *v) { return ray_intersection(p0, p1, mask, NULL, -1, NULL, 0, v); }
-void *World_getIntersection_13(const dvec3 *p0, const dvec3 *p1, int mask, Node **exclude, int num) { return ray_intersection(p0, p1, mask, NULL, -1, exclude, num, NULL); }
-void *World_getIntersection_14(const dvec3 *p0, const dvec3 *p1, int mask, Node **exclude, int num, void *v) { return ray_intersection(p0, p1, mask, NULL, -1, exclude, num, v); }
-void *World_getIntersection_15(const dvec3 *p0, const dvec3 *p1, int mask, Node **exclude, int num, void *v) { return ray_intersection(p0, p1, mask, NULL, -1, exclude, num, v); }
-void *World_getIntersection_16(const dvec3 *p0, const dvec3 *p1, int mask, Node **exclude, int num, void *v) { return ray_intersection(p0, p1, mask, NULL, -1, exclude, num, v); }
+void *World_getIntersection_9(const dvec3 *p0, const dvec3 *p1, int mask) { return ray_intersection(p0, p1, mask, NULL, -1, NULL, 0, NULL, NULL); }
+void *World_getIntersection_10(const dvec3 *p0, const dvec3 *p1, int mask, void *v) { return ray_intersection(p0, p1, mask, NULL, -1, NULL, 0, v, NULL); }
+void *World_getIntersection_11(const dvec3 *p0, const dvec3 *p1, int mask, void *v) { return ray_intersection(p0, p1, mask, NULL, -1, NULL, 0, v, NULL); }
+void *World_getIntersection_12(const dvec3 *p0, const dvec3 *p1, int mask, void *v) { return ray_intersection(p0, p1, mask, NULL, -1, NULL, 0, v, NULL); }
+void *World_getIntersection_13(const dvec3 *p0, const dvec3 *p1, int mask, Node **exclude, int num) { return ray_intersection(p0, p1, mask, NULL, -1, exclude, num, NULL, NULL); }
+void *World_getIntersection_14(const dvec3 *p0, const dvec3 *p1, int mask, Node **exclude, int num, void *v) { return ray_intersection(p0, p1, mask, NULL, -1, exclude, num, v, NULL); }
+void *World_getIntersection_15(const dvec3 *p0, const dvec3 *p1, int mask, Node **exclude, int num, void *v) { return ray_intersection(p0, p1, mask, NULL, -1, exclude, num, v, NULL); }
+void *World_getIntersection_16(const dvec3 *p0, const dvec3 *p1, int mask, Node **exclude, int num, void *v) { return ray_intersection(p0, p1, mask, NULL, -1, exclude, num, v, NULL); }
 
 /* The objects the segment crosses, in the order of the world. */
 static int crossed(Node *node, const void *segment)
 {
 	const dvec3 *p = segment;
 	double d[3] = { p[1].v[0] - p[0].v[0], p[1].v[1] - p[0].v[1], p[1].v[2] - p[0].v[2] }, normal[3];
-	return is_object(node) && node_enabled(node) && segment_hit(node, p[0].v, d, -1, normal) >= 0;
+	int surface;
+	return is_object(node) && node_enabled(node) && object_hit(node, p[0].v, d, -1, normal, &surface) >= 0;
 }
 
 unsigned char World_getIntersection_8(const dvec3 *p0, const dvec3 *p1, Node ***objects, int *num)
