@@ -14,10 +14,11 @@
  * ConvertNode makes the world nodes of an ImportNode tree: an ObjectMeshStatic for a node
  * with a mesh, a LightOmni/LightProj/LightWorld with the colour for a light, a
  * PlayerDummy with the fov for a camera, else a NodeDummy, each named and placed as its
- * ImportNode, and hands the importer to the processor; the processor's mesh callback
- * saves each mesh (Mesh_save's format) as OUTPUT_PATH/NAME.mesh when the processor has an
- * output path (as ProcessMesh and Importer.ImportMesh do), its other callbacks have
- * nothing to do. Import(path) makes the folder and saves every mesh of the scene there;
+ * ImportNode (a light or camera made in C#, which has no kind, colour or fov, gives a
+ * LightOmni or PlayerDummy as those are made), and hands the importer to the processor;
+ * the processor's mesh callback saves each mesh (Mesh_save's format) as
+ * OUTPUT_PATH/NAME.mesh when the processor has an output path (as ProcessMesh and
+ * Importer.ImportMesh do), its other callbacks have nothing to do. Import(path) makes the folder and saves every mesh of the scene there;
  * DoImport and CreateImporterByFileName may name the vendor and importer too. A scene,
  * node, mesh, light, camera or importer made in C# starts empty (a node at the origin)
  * and keeps the links set on it as Init's items do (a node's parent, children, mesh,
@@ -330,17 +331,18 @@ static Node *convert(const char *output_path, ImportNode *import_node)
 	{
 		int kind;
 		vec4 color;
-		prop_get(import_node->light, "Kind", &kind, sizeof(kind));
-		prop_get(import_node->light, "Color", &color, sizeof(color));
+		if (!prop_get(import_node->light, "Kind", &kind, sizeof(kind)))
+			kind = LIGHT_OMNI;
 		node = node_new(kind, kind == LIGHT_OMNI ? "LightOmni" : kind == LIGHT_PROJ ? "LightProj" : "LightWorld");
-		prop_set(node, "Color", &color, sizeof(color));
+		if (prop_get(import_node->light, "Color", &color, sizeof(color)))
+			prop_set(node, "Color", &color, sizeof(color));
 	}
 	else if (import_node->camera != NULL)
 	{
 		float fov;
-		prop_get(import_node->camera, "Fov", &fov, sizeof(fov));
 		node = PlayerDummy_create();
-		Player_setFov(node, fov);
+		if (prop_get(import_node->camera, "Fov", &fov, sizeof(fov)))
+			Player_setFov(node, fov);
 	}
 	else
 		node = NodeDummy_create();

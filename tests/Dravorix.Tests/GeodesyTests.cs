@@ -105,6 +105,45 @@ namespace Dravorix.Tests
 			});
 		}
 
+		[Fact]
+		public void FlatAndEllipsoidWorldsMapOntoEachOther()
+		{
+			EngineRun.Run(() =>
+			{
+				var wgs84 = new Ellipsoid(A, F);
+				var geneva = Rad(6.1432, 46.2044, 375);
+				var pivot = new GeodeticPivot { Origin = geneva, WorldPosition = new dvec3(100, 200, 0) };
+				pivot.SetEllipsoid(wgs84);
+				// a flat point lies at the point's distance along the ellipsoid, in its bearing from the origin
+				var point = Rad(6.20, 46.25, 400);
+				wgs84.SolveGeodeticInverse(geneva, point, out double bearing, out double distance);
+				dvec3 flat = pivot.MapGeodeticToFlat(point);
+				Near(new dvec3(100 + distance * Math.Sin(bearing), 200 + distance * Math.Cos(bearing), 25), flat, 1e-6);
+				NearGeodetic(point, pivot.MapFlatToGeodetic(flat));
+				dmat4 world = pivot.ToWorld(point);
+				pivot.MapFlatToEllipsoid(flat, out dvec3 curved, out dvec3 normal);
+				Near(world.Translate, curved, 1e-6);
+				Near(world.GetColumn3(2), normal, 1e-9);
+				pivot.MapEllipsoidToFlat(curved, out dvec3 back, out normal);
+				Near(flat, back, 1e-6);
+
+				// transforms keep their turn from the east, north and up axes where they go
+				var turn = MathLib.RotateZ(30.0);
+				dmat4 onEllipsoid = pivot.MapFlatToEllipsoid(MathLib.Translate(flat) * turn);
+				Near((world * turn).GetColumn3(0), onEllipsoid.GetColumn3(0), 1e-9);
+				Near(flat, pivot.MapEllipsoidToFlat(onEllipsoid).Translate, 1e-6);
+				var there = Rad(6.5, 46.0, 0);
+				Near((pivot.ToWorld(there) * turn).GetColumn3(0), pivot.ToWorldPreserveRotation(world * turn, there).GetColumn3(0), 1e-9);
+
+				// a mesh's vertices go where their points go
+				var mesh = new Mesh();
+				mesh.AddVertex(new vec3(1000, 0, 0), mesh.AddSurface("edge"));
+				dmat4 placed = pivot.MapMeshFlatToEllipsoid(mesh, MathLib.Translate(flat));
+				pivot.MapFlatToEllipsoid(flat + new dvec3(1000, 0, 0), out curved, out normal);
+				Near(curved, MathLib.Mul(placed, (dvec3)mesh.GetVertex(0, 0)), 1e-3);
+			});
+		}
+
 		[Theory]
 		[InlineData("WGS72", 1)]
 		[InlineData("GEOGCS[\"no ellipsoid\"]", 0)]

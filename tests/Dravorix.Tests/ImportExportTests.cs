@@ -160,6 +160,42 @@ namespace Dravorix.Tests
 		}
 
 		[Fact]
+		public void ItemsMadeInCodeConvertAndSceneItemsCanBeRemoved()
+		{
+			InTempDir((dir, file) =>
+			{
+				var hall = new ImportNode { Name = "hall" };
+				var bulb = new ImportNode { Name = "bulb", Transform = MathLib.Translate(new dvec3(1, 2, 3)) };
+				hall.AddChild(bulb);
+				bulb.Light = new ImportLight { Node = bulb };
+				Assert.Equal((hall, bulb), (bulb.Parent, bulb.Light.Node));
+				Node root = new Importer().ConvertNode(null, hall);
+				var light = Assert.IsType<LightOmni>(root.GetChild(0));
+				Assert.Equal(("bulb", new dvec3(1, 2, 3)), (light.Name, light.Position));
+				bulb.Parent = null;
+				Assert.Equal(0, hall.GetNumChildren());
+
+				var importer = Import.CreateImporterByFileName(file);
+				Assert.True(importer.Init(file));
+				var scene = importer.GetScene();
+				ImportNode room = scene.GetNode(0), table = scene.GetNode(3);
+				ImportMesh copy = new ImportMesh(), moved = new ImportMesh();
+				copy.CopyGeometriesFrom(table.Mesh);
+				moved.MoveGeometriesFrom(copy);
+				Assert.Equal((1, 0, 1), (table.Mesh.GetNumGeometries(), copy.GetNumGeometries(), moved.GetNumGeometries()));
+				// a mesh leaves the node it was on; a node takes its subtree with it
+				scene.RemoveMesh(table.Mesh);
+				Assert.Equal((0, null), (scene.GetNumMeshes(), table.Mesh));
+				Assert.True(scene.RemoveNode(room));
+				Assert.False(scene.RemoveNode(room));
+				Assert.Equal(0, scene.GetNumNodes());
+
+				Assert.Null(Import.DoImport("Dravorix", file, IOPath.Combine(dir, "out")));
+				Assert.NotNull(Import.DoImport("Dravorix", "ObjText", file, IOPath.Combine(dir, "out")));
+			});
+		}
+
+		[Fact]
 		public void MistakesGiveTheCodesAnswer()
 		{
 			InTempDir((dir, file) =>

@@ -25,6 +25,11 @@ namespace Dravorix.Tests
 			public Rock() : base(32) { }
 		}
 
+		class Zone : WorldExtern
+		{
+			public Zone() : base(33) { }
+		}
+
 		static ObjectMeshStatic Crate(string name)
 		{
 			var mesh = new Mesh();
@@ -156,12 +161,15 @@ namespace Dravorix.Tests
 			{
 				var beacon = new Beacon { Name = "j37 beacon" };
 				var rock = new Rock();
+				var zone = new Zone();
 				var parent = new NodeDummy();
 				parent.AddChild(beacon);
 				parent.AddChild(rock);
+				parent.AddChild(zone);
 				Assert.Same(beacon, World.GetNodeByName("j37 beacon"));
 				Assert.Equal("sos", Assert.IsType<Beacon>(parent.GetChild(0)).Signal);
 				Assert.Same(rock, World.GetNodeByID(rock.ID));
+				Assert.Same(zone, parent.GetChild(2));
 			});
 		}
 
@@ -303,6 +311,56 @@ namespace Dravorix.Tests
 				Assert.True(World.GetIntersection(new WorldBoundSphere(new dvec3(7300, 0, 5), 4.2), nodes));
 				Assert.True(nodes.Count == 2 && nodes.Contains(near) && nodes.Contains(far));
 				Assert.False(World.GetIntersection(new WorldBoundSphere(new dvec3(7300, 0, 5), 3.9), Node.TYPE.OBJECT_MESH_STATIC, nodes));
+			});
+		}
+
+		[Fact]
+		public void RaysSkipSurfacesWhoseIntersectionIsOff()
+		{
+			EngineRun.Run(() =>
+			{
+				var mesh = new Mesh();
+				mesh.AddBoxSurface("low", new vec3(2, 2, 2));
+				int high = mesh.AddSurface("high");
+				mesh.AddVertex(new vec3(-1, -1, 4), high);
+				mesh.AddVertex(new vec3(1, 1, 6), high);
+				mesh.CreateBounds();
+				var shelf = new ObjectMeshStatic(mesh) { WorldPosition = new dvec3(7400, 0, 0) };
+				dvec3 p0 = new dvec3(7400, 0, -10), p1 = new dvec3(7400, 0, 20);
+				var hit = new WorldIntersection();
+				Assert.True(shelf.GetIntersection(0) && World.GetIntersection(p0, p1, ~0, hit) == shelf);
+				Assert.Equal((0, -1.0), (hit.Surface, hit.Point.z));
+				shelf.SetIntersection(false, 0);
+				var surface = new int[1];
+				Assert.True(shelf.GetIntersection(p0, p1, ~0, new ObjectIntersection(), surface));
+				Assert.Equal(1, surface[0]);
+				// with no surface left the object is not hit, though its origin is on the ray
+				shelf.SetIntersection(false, 1);
+				Assert.Null(World.GetIntersection(p0, p1, ~0, hit));
+			});
+		}
+
+		[Fact]
+		public void PatternsPickSurfacesAndABodyMovesToItsNewObject()
+		{
+			EngineRun.Run(() =>
+			{
+				var mesh = new Mesh();
+				foreach (var name in new[] { "hull.mat", "sail.mat", "mast" })
+					mesh.AddBoxSurface(name, vec3.ONE);
+				var boat = new ObjectMeshStatic(mesh);
+				Material wood = new Material(), cloth = new Material();
+				boat.SetMaterial(wood, "");
+				boat.SetMaterial(cloth, "MASK:s*.mat,mast");
+				Assert.Equal((wood, cloth, cloth), (boat.GetMaterial(0), boat.GetMaterial(1), boat.GetMaterial(2)));
+				boat.SetMaterialTexture("albedo", "textures/canvas.png", 1);
+				Assert.Equal("textures/canvas.png", cloth.GetTexturePath("albedo"));
+
+				var body = new BodyRigid(boat);
+				var raft = new ObjectDummy { Body = body };
+				Assert.True(boat.Body == null && body.Object == raft);
+				raft.Body = null;
+				Assert.Null(body.Object);
 			});
 		}
 

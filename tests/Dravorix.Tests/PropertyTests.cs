@@ -157,6 +157,42 @@ namespace Dravorix.Tests
 		}
 
 		[Fact]
+		public void ValuesOfEveryTypeReadBackAndInherit()
+		{
+			EngineRun.Run(() =>
+			{
+				var paint = new Property();
+				Assert.True(paint.Load(Write("j48_paint.prop", "<property name=\"j48 paint\">\n"
+					+ "\t<parameter name=\"tint\" type=\"color\">1 0.5 0 1</parameter>\n\t<parameter name=\"size\" type=\"ivec2\">4 8</parameter>\n"
+					+ "\t<parameter name=\"target\" type=\"node\"></parameter>\n\t<parameter name=\"layers\" type=\"mask\">5</parameter>\n</property>\n")));
+				PropertyParameter tint = Param(paint, "tint"), size = Param(paint, "size"), target = Param(paint, "target"), layers = Param(paint, "layers");
+				Assert.True(tint.IsColor && size.IsIVec2 && !size.IsVec2 && target.IsNode);
+				Assert.Equal((new vec4(1, 0.5f, 0, 1), new ivec2(4, 8), 5), (tint.ValueColor, size.ValueIVec2, layers.ValueMask));
+				var marker = new NodeDummy();
+				target.SetValue(marker);
+				Assert.Equal((marker, marker.ID), (target.ValueNode, target.ValueNodeID));
+				marker.DeleteForce();
+				Assert.Null(target.ValueNode);
+
+				// a child shows the parent's value until it sets its own, and again once reset
+				var child = new Property();
+				child.SetParent(paint);
+				PropertyParameter own = Param(child, "tint");
+				own.SetValue(new vec4(0, 0, 1, 1));
+				Assert.Equal((new vec4(0, 0, 1, 1), new vec4(1, 0.5f, 0, 1)), (own.ValueColor, tint.ValueColor));
+				own.ResetValue();
+				Assert.Equal(new vec4(1, 0.5f, 0, 1), own.ValueColor);
+				Assert.True(child.IsParent("j48 paint") && !paint.IsParent("j48 paint"));
+
+				// a Variable of the parameter's type, or a number for a number
+				Assert.Equal(new ivec2(4, 8), size.GetValue().IVec2);
+				Assert.False(size.SetValue(new Variable(2.5f)));
+				Assert.True(layers.SetValue(new Variable(3.0)));
+				Assert.Equal(3, layers.ValueMask);
+			});
+		}
+
+		[Fact]
 		public void CloneAndWorldFileKeepTheNodesOwnValues()
 		{
 			EngineRun.Run(() =>
