@@ -2,13 +2,18 @@
  * property keeps its name, its parent and a tree of parameters loaded from a
  * property file (<property name=".." parent_name=".."><parameter name=".." type="..">value</parameter>...).
  * Properties.LoadProperty keeps the properties it loaded in a list, in the order loaded
- * (a path loaded again gives the property loaded from it); a property file's parent_name
+ * (a path loaded again gives the property loaded from it) and gives each a GUID made from
+ * its path, which the GUID forms find it by; a property file's parent_name
  * names a property of that list as its parent. A property given a parent gets the
  * parent's parameters; each shows the parent's value until it is set here (overridden).
  * A node's property slot holds the property added and the node's own property
  * inheriting from it, so each node keeps its own values; a slot found by name takes the
- * loaded property of that name. An empty property or parameter is the null object;
- * wrappers share the objects, so a dtor leaves them. */
+ * loaded property of that name. A parameter's value is set and read by the calls of its
+ * type (SetValue(int) fits an int or a switch, SetValue(vec4) a vec4 or a colour; a node,
+ * material, property or curve is kept by its pointer); another type's call changes
+ * nothing and reads zeros. A Variable gives and takes the value of its type (a number
+ * converts to a number parameter's type). An empty property or parameter is the null
+ * object; wrappers share the objects, so a dtor leaves them. */
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
@@ -20,6 +25,7 @@ int Variable_getInt(const Variable *v);
 float Variable_getFloat(const Variable *v);
 double Variable_getDouble(const Variable *v);
 void *World_getNodeByID(int id);
+void UGUID_generate_string(void *guid, const char *str); /* uguid.c */
 
 /* xml.c */
 void *Xml_create(void);
@@ -203,7 +209,7 @@ char *Property_getName(Property *self) { return str_dup(self->name); }
 
 enum { GUID_BYTES = 72 }; /* UGUID as C# lays it out */
 
-/* A property's GUID is the one kept as its GUID value (the stand-in gives none). */
+/* A property's GUID is the one kept as its GUID value (Property.GUID). */
 static int has_guid(const Property *property, const void *guid)
 {
 	unsigned char own[GUID_BYTES];
@@ -256,6 +262,9 @@ void *Properties_loadProperty(const char *path)
 	if (!Property_load(property, path))
 		return NULL;
 	str_set(&property->path, path);
+	unsigned char guid[GUID_BYTES];
+	UGUID_generate_string(guid, path);
+	prop_set(property, "GUID", guid, sizeof(guid));
 	loaded = array_grow(loaded, num_loaded, sizeof(Property *));
 	loaded[num_loaded++] = property;
 	return property;
@@ -273,6 +282,46 @@ void *Properties_findPropertyByGUID(const void *guid)
 		if (has_guid(loaded[i], guid))
 			return loaded[i];
 	return NULL;
+}
+
+unsigned char Properties_isProperty_1(const void *guid) { return Properties_findPropertyByGUID(guid) != NULL; }
+
+unsigned char Properties_renameProperty(const void *guid, const char *new_name)
+{
+	Property *property = Properties_findPropertyByGUID(guid);
+	if (property != NULL)
+		str_set(&property->name, new_name);
+	return property != NULL;
+}
+
+int Property_setParent(Property *self, Property *parent, unsigned char save_all_values);
+
+unsigned char Properties_reparentProperty(const void *guid, const void *new_parent, unsigned char save_all_values)
+{
+	Property *property = Properties_findPropertyByGUID(guid), *parent = Properties_findPropertyByGUID(new_parent);
+	return property != NULL && parent != NULL && Property_setParent(property, parent, save_all_values);
+}
+
+/* Takes the property off the list (its file too when asked), and the loaded properties
+ * under it when asked; the properties it leaves keep it as their parent. */
+static void unload(Property *property, int remove_file, int remove_children)
+{
+	for (int i = 0; i < num_loaded; i++)
+		if (loaded[i] == property)
+			memmove(&loaded[i], &loaded[i + 1], (size_t)(--num_loaded - i) * sizeof(Property *));
+	if (remove_file)
+		remove(property->path);
+	for (int i = num_loaded - 1; remove_children && i >= 0; i--)
+		if (i < num_loaded && loaded[i]->parent == property)
+			unload(loaded[i], remove_file, remove_children);
+}
+
+unsigned char Properties_removeProperty(const void *guid, unsigned char remove_file, unsigned char remove_children)
+{
+	Property *property = Properties_findPropertyByGUID(guid);
+	if (property != NULL)
+		unload(property, remove_file, remove_children);
+	return property != NULL;
 }
 
 void *Properties_findPropertyByPath(const char *path)

@@ -130,6 +130,14 @@ namespace Dravorix.Tests
 				Assert.Equal(("j37 vehicle", 1), (node.GetPropertyName(0), node.NumProperties));
 				node.ClearProperties();
 				Assert.Equal(0, node.NumProperties);
+
+				// by GUID: renamed, found, and removed with the properties under it
+				Assert.True(Properties.IsProperty(loaded.GUID) && child.IsParent(loaded.GUID) && !loaded.IsParent(loaded.GUID));
+				Assert.Equal((0, 0), (node.SetProperty(child.GUID), node.FindProperty(child.GUID)));
+				Assert.True(Properties.RenameProperty(child.GUID, "j37 lorry"));
+				Assert.Equal("j37 lorry", node.GetPropertyName(0));
+				Assert.True(Properties.RemoveProperty(loaded.GUID));
+				Assert.False(Properties.IsProperty("j37 lorry") || Properties.IsProperty(child.GUID));
 			});
 		}
 
