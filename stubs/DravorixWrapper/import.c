@@ -18,8 +18,9 @@
  * LightOmni or PlayerDummy as those are made), and hands the importer to the processor;
  * the processor's mesh callback saves each mesh (Mesh_save's format) as
  * OUTPUT_PATH/NAME.mesh when the processor has an output path (as ProcessMesh and
- * Importer.ImportMesh do), its other callbacks have nothing to do. Import(path) makes the folder and saves every mesh of the scene there;
- * DoImport and CreateImporterByFileName may name the vendor and importer too. A scene,
+ * Importer.ImportMesh do), its other callbacks have nothing to do. Import(path) makes the
+ * folder and saves every mesh of the scene there; DoImport and CreateImporterByFileName
+ * may name the vendor and importer too. A scene,
  * node, mesh, light, camera or importer made in C# starts empty (a node at the origin)
  * and keeps the links set on it as Init's items do (a node's parent, children, mesh,
  * light, camera and transform, an item's node, a mesh's nodes and geometries). The empty
@@ -509,6 +510,8 @@ unsigned char ImportMesh_removeNode(ImportMesh *self, ImportNode *node) { return
 int ImportMesh_getNumGeometries(ImportMesh *self) { return self->geometries.num; }
 void *ImportMesh_getGeometry(ImportMesh *self, int i) { return list_get(&self->geometries, i); }
 void ImportMesh_clearGeometries(ImportMesh *self) { self->geometries.num = 0; }
+int ImportGeometry_getNumSurfaces(ImportGeometry *self) { return self->surfaces.num; }
+void *ImportGeometry_getSurface(ImportGeometry *self, int i) { return list_get(&self->surfaces, i); }
 
 void ImportMesh_copyGeometriesFrom(ImportMesh *self, ImportMesh *other)
 {
