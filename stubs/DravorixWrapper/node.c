@@ -7,7 +7,6 @@
  * passes for null is a null pointer. A node kind's own state goes in props: a clone
  * copies them (and the node's properties, property.c). Wrappers share the node, so a
  * dtor leaves it alone; every node kind's wrapper asks its pointer here. */
-#include <fnmatch.h>
 #include <math.h>
 #include <stdlib.h>
 #include <string.h>
@@ -829,42 +828,3 @@ void Object_setBody_1(Node *self, void *body)
 		Body_setObject(Object_getBody(self), NULL);
 }
 void Object_setBody(Node *self, void *body, unsigned char update) { Object_setBody_1(self, body); }
-
-/* The surfaces a pattern names (Object.SetMaterial): a list of names and "MASK:" masks
- * (* and ? as in file names) separated by commas; an empty pattern names them all. */
-int Object_getNumSurfaces(Node *self);
-char *Object_getSurfaceName(Node *self, int surface);
-void Object_setMaterial(void *self, void *material, int surface);
-void *Object_getMaterial(void *self, int surface);
-void Material_setTexturePath_1(void *self, const char *name, const char *path);
-
-static int pattern_names(const char *pattern, const char *name)
-{
-	if (pattern == NULL || *pattern == 0)
-		return 1;
-	char *items = str_dup(pattern), *save = NULL;
-	int found = 0;
-	for (char *item = strtok_r(items, ",", &save); item != NULL && !found; item = strtok_r(NULL, ",", &save))
-		found = strncmp(item, "MASK:", 5) == 0 ? fnmatch(item + 5, name, 0) == 0 : strcmp(item, name) == 0;
-	free(items);
-	return found;
-}
-
-void Object_setMaterial_1(Node *self, void *material, const char *pattern)
-{
-	for (int s = 0; s < Object_getNumSurfaces(self); s++)
-	{
-		char *name = Object_getSurfaceName(self, s);
-		if (pattern_names(pattern, name ? name : ""))
-			Object_setMaterial(self, material, s);
-		free(name);
-	}
-}
-
-/* On the surface's material, as the material parameters are (material.c). */
-void Object_setMaterialTexture(Node *self, const char *name, const char *texture, int surface)
-{
-	void *material = Object_getMaterial(self, surface);
-	if (material != NULL)
-		Material_setTexturePath_1(material, name, texture);
-}
