@@ -462,10 +462,8 @@ def generate(src, decls, defined):
                 body += "\tif (%s) prop_get(%s, k, %s, %d);\n" % (outs[-1].v, owner, outs[-1].v, outs[-1].size)
         if result is None and ret is not None:
             result = "str_dup(\"\")" if ret.kind == "string" else "(%s){0}" % rtype if ret.kind == "struct" else "0"
-        head = "%s %s(%s)" % (rtype, ep, ", ".join(
-            "%s%s" % (t if t.endswith("*") else t + " ", n) for t, n in zip(ptypes, names)) or "void")
         unused = "".join("\t(void)%s;\n" % n for n in names)
-        out.append("%s\n{\n%s%s%s}\n\n" % (head, unused, body, "\treturn %s;\n" % result if ret is not None else ""))
+        out.append("%s\n{\n%s%s%s}\n\n" % (proto(ep), unused, body, "\treturn %s;\n" % result if ret is not None else ""))
     return "".join(out)
 
 
