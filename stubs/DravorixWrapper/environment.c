@@ -1,7 +1,7 @@
 /* Stand-in for the native engine library: water and clouds. ObjectWaterGlobal and
  * ObjectCloudLayer are nodes (node_new) that keep the values set on them (props: wind
  * direction, Beaufort, waves mode, the cloud layer's coverage offset). The global water's
- * level is the height of its world position. It keeps the waves added to it (length,
+ * level (MeanLevel) is its world height. It keeps the waves added to it (length,
  * amplitude, steepness, direction angle in degrees, phase in radians), which the per-wave
  * getters and setters read and change; a wave index it does not have reads 0 and changes
  * nothing. FetchHeight gives the level plus, in the manual waves mode, each wave's
@@ -78,12 +78,18 @@ WAVE_VALUE(Steepness, steepness)
 WAVE_VALUE(DirectionAngle, direction_angle)
 WAVE_VALUE(PhaseOffset, phase)
 
-/* The height of the surface at position and its slopes along x and y. */
-static double surface(Node *self, const dvec3 *position, double *slope)
+/* The level the waves move about: the height of its world position. */
+float ObjectWaterGlobal_getMeanLevel(Node *self)
 {
 	double world[12];
 	node_world_transform(self, world);
-	double height = world[11];
+	return (float)world[11];
+}
+
+/* The height of the surface at position and its slopes along x and y. */
+static double surface(Node *self, const dvec3 *position, double *slope)
+{
+	double height = ObjectWaterGlobal_getMeanLevel(self);
 	slope[0] = slope[1] = 0.0;
 	if (ObjectWaterGlobal_getWavesMode(self) != WAVES_MANUAL)
 		return height;
