@@ -13,7 +13,8 @@ What a generated function does, by its name alone, on the per-object state of pr
 - any other X_m that a C# ancestor A of X defines by hand as A_m with the same signature: A_m.
 - X_set<Name>(self, keys..., value) stores the value; X_get<Name>/X_is<Name>(self, keys...)
   and X_get<Name>(self, keys..., out T) give it back (zeros or "" when none). A static class
-  (no self) keeps its values under class_owner(X).
+  (no self) keeps its values under class_owner(X). X_set<Name>(self, a, b...) whose values
+  X_get<Name><A>(), X_get<Name><B>()... read back one by one stores each under <Name><A>...
 - X_add<Name>(self, value) appends to a plain list under the object (prop_list_add), which
   X_getNum<Names>, X_get<Name>(self, num), X_remove<Name> and X_clear<Names> act on.
 - X_add...Callback(self, keys..., func, gchandle) keeps the callback (nothing calls it) and
@@ -445,7 +446,10 @@ def generate(src, decls, defined):
             keys = sorted((p for p in rest if p.name in known), key=lambda p: known.index(p.name))
             value = [p for p in rest if p not in keys]
             keys, value = (keys, value[0]) if len(value) == 1 else (rest[:-1], rest[-1])
-            body += key_code(method[3:], keys) + store(owner, "k", value)
+            # values read back one by one (setSpace(x, y): getSpaceX, getSpaceY): each under <Name><Param>
+            each = {method[3:] + "".join(w[:1].upper() + w[1:] for w in p.name.split("_")): p for p in rest}
+            body += "".join(store(owner, "\"%s\"" % k, p) for k, p in each.items()) if len(rest) > 1 and \
+                all("%s_get%s" % (cls, k) in decls for k in each) else key_code(method[3:], keys) + store(owner, "k", value)
         elif re.match(r"(get|is)[A-Z0-9]", method):
             name = method[3:] if method.startswith("get") else method[2:]
             if name.startswith("Num") and not rest and listed(cls, name[3:]):

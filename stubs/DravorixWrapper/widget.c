@@ -649,7 +649,7 @@ STUB_VALUE(WidgetTabBox, Image, void *)
 STUB_STRUCT(WidgetTabBox, BorderColor, vec4)
 STUB_STRUCT(WidgetTabBox, ButtonColor, vec4)
 
-/* Padding and spacing are set together and read one by one. */
+/* Padding is set together (l, r, t, b) and read one by one (Left, Right, Top, Bottom). */
 #define WIDGET_PADDING(Class, Name) \
 	void Class##_set##Name(Widget *self, int l, int r, int t, int b) \
 	{ \
@@ -662,17 +662,11 @@ STUB_STRUCT(WidgetTabBox, ButtonColor, vec4)
 	int Class##_get##Name##Right(Widget *self) { int v; prop_get(self, #Name "Right", &v, sizeof(v)); return v; } \
 	int Class##_get##Name##Top(Widget *self) { int v; prop_get(self, #Name "Top", &v, sizeof(v)); return v; } \
 	int Class##_get##Name##Bottom(Widget *self) { int v; prop_get(self, #Name "Bottom", &v, sizeof(v)); return v; }
-#define WIDGET_SPACE(Class) \
-	void Class##_setSpace(Widget *self, int x, int y) { prop_set(self, "SpaceX", &x, sizeof(x)); prop_set(self, "SpaceY", &y, sizeof(y)); } \
-	int Class##_getSpaceX(Widget *self) { int v; prop_get(self, "SpaceX", &v, sizeof(v)); return v; } \
-	int Class##_getSpaceY(Widget *self) { int v; prop_get(self, "SpaceY", &v, sizeof(v)); return v; }
 WIDGET_PADDING(WidgetTabBox, Padding)
-WIDGET_SPACE(WidgetTabBox)
 
 /* The window's values (bools are one byte). */
 WIDGET_PADDING(WidgetWindow, Padding)
 WIDGET_PADDING(WidgetWindow, DragAreaPadding)
-WIDGET_SPACE(WidgetWindow)
 STUB_FLAG(WidgetWindow, Moveable, unsigned char)
 STUB_FLAG(WidgetWindow, Sizeable, unsigned char)
 STUB_FLAG(WidgetWindow, Titleable, unsigned char)
