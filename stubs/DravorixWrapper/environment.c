@@ -78,6 +78,25 @@ WAVE_VALUE(Steepness, steepness)
 WAVE_VALUE(DirectionAngle, direction_angle)
 WAVE_VALUE(PhaseOffset, phase)
 
+/* Adds to height and its slopes along x and y a wave of that amplitude and length, running
+ * along angle (degrees) with that phase, at (x, y) from where its distance is counted. */
+static void add_wave(double amplitude, double length, double angle, double phase, double x, double y, double *height, double *slope)
+{
+	double k = 2.0 * M_PI / length;
+	angle = angle * M_PI / 180.0;
+	double distance = x * cos(angle) + y * sin(angle);
+	*height += amplitude * sin(k * distance + phase);
+	slope[0] += amplitude * k * cos(k * distance + phase) * cos(angle);
+	slope[1] += amplitude * k * cos(k * distance + phase) * sin(angle);
+}
+
+/* The unit normal of a surface of those slopes along x and y. */
+static vec3 slope_normal(const double *slope)
+{
+	double length = sqrt(slope[0] * slope[0] + slope[1] * slope[1] + 1.0);
+	return (vec3){ { (float)(-slope[0] / length), (float)(-slope[1] / length), (float)(1.0 / length) } };
+}
+
 /* The level the waves move about: the height of its world position. */
 float ObjectWaterGlobal_getMeanLevel(Node *self)
 {
@@ -99,11 +118,7 @@ static double surface(Node *self, const dvec3 *position, double *slope)
 		Wave *wave = &w->wave[i];
 		if (wave->length <= 0.0f)
 			continue;
-		double angle = wave->direction_angle * M_PI / 180.0, k = 2.0 * M_PI / wave->length;
-		double distance = position->v[0] * cos(angle) + position->v[1] * sin(angle);
-		height += wave->amplitude * sin(k * distance + wave->phase);
-		slope[0] += wave->amplitude * k * cos(k * distance + wave->phase) * cos(angle);
-		slope[1] += wave->amplitude * k * cos(k * distance + wave->phase) * sin(angle);
+		add_wave(wave->amplitude, wave->length, wave->direction_angle, wave->phase, position->v[0], position->v[1], &height, slope);
 	}
 	return height;
 }
@@ -118,8 +133,7 @@ void ObjectWaterGlobal_fetchNormal(Node *self, const dvec3 *position, vec3 *ret)
 {
 	double slope[2];
 	surface(self, position, slope);
-	double length = sqrt(slope[0] * slope[0] + slope[1] * slope[1] + 1.0);
-	*ret = (vec3){ { (float)(-slope[0] / length), (float)(-slope[1] / length), (float)(1.0 / length) } };
+	*ret = slope_normal(slope);
 }
 
 /* ObjectWaterMesh: its mesh (a copy, prop "Mesh") and 4 waves, each (angle in degrees,
@@ -230,11 +244,7 @@ static double mesh_surface(Node *self, const dvec3 *position, double *slope)
 	{
 		if (w[i].v[2] <= 0.0f)
 			continue;
-		double angle = w[i].v[0] * M_PI / 180.0, k = 2.0 * M_PI / w[i].v[2];
-		double distance = (position->v[0] - world[9]) * cos(angle) + (position->v[1] - world[10]) * sin(angle);
-		height += w[i].v[3] * sin(k * distance);
-		slope[0] += w[i].v[3] * k * cos(k * distance) * cos(angle);
-		slope[1] += w[i].v[3] * k * cos(k * distance) * sin(angle);
+		add_wave(w[i].v[3], w[i].v[2], w[i].v[0], 0.0, position->v[0] - world[9], position->v[1] - world[10], &height, slope);
 	}
 	return height;
 }
@@ -249,8 +259,7 @@ void ObjectWaterMesh_getNormal(Node *self, const dvec3 *position, vec3 *ret)
 {
 	double slope[2];
 	mesh_surface(self, position, slope);
-	double length = sqrt(slope[0] * slope[0] + slope[1] * slope[1] + 1.0);
-	*ret = (vec3){ { (float)(-slope[0] / length), (float)(-slope[1] / length), (float)(1.0 / length) } };
+	*ret = slope_normal(slope);
 }
 
 /* BodyWater: what was added to the surface's particles, one a unit square of x and y
