@@ -33,6 +33,16 @@ static int cpuinfo(const char *key, char *out, size_t size)
 	return found;
 }
 
+/* Copies into out the first line of the file at path; whether there was one. */
+static int first_line(const char *path, char *out, size_t size)
+{
+	FILE *file = fopen(path, "r");
+	int found = file != NULL && fgets(out, (int)size, file) != NULL;
+	if (file != NULL)
+		fclose(file);
+	return found;
+}
+
 /* Whether the processor's flag list names flag. */
 static unsigned char has_flag(const char *flag)
 {
@@ -85,15 +95,7 @@ int SystemInfo_getCPUFrequency(void)
 	char value[64];
 	if (cpuinfo("cpu MHz", value, sizeof value))
 		return (int)(atof(value) + 0.5);
-	FILE *file = fopen("/sys/devices/system/cpu/cpu0/cpufreq/cpuinfo_max_freq", "r");
-	long khz = 0;
-	if (file != NULL)
-	{
-		if (fscanf(file, "%ld", &khz) != 1)
-			khz = 0;
-		fclose(file);
-	}
-	return (int)(khz / 1000);
+	return first_line("/sys/devices/system/cpu/cpu0/cpufreq/cpuinfo_max_freq", value, sizeof value) ? (int)(atol(value) / 1000) : 0;
 }
 
 /* The processors the system has online. */
@@ -117,12 +119,6 @@ unsigned char SystemInfo_hasNeon(void) { return has_flag("neon") || has_flag("as
 /* Whether the first processor's core runs more than one thread ("0-1" or "0,4"). */
 unsigned char SystemInfo_hasHyperThreading(void)
 {
-	FILE *file = fopen("/sys/devices/system/cpu/cpu0/topology/thread_siblings_list", "r");
-	char list[64] = "";
-	if (file == NULL)
-		return 0;
-	if (fgets(list, sizeof list, file) == NULL)
-		list[0] = '\0';
-	fclose(file);
-	return strpbrk(list, ",-") != NULL;
+	char list[64];
+	return first_line("/sys/devices/system/cpu/cpu0/topology/thread_siblings_list", list, sizeof list) && strpbrk(list, ",-") != NULL;
 }
