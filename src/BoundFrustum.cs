@@ -254,8 +254,18 @@ public partial struct BoundFrustum : IEquatable<BoundFrustum> {
 
 	public void Expand(in float radius) {
 		// Raising w moves each plane outward by radius along its normal; a negative radius shrinks
-		// the frustum. This is exact only for unit-length normals. The corner points are not
-		// moved, so the box is rebuilt from the unchanged points.
+		// the frustum. This is exact only for unit-length normals. Each corner point is moved onto
+		// the three raised planes that meet at it: bit 0 of its index picks plane 1 over 0, bit 1
+		// plane 3 over 2 and bit 2 plane 5 over 4, as WorldBoundFrustum.Set builds them. The box is
+		// rebuilt from the moved points.
+		point_0 = expand_point(in point_0, in plane_0, in plane_2, in plane_4, radius);
+		point_1 = expand_point(in point_1, in plane_1, in plane_2, in plane_4, radius);
+		point_2 = expand_point(in point_2, in plane_0, in plane_3, in plane_4, radius);
+		point_3 = expand_point(in point_3, in plane_1, in plane_3, in plane_4, radius);
+		point_4 = expand_point(in point_4, in plane_0, in plane_2, in plane_5, radius);
+		point_5 = expand_point(in point_5, in plane_1, in plane_2, in plane_5, radius);
+		point_6 = expand_point(in point_6, in plane_0, in plane_3, in plane_5, radius);
+		point_7 = expand_point(in point_7, in plane_1, in plane_3, in plane_5, radius);
 		plane_0.w += radius;
 		plane_1.w += radius;
 		plane_2.w += radius;
@@ -473,6 +483,15 @@ public partial struct BoundFrustum : IEquatable<BoundFrustum> {
 				MathLib.Dot(plane, bf.point_5) > 0.0f ||
 				MathLib.Dot(plane, bf.point_6) > 0.0f ||
 				MathLib.Dot(plane, bf.point_7) > 0.0f);
+	}
+
+	/// <summary>
+	/// Solves Dot(normal, offset) = -radius for the three planes a, b and c by Cramer's rule.
+	/// </summary>
+	private static vec3 expand_point(in vec3 point, in vec4 a, in vec4 b, in vec4 c, float radius) {
+		vec3 bc = MathLib.Cross(b.xyz, c.xyz), ca = MathLib.Cross(c.xyz, a.xyz), ab = MathLib.Cross(a.xyz, b.xyz);
+		float det = MathLib.Dot(a.xyz, bc);
+		return det == 0.0f ? point : point - (bc + ca + ab) * (radius / det);
 	}
 
 	/// <summary>
