@@ -113,7 +113,7 @@ namespace Dravorix
 					}
 					public override int GetHashCode()
 					{
-						return self.GetHashCode();
+						return self.Handle.GetHashCode();
 					}
 
 
