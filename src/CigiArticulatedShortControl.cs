@@ -117,7 +117,7 @@ namespace Dravorix
 					}
 					public override int GetHashCode()
 					{
-						return self.GetHashCode();
+						return self.Handle.GetHashCode();
 					}
 
 
