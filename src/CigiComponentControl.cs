@@ -128,9 +128,9 @@ namespace Dravorix
 					}
 					public override int GetHashCode()
 					{
-						// Hashes the HandleRef as a whole while Equals compares only the handles,
-						// so keep both in step before using these wrappers as dictionary keys.
-						return self.GetHashCode();
+						// Hashes only the native handle, in step with Equals, so wrappers around
+						// the same packet can serve as the same dictionary key.
+						return self.Handle.GetHashCode();
 					}
 
 
