@@ -112,8 +112,8 @@ namespace Dravorix
 					}
 					public override int GetHashCode()
 					{
-						// Hashes the whole HandleRef while Equals looks only at the handle.
-						return self.GetHashCode();
+						// Hashes only the handle, matching what Equals compares.
+						return self.Handle.GetHashCode();
 					}
 
 
