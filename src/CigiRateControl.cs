@@ -111,7 +111,7 @@ namespace Dravorix
 					}
 					public override int GetHashCode()
 					{
-						return self.GetHashCode();
+						return self.Handle.GetHashCode();
 					}
 
 
