@@ -714,11 +714,12 @@ namespace Dravorix
 		public static mat4 ReverseDepthProjection(mat4 projection)
 		{
 			// The parameter is a by-value copy, so the caller's matrix is not changed. Only the
-			// third row is negated, which negates clip z and leaves x, y and w alone.
-			projection.m20 *= -1;
-			projection.m21 *= -1;
-			projection.m22 *= -1;
-			projection.m23 *= -1;
+			// third row is replaced by the bottom row minus itself, which maps clip z to w - z and
+			// leaves x, y and w alone.
+			projection.m20 = projection.m30 - projection.m20;
+			projection.m21 = projection.m31 - projection.m21;
+			projection.m22 = projection.m32 - projection.m22;
+			projection.m23 = projection.m33 - projection.m23;
 			return projection;
 		}
 

@@ -127,6 +127,17 @@ namespace Dravorix.Tests
 		}
 
 		[Fact]
+		public void ReverseDepthProjectionMapsNearToOneAndFarToZero()
+		{
+			// A projection with depth in [0, 1], near at 0 and far at 1.
+			mat4 projection = MathLib.Mul(MathLib.Mul(MathLib.Translate(0, 0, 0.5f), MathLib.Scale(1, 1, 0.5f)), MathLib.Perspective(60, 1.5f, 1, 100));
+			Assert.Equal(0, MathLib.Proj(projection, new vec3(0.3f, -0.2f, -1)).z, 4);
+			mat4 reversed = MathLib.ReverseDepthProjection(projection);
+			Assert.Equal(1, MathLib.Proj(reversed, new vec3(0.3f, -0.2f, -1)).z, 4);
+			Assert.Equal(0, MathLib.Proj(reversed, new vec3(0.3f, -0.2f, -100)).z, 4);
+		}
+
+		[Fact]
 		public void BoundsInsideOutsideAndTransform()
 		{
 			var box = new BoundBox(new vec3(-1, 0, 2), new vec3(2, 4, 5));
