@@ -138,10 +138,10 @@ namespace Dravorix
 
 		public override bool Equals(object obj) { return Equals(obj as Exporter); }
 		/// <summary>
-		/// Hashes the HandleRef value, which includes the wrapper reference, so equal wrappers over
-		/// the same pointer are not guaranteed to share a hash code.
+		/// Hashes the native address only, so equal wrappers over
+		/// the same pointer share a hash code.
 		/// </summary>
-		public override int GetHashCode() { return self.GetHashCode(); } 
+		public override int GetHashCode() { return self.Handle.GetHashCode(); } 
 
 		//////////////////////////////////////////////////////////////////////////
 		// Methods
