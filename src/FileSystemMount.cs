@@ -266,10 +266,9 @@ namespace Dravorix
 					System.IntPtr files_element_ptr = System.IntPtr.Add(files_ptr, files_i * Marshal.SizeOf(typeof(System.IntPtr)));
 					
 					System.IntPtr files_element_obj = Marshal.ReadIntPtr(files_element_ptr);
-					// Marshal.PtrToStringAnsi reads the native bytes as ANSI, Encoding.Default
-					// turns them back into bytes, and UTF8.GetString decodes those bytes as UTF-8,
-					// so the result is UTF-8 text rather than ANSI text.
-					files.Add(System.Text.Encoding.UTF8.GetString(System.Text.Encoding.Default.GetBytes(Marshal.PtrToStringAnsi(files_element_obj))));
+					// The native bytes are decoded as UTF-8, so the result is UTF-8 text rather
+					// than ANSI text.
+					files.Add(Marshal.PtrToStringUTF8(files_element_obj));
 				}
 			}
 			finally
@@ -300,7 +299,7 @@ namespace Dravorix
 					System.IntPtr filters_element_ptr = System.IntPtr.Add(filters_ptr, filters_i * Marshal.SizeOf(typeof(System.IntPtr)));
 					
 					System.IntPtr filters_element_obj = Marshal.ReadIntPtr(filters_element_ptr);
-					filters.Add(System.Text.Encoding.UTF8.GetString(System.Text.Encoding.Default.GetBytes(Marshal.PtrToStringAnsi(filters_element_obj))));
+					filters.Add(Marshal.PtrToStringUTF8(filters_element_obj));
 				}
 			}
 			finally
@@ -328,7 +327,7 @@ namespace Dravorix
 					System.IntPtr filters_element_ptr = System.IntPtr.Add(filters_ptr, filters_i * Marshal.SizeOf(typeof(System.IntPtr)));
 					
 					System.IntPtr filters_element_obj = Marshal.ReadIntPtr(filters_element_ptr);
-					filters.Add(System.Text.Encoding.UTF8.GetString(System.Text.Encoding.Default.GetBytes(Marshal.PtrToStringAnsi(filters_element_obj))));
+					filters.Add(Marshal.PtrToStringUTF8(filters_element_obj));
 				}
 			}
 			finally
@@ -356,7 +355,7 @@ namespace Dravorix
 					System.IntPtr filters_element_ptr = System.IntPtr.Add(filters_ptr, filters_i * Marshal.SizeOf(typeof(System.IntPtr)));
 					
 					System.IntPtr filters_element_obj = Marshal.ReadIntPtr(filters_element_ptr);
-					filters.Add(System.Text.Encoding.UTF8.GetString(System.Text.Encoding.Default.GetBytes(Marshal.PtrToStringAnsi(filters_element_obj))));
+					filters.Add(Marshal.PtrToStringUTF8(filters_element_obj));
 				}
 			}
 			finally
@@ -384,7 +383,7 @@ namespace Dravorix
 					System.IntPtr filters_element_ptr = System.IntPtr.Add(filters_ptr, filters_i * Marshal.SizeOf(typeof(System.IntPtr)));
 					
 					System.IntPtr filters_element_obj = Marshal.ReadIntPtr(filters_element_ptr);
-					filters.Add(System.Text.Encoding.UTF8.GetString(System.Text.Encoding.Default.GetBytes(Marshal.PtrToStringAnsi(filters_element_obj))));
+					filters.Add(Marshal.PtrToStringUTF8(filters_element_obj));
 				}
 			}
 			finally
