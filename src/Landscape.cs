@@ -490,14 +490,14 @@ namespace Dravorix
 		public delegate void TextureDrawDelegate(UGUID file_guid, Int32 operation_id, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dravorix.Wrapper+LandscapeTexturesMarshaler")]LandscapeTextures buffers, in ivec2 coord, Int32 flags_file_data);
 
 		[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-		public delegate void ApplyDiffDelegate(UGUID file_guid, Int32 operation_id, String path);
+		public delegate void ApplyDiffDelegate(UGUID file_guid, Int32 operation_id, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dravorix.Wrapper+UTF8Marshaler")]String path);
 
 		/// <summary>
-		/// Paths come in as strings through the default marshaling, while outgoing paths in the
-		/// async calls use the UTF-8 custom marshaler.
+		/// Paths come in as strings through the UTF-8 custom marshaler, the same one used for
+		/// outgoing paths in the async calls.
 		/// </summary>
 		[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-		public delegate void SaveFileDelegate(UGUID file_guid, Int32 operation_id, String path_new_state, String path_old_state);
+		public delegate void SaveFileDelegate(UGUID file_guid, Int32 operation_id, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dravorix.Wrapper+UTF8Marshaler")]String path_new_state, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dravorix.Wrapper+UTF8Marshaler")]String path_old_state);
 
 	}
 }
