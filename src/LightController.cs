@@ -92,7 +92,7 @@ public partial class LightController
 
 	public override int GetHashCode()
 	{
-		return self.GetHashCode();
+		return self.Handle.GetHashCode();
 	}
 
 	public void SetEnabled(Node parent_node, string path, bool enable)
