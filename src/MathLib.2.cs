@@ -234,40 +234,40 @@ namespace Dravorix
 		public static bool MoreOrEqual(in ivec4 v0, in ivec4 v1) { return MoreOrEqual(v0.x, v1.x) && MoreOrEqual(v0.y, v1.y) && MoreOrEqual(v0.z, v1.z) && MoreOrEqual(v0.w, v1.w); }
 		
 		// inc
-		public static float Inc(float v) { return v++; }
+		public static float Inc(float v) { return ++v; }
 		/// <summary>
 		/// Scalar Inc overloads take their argument by value, not by in, because an in parameter is
-		/// read-only and v++ could not assign to it. The increment only touches the local copy, so
-		/// the caller gets back exactly what it passed. For example, Inc(5.0) returns 5.0 and the
+		/// read-only and ++v could not assign to it. The increment only touches the local copy, and
+		/// that incremented value is returned. For example, Inc(5.0) returns 6.0 and the
 		/// caller's variable stays unchanged.
 		/// </summary>
-		public static double Inc(double v) { return v++; }
-		public static decimal Inc(decimal v) { return v++; }
+		public static double Inc(double v) { return ++v; }
+		public static decimal Inc(decimal v) { return ++v; }
 		
 		/// <summary>
 		/// For short, ushort and byte, tmp + 1 is computed as int and cast back. In an unchecked
-		/// context that cast wraps, so (short)(32767 + 1) becomes -32768 inside v. The returned tmp
-		/// is still the original 32767.
+		/// context that cast wraps, so (short)(32767 + 1) becomes -32768 inside v, and that
+		/// -32768 is returned.
 		/// </summary>
-		public static short Inc(short v) { short tmp = v; v = (short)(tmp + 1); return tmp; }
-		public static ushort Inc(ushort v) { ushort tmp = v; v = (ushort)(tmp + 1); return tmp; }
+		public static short Inc(short v) { short tmp = v; v = (short)(tmp + 1); return v; }
+		public static ushort Inc(ushort v) { ushort tmp = v; v = (ushort)(tmp + 1); return v; }
 		
 		/// <summary>
-		/// int, long and ulong rely on v++ directly. At MaxValue it wraps silently in an unchecked
+		/// int, long and ulong rely on ++v directly. At MaxValue it wraps silently in an unchecked
 		/// context and throws OverflowException in a checked one, before any value is returned. The
 		/// narrowing casts of the short, ushort and byte overloads behave the same way under
 		/// checked.
 		/// </summary>
-		public static int Inc(int v) { return v++; }
+		public static int Inc(int v) { return ++v; }
 		
-		public static long Inc(long v) { return v++; }
-		public static ulong Inc(ulong v) { return v++; }
+		public static long Inc(long v) { return ++v; }
+		public static ulong Inc(ulong v) { return ++v; }
 		
-		public static byte Inc(byte v) { byte tmp = v; v = (byte)(tmp + 1); return tmp; }
+		public static byte Inc(byte v) { byte tmp = v; v = (byte)(tmp + 1); return v; }
 		
 		/// <summary>
-		/// Each component goes through the scalar Inc, so the returned vector equals v. For
-		/// example, Inc((1, 2)) gives (1, 2).
+		/// Each component goes through the scalar Inc, so every component is raised by one. For
+		/// example, Inc((1, 2)) gives (2, 3).
 		/// </summary>
 		public static System.Numerics.Vector2 Inc(in System.Numerics.Vector2 v) { return new System.Numerics.Vector2(Inc(v.X), Inc(v.Y)); }
 		public static System.Numerics.Vector3 Inc(in System.Numerics.Vector3 v) { return new System.Numerics.Vector3(Inc(v.X), Inc(v.Y), Inc(v.Z)); }
@@ -288,30 +288,30 @@ namespace Dravorix
 		public static bvec4 Inc(in bvec4 v) { return new bvec4(Inc(v.x), Inc(v.y), Inc(v.z), Inc(v.w)); }
 		
 		// dec
-		public static float Dec(float v) { return v--; }
-		public static double Dec(double v) { return v--; }
-		public static decimal Dec(decimal v) { return v--; }
+		public static float Dec(float v) { return --v; }
+		public static double Dec(double v) { return --v; }
+		public static decimal Dec(decimal v) { return --v; }
 		
 		/// <summary>
-		/// This mirrors Inc. (ushort)(0 - 1) wraps to 65535 inside v, but the returned tmp is still
-		/// 0.
+		/// This mirrors Inc. (ushort)(0 - 1) wraps to 65535 inside v, and that 65535 is
+		/// returned.
 		/// </summary>
-		public static short Dec(short v) { short tmp = v; v = (short)(tmp - 1); return tmp; }
-		public static ushort Dec(ushort v) { ushort tmp = v; v = (ushort)(tmp - 1); return tmp; }
+		public static short Dec(short v) { short tmp = v; v = (short)(tmp - 1); return v; }
+		public static ushort Dec(ushort v) { ushort tmp = v; v = (ushort)(tmp - 1); return v; }
 		
 		/// <summary>
 		/// Decrementing MinValue, or 0 for ulong, wraps when unchecked and throws when checked.
-		/// Otherwise the original value comes back.
+		/// Otherwise the value minus one comes back.
 		/// </summary>
-		public static int Dec(int v) { return v--; }
+		public static int Dec(int v) { return --v; }
 		
-		public static long Dec(long v) { return v--; }
-		public static ulong Dec(ulong v) { return v--; }
+		public static long Dec(long v) { return --v; }
+		public static ulong Dec(ulong v) { return --v; }
 		
-		public static byte Dec(byte v) { byte tmp = v; v = (byte)(tmp - 1); return tmp; }
+		public static byte Dec(byte v) { byte tmp = v; v = (byte)(tmp - 1); return v; }
 
 		/// <summary>
-		/// As with Inc, every component comes back unchanged, so Dec((1, 2)) gives (1, 2).
+		/// As with Inc, every component is lowered by one, so Dec((1, 2)) gives (0, 1).
 		/// </summary>
 		public static System.Numerics.Vector2 Dec(in System.Numerics.Vector2 v) { return new System.Numerics.Vector2(Dec(v.X), Dec(v.Y)); }
 		public static System.Numerics.Vector3 Dec(in System.Numerics.Vector3 v) { return new System.Numerics.Vector3(Dec(v.X), Dec(v.Y), Dec(v.Z)); }

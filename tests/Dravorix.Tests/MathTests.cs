@@ -205,6 +205,17 @@ namespace Dravorix.Tests
 		}
 
 		[Fact]
+		public void IncrementAndDecrementStepEveryComponent()
+		{
+			var v = new vec2(1, 2); v++;
+			var d = new dvec2(1, 2); d--;
+			var i = new ivec2(1, 2); i++;
+			var b = new bvec4(1, 2, 3, 4); b--;
+			Assert.Equal(new vec2(2, 3), v); Assert.Equal(new dvec2(0, 1), d);
+			Assert.Equal(new ivec2(2, 3), i); Assert.Equal(new bvec4(0, 1, 2, 3), b);
+		}
+
+		[Fact]
 		public void VectorsAndQuatsAreTrueOnlyWhenNeitherNullNorNaN()
 		{
 			Assert.Equal(new[] { false, false, true }, new[] { quat.ZERO ? true : false, new quat(new vec4(float.NaN, 0, 0, 1)) ? true : false, quat.IDENTITY ? true : false });
