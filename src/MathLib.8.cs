@@ -720,7 +720,7 @@ namespace Dravorix
 			// Every term below carries the factor q0_q1_2, so the block built here is the usual
 			// quaternion rotation matrix scaled by q0_q1_2 / 2, with each column then multiplied
 			// by its scale component.
-			float q0_q1 = Dot(q0, q1);
+			float q0_q1 = Dot(q0, q0);
 			float q0_q1_2 = Rcp(q0_q1) * 2.0f;
 
 			float x = scale.x, y = scale.y, z = scale.z;
@@ -1054,7 +1054,7 @@ namespace Dravorix
 			if (Abs(t_z) > 0.7f)
 			{
 				var tmp = v;
-				var sqr_len = tmp.Length2;
+				var sqr_len = v.y * v.y + v.z * v.z;
 				var rsqrt_len = Rsqrt(sqr_len);
 				var t_len_rsqrt = rsqrt_len;
 
@@ -1070,7 +1070,7 @@ namespace Dravorix
 			else
 			{
 				var tmp = v;
-				float len_rsqrt = Rsqrt(tmp.Length2);
+				float len_rsqrt = Rsqrt(v.x * v.x + v.y * v.y);
 
 				// (-y, x, 0) is perpendicular to v for the same reason.
 				tangent.vec.X = -v.y * len_rsqrt;
@@ -1079,7 +1079,7 @@ namespace Dravorix
 
 				binormal.vec.X = -v.z * tangent.y;
 				binormal.vec.Y = v.z * tangent.x;
-				binormal.vec.Z = tmp.Length2 * len_rsqrt;
+				binormal.vec.Z = (v.x * v.x + v.y * v.y) * len_rsqrt;
 			}
 		}
 
@@ -1095,7 +1095,7 @@ namespace Dravorix
 			if (Abs(v.z) > 0.7)
 			{
 				var tmp = v;
-				double len = tmp.Length2;
+				double len = v.y * v.y + v.z * v.z;
 				double len_rsqrt = Rsqrt(len);
 				tangent.x = 0.0;
 				tangent.y = -v.z * len_rsqrt;
@@ -1107,7 +1107,7 @@ namespace Dravorix
 			else
 			{
 				var tmp = v;
-				double len = tmp.Length2;
+				double len = v.x * v.x + v.y * v.y;
 				var len_rsqrt = Rsqrt(len);
 				tangent.x = -v.y * len_rsqrt;
 				tangent.y = v.x * len_rsqrt;

@@ -109,6 +109,34 @@ namespace Dravorix.Tests
 		}
 
 		[Fact]
+		public void DualQuaternionDecomposeComposeRoundTrip()
+		{
+			foreach (var rot in new[] { quat.IDENTITY, new quat(10, -35, 120) })
+			{
+				mat4 m = MathLib.ComposeTransform(new vec3(4, -5, 6), rot, new vec3(1, 2, 3));
+				MathLib.DecomposeTransform(m, out quat q0, out quat q1, out vec3 s);
+				mat4 back = MathLib.ComposeTransform(q0, q1, s);
+				Assert.True(MathLib.Equals(m, back, 1e-4f), $"expected {m}, got {back}");
+			}
+		}
+
+		[Fact]
+		public void OrthoBasisIsOrthonormal()
+		{
+			// One normal with a dominant z and one without, so both branches run.
+			foreach (var n in new[] { new vec3(0.3f, 0.4f, 0.866f).Normalized, new vec3(0.2f, -0.7f, 0.5f).Normalized })
+			{
+				MathLib.OrthoBasis(n, out vec3 t, out vec3 b);
+				Assert.Equal(1f, t.Length, 1e-5f); Assert.Equal(0f, MathLib.Dot(t, n), 1e-5f);
+				Near.Is(MathLib.Cross(n, t), b);
+				var nd = new dvec3(n.x, n.y, n.z).Normalized;
+				MathLib.OrthoBasis(nd, out dvec3 td, out dvec3 bd);
+				Assert.Equal(1.0, td.Length, 1e-12); Assert.Equal(0.0, MathLib.Dot(td, nd), 1e-12);
+				Near.Is(MathLib.Cross(nd, td), bd);
+			}
+		}
+
+		[Fact]
 		public void QuaternionAndMatrixAgree()
 		{
 			var v = new vec3(1, 2, 3);
