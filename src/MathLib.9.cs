@@ -200,7 +200,7 @@ namespace Dravorix
 			if (adirection.Y > adirection.X)
 				largest = 1;
 
-			if (adirection.Z > adirection.Y)
+			if (adirection.Z > Math.Max(adirection.X, adirection.Y))
 				largest = 2;
 
 			// The vertices are sheared along the ray into a 2D plane where the ray passes through
@@ -216,14 +216,14 @@ namespace Dravorix
 				float dz = direction.Z * idirection;
 				float dy = direction.Y * idirection;
 
-				float t0x = tv0.Y - dz * tv0.X;
-				float t0y = tv0.Z - dy * tv0.X;
+				float t0x = tv0.Y - dy * tv0.X;
+				float t0y = tv0.Z - dz * tv0.X;
 
-				float t1x = tv1.Y - dz * tv1.X;
-				float t1y = tv1.Z - dy * tv1.X;
+				float t1x = tv1.Y - dy * tv1.X;
+				float t1y = tv1.Z - dz * tv1.X;
 
-				float t2x = tv2.Y - dz * tv2.X;
-				float t2y = tv2.Z - dy * tv2.X;
+				float t2x = tv2.Y - dy * tv2.X;
+				float t2y = tv2.Z - dz * tv2.X;
 
 				float e2 = t2x * t1y - t2y * t1x;
 				float e0 = t0x * t2y - t0y * t2x;

@@ -190,6 +190,15 @@ namespace Dravorix.Tests
 		}
 
 		[Fact]
+		public void RayTriangleIntersectionFollowsASlantedRay()
+		{
+			// The ray runs mostly along x and passes (2, 1, 0).
+			var direction = new vec3(1, 0.5f, 0);
+			Assert.True(MathLib.RayTriangleIntersection(vec3.ZERO, direction, new vec3(2, 0.9f, -0.1f), new vec3(2, 1.1f, -0.1f), new vec3(2, 1, 0.1f)));
+			Assert.False(MathLib.RayTriangleIntersection(vec3.ZERO, direction, new vec3(2, -0.1f, 0.9f), new vec3(2, 0.1f, 0.9f), new vec3(2, 0, 1.1f)));
+		}
+
+		[Fact]
 		public void FrustumCullsBoxesBehindAndOutside()
 		{
 			var wfrustum = new WorldBoundFrustum(MathLib.Perspective(90, 1, 1, 100), MathLib.LookAt(vec3.ZERO, new vec3(0, 1, 0), new vec3(0, 0, 1)));
