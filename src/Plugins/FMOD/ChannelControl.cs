@@ -42,6 +42,6 @@ namespace Dravorix.Plugins.FMOD
 
 		public override bool Equals(object obj) => Equals(obj as ChannelControl);
 
-		public override int GetHashCode() => this.self.GetHashCode();
+		public override int GetHashCode() => this.self.Handle.GetHashCode();
 	}
 }
