@@ -50,10 +50,9 @@ namespace Dravorix.Plugins.FMOD
 		public override bool Equals(object obj) => Equals(obj as DSPType);
 
 		/// <summary>
-		/// Hashes the HandleRef struct, which includes its wrapper reference as well as the
-		/// pointer.
+		/// Hashes only the native pointer, matching Equals.
 		/// </summary>
-		public override int GetHashCode() => this.self.GetHashCode();
+		public override int GetHashCode() => this.self.Handle.GetHashCode();
 		/// <summary>Defines available DSP types.</summary>
 		/// <param names="UNKNOWN">This unit was created via a non FMOD plug-in so has an unknown purpose.</param>
 		/// <param names="MIXER">This unit does nothing but take inputs and mix them together then feed the result to the soundcard unit.</param>
