@@ -41,7 +41,7 @@ namespace Dravorix.Plugins.FMOD
 
 		public override bool Equals(object obj) => Equals(obj as FMODEnums);
 
-		public override int GetHashCode() => this.self.GetHashCode();
+		public override int GetHashCode() => this.self.Handle.GetHashCode();
 		/// <summary>Defines a connection type between two connected DSP units.</summary>
 		/// <param names="STANDARD">A standard connection. Audio from the output is mixed into the input.</param>
 		/// <param names="CONNECTION_TYPE_SIDECHAIN">A sidechain connection. This is a special connection that is not mixed with the standard input to the unit, rather it is routed to a side chain input on the unit. An example use case is speaker protection in PS3.</param>
