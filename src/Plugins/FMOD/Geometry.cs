@@ -46,6 +46,6 @@ namespace Dravorix.Plugins.FMOD
 
 		public override bool Equals(object obj) => Equals(obj as Geometry);
 
-		public override int GetHashCode() => this.self.GetHashCode();
+		public override int GetHashCode() => this.self.Handle.GetHashCode();
 	}
 }
