@@ -49,6 +49,6 @@ namespace Dravorix.Plugins.FMOD
 
 		public override bool Equals(object obj) => Equals(obj as Reverb3D);
 
-		public override int GetHashCode() => this.self.GetHashCode();
+		public override int GetHashCode() => this.self.Handle.GetHashCode();
 	}
 }
