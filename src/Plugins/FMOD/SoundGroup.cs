@@ -43,6 +43,6 @@ namespace Dravorix.Plugins.FMOD
 
 		public override bool Equals(object obj) => Equals(obj as SoundGroup);
 
-		public override int GetHashCode() => this.self.GetHashCode();
+		public override int GetHashCode() => this.self.Handle.GetHashCode();
 	}
 }
