@@ -130,7 +130,7 @@ namespace Dravorix.Plugins.IG
 		}
 		public override int GetHashCode()
 		{
-			return self.GetHashCode();
+			return self.Handle.GetHashCode();
 		}
 
 		#region Getters & Setters
