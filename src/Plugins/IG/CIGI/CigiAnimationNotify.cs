@@ -112,9 +112,8 @@ namespace Dravorix.Plugins.IG.CIGI
 		/// <returns>Integer hash code.</returns>
 		public override int GetHashCode()
 		{
-			// HandleRef's hash is used here, not the handle's hash, so equal wrappers are not
-			// guaranteed to share a hash code.
-			return self.GetHashCode();
+			// The handle's hash is used here, so equal wrappers share a hash code.
+			return self.Handle.GetHashCode();
 		}
 		
 #endregion
