@@ -82,9 +82,8 @@ namespace Dravorix.Plugins.IG.CIGI
 		}
 		
 		public override int GetHashCode() {
-			// The hash comes from the HandleRef value rather than from the pointer that Equals
-			// compares.
-			return self.GetHashCode();
+			// The hash comes from the same native pointer that Equals compares.
+			return self.Handle.GetHashCode();
 		}
 		
 		/// @endcond
