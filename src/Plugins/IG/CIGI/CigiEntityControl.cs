@@ -60,7 +60,7 @@ namespace Dravorix.Plugins.IG.CIGI
 		/// <summary>
 		/// Hash matches Equals by using the derived handle.
 		/// </summary>
-		public override int GetHashCode() { return self.GetHashCode(); }
+		public override int GetHashCode() { return self.Handle.GetHashCode(); }
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		extern static internal IntPtr CIGIConnector_CigiEntityControl_getCigiHostPacket(IntPtr ptr);
 		#endregion
