@@ -77,9 +77,8 @@ namespace Dravorix.Plugins.IG.CIGI
 		}
 		
 		public override int GetHashCode() {
-			// The hash is taken from the HandleRef value, not from the pointer that Equals
-			// compares.
-			return self.GetHashCode();
+			// The hash is taken from the same pointer that Equals compares.
+			return self.Handle.GetHashCode();
 		}
 		
 		/// @endcond
