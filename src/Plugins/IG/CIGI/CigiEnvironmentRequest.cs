@@ -88,9 +88,8 @@ namespace Dravorix.Plugins.IG.CIGI
 		
 		public override int GetHashCode()
 		{
-			// Hashes the HandleRef, which is consistent with pointer-based equality only if
-			// HandleRef hashing follows its handle.
-			return self.GetHashCode();
+			// Hashes the native pointer, which is consistent with pointer-based equality.
+			return self.Handle.GetHashCode();
 		}
 		
 		protected int InternalGetRequestID()
