@@ -117,8 +117,8 @@ namespace Dravorix.Plugins.IG.CIGI
 		/// <returns>Integer hash code.</returns>
 		public override int GetHashCode()
 		{
-			// HandleRef's hash is used here, so it may disagree with handle-based Equals.
-			return self.GetHashCode();
+			// The native handle's hash is used here, so it agrees with handle-based Equals.
+			return self.Handle.GetHashCode();
 		}
 		
 #endregion
