@@ -115,8 +115,8 @@ namespace Dravorix.Plugins.IG.CIGI
 		/// <returns>Integer hash code.</returns>
 		public override int GetHashCode()
 		{
-			// HandleRef's hash is used here, so it may not match handle-based equality.
-			return self.GetHashCode();
+			// The native pointer's hash is used here, so it matches handle-based equality.
+			return self.Handle.GetHashCode();
 		}
 		
 #endregion
