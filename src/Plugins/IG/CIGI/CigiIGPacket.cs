@@ -59,7 +59,7 @@ public partial class CigiIGPacket {
 		return this.Equals(obj as CigiIGPacket);
 	}
 	public override int GetHashCode() {
-		return self.GetHashCode();
+		return self.Handle.GetHashCode();
 	}
 	/// <summary>
 	/// This handle is shared by every GetSelf that receives a null wrapper, so native calls get a
