@@ -103,12 +103,12 @@ namespace Dravorix.Plugins.IG.CIGI
 		}
 		
 		/// <summary>
-		/// Hashing goes through the HandleRef, so equal pointers should hash alike; this matters
+		/// Hashing uses the native pointer, so equal pointers hash alike; this matters
 		/// when the wrappers are used as dictionary keys.
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return self.GetHashCode();
+			return self.Handle.GetHashCode();
 		}
 		
 		protected int InternalGetLosID()
