@@ -62,7 +62,7 @@ namespace Dravorix.Plugins.IG.CIGI
 		/// wrappers always compare unequal, even at the same address.
 		/// </summary>
 		public override bool Equals(object obj) { return Equals(obj as CigiWeatherControl); }
-		public override int GetHashCode() { return self.GetHashCode(); }
+		public override int GetHashCode() { return self.Handle.GetHashCode(); }
 		
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int CIGIConnector_CigiWeatherControl_getRegionID(HandleRef self);
@@ -238,7 +238,7 @@ namespace Dravorix.Plugins.IG.CIGI
 		/// address.
 		/// </summary>
 		public override bool Equals(object obj) { return Equals(obj as CigiMaritimeControl); }
-		public override int GetHashCode() { return self.GetHashCode(); }
+		public override int GetHashCode() { return self.Handle.GetHashCode(); }
 		
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int CIGIConnector_CigiMaritimeControl_getRegionID(HandleRef self);
@@ -320,7 +320,7 @@ namespace Dravorix.Plugins.IG.CIGI
 		/// address.
 		/// </summary>
 		public override bool Equals(object obj) { return Equals(obj as CigiWaveControl); }
-		public override int GetHashCode() { return self.GetHashCode(); }
+		public override int GetHashCode() { return self.Handle.GetHashCode(); }
 		
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int CIGIConnector_CigiWaveControl_getRegionID(HandleRef self);
