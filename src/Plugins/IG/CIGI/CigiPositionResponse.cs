@@ -80,9 +80,8 @@ namespace Dravorix.Plugins.IG.CIGI {
 		}
 
 		public override int GetHashCode() {
-			// Hashes the HandleRef itself, so it can differ for two wrappers that Equals treats as
-			// the same.
-			return self.GetHashCode();
+			// Hashes the native pointer, matching Equals.
+			return self.Handle.GetHashCode();
 		}
 
 		public void SetObjectID(int id) {			
