@@ -80,7 +80,7 @@ namespace Dravorix.Plugins.IG.CIGI {
 
 		public bool Equals(CigiSensorExtResponse other) {
 			if(ReferenceEquals(other, null)) return false;
-			// Only the handle is compared; the wrapper field of HandleRef is ignored here but not
+			// Only the handle is compared; the wrapper field of HandleRef is ignored here and
 			// in GetHashCode.
 			return self.Handle == other.self.Handle;
 		}
@@ -90,7 +90,7 @@ namespace Dravorix.Plugins.IG.CIGI {
 		}
 
 		public override int GetHashCode() {
-			return self.GetHashCode();
+			return self.Handle.GetHashCode();
 		}
 
 		public void SetViewID(int id) {			
