@@ -83,9 +83,8 @@ namespace Dravorix.Plugins.IG.CIGI {
 		}
 
 		public override int GetHashCode() {
-			// Hashes the whole HandleRef, not just the pointer, so equal wrappers are not
-			// guaranteed equal hash codes.
-			return self.GetHashCode();
+			// Hashes only the native pointer, so equal wrappers give equal hash codes.
+			return self.Handle.GetHashCode();
 		}
 
 		public void SetViewID(int id) {			
