@@ -79,11 +79,10 @@ public partial class CigiSymbolLineDef : CigiHostPacket {
 		return this.Equals(obj as CigiSymbolLineDef);
 	}
 	/// <summary>
-	/// The hash comes from the HandleRef and not only from its Handle, so equal wrappers are not
-	/// guaranteed to share a hash.
+	/// The hash comes from the native Handle only, so equal wrappers share a hash.
 	/// </summary>
 	public override int GetHashCode() {
-		return self.GetHashCode();
+		return self.Handle.GetHashCode();
 	}
 
 	protected int InternalGetSymbolID() {
