@@ -81,7 +81,7 @@ public partial class CigiSymbolShortControl : CigiHostPacket {
 		return this.Equals(obj as CigiSymbolShortControl);
 	}
 	public override int GetHashCode() {
-		return self.GetHashCode();
+		return self.Handle.GetHashCode();
 	}
 
 	protected int InternalGetSymbolID() {
