@@ -115,8 +115,8 @@ namespace Dravorix.Plugins.IG.CIGI
 		
 		public override int GetHashCode()
 		{
-			// Hash comes from the HandleRef so equal pointers should land in the same bucket.
-			return self.GetHashCode();
+			// Hash comes from the native pointer so equal pointers should land in the same bucket.
+			return self.Handle.GetHashCode();
 		}
 		
 		protected int InternalGetSurfaceID()
