@@ -70,10 +70,9 @@ public class CigiTerrestrialControl : CigiHostPacket {
 		return Equals(obj as CigiTerrestrialControl);
 	}
 	/// <summary>
-	/// Hashes the HandleRef while Equals compares only the handle, so equal wrappers may hash
-	/// differently.
+	/// Hashes only the handle, matching Equals, so equal wrappers hash alike.
 	/// </summary>
-	public override int GetHashCode() { return self.GetHashCode(); }
+	public override int GetHashCode() { return self.Handle.GetHashCode(); }
 	protected int InternalGetRegionID() {
 		return CIGIConnector_CigiTerrestrialControl_getRegionID(self);
 	}
