@@ -69,7 +69,7 @@ namespace Dravorix.Plugins.IG.CIGI {
 		}
 
 		public override int GetHashCode() {
-			return self.GetHashCode();
+			return self.Handle.GetHashCode();
 		}
 
 		public void SetRequestID(int id) {			
