@@ -66,9 +66,9 @@ public class CigiTrackerControl : CigiHostPacket {
 		return Equals(obj as CigiTrackerControl);
 	}
 	/// <summary>
-	/// The hash comes from the HandleRef, while Equals looks only at the handle.
+	/// The hash comes from the handle, matching Equals, which looks only at the handle.
 	/// </summary>
-	public override int GetHashCode() { return self.GetHashCode(); }
+	public override int GetHashCode() { return self.Handle.GetHashCode(); }
 	protected int InternalGetViewID() {
 		return CIGIConnector_CigiTrackerControl_getViewID(self);
 	}
