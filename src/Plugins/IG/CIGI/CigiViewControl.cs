@@ -66,9 +66,9 @@ public class CigiViewControl : CigiHostPacket {
 		return Equals(obj as CigiViewControl);
 	}
 	/// <summary>
-	/// The hash comes from the HandleRef, not from the handle that Equals compares.
+	/// The hash comes from the same native handle that Equals compares.
 	/// </summary>
-	public override int GetHashCode() { return self.GetHashCode(); }
+	public override int GetHashCode() { return self.Handle.GetHashCode(); }
 	protected int InternalGetViewID() {
 		return CIGIConnector_CigiViewControl_getViewID(self);
 	}
