@@ -87,10 +87,10 @@ namespace Dravorix.Plugins.IG.CIGI
 		/// </summary>
 		public override bool Equals(object obj) { return Equals(obj as CigiStartOfFrame); }
 		/// <summary>
-		/// Hashing goes through the HandleRef field, while Equals compares only the handle value.
+		/// Hashing uses the handle value, the same value that Equals compares.
 		/// Keep the two consistent if either one changes.
 		/// </summary>
-		public override int GetHashCode() { return self.GetHashCode(); }
+		public override int GetHashCode() { return self.Handle.GetHashCode(); }
 
 		/// <summary>
 		/// Set the ID of the database currently used by the Image Generator.
@@ -184,7 +184,7 @@ namespace Dravorix.Plugins.IG.CIGI
 		/// <summary>
 		/// Keep this consistent with Equals if the comparison changes.
 		/// </summary>
-		public override int GetHashCode() { return self.GetHashCode(); }
+		public override int GetHashCode() { return self.Handle.GetHashCode(); }
 
 		/// <summary>
 		/// Set the HAT/HOT request ID to which this response applies.
@@ -271,7 +271,7 @@ namespace Dravorix.Plugins.IG.CIGI
 		/// <summary>
 		/// Must stay consistent with Equals.
 		/// </summary>
-		public override int GetHashCode() { return self.GetHashCode(); }
+		public override int GetHashCode() { return self.Handle.GetHashCode(); }
 
 		/// <summary>
 		/// Set the HAT/HOT request ID to which this response applies.
@@ -369,7 +369,7 @@ namespace Dravorix.Plugins.IG.CIGI
 		/// <summary>
 		/// Must stay consistent with Equals.
 		/// </summary>
-		public override int GetHashCode() { return self.GetHashCode(); }
+		public override int GetHashCode() { return self.Handle.GetHashCode(); }
 
 		/// <summary>
 		/// Set the LOS request ID to which this response applies.
@@ -486,7 +486,7 @@ namespace Dravorix.Plugins.IG.CIGI
 		/// <summary>
 		/// Must stay consistent with Equals.
 		/// </summary>
-		public override int GetHashCode() { return self.GetHashCode(); }
+		public override int GetHashCode() { return self.Handle.GetHashCode(); }
 
 		/// <summary>
 		/// Set the LOS request ID to which this response applies.
