@@ -163,7 +163,7 @@ namespace Dravorix.Plugins.IG
 		}
 		public override int GetHashCode()
 		{
-			return self.GetHashCode();
+			return self.Handle.GetHashCode();
 		}
 
 		#region Getters & Setters
