@@ -98,10 +98,9 @@ namespace Dravorix.Plugins.IG
 		public bool Equals(CollisionVolume other) { if ((object)other == null) return false; return self.Handle == other.self.Handle; }
 		public override bool Equals(object obj) { return Equals(obj as CollisionVolume); }
 		/// <summary>
-		/// Hashes the HandleRef rather than the raw pointer, so equal wrappers are not shown here
-		/// to share a hash code.
+		/// Hashes the raw pointer, so equal wrappers share a hash code.
 		/// </summary>
-		public override int GetHashCode() { return self.GetHashCode(); }
+		public override int GetHashCode() { return self.Handle.GetHashCode(); }
 		
 		// property id
 		protected int InternalGetID() { return IG_CollisionVolume_getID(self);}
