@@ -152,11 +152,11 @@ namespace Dravorix.Plugins.IG
 			return Equals(obj as Component);
 		}
 		/// <summary>
-		/// Hashes the HandleRef struct; Equals compares only the handle value.
+		/// Hashes the handle value only, as Equals compares only the handle value.
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return self.GetHashCode();
+			return self.Handle.GetHashCode();
 		}
 
 		#region Getters & Setters
