@@ -175,7 +175,7 @@ namespace Dravorix.Plugins.IG
 
 		public override int GetHashCode()
 		{
-			return self.GetHashCode();
+			return self.Handle.GetHashCode();
 		}
 		#endregion
 		#region Methods
