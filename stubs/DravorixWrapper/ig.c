@@ -10,9 +10,15 @@
  * region (else NULL) and keeps its type (WeatherLayer.WEATHER_LAYER_TYPE) and its region's
  * id. Removing a view, region or layer (or clearing the regions) takes it out of its list,
  * not out of memory. The meteo calls its OnCreateRegion callbacks with each region made and
- * its OnRemoveRegion ones with each region removed, in the order added. */
+ * its OnRemoveRegion ones with each region removed, in the order added; the manager calls its
+ * OnCreateView callbacks with each view made. getIntersection gives the objects the segment
+ * crosses (world coordinates), nearest first, as the world's ray query finds them one by one:
+ * surface, node id, point and normal (no mask or texture coordinates). */
 #include <stdlib.h>
-#include "stub.h"
+#include <string.h>
+#include "node.h"
+
+void *WorldIntersectionNormal_create(void);
 
 enum { VIEW_TYPE_VIEW = 0 };
 enum { REGION_GLOBAL = 0, REGION_RECTANGLE = 1 };
@@ -99,6 +105,7 @@ typedef struct Manager
 {
 	Handle handle;
 	IdList entities, views;
+	Listener *on_create_view;
 } Manager;
 
 typedef struct Meteo
@@ -110,6 +117,15 @@ typedef struct Meteo
 
 static Manager *manager;
 static Meteo *meteo;
+
+static void call_callbacks(Listener *list, void *object)
+{
+	for (Listener *l = list, *next; l != NULL; l = next)
+	{
+		next = l->next;
+		((void (*)(void *))l->func)(object);
+	}
+}
 
 void *IG_Manager_get(void)
 {
@@ -143,8 +159,49 @@ void *IG_Manager_getView(Manager *m, int id, unsigned char auto_create)
 		view->id = id;
 		view->parent_id = -1;
 		idlist_add(&m->views, id, view);
+		call_callbacks(m->on_create_view, view);
 	}
 	return view;
+}
+
+void *Manager_addOnCreateViewCallback(Manager *m, void *func, void *gchandle) { return listener_add(&m->on_create_view, func, gchandle); }
+unsigned char Manager_removeOnCreateViewCallback(Manager *m, void *id) { return listener_remove(&m->on_create_view, id); }
+void Manager_clearOnCreateViewCallbacks(Manager *m) { while (m->on_create_view) listener_remove(&m->on_create_view, m->on_create_view); }
+
+/* Manager.IGIntersection as C# lays it out. */
+typedef struct IGIntersection
+{
+	int surface;
+	unsigned int mask;
+	int object_id;
+	dvec3 point;
+	vec3 normal;
+	vec4 texcoord;
+} IGIntersection;
+
+unsigned char IG_Manager_getIntersection(Manager *m, const dvec3 *p0, const dvec3 *p1, int mask, IGIntersection **ret, int *num)
+{
+	static void *found;
+	Node **hit = NULL, *node;
+	int surface;
+	if (found == NULL)
+		found = WorldIntersectionNormal_create();
+	*ret = NULL;
+	*num = 0;
+	while ((node = ray_intersection(p0, p1, mask, NULL, -1, hit, *num, found, &surface)) != NULL)
+	{
+		hit = array_grow(hit, *num, sizeof(Node *));
+		*ret = array_grow(*ret, *num, sizeof(IGIntersection));
+		IGIntersection *i = &(*ret)[*num];
+		memset(i, 0, sizeof(*i));
+		i->surface = surface;
+		i->object_id = node->id;
+		prop_get(found, "Point", &i->point, sizeof(i->point));
+		prop_get(found, "Normal", &i->normal, sizeof(i->normal));
+		hit[(*num)++] = node;
+	}
+	free(hit);
+	return 1;
 }
 
 unsigned char IG_Manager_isViewExist(Manager *m, int id) { return idlist_find(&m->views, id) != NULL; }
@@ -214,14 +271,6 @@ float IG_View_getBottomDeg(View *v) { return v->bottom; }
 STUB_STRUCT(IG_ViewBase, RotationEuler, vec3)
 
 /* Meteo */
-static void call_region_callbacks(Listener *list, void *region)
-{
-	for (Listener *l = list, *next; l != NULL; l = next)
-	{
-		next = l->next;
-		((void (*)(void *))l->func)(region);
-	}
-}
 
 void *IG_Meteo_getRegion(Meteo *m, long long id, unsigned char auto_create)
 {
@@ -231,7 +280,7 @@ void *IG_Meteo_getRegion(Meteo *m, long long id, unsigned char auto_create)
 		region = handle_new(sizeof(Region), 0, "IG::Region");
 		region->id = id;
 		idlist_add(&m->regions, id, region);
-		call_region_callbacks(m->on_create, region);
+		call_callbacks(m->on_create, region);
 	}
 	return region;
 }
@@ -242,7 +291,7 @@ unsigned char IG_Meteo_removeRegion(Meteo *m, long long id)
 	if (region == NULL)
 		return 0;
 	idlist_remove(&m->regions, id);
-	call_region_callbacks(m->on_remove, region);
+	call_callbacks(m->on_remove, region);
 	return 1;
 }
 

@@ -280,5 +280,41 @@ namespace Dravorix.Tests
 			Connector.ClearOnConnectCallbacks();
 			Assert.False(Connector.IsInitialized);
 		}
+
+		// An intersection query gives every object the segment crosses, nearest first, each with
+		// its own point and normal.
+		[Fact]
+		public void IntersectionGivesEveryObjectCrossed()
+		{
+			EngineRun.Run(() =>
+			{
+				var mesh = new Mesh();
+				mesh.AddBoxSurface("box", new vec3(2, 2, 2));
+				mesh.CreateBounds();
+				var near = new ObjectMeshStatic(mesh) { WorldPosition = new dvec3(8400, 0, 0) };
+				var far = new ObjectMeshStatic(mesh) { WorldPosition = new dvec3(8400, 0, 10) };
+				var hits = new List<Manager.IGIntersection>();
+				Assert.True(Manager.GetIntersection(new dvec3(8400, 0, -10), new dvec3(8400, 0, 20), ~0, hits));
+				Assert.Equal(new[] { (near.ID, 0, -1.0, -1f), (far.ID, 0, 9.0, -1f) }, hits.Select(h => (h.object_id, h.surface, h.point.z, h.normal.z)));
+			});
+		}
+
+		// A program whose first IG call adds an OnCreateView callback: the manager is fetched
+		// first, so the callback hears of each view made.
+		[Fact]
+		public void OnCreateViewCallbackAsTheFirstIGCallHearsOfViews()
+		{
+			EngineRun.Run(() =>
+			{
+				typeof(Manager).GetField("loaded", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, false);
+				typeof(Manager).GetField("self", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, IntPtr.Zero);
+				var made = new List<int>();
+				IntPtr id = Manager.AddOnCreateViewCallback(view => made.Add(view.ID));
+				Manager.GetView(41, true);
+				Manager.RemoveOnCreateViewCallback(id);
+				Manager.GetView(42, true);
+				Assert.Equal(new[] { 41 }, made);
+			});
+		}
 	}
 }

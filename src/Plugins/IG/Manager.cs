@@ -848,9 +848,8 @@ public partial class Manager {
 			// entries.
 			bool ret = IG_Manager_getIntersection(self, in p0, in p1, mask, out ptr, out size);
 			for (var i = 0; i < size; ++i) {
-				// Entry i is read at ptr plus i times the pointer size. With 8-byte pointers,
-				// entry 3 is read at byte offset 24.
-				var ptr_i = IntPtr.Add(ptr, i * Marshal.SizeOf(typeof(IntPtr)));
+				// Entry i is read at ptr plus i times the size of IGIntersection.
+				var ptr_i = IntPtr.Add(ptr, i * Marshal.SizeOf(typeof(IGIntersection)));
 				// PtrToStructure copies the native bytes into a managed IGIntersection. The added
 				// values therefore do not depend on the native array after it is released.
 				ret_intersections.Add((IGIntersection)Marshal.PtrToStructure(ptr_i, typeof(IGIntersection)));
@@ -1146,7 +1145,6 @@ public partial class Manager {
 	/// <i> Available: when `IsMaster` is `true` </i>
 	///
 	public static IntPtr AddOnUserMessageReceivedCallback(byte packet_code, OnUserMessageReceivedDelegate func) {
-		// Unlike the other Add methods, this one loads the handle itself before registering.
 		GetPlugin();
 		// A null delegate is never registered. IntPtr.Zero doubles as the "not added" result, so
 		// callers cannot tell a null func from a native refusal.
@@ -1162,14 +1160,12 @@ public partial class Manager {
 		if (id == IntPtr.Zero) handle.Free();
 		return id;
 	}
-	/// <summary>
-	/// Instance member that passes the static handle without calling GetPlugin. An earlier static
-	/// call must have loaded self.
-	/// </summary>
 	public bool RemoveOnUserMessageReceivedCallback(IntPtr id) {
+		GetPlugin();
 		return Manager_removeOnUserMessageReceivedCallback(self, id);
 	}
 	public void ClearOnUserMessageReceivedCallbacks() {
+		GetPlugin();
 		Manager_clearOnUserMessageReceivedCallbacks(self);
 	}
 	
@@ -1185,10 +1181,10 @@ public partial class Manager {
 	[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
 	public delegate void OnCreateViewDelegate([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Plugins.IG.ViewBase+Marshaler")] View view);
 	/// <summary>
-	/// Passes self without calling GetPlugin first. This relies on some earlier Manager call having
-	/// loaded the handle; if none has, self is still IntPtr.Zero here.
+	/// Loads the handle with GetPlugin before passing self, so no earlier Manager call is needed.
 	/// </summary>
 	public static IntPtr AddOnCreateViewCallback(OnCreateViewDelegate func) {
+		GetPlugin();
 		if (func == null) return IntPtr.Zero;
 		GCHandle handle = GCHandle.Alloc(func);
 		IntPtr id = Manager_addOnCreateViewCallback(self, Marshal.GetFunctionPointerForDelegate(func), GCHandle.ToIntPtr(handle));
@@ -1206,8 +1202,7 @@ public partial class Manager {
 	///
 	/// @return `true` if the callback is removed; otherwise, `false`.
 	public static bool RemoveOnCreateViewCallback(IntPtr id) {
-		// Passes self without calling GetPlugin, so the handle must already have been loaded by an
-		// earlier call.
+		GetPlugin();
 		return Manager_removeOnCreateViewCallback(self, id);
 	}
 	
@@ -1216,6 +1211,7 @@ public partial class Manager {
 	/// <i> Available: when `IsMaster` is `true` </i>
 	///
 	public static void ClearOnCreateViewCallbacks() {
+		GetPlugin();
 		Manager_clearOnCreateViewCallbacks(self);
 	}
 	
@@ -1231,6 +1227,7 @@ public partial class Manager {
 	[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
 	public delegate void OnCreateViewGroupDelegate([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Plugins.IG.ViewBase+Marshaler")] ViewGroup view_group);
 	public static IntPtr AddOnCreateViewGroupCallback(OnCreateViewGroupDelegate func) {
+		GetPlugin();
 		if (func == null) return IntPtr.Zero;
 		GCHandle handle = GCHandle.Alloc(func);
 		IntPtr id = Manager_addOnCreateViewGroupCallback(self, Marshal.GetFunctionPointerForDelegate(func), GCHandle.ToIntPtr(handle));
@@ -1248,6 +1245,7 @@ public partial class Manager {
 	///
 	/// @return `true` if the callback is removed; otherwise, `false`.
 	public static bool RemoveOnCreateViewGroupCallback(IntPtr id) {
+		GetPlugin();
 		return Manager_removeOnCreateViewGroupCallback(self, id);
 	}
 	
@@ -1256,6 +1254,7 @@ public partial class Manager {
 	/// <i> Available: when `IsMaster` is `true` </i>
 	///
 	public static void ClearOnCreateViewGroupCallbacks() {
+		GetPlugin();
 		Manager_clearOnCreateViewGroupCallbacks(self);
 	}
 	
@@ -1271,6 +1270,7 @@ public partial class Manager {
 	[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
 	public delegate void OnCreateEntityDelegate([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Plugins.IG.Entity+Marshaler")] Entity entity);
 	public static IntPtr AddOnCreateEntityCallback(OnCreateEntityDelegate func) {
+		GetPlugin();
 		if (func == null) return IntPtr.Zero;
 		GCHandle handle = GCHandle.Alloc(func);
 		IntPtr id = Manager_addOnCreateEntityCallback(self, Marshal.GetFunctionPointerForDelegate(func), GCHandle.ToIntPtr(handle));
@@ -1288,6 +1288,7 @@ public partial class Manager {
 	///
 	/// @return `true` if the callback is removed; otherwise, `false`.
 	public static bool RemoveOnCreateEntityCallback(IntPtr id) {
+		GetPlugin();
 		return Manager_removeOnCreateEntityCallback(self, id);
 	}
 	
@@ -1296,6 +1297,7 @@ public partial class Manager {
 	/// <i> Available: when `IsMaster` is `true` </i>
 	///
 	public static void ClearOnCreateEntityCallbacks() {
+		GetPlugin();
 		Manager_clearOnCreateEntityCallbacks(self);
 	}
 	
@@ -1311,6 +1313,7 @@ public partial class Manager {
 	[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
 	public delegate void OnCollisionVolumeDetectedDelegate([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Plugins.IG.CollisionVolume+Marshaler")] CollisionVolume volume, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+ShapeContactMarshaler")] ShapeContact contact, long contacted_entity, int contacted_volume);
 	public static IntPtr AddOnCollisionVolumeDetectedCallback(OnCollisionVolumeDetectedDelegate func) {
+		GetPlugin();
 		if (func == null) return IntPtr.Zero;
 		GCHandle handle = GCHandle.Alloc(func);
 		IntPtr id = Manager_addOnCollisionVolumeDetectedCallback(self, Marshal.GetFunctionPointerForDelegate(func), GCHandle.ToIntPtr(handle));
@@ -1328,6 +1331,7 @@ public partial class Manager {
 	///
 	/// @return `true` if the callback is removed; otherwise, `false`.
 	public static bool RemoveOnCollisionVolumeDetectedCallback(IntPtr id) {
+		GetPlugin();
 		return Manager_removeOnCollisionVolumeDetectedCallback(self, id);
 	}
 	
@@ -1336,6 +1340,7 @@ public partial class Manager {
 	/// <i> Available: when `IsMaster` is `true` </i>
 	///
 	public static void ClearOnCollisionVolumeDetectedCallbacks() {
+		GetPlugin();
 		Manager_clearOnCollisionVolumeDetectedCallbacks(self);
 	}
 	
@@ -1351,6 +1356,7 @@ public partial class Manager {
 	[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
 	public delegate void OnCollisionSegmentDetectedDelegate([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Plugins.IG.CollisionSegment+Marshaler")] CollisionSegment segment, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+ObjectMarshaler")] Object o, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+WorldIntersectionMarshaler")] WorldIntersection intersection);
 	public static IntPtr AddOnCollisionSegmentDetectedCallback(OnCollisionSegmentDetectedDelegate func) {
+		GetPlugin();
 		if (func == null) return IntPtr.Zero;
 		GCHandle handle = GCHandle.Alloc(func);
 		IntPtr id = Manager_addOnCollisionSegmentDetectedCallback(self, Marshal.GetFunctionPointerForDelegate(func), GCHandle.ToIntPtr(handle));
@@ -1368,6 +1374,7 @@ public partial class Manager {
 	///
 	/// @return `true` if the callback is removed; otherwise, `false`.
 	public static bool RemoveOnCollisionSegmentDetectedCallback(IntPtr id) {
+		GetPlugin();
 		return Manager_removeOnCollisionSegmentDetectedCallback(self, id);
 	}
 	
@@ -1376,6 +1383,7 @@ public partial class Manager {
 	/// <i> Available: when `IsMaster` is `true` </i>
 	///
 	public static void ClearOnCollisionSegmentDetectedCallbacks() {
+		GetPlugin();
 		Manager_clearOnCollisionSegmentDetectedCallbacks(self);
 	}
 	
@@ -1389,6 +1397,7 @@ public partial class Manager {
 	[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
 	public delegate void OnIGReadyDelegate();
 	public static IntPtr AddOnIGReadyCallback(OnIGReadyDelegate func) {
+		GetPlugin();
 		if (func == null) return IntPtr.Zero;
 		GCHandle handle = GCHandle.Alloc(func);
 		IntPtr id = Manager_addOnIGReadyCallback(self, Marshal.GetFunctionPointerForDelegate(func), GCHandle.ToIntPtr(handle));
@@ -1404,12 +1413,14 @@ public partial class Manager {
 	///
 	/// @return `true` if the callback is removed; otherwise, `false`.
 	public static bool RemoveOnIGReadyCallback(IntPtr id) {
+		GetPlugin();
 		return Manager_removeOnIGReadyCallback(self, id);
 	}
 	
 	/// Removes all functions that are called when IG is initialized.
 	///
 	public static void ClearOnIGReadyCallbacks() {
+		GetPlugin();
 		Manager_clearOnIGReadyCallbacks(self);
 	}
 	
@@ -1423,6 +1434,7 @@ public partial class Manager {
 	[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
 	public delegate void OnSlaveConnectedDelegate(int slave_index, string slave_name);
 	public static IntPtr AddOnSlaveConnectedCallback(OnSlaveConnectedDelegate func) {
+		GetPlugin();
 		if (func == null) return IntPtr.Zero;
 		GCHandle handle = GCHandle.Alloc(func);
 		IntPtr id = Manager_addOnSlaveConnectedCallback(self, Marshal.GetFunctionPointerForDelegate(func), GCHandle.ToIntPtr(handle));
@@ -1440,6 +1452,7 @@ public partial class Manager {
 	///
 	/// @return `true` if the callback is removed; otherwise, `false`.
 	public static bool RemoveOnSlaveConnectedCallback(IntPtr id) {
+		GetPlugin();
 		return Manager_removeOnSlaveConnectedCallback(self, id);
 	}
 	
@@ -1448,12 +1461,14 @@ public partial class Manager {
 	/// <i> Available: when `IsMaster` is `true` </i>
 	///
 	public static void ClearOnSlaveConnectedCallbacks() {
+		GetPlugin();
 		Manager_clearOnSlaveConnectedCallbacks(self);
 	}
 	
 	[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
 	public delegate void OnSlaveDisconnectedDelegate(int slave_index);
 	public static IntPtr AddOnSlaveDisconnectedCallback(OnSlaveDisconnectedDelegate func) {
+		GetPlugin();
 		if (func == null) return IntPtr.Zero;
 		GCHandle handle = GCHandle.Alloc(func);
 		IntPtr id = Manager_addOnSlaveDisconnectedCallback(self, Marshal.GetFunctionPointerForDelegate(func), GCHandle.ToIntPtr(handle));
@@ -1461,9 +1476,11 @@ public partial class Manager {
 		return id;
 	}
 	public static bool RemoveOnSlaveDisconnectedCallback(IntPtr id) {
+		GetPlugin();
 		return Manager_removeOnSlaveDisconnectedCallback(self, id);
 	}
 	public static void ClearOnSlaveDisconnectedCallbacks() {
+		GetPlugin();
 		Manager_clearOnSlaveDisconnectedCallbacks(self);
 	}
 	
