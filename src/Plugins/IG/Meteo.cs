@@ -147,7 +147,7 @@ namespace Dravorix.Plugins.IG {
 		}
 		
 		public override int GetHashCode() {
-			return self.GetHashCode();
+			return self.Handle.GetHashCode();
 		}
 		
 		public Region GetRegion(long id, bool auto_create = false) {
