@@ -108,7 +108,7 @@ namespace Dravorix.Plugins.IG {
 		}
 		
 		public override int GetHashCode() {
-			return self.GetHashCode();
+			return self.Handle.GetHashCode();
 		}
 		
 		/// <summary>
