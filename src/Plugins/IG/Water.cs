@@ -130,10 +130,10 @@ namespace Dravorix.Plugins.IG
 		}
 		
 		/// <summary>
-		/// The hash comes from the HandleRef rather than from the handle that Equals compares.
+		/// The hash comes from the same handle that Equals compares.
 		/// </summary>
 		public override int GetHashCode() {
-			return self.GetHashCode();
+			return self.Handle.GetHashCode();
 		}
 
 		protected void InternalSetWaterNode(ObjectWaterGlobal node) {
