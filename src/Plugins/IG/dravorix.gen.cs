@@ -233,9 +233,9 @@ namespace Dravorix.Plugins.IG {
 		}
 		public override bool Equals(object obj) { return Equals(obj as WeatherLayer); }
 		/// <summary>
-		/// The hash is taken from the HandleRef, which combines the wrapper and the pointer.
+		/// The hash is taken from the native pointer alone, matching Equals.
 		/// </summary>
-		public override int GetHashCode() { return self.GetHashCode(); }
+		public override int GetHashCode() { return self.Handle.GetHashCode(); }
 		/// <summary>
 		/// Each of these accessors calls into native code on every read; nothing is cached on the
 		/// managed side.
