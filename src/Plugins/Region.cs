@@ -180,7 +180,7 @@ namespace Dravorix.Plugins.IG
 
 		public override int GetHashCode()
 		{
-			return self.GetHashCode();
+			return self.Handle.GetHashCode();
 		}
 
 		protected long InternalGetID()
