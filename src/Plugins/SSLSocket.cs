@@ -132,11 +132,11 @@ namespace Dravorix.Plugins
 		}
 
 		/// <summary>
-		/// The hash comes from the HandleRef rather than the handle alone, so it need not agree
+		/// The hash comes from the native handle alone, so it agrees
 		/// with Equals for two wrappers around one pointer.
 		/// </summary>
 		public override int GetHashCode() {
-			return self.GetHashCode();;
+			return self.Handle.GetHashCode();
 		}
 
 		/// <summary>
