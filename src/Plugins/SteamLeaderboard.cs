@@ -153,11 +153,11 @@ namespace Dravorix.Plugins
 		}
 
 		/// <summary>
-		/// Hash comes from the HandleRef rather than the handle alone, so it need not agree with
+		/// Hash comes from the native handle alone, so it agrees with
 		/// Equals.
 		/// </summary>
 		public override int GetHashCode() {
-			return self.GetHashCode();;
+			return self.Handle.GetHashCode();
 		}
 
 		/// <summary>ID of the leaderboard.</summary>
