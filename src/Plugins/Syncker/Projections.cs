@@ -199,11 +199,11 @@ namespace Dravorix.Plugins.Syncker
 		}
 
 		/// <summary>
-		/// Hashes the HandleRef, which holds the same pointer that Equals compares.
+		/// Hashes the native pointer, the same pointer that Equals compares.
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return self.GetHashCode();
+			return self.Handle.GetHashCode();
 		}
 
 		// Enables or disables the Surround and Projections plugin.<br>
