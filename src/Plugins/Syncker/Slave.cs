@@ -86,9 +86,8 @@ public class Slave : Syncker
 
 	public override int GetHashCode()
 	{
-		// Hashes the HandleRef rather than the pointer, so equal wrappers are not promised equal
-		// hash codes.
-		return self.GetHashCode();
+		// Hashes the native pointer, matching Equals, so equal wrappers get equal hash codes.
+		return self.Handle.GetHashCode();
 	}
 
 	#region ID
