@@ -166,10 +166,10 @@ public partial class Syncker {
 	}
 
 	/// <summary>
-	/// Hashes the HandleRef rather than the handle alone, while Equals compares only the handle.
+	/// Hashes the native handle alone, matching Equals, which compares only the handle.
 	/// </summary>
 	public override int GetHashCode() {
-		return self.GetHashCode();
+		return self.Handle.GetHashCode();
 	}
 
 	protected ADDRESSING_METHOD InternalGetAddressingMethod() {
