@@ -9,7 +9,8 @@
  * read 0. The manager's CONNECTED callbacks hear of each suit connected (by its id), which
  * getSuitByID finds. A suit starts and stops its motion capture, ECG, GSR and current
  * feedback streams (TSP_FAIL_STARTED or TSP_FAIL_NOT_STARTED when already so; nothing is
- * streamed but what the run feeds); it has one hit map, its id the suit's, until removed,
+ * streamed but what the run feeds: teslasuit_feed_current gives a subscribed suit's
+ * CURRENT_FEEDBACK_UPDATE callbacks a channel's values); it has one hit map, its id the suit's, until removed,
  * on which shapes are cached (ids from 1 up) and hit: a hit on another map, a cached hit
  * on a shape not cached there, or an asset built or multiplied for another map or an
  * unknown asset answers TSP_FAIL_ARG. clearAssets stops its assets. The service runs once
@@ -23,6 +24,7 @@
 
 enum { TSP_SUCCESS = 1, TSP_FAIL_ARG = 3, TSP_FAIL_STARTED = 7, TSP_FAIL_NOT_STARTED = 8 }; /* Suit.TSP_R_CODE */
 enum { SUIT_CONNECTED = 0 }; /* SuitManager.CALLBACK_INDEX */
+enum { SUIT_CURRENT_FEEDBACK_UPDATE = 6 }; /* Suit.CALLBACK_INDEX */
 enum { MAX_SUITS = 8 }; /* SuitManager.SUIT_NUM */
 
 typedef struct Asset
@@ -49,6 +51,7 @@ typedef struct Suit
 	int map_removed;
 	uint64_t *cached; /* the shapes cached on its map, by id */
 	int num_cached;
+	Callback *callbacks;
 } Suit;
 
 /* Suit.suit_info and Suit.asset_info as C# lays them out. */
@@ -365,6 +368,28 @@ uint32_t TeslaSuit_Suit_updateMocapFreq(Suit *self, int freq) { return TSP_SUCCE
 uint32_t TeslaSuit_Suit_updateMocapOptions(Suit *self, const void *opt) { return TSP_SUCCESS; }
 uint32_t TeslaSuit_Suit_updateEcgFreq(Suit *self, int freq) { return TSP_SUCCESS; }
 uint32_t TeslaSuit_Suit_updateGsrFreq(Suit *self, int freq) { return TSP_SUCCESS; }
+
+void *Suit_addCallback0(Suit *self, int index, void *func, void *handle) { return callback_add(&self->callbacks, index, func, handle); }
+void *Suit_addCallback1(Suit *self, int index, void *func, void *handle) { return callback_add(&self->callbacks, index, func, handle); }
+void *Suit_addCallback2(Suit *self, int index, void *func, void *handle) { return callback_add(&self->callbacks, index, func, handle); }
+void *Suit_addCallback3(Suit *self, int index, void *func, void *handle) { return callback_add(&self->callbacks, index, func, handle); }
+void *Suit_addCallback4(Suit *self, int index, void *func, void *handle) { return callback_add(&self->callbacks, index, func, handle); }
+void *Suit_addCallback5(Suit *self, int index, void *func, void *handle) { return callback_add(&self->callbacks, index, func, handle); }
+void *Suit_addCallback6(Suit *self, int index, void *func, void *handle) { return callback_add(&self->callbacks, index, func, handle); }
+unsigned char Suit_removeCallback(Suit *self, int index, void *id) { return callback_remove(&self->callbacks, index, id); }
+void Suit_clearCallbacks(Suit *self, int index) { callback_clear(&self->callbacks, index); }
+
+/* The run's current feedback of a suit: num values of a channel, heard once subscribed. */
+void teslasuit_feed_current(uint64_t id, short channel, const float *values, uint32_t num)
+{
+	Suit *suit = TeslaSuit_SuitManager_getSuitByID(plugin->manager, id);
+	for (Callback *c = suit != NULL && suit->feedback ? suit->callbacks : NULL, *next; c != NULL; c = next)
+	{
+		next = c->next;
+		if (c->index == SUIT_CURRENT_FEEDBACK_UPDATE)
+			((void (*)(Suit *, short, const float *, uint32_t))c->func)(suit, channel, values, num);
+	}
+}
 
 /* haptics: each suit has one hit map, its id the suit's, until removed; shapes cached on it
  * get ids from 1 up */

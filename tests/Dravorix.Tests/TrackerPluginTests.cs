@@ -25,6 +25,7 @@ namespace Dravorix.Tests
 		[DllImport(Lib)] static extern void vrpn_set_buttons(string name, int num, int[] states);
 		[DllImport(Lib)] static extern void vrpn_set_tracker(string name, int num, double[] sensors);
 		[DllImport(Lib)] static extern ulong teslasuit_connect(string name, string serial);
+		[DllImport(Lib)] static extern void teslasuit_feed_current(ulong id, short channel, float[] values, uint num);
 
 		// A hand at x, palm down, pointing to -z; its fingers straight, 20 apart, of bones 25 long.
 		static float[] Hand(float x)
@@ -310,6 +311,24 @@ namespace Dravorix.Tests
 				Assert.Equal((uint)Suit.TSP_R_CODE.TSP_SUCCESS, suit.RemoveHitMap(map));
 				Assert.Equal((uint)Suit.TSP_R_CODE.TSP_FAIL_ARG, suit.HapticCacheHit(map, new[] { Hit(point) }));
 				Assert.Equal("TSP_FAIL_ARG", TeslaSuitGeneral.CodeToString((uint)Suit.TSP_R_CODE.TSP_FAIL_ARG));
+			});
+		}
+
+		// A suit's current feedback reaches its handler with every value of the channel, and with
+		// a suit that finds the one the program holds.
+		[Fact]
+		public void SuitCurrentFeedbackBringsEveryValueWithItsSuit()
+		{
+			EngineRun.Run(() =>
+			{
+				ulong id = teslasuit_connect("Belt", "TS-960");
+				SuitManager manager = TeslaSuitGeneral.GetSuitManager();
+				Suit suit = Enumerable.Range(0, (int)SuitManager.SUIT_NUM.MAX_SUITS).Select(n => manager.GetSuit((SuitManager.SUIT_NUM)n)).First(s => s && s.GetID() == id);
+				var heard = new Dictionary<Suit, float[]>();
+				suit.AddCallback(Suit.CALLBACK_INDEX.CURRENT_FEEDBACK_UPDATE, (Suit.Callback6Delegate)((s, channel, values, num) => heard[s] = values));
+				suit.SubCurrentFeedback();
+				teslasuit_feed_current(id, 2, new[] { 0.5f, 1.5f, 2.5f }, 3);
+				Assert.Equal(new[] { 0.5f, 1.5f, 2.5f }, heard[suit]);
 			});
 		}
 	}

@@ -515,10 +515,10 @@ namespace Dravorix.Plugins.TeslaSuit
 		/// receives a new wrapper around the same pointer.
 		/// </summary>
 		[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-		public delegate void Callback2Delegate([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Plugins.TeslaSuit.Suit+Marshaler")] Suit suit,[MarshalAs(UnmanagedType.LPArray)] Suit.mocap_data[] arg2,uint arg3);
+		public delegate void Callback2Delegate([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Plugins.TeslaSuit.Suit+Marshaler")] Suit suit,[MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 2)] Suit.mocap_data[] arg2,uint arg3);
 		
 		[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-		public delegate void Callback3Delegate([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Plugins.TeslaSuit.Suit+Marshaler")] Suit suit,[MarshalAs(UnmanagedType.LPArray)] Suit.fifo_data[] arg2,uint arg3);
+		public delegate void Callback3Delegate([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Plugins.TeslaSuit.Suit+Marshaler")] Suit suit,[MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 2)] Suit.fifo_data[] arg2,uint arg3);
 		
 		[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
 		public delegate void Callback4Delegate([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Plugins.TeslaSuit.Suit+Marshaler")] Suit suit,[MarshalAs(UnmanagedType.LPArray)] Suit.ecg_buffer[] arg2);
@@ -527,7 +527,7 @@ namespace Dravorix.Plugins.TeslaSuit
 		public delegate void Callback5Delegate([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Plugins.TeslaSuit.Suit+Marshaler")] Suit suit,[MarshalAs(UnmanagedType.LPArray)] Suit.gsr[] arg2);
 		
 		[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-		public delegate void Callback6Delegate([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Plugins.TeslaSuit.Suit+Marshaler")] Suit suit,short arg2,[MarshalAs(UnmanagedType.LPArray)] float[] arg3,uint arg4);
+		public delegate void Callback6Delegate([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Plugins.TeslaSuit.Suit+Marshaler")] Suit suit,short arg2,[MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 3)] float[] arg3,uint arg4);
 		
 		/// <summary>
 		/// The last argument receives the GCHandle of the delegate. The returned pointer is the
@@ -642,7 +642,7 @@ namespace Dravorix.Plugins.TeslaSuit
 		
 		public override int GetHashCode()
 		{
-			return self.GetHashCode();
+			return self.Handle.GetHashCode();
 		}
 		
 		public ulong GetID()
