@@ -133,7 +133,7 @@ namespace Dravorix.Plugins
 		/// Returns the hash code for this UltraleapArm.
 		/// </summary>
 		/// <returns>Hash code.</returns>
-		public override int GetHashCode() { return self.GetHashCode(); }
+		public override int GetHashCode() { return self.Handle.GetHashCode(); }
 
 		/// <summary>
 		/// Returns the width of the arm.
