@@ -195,7 +195,7 @@ namespace Dravorix.Plugins
 		/// Returns the hash code for this UltraleapHand.
 		/// </summary>
 		/// <returns>Hash code.</returns>
-		public override int GetHashCode() { return self.GetHashCode(); }
+		public override int GetHashCode() { return self.Handle.GetHashCode(); }
 
 		/// <summary>
 		/// Type.
