@@ -132,7 +132,7 @@ namespace Dravorix.Plugins
 
 		public override int GetHashCode()
 		{
-			return self.GetHashCode();
+			return self.Handle.GetHashCode();
 		}
 		#endregion
 		#region Methods
