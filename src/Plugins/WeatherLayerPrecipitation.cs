@@ -96,7 +96,7 @@ namespace Dravorix.Plugins
 
 		public override int GetHashCode()
 		{
-			return self.GetHashCode();
+			return self.Handle.GetHashCode();
 		}
 
 		/// <summary>
