@@ -113,11 +113,11 @@ public class Reflection {
 	internal extern static string Reflection_getConstantName(HandleRef self,int num);
 
 	/// <summary>
-	/// The return type is Variable rather than IntPtr. How it is built therefore depends on how the
-	/// marshaller treats Variable, not on the new Variable(IntPtr) path the call methods use.
+	/// The return type is IntPtr, and the caller wraps it through the same new Variable(IntPtr)
+	/// path the call methods use.
 	/// </summary>
 	[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
-	internal extern static Variable Reflection_getConstantValue(HandleRef self,int num);
+	internal extern static IntPtr Reflection_getConstantValue(HandleRef self,int num);
 
 	[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 	[return: MarshalAs(UnmanagedType.CustomMarshaler,MarshalType="Dravorix.Wrapper+UTF8Marshaler")]
@@ -502,12 +502,11 @@ public class Reflection {
 	}
 
 	/// <summary>
-	/// Unlike the call methods, this returns the extern's Variable result directly, so the
-	/// marshaller builds the Variable instead of a new Variable(IntPtr) wrapping a raw pointer.
+	/// Like the call methods, this wraps the extern's raw pointer result in a new Variable(IntPtr).
 	/// </summary>
 	public Variable GetConstantValue(int num)
 	{
-		return Reflection_getConstantValue(self,num);
+		return new Variable(Reflection_getConstantValue(self,num));
 	}
 
 	/// <summary>

@@ -216,5 +216,15 @@ namespace Dravorix.Tests
 				Assert.True(Engine.GetSystemVariable("j23_char").IsNull);
 			});
 		}
+
+		[Fact]
+		public void ReflectionGivesAConstantValueAsAVariable()
+		{
+			EngineRun.Run(() =>
+			{
+				var reflection = new Reflection(Engine.GetSystemInterpreter(), new Variable(7));
+				Assert.True(reflection.GetConstantValue(0).IsNull);
+			});
+		}
 	}
 }
