@@ -390,7 +390,7 @@ namespace Dravorix
 		internal extern static bool Stream_write_3(HandleRef self, ushort val);
 
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
-		internal extern static void Stream_read_4(HandleRef self, out bool val);
+		internal extern static void Stream_read_4(HandleRef self, [MarshalAs(UnmanagedType.U1)] out bool val);
 
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.U1)]

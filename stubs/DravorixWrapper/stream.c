@@ -289,7 +289,7 @@ void Stream_read_2(Stream *self, short *val) { *val = Stream_readShort(self); }
 unsigned char Stream_write_2(Stream *self, short val) { return Stream_writeShort(self, val); }
 void Stream_read_3(Stream *self, unsigned short *val) { *val = Stream_readUShort(self); }
 unsigned char Stream_write_3(Stream *self, unsigned short val) { return Stream_writeUShort(self, val); }
-void Stream_read_4(Stream *self, int *val) { *val = Stream_readBool(self); } /* out bool: 4 bytes */
+void Stream_read_4(Stream *self, unsigned char *val) { *val = Stream_readBool(self); }
 unsigned char Stream_write_4(Stream *self, unsigned char val) { return Stream_writeBool(self, val); }
 void Stream_read_5(Stream *self, int *val) { *val = Stream_readInt(self); }
 unsigned char Stream_write_5(Stream *self, int val) { return Stream_writeInt(self, val); }
