@@ -55,9 +55,9 @@ namespace Dravorix
 				public bool Equals(SuitManager other) { if ((object)other == null) return false; else return self.Handle == other.self.Handle; }
 				public override bool Equals(object obj) { return Equals(obj as SuitManager); }
 				/// <summary>
-				/// Hashes the HandleRef, which may not match the handle-only comparison in Equals.
+				/// Hashes the native handle, matching the handle-only comparison in Equals.
 				/// </summary>
-				public override int GetHashCode() { return self.GetHashCode(); }
+				public override int GetHashCode() { return self.Handle.GetHashCode(); }
 				
 				public enum CALLBACK_INDEX
 				{
