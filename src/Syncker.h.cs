@@ -236,7 +236,7 @@ namespace Dravorix
 				}
 				public override int GetHashCode()
 				{
-					return self.GetHashCode();
+					return self.Handle.GetHashCode();
 				}
 				
 				protected void InternalSetSendRate(float rate) {
