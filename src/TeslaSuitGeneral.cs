@@ -126,20 +126,19 @@ namespace Dravorix
 				public static bool ServiceStop() { GetPlugin(); return TeslaSuit_TeslaSuitGeneral_serviceStop(self); }
 				public static bool ServiceRestart() { GetPlugin(); return TeslaSuit_TeslaSuitGeneral_serviceRestart(self); }
 				/// <summary>
-				/// Unlike the other members this does not call GetPlugin, so self is still zero if
-				/// no other member was used first. The GCHandle is freed only when registration
+				/// The GCHandle is freed only when registration
 				/// fails.
 				/// </summary>
-				public static IntPtr AddCallback(TeslaSuitGeneral.CALLBACK_INDEX callback, TeslaSuitGeneral.CallbackDelegate func) { if (func == null) return IntPtr.Zero; GCHandle h = GCHandle.Alloc(func); IntPtr result = TeslaSuitGeneral_addCallback(self, callback, Marshal.GetFunctionPointerForDelegate(func), GCHandle.ToIntPtr(h)); if (result == IntPtr.Zero) h.Free(); return result; }
+				public static IntPtr AddCallback(TeslaSuitGeneral.CALLBACK_INDEX callback, TeslaSuitGeneral.CallbackDelegate func) { GetPlugin(); if (func == null) return IntPtr.Zero; GCHandle h = GCHandle.Alloc(func); IntPtr result = TeslaSuitGeneral_addCallback(self, callback, Marshal.GetFunctionPointerForDelegate(func), GCHandle.ToIntPtr(h)); if (result == IntPtr.Zero) h.Free(); return result; }
 				/// <summary>
-				/// Like AddCallback, this skips GetPlugin and never frees the GCHandle kept for the
+				/// This never frees the GCHandle kept for the
 				/// delegate.
 				/// </summary>
-				public static bool RemoveCallback(TeslaSuitGeneral.CALLBACK_INDEX callback, IntPtr id) { return TeslaSuitGeneral_removeCallback(self, callback, id); }
+				public static bool RemoveCallback(TeslaSuitGeneral.CALLBACK_INDEX callback, IntPtr id) { GetPlugin(); return TeslaSuitGeneral_removeCallback(self, callback, id); }
 				/// <summary>
-				/// Also skips GetPlugin; any GCHandles from earlier registrations remain allocated.
+				/// Any GCHandles from earlier registrations remain allocated.
 				/// </summary>
-				public static void ClearCallbacks(TeslaSuitGeneral.CALLBACK_INDEX callback) { TeslaSuitGeneral_clearCallbacks(self, callback); }
+				public static void ClearCallbacks(TeslaSuitGeneral.CALLBACK_INDEX callback) { GetPlugin(); TeslaSuitGeneral_clearCallbacks(self, callback); }
 			}
 		}
 	}

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading.Tasks;
@@ -330,6 +331,34 @@ namespace Dravorix.Tests
 				teslasuit_feed_current(id, 2, new[] { 0.5f, 1.5f, 2.5f }, 3);
 				Assert.Equal(new[] { 0.5f, 1.5f, 2.5f }, heard[suit]);
 			});
+		}
+
+		// A program whose first TeslaSuit call adds a master multiplier callback: the plugin is
+		// fetched first, so the callback hears the update; removing or clearing as the first call
+		// fetch it too.
+		[Fact]
+		public void CallbacksAsTheFirstTeslaSuitCallReachThePlugin()
+		{
+			static void Unload()
+			{
+				typeof(TeslaSuitGeneral).GetField("loaded", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, false);
+				typeof(TeslaSuitGeneral).GetField("self", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, IntPtr.Zero);
+			}
+			const TeslaSuitGeneral.CALLBACK_INDEX Update = TeslaSuitGeneral.CALLBACK_INDEX.MASTER_MULTIPLIER_UPDATE;
+			var heard = new List<float>();
+			TeslaSuitGeneral.CallbackDelegate hear = (frequency, amplitude, pulse_width, temperature) => heard.Add(frequency);
+			Unload();
+			IntPtr id = TeslaSuitGeneral.AddCallback(Update, hear);
+			TeslaSuitGeneral.SubMasterMultiplierUpdate();
+			TeslaSuitGeneral.UpdateMasterMul(new TeslaSuitGeneral.MasterMulConf { frequency = 40 });
+			Assert.Equal(new[] { 40f }, heard);
+			Unload();
+			Assert.True(TeslaSuitGeneral.RemoveCallback(Update, id));
+			TeslaSuitGeneral.AddCallback(Update, hear);
+			Unload();
+			TeslaSuitGeneral.ClearCallbacks(Update);
+			TeslaSuitGeneral.UpdateMasterMul(new TeslaSuitGeneral.MasterMulConf { frequency = 50 });
+			Assert.Single(heard);
 		}
 	}
 }
