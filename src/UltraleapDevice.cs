@@ -226,7 +226,7 @@ namespace Dravorix
 			}
 			public override int GetHashCode()
 			{
-				return self.GetHashCode();
+				return self.Handle.GetHashCode();
 			}
 			/// <summary>
 			/// These numeric values must stay equal to the native enumeration, because the value
