@@ -73,23 +73,23 @@ namespace Dravorix
 
 		/// <summary>
 		/// Each operator forwards both handles to the native side and gets back a new native value.
-		/// The result is wrapped with the IntPtr constructor, so the returned wrapper has owner
-		/// false and its finalizer does not call Variable_dtor. Type combination rules, such as
+		/// The result is wrapped by Owned, so the returned wrapper has owner true and its
+		/// finalizer calls Variable_dtor. Type combination rules, such as
 		/// whether an int plus a float yields a float, are decided natively, not here.
 		/// </summary>
-		public static Variable operator *(Variable v0, Variable v1) { return new Variable(Variable_mul(Variable.GetSelf(v0), Variable.GetSelf(v1))); }
-		public static Variable operator /(Variable v0, Variable v1) { return new Variable(Variable_div(Variable.GetSelf(v0), Variable.GetSelf(v1))); }
-		public static Variable operator %(Variable v0, Variable v1) { return new Variable(Variable_mod(Variable.GetSelf(v0), Variable.GetSelf(v1))); }
-		public static Variable operator +(Variable v0, Variable v1) { return new Variable(Variable_add(Variable.GetSelf(v0), Variable.GetSelf(v1))); }
-		public static Variable operator -(Variable v0, Variable v1) { return new Variable(Variable_sub(Variable.GetSelf(v0), Variable.GetSelf(v1))); }
+		public static Variable operator *(Variable v0, Variable v1) { return Owned(Variable_mul(Variable.GetSelf(v0), Variable.GetSelf(v1))); }
+		public static Variable operator /(Variable v0, Variable v1) { return Owned(Variable_div(Variable.GetSelf(v0), Variable.GetSelf(v1))); }
+		public static Variable operator %(Variable v0, Variable v1) { return Owned(Variable_mod(Variable.GetSelf(v0), Variable.GetSelf(v1))); }
+		public static Variable operator +(Variable v0, Variable v1) { return Owned(Variable_add(Variable.GetSelf(v0), Variable.GetSelf(v1))); }
+		public static Variable operator -(Variable v0, Variable v1) { return Owned(Variable_sub(Variable.GetSelf(v0), Variable.GetSelf(v1))); }
 		/// <summary>
 		/// The bitwise operators share the same shape as the arithmetic ones: two handles in, a
-		/// fresh non-owning wrapper out. Which TYPE values they accept is decided on the native
+		/// fresh owning wrapper out. Which TYPE values they accept is decided on the native
 		/// side.
 		/// </summary>
-		public static Variable operator &(Variable v0, Variable v1) { return new Variable(Variable_and(Variable.GetSelf(v0), Variable.GetSelf(v1))); }
-		public static Variable operator |(Variable v0, Variable v1) { return new Variable(Variable_or(Variable.GetSelf(v0), Variable.GetSelf(v1))); }
-		public static Variable operator ^(Variable v0, Variable v1) { return new Variable(Variable_xor(Variable.GetSelf(v0), Variable.GetSelf(v1))); }
+		public static Variable operator &(Variable v0, Variable v1) { return Owned(Variable_and(Variable.GetSelf(v0), Variable.GetSelf(v1))); }
+		public static Variable operator |(Variable v0, Variable v1) { return Owned(Variable_or(Variable.GetSelf(v0), Variable.GetSelf(v1))); }
+		public static Variable operator ^(Variable v0, Variable v1) { return Owned(Variable_xor(Variable.GetSelf(v0), Variable.GetSelf(v1))); }
 
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Variable_ctor();
@@ -551,6 +551,12 @@ namespace Dravorix
 		/// that takes another Variable relies on this to get the native pointer.
 		/// </summary>
 		public static HandleRef GetSelf(Variable obj) { return obj.self; }
+		private static Variable Owned(IntPtr ptr)
+		{
+			Variable v = new Variable(ptr);
+			v.owner = true;
+			return v;
+		}
 		/// <summary>
 		/// Ownership flag read by the finalizer. Every constructor except the IntPtr one leaves it
 		/// true, so only wrappers that asked the native side to create a value will free it. A
