@@ -162,7 +162,7 @@ public partial class View : ViewBase
 
 	public override int GetHashCode()
 	{
-		return self.GetHashCode();
+		return self.Handle.GetHashCode();
 	}
 
 	protected int InternalGetID()

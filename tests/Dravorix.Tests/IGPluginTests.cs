@@ -260,6 +260,18 @@ namespace Dravorix.Tests
 			});
 		}
 
+		// A view fetched twice is two wrappers of one view: equal, and one key of a set.
+		[Fact]
+		public void AViewFetchedTwiceIsOneKey()
+		{
+			EngineRun.Run(() =>
+			{
+				View view = Manager.GetView(33, true);
+				Assert.Equal(view, Manager.GetView(33));
+				Assert.Single(new HashSet<View> { view, Manager.GetView(33) });
+			});
+		}
+
 		// A program whose first CIGI call removes or clears callbacks: the connector is fetched
 		// first, as for every other call.
 		[Fact]
