@@ -134,8 +134,8 @@ public partial class ViewBase
 
 	public override int GetHashCode()
 	{
-		// Hashes the HandleRef struct as a whole, not the pointer alone.
-		return self.GetHashCode();
+		// Hashes the native pointer alone, matching Equals.
+		return self.Handle.GetHashCode();
 	}
 
 	protected ViewBase.VIEW_TYPE InternalGetType()
