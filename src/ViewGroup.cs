@@ -84,7 +84,7 @@ public partial class ViewGroup : ViewBase
 
 	public override int GetHashCode()
 	{
-		return self.GetHashCode();
+		return self.Handle.GetHashCode();
 	}
 
 	protected int InternalGetID()
