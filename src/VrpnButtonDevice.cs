@@ -65,11 +65,10 @@ namespace Dravorix
 			}
 
 			/// <summary>
-			/// The hash is taken from the HandleRef, not from the Handle value that Equals
-			/// compares.
+			/// The hash is taken from the Handle value that Equals compares.
 			/// </summary>
 			public override int GetHashCode() {
-				return self.GetHashCode();
+				return self.Handle.GetHashCode();
 			}
 
 			/// <summary>
