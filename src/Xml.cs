@@ -1546,7 +1546,7 @@ namespace Dravorix
 		}
 
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
-		internal static extern void Xml_readChildData(HandleRef self, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string name, out bool val);
+		internal static extern void Xml_readChildData(HandleRef self, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string name, [MarshalAs(UnmanagedType.U1)] out bool val);
 
 		public void ReadChildData(string name, out bool val) {
 			// val is written by native code through the out pointer; the method has no success
@@ -1660,7 +1660,7 @@ namespace Dravorix
 		}
 
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
-		internal static extern void Xml_readArg(HandleRef self, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string name, out bool val);
+		internal static extern void Xml_readArg(HandleRef self, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string name, [MarshalAs(UnmanagedType.U1)] out bool val);
 
 		public void ReadArg(string name, out bool val) {
 			// As with ReadChildData, the outcome comes only through val; there is no return value

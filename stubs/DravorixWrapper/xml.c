@@ -433,10 +433,10 @@ char *Xml_getChildData(Xml *self, const char *name) { return str_dup(child_text(
 #define XML_READ(Function, text, T, kind, num) \
 	void Function(Xml *self, const char *name, T *ret) { numbers_read(text(self, name), ret, kind, num); }
 
-static void read_bool(const char *text, int *ret) { *ret = bool_read(text); }
+static void read_bool(const char *text, unsigned char *ret) { *ret = bool_read(text); }
 static void read_byte(const char *text, unsigned char *ret) { int value; numbers_read(text, &value, INT, 1); *ret = (unsigned char)value; }
 
-void Xml_readArg(Xml *self, const char *name, int *ret) { read_bool(arg_text(self, name), ret); }
+void Xml_readArg(Xml *self, const char *name, unsigned char *ret) { read_bool(arg_text(self, name), ret); }
 XML_READ(Xml_readArg_1, arg_text, int, INT, 1)
 void Xml_readArg_2(Xml *self, const char *name, unsigned char *ret) { read_byte(arg_text(self, name), ret); }
 XML_READ(Xml_readArg_3, arg_text, float, FLOAT, 1)
@@ -452,7 +452,7 @@ XML_READ(Xml_readArg_12, arg_text, ivec3, INT, 3)
 XML_READ(Xml_readArg_13, arg_text, ivec4, INT, 4)
 XML_READ(Xml_readArg_14, arg_text, Palette, FLOAT, 12)
 
-void Xml_readChildData(Xml *self, const char *name, int *ret) { read_bool(child_text(self, name), ret); }
+void Xml_readChildData(Xml *self, const char *name, unsigned char *ret) { read_bool(child_text(self, name), ret); }
 XML_READ(Xml_readChildData_1, child_text, int, INT, 1)
 void Xml_readChildData_2(Xml *self, const char *name, unsigned char *ret) { read_byte(child_text(self, name), ret); }
 XML_READ(Xml_readChildData_3, child_text, long long, LONG, 1)
