@@ -56,9 +56,9 @@ public class CigiEarthModelDef : CigiHostPacket {
 		return Equals(obj as CigiEarthModelDef);
 	}
 	/// <summary>
-	/// The hash is based on the HandleRef, unlike Equals, which uses only the handle.
+	/// The hash is based on the handle only, like Equals.
 	/// </summary>
-	public override int GetHashCode() { return self.GetHashCode(); }
+	public override int GetHashCode() { return self.Handle.GetHashCode(); }
 	protected int InternalGetCustomEnabled() {
 		return CIGIConnector_CigiEarthModelDef_getCustomEnabled(self);
 	}
