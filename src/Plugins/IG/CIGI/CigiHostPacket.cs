@@ -153,7 +153,7 @@ namespace Dravorix.Plugins.IG.CIGI
 			return self.Handle == other.self.Handle;
 		}
 		public override bool Equals(object obj) { return Equals(obj as CigiHostPacket); }
-		public override int GetHashCode() { return self.GetHashCode(); }
+		public override int GetHashCode() { return self.Handle.GetHashCode(); }
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 		extern static internal IntPtr CIGIConnector_HostPacketCast(IntPtr ptr);
 		#endregion
