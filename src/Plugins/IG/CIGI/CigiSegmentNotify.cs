@@ -127,10 +127,9 @@ namespace Dravorix.Plugins.IG.CIGI
 		/// <returns>Integer hash code.</returns>
 		public override int GetHashCode()
 		{
-			// HandleRef's hash is used here, so GetHashCode may differ between two wrappers that
-			// Equals treats as equal. Hash-based collections of these wrappers rely on that
-			// behaving consistently.
-			return self.GetHashCode();
+			// The handle's hash is used here, so two wrappers that Equals treats as equal share a
+			// hash code.
+			return self.Handle.GetHashCode();
 		}
 		
 #endregion
