@@ -79,10 +79,9 @@ public class CigiSensorControl : CigiHostPacket {
 		return Equals(obj as CigiSensorControl);
 	}
 	/// <summary>
-	/// Hashing uses the HandleRef while equality uses only the handle, so equal instances may not
-	/// share a hash.
+	/// Hashing uses only the handle, as equality does, so equal instances share a hash.
 	/// </summary>
-	public override int GetHashCode() { return self.GetHashCode(); }
+	public override int GetHashCode() { return self.Handle.GetHashCode(); }
 	protected int InternalGetViewID() {
 		return CIGIConnector_CigiSensorControl_getViewID(self);
 	}
