@@ -67,7 +67,7 @@ public partial class CigiSymbolClone : CigiHostPacket {
 		return this.Equals(obj as CigiSymbolClone);
 	}
 	public override int GetHashCode() {
-		return self.GetHashCode();
+		return self.Handle.GetHashCode();
 	}
 
 	protected int InternalGetSymbolID() {
