@@ -91,7 +91,7 @@ public partial class CigiSymbolControl : CigiHostPacket {
 		return this.Equals(obj as CigiSymbolControl);
 	}
 	public override int GetHashCode() {
-		return self.GetHashCode();
+		return self.Handle.GetHashCode();
 	}
 
 	protected int InternalGetSymbolID() {
