@@ -80,7 +80,7 @@ namespace Dravorix.Plugins.IG.CIGI
 
 		public override bool Equals(object obj) { return Equals(obj as CigiVolumeDef); }
 
-		public override int GetHashCode() { return self.GetHashCode(); }
+		public override int GetHashCode() { return self.Handle.GetHashCode(); }
 
 		#endregion
 
