@@ -124,9 +124,9 @@ namespace Dravorix.Plugins.IG.CIGI
 		/// <returns>Integer hash code.</returns>
 		public override int GetHashCode()
 		{
-			// HandleRef's hash is used here, so two wrappers that are equal by handle may still
-			// produce different hash codes.
-			return self.GetHashCode();
+			// The handle's hash is used here, so two wrappers that are equal by handle share a hash
+			// code.
+			return self.Handle.GetHashCode();
 		}
 		
 #endregion
