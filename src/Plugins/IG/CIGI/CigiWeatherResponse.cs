@@ -88,8 +88,8 @@ namespace Dravorix.Plugins.IG.CIGI {
 		}
 
 		public override int GetHashCode() {
-			// Hashes the whole HandleRef, not only the pointer that Equals compares.
-			return self.GetHashCode();
+			// Hashes only the pointer that Equals compares.
+			return self.Handle.GetHashCode();
 		}
 
 		public void SetRequestID(int id) {			
