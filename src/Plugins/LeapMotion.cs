@@ -538,7 +538,7 @@ namespace Dravorix.Plugins
 		
 		override public int GetHashCode()
 		{
-			return self.GetHashCode();
+			return self.Handle.GetHashCode();
 		}
 		
 		protected UltraleapFinger InternalGetFinger()
@@ -712,7 +712,7 @@ namespace Dravorix.Plugins
 		
 		override public int GetHashCode()
 		{
-			return self.GetHashCode();
+			return self.Handle.GetHashCode();
 		}
 		
 		protected UltraleapFinger.TYPE InternalGetType()
