@@ -906,11 +906,8 @@ namespace Dravorix
 					// pointer size is 8, so entry 3 is read from offset 24 bytes.
 					IntPtr dest_offset_ptr = IntPtr.Add(dest_pointer, i * Marshal.SizeOf(typeof(IntPtr)));
 					IntPtr dest_char_ptr = Marshal.ReadIntPtr(dest_offset_ptr);
-					// Each entry is read as an ANSI string, turned back into bytes with the
-					// default encoding, and then decoded as UTF-8. On a platform where the default
-					// encoding passes bytes through unchanged, the UTF-8 bytes written by the
-					// native side come back as the intended characters.
-					dest.Add(System.Text.Encoding.UTF8.GetString(System.Text.Encoding.Default.GetBytes(Marshal.PtrToStringAnsi(dest_char_ptr))));
+					// Each entry's native bytes are decoded as UTF-8.
+					dest.Add(Marshal.PtrToStringUTF8(dest_char_ptr));
 				}
 				return return_value;
 			} finally {
@@ -1375,9 +1372,8 @@ namespace Dravorix
 					// read from byte i * 8.
 					IntPtr dest_offset_ptr = IntPtr.Add(dest_pointer, i * Marshal.SizeOf(typeof(IntPtr)));
 					IntPtr dest_char_ptr = Marshal.ReadIntPtr(dest_offset_ptr);
-					// Entries take the same path as in GetStringArrayArg: ANSI read,
-					// default-encoding bytes, then UTF-8 decode.
-					dest.Add(System.Text.Encoding.UTF8.GetString(System.Text.Encoding.Default.GetBytes(Marshal.PtrToStringAnsi(dest_char_ptr))));
+					// Entries are decoded as UTF-8, as in GetStringArrayArg.
+					dest.Add(Marshal.PtrToStringUTF8(dest_char_ptr));
 				}
 				return return_value;
 			} finally {
