@@ -369,11 +369,8 @@ namespace Dravorix
 					// Each slot holds a pointer to a native string, which is read as a raw IntPtr
 					// before it is decoded.
 					System.IntPtr extensions_val = (System.IntPtr) System.Runtime.InteropServices.Marshal.ReadIntPtr(extensions_ptr);
-					// The bytes are read with PtrToStringAnsi and re-encoded with Encoding.Default
-					// before being decoded as UTF8. In .NET 6 Encoding.Default is UTF8, so this
-					// round trip gives the UTF8 text, provided the ANSI read did not already alter
-					// the bytes.
-					extensions.Add(System.Text.Encoding.UTF8.GetString(System.Text.Encoding.Default.GetBytes(System.Runtime.InteropServices.Marshal.PtrToStringAnsi(extensions_val))));
+					// The bytes are decoded as UTF8.
+					extensions.Add(System.Runtime.InteropServices.Marshal.PtrToStringUTF8(extensions_val));
 				}
 			} finally {
 				// Unlike the mount array, this delete receives the count, because each string and
@@ -394,7 +391,7 @@ namespace Dravorix
 				for (int files_i = 0; files_i < files_size; files_i += 1) {
 					System.IntPtr files_ptr = (System.IntPtr) (files_arr + files_i * System.Runtime.InteropServices.Marshal.SizeOf(typeof(System.IntPtr)));
 					System.IntPtr files_val = (System.IntPtr) System.Runtime.InteropServices.Marshal.ReadIntPtr(files_ptr);
-					files.Add(System.Text.Encoding.UTF8.GetString(System.Text.Encoding.Default.GetBytes(System.Runtime.InteropServices.Marshal.PtrToStringAnsi(files_val))));
+					files.Add(System.Runtime.InteropServices.Marshal.PtrToStringUTF8(files_val));
 				}
 			} finally {
 				Dravorix.DeleteUtils.delete_string_array(files_arr, files_size);
@@ -411,7 +408,7 @@ namespace Dravorix
 				for (int files_i = 0; files_i < files_size; files_i += 1) {
 					System.IntPtr files_ptr = (System.IntPtr) (files_arr + files_i * System.Runtime.InteropServices.Marshal.SizeOf(typeof(System.IntPtr)));
 					System.IntPtr files_val = (System.IntPtr) System.Runtime.InteropServices.Marshal.ReadIntPtr(files_ptr);
-					files.Add(System.Text.Encoding.UTF8.GetString(System.Text.Encoding.Default.GetBytes(System.Runtime.InteropServices.Marshal.PtrToStringAnsi(files_val))));
+					files.Add(System.Runtime.InteropServices.Marshal.PtrToStringUTF8(files_val));
 				}
 			} finally {
 				Dravorix.DeleteUtils.delete_string_array(files_arr, files_size);
@@ -463,7 +460,7 @@ namespace Dravorix
 				for (int files_i = 0; files_i < files_size; files_i += 1) {
 					System.IntPtr files_ptr = (System.IntPtr) (files_arr + files_i * System.Runtime.InteropServices.Marshal.SizeOf(typeof(System.IntPtr)));
 					System.IntPtr files_val = (System.IntPtr) System.Runtime.InteropServices.Marshal.ReadIntPtr(files_ptr);
-					files.Add(System.Text.Encoding.UTF8.GetString(System.Text.Encoding.Default.GetBytes(System.Runtime.InteropServices.Marshal.PtrToStringAnsi(files_val))));
+					files.Add(System.Runtime.InteropServices.Marshal.PtrToStringUTF8(files_val));
 				}
 			} finally {
 				Dravorix.DeleteUtils.delete_string_array(files_arr, files_size);
@@ -794,7 +791,7 @@ namespace Dravorix
 		/// mismatch corrupts the stack rather than causing a managed exception.
 		/// </summary>
 		[System.Runtime.InteropServices.UnmanagedFunctionPointer (System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		public delegate void CallbackDelegate(string arg1, UGUID uguid);
+		public delegate void CallbackDelegate([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler", MarshalCookie = "")] string arg1, UGUID uguid);
 		
 		/// <summary>
 		/// Holds the user's file-paths delegate so that an instance method with the native
@@ -872,9 +869,8 @@ namespace Dravorix
 		public static System.IntPtr AddCallback(CALLBACK_INDEX callback, CallbackDelegate func) {
 			if (func == null) return System.IntPtr.Zero;
 			System.Runtime.InteropServices.GCHandle GCSafetyHandle = System.Runtime.InteropServices.GCHandle.Alloc(func);
-			// Marshaling func directly means its parameters are converted by the default delegate
-			// rules: the string argument is not routed through the UTF8 custom marshaler that the
-			// path arguments use.
+			// Marshaling func directly means its string argument goes through the UTF8 custom
+			// marshaler, as the path arguments do.
 			System.IntPtr id = FileSystem_addCallback(callback, System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(func), System.Runtime.InteropServices.GCHandle.ToIntPtr(GCSafetyHandle));
 			// On failure the handle is freed, which releases the delegate. On success it stays
 			// allocated.
