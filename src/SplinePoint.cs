@@ -311,12 +311,8 @@ namespace Dravorix
 				{
 					IntPtr ptr = IntPtr.Add(sources_ptr, i * Marshal.SizeOf(typeof(IntPtr)));
 					IntPtr ii = Marshal.ReadIntPtr(ptr);
-					// Converts the pointer to text with the process's ANSI code page, re-encodes
-					// it with Encoding.Default and decodes the bytes as UTF-8. On .NET 6
-					// Encoding.Default is UTF-8, so non-ASCII source names depend on how
-					// PtrToStringAnsi reads the native bytes. A null entry makes PtrToStringAnsi
-					// return null and GetBytes throw.
-					sources.Add(Encoding.UTF8.GetString(System.Text.Encoding.Default.GetBytes(Marshal.PtrToStringAnsi(ii))));
+					// Decodes the native bytes as UTF-8. A null entry gives null.
+					sources.Add(Marshal.PtrToStringUTF8(ii));
 				}
 			}
 			finally
