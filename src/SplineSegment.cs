@@ -377,11 +377,8 @@ namespace Dravorix
 					// x64 the size is 8, so entry 3 is at byte offset 24.
 					IntPtr __element1 = IntPtr.Add(__sources, i * Marshal.SizeOf(typeof(IntPtr)));
 					IntPtr __tmp1 = Marshal.ReadIntPtr(__element1);
-					// The native bytes are read with the ANSI rules, turned back into bytes with
-					// Encoding.Default and only then decoded as UTF-8. On .NET 6, Encoding.Default
-					// is UTF-8, so the result depends on how PtrToStringAnsi reads bytes on the
-					// running platform.
-					sources.Add(System.Text.Encoding.UTF8.GetString(System.Text.Encoding.Default.GetBytes(Marshal.PtrToStringAnsi( __tmp1))));
+					// The native bytes are decoded as UTF-8.
+					sources.Add(Marshal.PtrToStringUTF8(__tmp1));
 				}
 			}
 			finally {
