@@ -57,10 +57,8 @@ namespace Dravorix
 					// 2 in a 64-bit process.
 					IntPtr add = IntPtr.Add(types_ptr, i * Marshal.SizeOf(typeof(IntPtr)));
 					IntPtr temp = Marshal.ReadIntPtr(add);
-					// Each string is read as ANSI, turned back into bytes with the default
-					// encoding and then decoded as UTF-8, so the native bytes are reinterpreted as
-					// UTF-8 text.
-					types.Add(System.Text.Encoding.UTF8.GetString(System.Text.Encoding.Default.GetBytes(Marshal.PtrToStringAnsi(temp))));
+					// Each string's native bytes are decoded as UTF-8.
+					types.Add(Marshal.PtrToStringUTF8(temp));
 				}
 			}
 			finally
@@ -101,7 +99,7 @@ namespace Dravorix
 				{
 					IntPtr add = IntPtr.Add(extensions_ptr, i * Marshal.SizeOf(typeof(IntPtr)));
 					IntPtr temp = Marshal.ReadIntPtr(add);
-					extensions.Add(System.Text.Encoding.UTF8.GetString(System.Text.Encoding.Default.GetBytes(Marshal.PtrToStringAnsi(temp))));
+					extensions.Add(Marshal.PtrToStringUTF8(temp));
 				}
 			}
 			finally
