@@ -376,10 +376,8 @@ namespace Dravorix
 				for (int i = 0; i < messages_size; i++) {
 					IntPtr element_p = IntPtr.Add(messages_native, i * Marshal.SizeOf(typeof(IntPtr)));
 					IntPtr native = Marshal.ReadIntPtr(element_p);
-					// The native text is read as ANSI and turned back into bytes with
-					// Encoding.Default. Those bytes are then decoded as UTF-8, which reinterprets
-					// the native bytes as UTF-8 text.
-					messages.Add(Encoding.UTF8.GetString(Encoding.Default.GetBytes(Marshal.PtrToStringAnsi(native))));
+					// The native text is decoded as UTF-8.
+					messages.Add(Marshal.PtrToStringUTF8(native));
 				}
 				// The levels array is walked with its own reported size, not messages_size. The
 				// code does not check that the two sizes are equal.
@@ -410,7 +408,7 @@ namespace Dravorix
 				for (int i = 0; i < messages_size; i++) {
 					IntPtr element_p = IntPtr.Add(messages_native, i * Marshal.SizeOf(typeof(IntPtr)));
 					IntPtr native = Marshal.ReadIntPtr(element_p);
-					messages.Add(Encoding.UTF8.GetString(Encoding.Default.GetBytes(Marshal.PtrToStringAnsi(native))));
+					messages.Add(Marshal.PtrToStringUTF8(native));
 				}
 			}
 			finally {
@@ -433,7 +431,7 @@ namespace Dravorix
 				for (int i = 0; i < messages_size; i++) {
 					IntPtr element_p = IntPtr.Add(messages_native, i * Marshal.SizeOf(typeof(IntPtr)));
 					IntPtr native = Marshal.ReadIntPtr(element_p);
-					messages.Add(Encoding.UTF8.GetString(Encoding.Default.GetBytes(Marshal.PtrToStringAnsi(native))));
+					messages.Add(Marshal.PtrToStringUTF8(native));
 				}
 			}
 			finally {
@@ -456,7 +454,7 @@ namespace Dravorix
 				for (int i = 0; i < messages_size; i++) {
 					IntPtr element_p = IntPtr.Add(messages_native, i * Marshal.SizeOf(typeof(IntPtr)));
 					IntPtr native = Marshal.ReadIntPtr(element_p);
-					messages.Add(Encoding.UTF8.GetString(Encoding.Default.GetBytes(Marshal.PtrToStringAnsi(native))));
+					messages.Add(Marshal.PtrToStringUTF8(native));
 				}
 			}
 			finally {
@@ -655,7 +653,7 @@ namespace Dravorix
 		/// LEVEL.
 		/// </summary>
 		[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-		public delegate void OutputDelegate(string text, Console.LEVEL level);
+		public delegate void OutputDelegate([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string text, Console.LEVEL level);
 		/// <summary>
 		/// A null delegate returns IntPtr.Zero without allocating or registering anything. Callers
 		/// should treat zero as "not registered".
