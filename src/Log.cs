@@ -194,7 +194,7 @@ namespace Dravorix
 		/// </summary>
 		/// <param name="str"> sent line information.</param>
 		[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-		public delegate void CallbackDelegate(string str);
+		public delegate void CallbackDelegate([MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Dravorix.Wrapper.UTF8Marshaler))] string str);
 		/// <summary>
 		/// Set a callback to be called when triggered Log event.
 		/// </summary>
