@@ -1863,7 +1863,7 @@ namespace Dravorix
 		internal static extern IntPtr World_addCallback1(World.CALLBACK_INDEX callback, IntPtr func, IntPtr handle);
 
 		[UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		public delegate void Callback1Delegate(string world_path);
+		public delegate void Callback1Delegate([MarshalAs(UnmanagedType.CustomMarshaler,MarshalType=("Dravorix.Wrapper+UTF8Marshaler"))] string world_path);
 		
 		public static IntPtr AddCallback(World.CALLBACK_INDEX callback, World.Callback1Delegate func)
 		{
@@ -1881,7 +1881,7 @@ namespace Dravorix
 		internal static extern IntPtr World_addCallback2(World.CALLBACK_INDEX callback, IntPtr func, IntPtr handle);
 
 		[UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		public delegate void Callback2Delegate(string path,[MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(global::Dravorix.Wrapper.NodeMarshaler))] Node node);
+		public delegate void Callback2Delegate([MarshalAs(UnmanagedType.CustomMarshaler,MarshalType=("Dravorix.Wrapper+UTF8Marshaler"))] string path,[MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(global::Dravorix.Wrapper.NodeMarshaler))] Node node);
 		
 		public static IntPtr AddCallback(World.CALLBACK_INDEX callback, World.Callback2Delegate func)
 		{
