@@ -20,7 +20,7 @@ namespace Dravorix
 		/// </para>
 		/// </summary>
 		[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-		public delegate void CallbackDelegate(string arg1, int arg2);
+		public delegate void CallbackDelegate([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string arg1, int arg2);
 
 		/// <summary>
 		/// FILE_LOADED deliberately shares 0 with BEGIN, and END shares 3 with NODE_LOADED. That
