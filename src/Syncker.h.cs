@@ -568,7 +568,7 @@ namespace Dravorix
 				[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
 				public delegate void Callback1Delegate(int arg1);
 				[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-				public delegate void Callback2Delegate(int arg1, string arg2);
+				public delegate void Callback2Delegate(int arg1, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Dravorix.Wrapper.UTF8Marshaler))] string arg2);
 				/// <summary>
 				/// Zero is returned without calling native code when func is null, so a zero id
 				/// means either no delegate or a failed registration. The GCHandle keeps the
