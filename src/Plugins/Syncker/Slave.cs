@@ -306,7 +306,7 @@ public class Slave : Syncker
 	}
 
 	[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-	public delegate void Callback1Delegate(string arg1);
+	public delegate void Callback1Delegate([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string arg1);
 	[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 	unsafe extern static IntPtr Slave_addCallback1(HandleRef self, CALLBACK_INDEX callback, IntPtr func, IntPtr handle);
 	/// <summary>
