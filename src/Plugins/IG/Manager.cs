@@ -1432,7 +1432,7 @@ public partial class Manager {
 	///
 	/// @return ID of the added callback; `IntPtr.Zero` if it was not added.
 	[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-	public delegate void OnSlaveConnectedDelegate(int slave_index, string slave_name);
+	public delegate void OnSlaveConnectedDelegate(int slave_index, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string slave_name);
 	public static IntPtr AddOnSlaveConnectedCallback(OnSlaveConnectedDelegate func) {
 		GetPlugin();
 		if (func == null) return IntPtr.Zero;
