@@ -266,7 +266,7 @@ void Json_setInt_1(Json *self, const char *name, int value) { put_value(write_ch
 
 void Json_write(Json *self, const char *value) { put_string(self, value); }
 void Json_write_1(Json *self, const UGUID *value) { put_string(self, value->str); }
-void Json_read(Json *self, int *value) { take_value(self, value, C_BOOL, 1); } /* out bool: 4 bytes */
+void Json_read(Json *self, unsigned char *value) { int flag; take_value(self, &flag, C_BOOL, 1); *value = flag; }
 
 /* Read(out T)/Write(T) of the node and Read(name, out T)/Write(name, T) of its child, for a
  * number passed by value (Tin) and given back as Tout. */
@@ -281,7 +281,8 @@ JSON_NUMBER(_2, _4, unsigned char, unsigned char, C_BYTE)
 JSON_NUMBER(_3, _5, double, double, C_DOUBLE)
 JSON_NUMBER(_4, _6, float, float, C_FLOAT)
 void Json_write_2(Json *self, unsigned char value) { Json_setBool(self, value); }
-JSON_NAMED_NUMBER(_31, _33, int, unsigned char, C_BOOL)
+void Json_read_31(Json *self, const char *name, unsigned char *value) { Json_read(find_child(self, name), value); }
+void Json_write_33(Json *self, const char *name, unsigned char value) { int flag = value; put_value(write_child(self, name), &flag, C_BOOL, 1); }
 JSON_NAMED_NUMBER(_32, _34, int, int, C_INT)
 JSON_NAMED_NUMBER(_33, _35, unsigned int, unsigned int, C_UINT)
 JSON_NAMED_NUMBER(_34, _36, unsigned char, unsigned char, C_BYTE)
