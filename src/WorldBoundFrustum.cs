@@ -450,6 +450,16 @@ namespace Dravorix
 		/// <param name="radius">Expand radius.</param>
 		public void Expand(in double radius) // [double]
 		{
+			// Each corner point is moved onto the three raised planes that meet at it, in the bit
+			// order of Set, so the box rebuilt from the points grows with the planes.
+			point_0 = expand_point(in point_0, in plane_0, in plane_2, in plane_4, radius);
+			point_1 = expand_point(in point_1, in plane_1, in plane_2, in plane_4, radius);
+			point_2 = expand_point(in point_2, in plane_0, in plane_3, in plane_4, radius);
+			point_3 = expand_point(in point_3, in plane_1, in plane_3, in plane_4, radius);
+			point_4 = expand_point(in point_4, in plane_0, in plane_2, in plane_5, radius);
+			point_5 = expand_point(in point_5, in plane_1, in plane_2, in plane_5, radius);
+			point_6 = expand_point(in point_6, in plane_0, in plane_3, in plane_5, radius);
+			point_7 = expand_point(in point_7, in plane_1, in plane_3, in plane_5, radius);
 			plane_0.w += radius;
 			plane_1.w += radius;
 			plane_2.w += radius;
@@ -907,6 +917,14 @@ namespace Dravorix
 				MathLib.Dot(in plane, in bf.point_5) > 0.0f ||
 				MathLib.Dot(in plane, in bf.point_6) > 0.0f ||
 				MathLib.Dot(in plane, in bf.point_7) > 0.0f);
+		}
+
+		// Solves Dot(normal, offset) = -radius for the three planes a, b and c by Cramer's rule.
+		private static dvec3 expand_point(in dvec3 point, in dvec4 a, in dvec4 b, in dvec4 c, double radius)
+		{
+			dvec3 bc = MathLib.Cross(b.xyz, c.xyz), ca = MathLib.Cross(c.xyz, a.xyz), ab = MathLib.Cross(a.xyz, b.xyz);
+			double det = MathLib.Dot(a.xyz, bc);
+			return det == 0.0 ? point : point - (bc + ca + ab) * (radius / det);
 		}
 
 		private void update_bounds()

@@ -227,6 +227,15 @@ namespace Dravorix.Tests
 		}
 
 		[Fact]
+		public void ExpandedWorldFrustumTakesInPointsWithinTheRadius()
+		{
+			var frustum = new WorldBoundFrustum(MathLib.Perspective(90, 1, 1, 100), MathLib.LookAt(vec3.ZERO, new vec3(0, 1, 0), new vec3(0, 0, 1)));
+			frustum.Expand(1.0);
+			Assert.True(frustum.Inside(new dvec3(0, 0.5, 0)) && frustum.Inside(new dvec3(0, 100.5, 0)));
+			Assert.False(frustum.Inside(new dvec3(0, -0.5, 0)) || frustum.Inside(new dvec3(0, 101.5, 0)));
+		}
+
+		[Fact]
 		public void ComparisonsAreComponentwise()
 		{
 			Assert.True(new vec2(2, 2) > new vec2(1, 1) && new vec2(1, 1) < new vec2(2, 2) && !(new vec2(2, 2) < new vec2(1, 1)));
