@@ -109,6 +109,34 @@ namespace Dravorix.Tests
 		}
 
 		[Fact]
+		public void DualQuaternionDecomposeComposeRoundTrip()
+		{
+			foreach (var rot in new[] { quat.IDENTITY, new quat(10, -35, 120) })
+			{
+				mat4 m = MathLib.ComposeTransform(new vec3(4, -5, 6), rot, new vec3(1, 2, 3));
+				MathLib.DecomposeTransform(m, out quat q0, out quat q1, out vec3 s);
+				mat4 back = MathLib.ComposeTransform(q0, q1, s);
+				Assert.True(MathLib.Equals(m, back, 1e-4f), $"expected {m}, got {back}");
+			}
+		}
+
+		[Fact]
+		public void OrthoBasisIsOrthonormal()
+		{
+			// One normal with a dominant z and one without, so both branches run.
+			foreach (var n in new[] { new vec3(0.3f, 0.4f, 0.866f).Normalized, new vec3(0.2f, -0.7f, 0.5f).Normalized })
+			{
+				MathLib.OrthoBasis(n, out vec3 t, out vec3 b);
+				Assert.Equal(1f, t.Length, 1e-5f); Assert.Equal(0f, MathLib.Dot(t, n), 1e-5f);
+				Near.Is(MathLib.Cross(n, t), b);
+				var nd = new dvec3(n.x, n.y, n.z).Normalized;
+				MathLib.OrthoBasis(nd, out dvec3 td, out dvec3 bd);
+				Assert.Equal(1.0, td.Length, 1e-12); Assert.Equal(0.0, MathLib.Dot(td, nd), 1e-12);
+				Near.Is(MathLib.Cross(nd, td), bd);
+			}
+		}
+
+		[Fact]
 		public void QuaternionAndMatrixAgree()
 		{
 			var v = new vec3(1, 2, 3);
@@ -124,6 +152,17 @@ namespace Dravorix.Tests
 				Near.Is(q, new quat(new mat3(q)));
 			Near.Is(new quat(new vec3(0, 0, 1), 90) * new quat(new vec3(1, 0, 0), 90) * v, MathLib.Mul(MathLib.Mul(MathLib.RotateZ(90), MathLib.RotateX(90)), v));
 			Near.Is(v, MathLib.Inverse(axis) * (axis * v));
+		}
+
+		[Fact]
+		public void ReverseDepthProjectionMapsNearToOneAndFarToZero()
+		{
+			// A projection with depth in [0, 1], near at 0 and far at 1.
+			mat4 projection = MathLib.Mul(MathLib.Mul(MathLib.Translate(0, 0, 0.5f), MathLib.Scale(1, 1, 0.5f)), MathLib.Perspective(60, 1.5f, 1, 100));
+			Assert.Equal(0, MathLib.Proj(projection, new vec3(0.3f, -0.2f, -1)).z, 4);
+			mat4 reversed = MathLib.ReverseDepthProjection(projection);
+			Assert.Equal(1, MathLib.Proj(reversed, new vec3(0.3f, -0.2f, -1)).z, 4);
+			Assert.Equal(0, MathLib.Proj(reversed, new vec3(0.3f, -0.2f, -100)).z, 4);
 		}
 
 		[Fact]
@@ -151,6 +190,15 @@ namespace Dravorix.Tests
 		}
 
 		[Fact]
+		public void RayTriangleIntersectionFollowsASlantedRay()
+		{
+			// The ray runs mostly along x and passes (2, 1, 0).
+			var direction = new vec3(1, 0.5f, 0);
+			Assert.True(MathLib.RayTriangleIntersection(vec3.ZERO, direction, new vec3(2, 0.9f, -0.1f), new vec3(2, 1.1f, -0.1f), new vec3(2, 1, 0.1f)));
+			Assert.False(MathLib.RayTriangleIntersection(vec3.ZERO, direction, new vec3(2, -0.1f, 0.9f), new vec3(2, 0.1f, 0.9f), new vec3(2, 0, 1.1f)));
+		}
+
+		[Fact]
 		public void FrustumCullsBoxesBehindAndOutside()
 		{
 			var wfrustum = new WorldBoundFrustum(MathLib.Perspective(90, 1, 1, 100), MathLib.LookAt(vec3.ZERO, new vec3(0, 1, 0), new vec3(0, 0, 1)));
@@ -170,6 +218,24 @@ namespace Dravorix.Tests
 		}
 
 		[Fact]
+		public void ExpandedFrustumTakesInPointsWithinTheRadius()
+		{
+			var frustum = new BoundFrustum(new WorldBoundFrustum(MathLib.Perspective(90, 1, 1, 100), MathLib.LookAt(vec3.ZERO, new vec3(0, 1, 0), new vec3(0, 0, 1))));
+			frustum.Expand(1);
+			Assert.True(frustum.Inside(new vec3(0, 0.5f, 0)) && frustum.Inside(new vec3(0, 100.5f, 0)));
+			Assert.False(frustum.Inside(new vec3(0, -0.5f, 0)) || frustum.Inside(new vec3(0, 101.5f, 0)));
+		}
+
+		[Fact]
+		public void ExpandedWorldFrustumTakesInPointsWithinTheRadius()
+		{
+			var frustum = new WorldBoundFrustum(MathLib.Perspective(90, 1, 1, 100), MathLib.LookAt(vec3.ZERO, new vec3(0, 1, 0), new vec3(0, 0, 1)));
+			frustum.Expand(1.0);
+			Assert.True(frustum.Inside(new dvec3(0, 0.5, 0)) && frustum.Inside(new dvec3(0, 100.5, 0)));
+			Assert.False(frustum.Inside(new dvec3(0, -0.5, 0)) || frustum.Inside(new dvec3(0, 101.5, 0)));
+		}
+
+		[Fact]
 		public void ComparisonsAreComponentwise()
 		{
 			Assert.True(new vec2(2, 2) > new vec2(1, 1) && new vec2(1, 1) < new vec2(2, 2) && !(new vec2(2, 2) < new vec2(1, 1)));
@@ -182,6 +248,17 @@ namespace Dravorix.Tests
 			Assert.True(new dvec3(2, 2, 2) > dvec3.ONE && new dvec4(1, 1, 1, 1) <= new dvec4(1, 2, 1, 1));
 			Assert.True(new ivec3(2, 2, 2) > new ivec3(1, 1, 1) && new ivec4(1, 1, 1, 1) <= new ivec4(1, 2, 1, 1));
 			Assert.NotEqual(new mat2(1, 2, 3, 4).GetHashCode(), new mat2(1, 2, 3, 5).GetHashCode());
+		}
+
+		[Fact]
+		public void IncrementAndDecrementStepEveryComponent()
+		{
+			var v = new vec2(1, 2); v++;
+			var d = new dvec2(1, 2); d--;
+			var i = new ivec2(1, 2); i++;
+			var b = new bvec4(1, 2, 3, 4); b--;
+			Assert.Equal(new vec2(2, 3), v); Assert.Equal(new dvec2(0, 1), d);
+			Assert.Equal(new ivec2(2, 3), i); Assert.Equal(new bvec4(0, 1, 2, 3), b);
 		}
 
 		[Fact]

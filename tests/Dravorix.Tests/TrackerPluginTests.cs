@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading.Tasks;
@@ -25,6 +26,7 @@ namespace Dravorix.Tests
 		[DllImport(Lib)] static extern void vrpn_set_buttons(string name, int num, int[] states);
 		[DllImport(Lib)] static extern void vrpn_set_tracker(string name, int num, double[] sensors);
 		[DllImport(Lib)] static extern ulong teslasuit_connect(string name, string serial);
+		[DllImport(Lib)] static extern void teslasuit_feed_current(ulong id, short channel, float[] values, uint num);
 
 		// A hand at x, palm down, pointing to -z; its fingers straight, 20 apart, of bones 25 long.
 		static float[] Hand(float x)
@@ -311,6 +313,52 @@ namespace Dravorix.Tests
 				Assert.Equal((uint)Suit.TSP_R_CODE.TSP_FAIL_ARG, suit.HapticCacheHit(map, new[] { Hit(point) }));
 				Assert.Equal("TSP_FAIL_ARG", TeslaSuitGeneral.CodeToString((uint)Suit.TSP_R_CODE.TSP_FAIL_ARG));
 			});
+		}
+
+		// A suit's current feedback reaches its handler with every value of the channel, and with
+		// a suit that finds the one the program holds.
+		[Fact]
+		public void SuitCurrentFeedbackBringsEveryValueWithItsSuit()
+		{
+			EngineRun.Run(() =>
+			{
+				ulong id = teslasuit_connect("Belt", "TS-960");
+				SuitManager manager = TeslaSuitGeneral.GetSuitManager();
+				Suit suit = Enumerable.Range(0, (int)SuitManager.SUIT_NUM.MAX_SUITS).Select(n => manager.GetSuit((SuitManager.SUIT_NUM)n)).First(s => s && s.GetID() == id);
+				var heard = new Dictionary<Suit, float[]>();
+				suit.AddCallback(Suit.CALLBACK_INDEX.CURRENT_FEEDBACK_UPDATE, (Suit.Callback6Delegate)((s, channel, values, num) => heard[s] = values));
+				suit.SubCurrentFeedback();
+				teslasuit_feed_current(id, 2, new[] { 0.5f, 1.5f, 2.5f }, 3);
+				Assert.Equal(new[] { 0.5f, 1.5f, 2.5f }, heard[suit]);
+			});
+		}
+
+		// A program whose first TeslaSuit call adds a master multiplier callback: the plugin is
+		// fetched first, so the callback hears the update; removing or clearing as the first call
+		// fetch it too.
+		[Fact]
+		public void CallbacksAsTheFirstTeslaSuitCallReachThePlugin()
+		{
+			static void Unload()
+			{
+				typeof(TeslaSuitGeneral).GetField("loaded", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, false);
+				typeof(TeslaSuitGeneral).GetField("self", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, IntPtr.Zero);
+			}
+			const TeslaSuitGeneral.CALLBACK_INDEX Update = TeslaSuitGeneral.CALLBACK_INDEX.MASTER_MULTIPLIER_UPDATE;
+			var heard = new List<float>();
+			TeslaSuitGeneral.CallbackDelegate hear = (frequency, amplitude, pulse_width, temperature) => heard.Add(frequency);
+			Unload();
+			IntPtr id = TeslaSuitGeneral.AddCallback(Update, hear);
+			TeslaSuitGeneral.SubMasterMultiplierUpdate();
+			TeslaSuitGeneral.UpdateMasterMul(new TeslaSuitGeneral.MasterMulConf { frequency = 40 });
+			Assert.Equal(new[] { 40f }, heard);
+			Unload();
+			Assert.True(TeslaSuitGeneral.RemoveCallback(Update, id));
+			TeslaSuitGeneral.AddCallback(Update, hear);
+			Unload();
+			TeslaSuitGeneral.ClearCallbacks(Update);
+			TeslaSuitGeneral.UpdateMasterMul(new TeslaSuitGeneral.MasterMulConf { frequency = 50 });
+			Assert.Single(heard);
 		}
 	}
 }

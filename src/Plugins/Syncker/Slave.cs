@@ -86,9 +86,8 @@ public class Slave : Syncker
 
 	public override int GetHashCode()
 	{
-		// Hashes the HandleRef rather than the pointer, so equal wrappers are not promised equal
-		// hash codes.
-		return self.GetHashCode();
+		// Hashes the native pointer, matching Equals, so equal wrappers get equal hash codes.
+		return self.Handle.GetHashCode();
 	}
 
 	#region ID
@@ -307,7 +306,7 @@ public class Slave : Syncker
 	}
 
 	[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-	public delegate void Callback1Delegate(string arg1);
+	public delegate void Callback1Delegate([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string arg1);
 	[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
 	unsafe extern static IntPtr Slave_addCallback1(HandleRef self, CALLBACK_INDEX callback, IntPtr func, IntPtr handle);
 	/// <summary>
