@@ -4,7 +4,7 @@
  * names, the other Render parts the plain Render_* ones, and all Render bools are 4-byte
  * ints. Render.Viewport is the viewport last set (NULL for none). The colour correction
  * saturation is one palette, which the whole-palette and the per-index calls share (an index
- * outside 0-11 is ignored and reads 0). The SSR presets are the five that Render.2.cs's
+ * outside 0-11 is ignored and reads 0). The SSR presets are the five that Render.ScreenSpace.cs's
  * SSRPreset documents; a name asked for another index is NULL. A view that is rendered
  * (render_view) calls, stage by stage, the Render callbacks and the viewport's; while it runs
  * the Renderer reports its viewport, camera and size, and nothing (zeros) outside. The
@@ -40,7 +40,7 @@ static void *render_viewport;
 void DravorixWrapper_Render_setViewport_Viewport(void *viewport) { render_viewport = viewport; }
 void *DravorixWrapper_Render_getViewport(void) { return render_viewport; }
 
-/* Render.2.cs */
+/* Render.ScreenSpace.cs */
 RENDER_FLAG(SSR)
 RENDER_VALUE(SSRPreset, int)
 
@@ -50,11 +50,11 @@ enum { NUM_SSR_PRESETS = sizeof(ssr_presets) / sizeof(ssr_presets[0]) };
 int Render_getSSRPresetNumNames(void) { return NUM_SSR_PRESETS; }
 char *Render_getSSRPresetName(int num) { return num >= 0 && num < NUM_SSR_PRESETS ? str_dup(ssr_presets[num]) : NULL; }
 
-/* Render.3.cs */
+/* Render.PostEffects.cs */
 RENDER_VALUE(Exposure, float)
 RENDER_FLAG(Bloom)
 
-/* Render.4.cs */
+/* Render.Lighting.cs */
 RENDER_STRUCT(BackgroundColor, vec4)
 
 typedef struct { float v[12]; } Palette;
@@ -77,7 +77,7 @@ float Render_getColorCorrectionSaturationIndex(int index)
 	return index >= 0 && index < 12 ? palette.v[index] : 0;
 }
 
-/* Render.5.cs, Render.6.cs, Render.7.cs, Render_wrapper.cs */
+/* Render.Landscape.cs, Render.WaterClouds.cs, Render.Debug.cs, Render_wrapper.cs */
 RENDER_FLAG(SSDirt)
 RENDER_VALUE(LandscapeCacheGPUSize, int)
 RENDER_FLAG(ShowCascades)
