@@ -116,35 +116,35 @@ namespace Dravorix.Tests
 			EngineRun.Run(() =>
 			{
 				int commands = Console.NumCommands, variables = Console.NumVariables;
-				Console.SetFloat("h36_factor", 2.5f);
-				Console.SetString("h36_name", "first");
-				Console.SetVec3("h36_offset", new vec3(1, 2, 3));
-				Console.AddCommand("h36_cmd", "does nothing", (argc, argv) => { });
-				Assert.Equal((commands + 1, "h36_cmd", "does nothing"), (Console.NumCommands, Console.GetCommandName(commands), Console.GetCommandDescription("h36_cmd")));
-				Assert.Equal((variables + 3, "h36_offset"), (Console.NumVariables, Console.GetVariableName(variables + 2)));
-				Assert.True(Console.IsFloat("h36_factor") && Console.IsString("h36_name") && Console.IsVec3("h36_offset") && !Console.IsFloat("h36_name"));
+				Console.SetFloat("factor", 2.5f);
+				Console.SetString("name", "first");
+				Console.SetVec3("offset", new vec3(1, 2, 3));
+				Console.AddCommand("noop", "does nothing", (argc, argv) => { });
+				Assert.Equal((commands + 1, "noop", "does nothing"), (Console.NumCommands, Console.GetCommandName(commands), Console.GetCommandDescription("noop")));
+				Assert.Equal((variables + 3, "offset"), (Console.NumVariables, Console.GetVariableName(variables + 2)));
+				Assert.True(Console.IsFloat("factor") && Console.IsString("name") && Console.IsVec3("offset") && !Console.IsFloat("name"));
 
-				Console.Run("h36_factor 8");
-				Console.Run("h36_name second word");
-				Console.Run("h36_offset 4 5 6");
+				Console.Run("factor 8");
+				Console.Run("name second word");
+				Console.Run("offset 4 5 6");
 				Engine.Iterate();
-				Assert.Equal((8f, "second word", new vec3(4, 5, 6)), (Console.GetFloat("h36_factor"), Console.GetString("h36_name"), Console.GetVec3("h36_offset")));
-				Console.Run("h36_factor");
-				Assert.Equal("h36_factor = 8", Console.LastMessage);
+				Assert.Equal((8f, "second word", new vec3(4, 5, 6)), (Console.GetFloat("factor"), Console.GetString("name"), Console.GetVec3("offset")));
+				Console.Run("factor");
+				Assert.Equal("factor = 8", Console.LastMessage);
 
-				Log.Warning("h36 first\n");
-				Log.Warning("h36 second\n");
-				Console.Message("h36 message\n");
-				Assert.Equal("h36 second", Console.LastWarning);
+				Log.Warning("first\n");
+				Log.Warning("second\n");
+				Console.Message("message\n");
+				Assert.Equal("second", Console.LastWarning);
 				var warnings = new List<string>();
 				Console.GetWarnings(warnings, 2);
-				Assert.Equal(new[] { "h36 first", "h36 second" }, warnings);
-				Assert.True(Console.RemoveCommand("h36_cmd"));
+				Assert.Equal(new[] { "first", "second" }, warnings);
+				Assert.True(Console.RemoveCommand("noop"));
 				Assert.Equal(commands, Console.NumCommands);
 				var output = new List<string>();
 				Console.AddOutputCallback((text, level) => output.Add(text));
 				Console.clearOutputCallbacks();
-				Console.Message("h36 unheard\n");
+				Console.Message("unheard\n");
 				Assert.Empty(output);
 			});
 		}
@@ -153,15 +153,15 @@ namespace Dravorix.Tests
 		public void ACommandWinsOverAVariableAndAnIntVariableTakesIntegers()
 		{
 			var calls = new List<string>();
-			Console.SetInt("h36_both", 1);
-			Console.AddCommand("h36_both", "", (argc, argv) => calls.Add(argv[1]));
-			Console.Run("h36_both 5");
+			Console.SetInt("both", 1);
+			Console.AddCommand("both", "", (argc, argv) => calls.Add(argv[1]));
+			Console.Run("both 5");
 			Assert.Equal(new[] { "5" }, calls);
-			Assert.Equal(1, Console.GetInt("h36_both"));
-			Console.RemoveCommand("h36_both");
-			Console.Run("h36_both 7.9");
-			Assert.True(Console.IsInt("h36_both"));
-			Assert.Equal(7, Console.GetInt("h36_both"));
+			Assert.Equal(1, Console.GetInt("both"));
+			Console.RemoveCommand("both");
+			Console.Run("both 7.9");
+			Assert.True(Console.IsInt("both"));
+			Assert.Equal(7, Console.GetInt("both"));
 			Assert.Null(Console.GetVariableName(Console.NumVariables));
 			Assert.Null(Console.GetCommandName(-1));
 		}
@@ -198,7 +198,7 @@ namespace Dravorix.Tests
 		[Fact]
 		public void BootConfigSavesItsSettingsAndListsAndLoadsThemBack()
 		{
-			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "h36_" + Guid.NewGuid().ToString("N") + ".boot");
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "boot_" + Guid.NewGuid().ToString("N") + ".boot");
 			BootConfig.Path = file;
 			BootConfig.VideoApp = "null";
 			BootConfig.ScreenWidth = 640;

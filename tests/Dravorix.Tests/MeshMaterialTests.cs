@@ -119,7 +119,7 @@ namespace Dravorix.Tests
 				Assert.Equal(new BoundBox(new vec3(-1, -2, -2), new vec3(1, 2, 2)), mesh.GetBoundBox(box));
 				Assert.Equal(new BoundSphere(vec3.ZERO, 3), mesh.GetBoundSphere(box));
 
-				string file = TempFile("h38");
+				string file = TempFile("mesh");
 				Assert.Equal(1, mesh.Save(file));
 				var loaded = new Mesh(file);
 				var stat = new ObjectMeshStatic(file);
@@ -171,7 +171,7 @@ namespace Dravorix.Tests
 				clone.SetVertex(2, new vec3(7, 7, 7), 1);
 				Assert.Equal((new vec3(3, 2, 1), new vec3(7, 7, 7)), (stat.GetVertex(2, 1), clone.GetVertex(2, 1)));
 
-				string file = TempFile("w3-world");
+				string file = TempFile("world");
 				Assert.True(World.SaveWorld(file));
 				Assert.True(World.LoadWorld(file));
 				System.IO.File.Delete(file);
@@ -318,7 +318,7 @@ namespace Dravorix.Tests
 		{
 			EngineRun.Run(() =>
 			{
-				string file = TempFile("h38-bad");
+				string file = TempFile("bad-mesh");
 				System.IO.File.WriteAllText(file, "not a mesh");
 				var mesh = BoxAndQuad();
 				Assert.Equal(0, mesh.Load(file));

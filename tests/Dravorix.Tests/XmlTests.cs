@@ -11,7 +11,7 @@ namespace Dravorix.Tests
 		[Fact]
 		public void TypedDataAndArgumentsAreSavedAndReadBack()
 		{
-			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "h36_" + Guid.NewGuid().ToString("N") + ".xml");
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "xml_" + Guid.NewGuid().ToString("N") + ".xml");
 			var rotation = new quat(30, 45, 60);
 			var transform = MathLib.ComposeTransform(new vec3(1, 2, 3), rotation, new vec3(0.5f, 0.5f, 0.5f));
 			EngineRun.Run(() =>
