@@ -12,7 +12,7 @@ namespace Dravorix.Tests
 		[Fact]
 		public void ConsoleLogConfigBootSystemAndRegExp()
 		{
-			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "j24_" + Guid.NewGuid().ToString("N") + ".cfg");
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "config_" + Guid.NewGuid().ToString("N") + ".cfg");
 			EngineRun.Run(() =>
 			{
 				var logged = new List<string>();
@@ -21,18 +21,18 @@ namespace Dravorix.Tests
 				IntPtr warningId = Log.addCallback(Log.CALLBACK_INDEX.WARNING, s => logged.Add("warning " + s));
 				IntPtr outputId = Console.AddOutputCallback((text, level) => output.Add(level + " " + text));
 				string[] args = null;
-				Console.AddCommand("j24_sum", "adds its arguments", (argc, argv) =>
+				Console.AddCommand("sum", "adds its arguments", (argc, argv) =>
 				{
 					args = argv;
 					Console.MessageLine("{0} numbers, sum {1}", argc - 1, argv.Skip(1).Sum(int.Parse));
 				});
-				Console.Run("j24_sum 2 40 -5");
-				Assert.Equal(new[] { "j24_sum", "2", "40", "-5" }, args);
+				Console.Run("sum 2 40 -5");
+				Assert.Equal(new[] { "sum", "2", "40", "-5" }, args);
 				Assert.Equal("3 numbers, sum 37", Console.LastMessage);
 
-				Console.SetInt("j24_count", 12);
-				Assert.True(Console.IsVariable("j24_count") && Console.IsInt("j24_count"));
-				Assert.Equal(12, Console.GetInt("j24_count"));
+				Console.SetInt("count", 12);
+				Assert.True(Console.IsVariable("count") && Console.IsInt("count"));
+				Assert.Equal(12, Console.GetInt("count"));
 
 				Console.Message("{0} of {1}", 3, 40000000000L);
 				Console.MessageLine(" bytes");
@@ -44,33 +44,33 @@ namespace Dravorix.Tests
 				Assert.True(Log.removeCallback(Log.CALLBACK_INDEX.MESSAGE, messageId));
 				Assert.True(Log.removeCallback(Log.CALLBACK_INDEX.WARNING, warningId));
 
-				Console.Run("j24_nosuch 1");
-				Assert.Equal("Console::run(): unknown command \"j24_nosuch\"", Console.LastError);
+				Console.Run("nosuch 1");
+				Assert.Equal("Console::run(): unknown command \"nosuch\"", Console.LastError);
 				var messages = new List<string> { "stale" };
 				var levels = new List<int>();
 				Console.GetMessages(messages, levels, 3);
-				Assert.Equal(new[] { "log 1", "plain {text}", "Console::run(): unknown command \"j24_nosuch\"" }, messages);
+				Assert.Equal(new[] { "log 1", "plain {text}", "Console::run(): unknown command \"nosuch\"" }, messages);
 				Assert.Equal(new[] { 0, 1, 2 }, levels);
-				Assert.Equal("ERROR Console::run(): unknown command \"j24_nosuch\"\n", output.Last());
+				Assert.Equal("ERROR Console::run(): unknown command \"nosuch\"\n", output.Last());
 				Assert.True(Console.RemoveOutputCallback(outputId));
-				Assert.True(Console.RemoveCommand("j24_sum"));
+				Assert.True(Console.RemoveCommand("sum"));
 
 				Config.Path = file;
-				Config.SetBool("j24_bool", true);
-				Config.SetInt("j24_int", -42);
-				Config.SetFloat("j24_float", 0.1f);
-				Config.SetString("j24_string", "a b=c");
+				Config.SetBool("bool", true);
+				Config.SetInt("int", -42);
+				Config.SetFloat("float", 0.1f);
+				Config.SetString("string", "a b=c");
 				Assert.True(Config.Save());
-				Config.SetInt("j24_int", 0);
-				Config.Remove("j24_string");
+				Config.SetInt("int", 0);
+				Config.Remove("string");
 				Assert.True(Config.Load());
-				Assert.True(Config.GetBool("j24_bool"));
-				Assert.Equal(-42, Config.GetInt("j24_int"));
-				Assert.Equal(0.1f, Config.GetFloat("j24_float"));
-				Assert.Equal("a b=c", Config.GetString("j24_string"));
+				Assert.True(Config.GetBool("bool"));
+				Assert.Equal(-42, Config.GetInt("int"));
+				Assert.Equal(0.1f, Config.GetFloat("float"));
+				Assert.Equal("a b=c", Config.GetString("string"));
 
-				BootConfig.WindowTitle = "J24 window";
-				Assert.Equal("J24 window", BootConfig.WindowTitle);
+				BootConfig.WindowTitle = "Test window";
+				Assert.Equal("Test window", BootConfig.WindowTitle);
 
 				int processors = System.IO.File.ReadAllLines("/proc/cpuinfo").Count(l => l.StartsWith("processor"));
 				Assert.Equal(processors, SystemInfo.GetCPUCount());
@@ -183,16 +183,16 @@ namespace Dravorix.Tests
 		public void CommandAddedAgainReplacesAndRemovedIsUnknown()
 		{
 			var calls = new List<string>();
-			Console.AddCommand("j24_cmd", "first", (argc, argv) => calls.Add("first"));
-			Console.AddCommand("j24_cmd", "second", (argc, argv) => calls.Add("second " + argv[1]));
-			Console.Run("j24_cmd x");
+			Console.AddCommand("cmd", "first", (argc, argv) => calls.Add("first"));
+			Console.AddCommand("cmd", "second", (argc, argv) => calls.Add("second " + argv[1]));
+			Console.Run("cmd x");
 			Assert.Equal(new[] { "second x" }, calls);
-			Assert.True(Console.RemoveCommand("j24_cmd"));
-			Assert.False(Console.IsCommand("j24_cmd"));
-			Assert.False(Console.RemoveCommand("j24_cmd"));
-			Console.Run("j24_cmd y");
+			Assert.True(Console.RemoveCommand("cmd"));
+			Assert.False(Console.IsCommand("cmd"));
+			Assert.False(Console.RemoveCommand("cmd"));
+			Console.Run("cmd y");
 			Assert.Single(calls);
-			Assert.Equal("Console::run(): unknown command \"j24_cmd\"", Console.LastError);
+			Assert.Equal("Console::run(): unknown command \"cmd\"", Console.LastError);
 		}
 
 		[Fact]
@@ -220,12 +220,12 @@ namespace Dravorix.Tests
 		[Fact]
 		public void ConfigGivesDefaultsAndKeepsValuesWhenLoadFails()
 		{
-			Config.SetInt("j24_kept", 5);
-			Config.Path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "j24_missing", "none.cfg");
+			Config.SetInt("kept", 5);
+			Config.Path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "no_such_dir", "none.cfg");
 			Assert.False(Config.Load());
-			Assert.Equal(5, Config.GetInt("j24_kept", 1));
-			Assert.False(Config.IsExist("j24_absent"));
-			Assert.Equal(7, Config.GetInt("j24_absent", 7));
+			Assert.Equal(5, Config.GetInt("kept", 1));
+			Assert.False(Config.IsExist("absent"));
+			Assert.Equal(7, Config.GetInt("absent", 7));
 			Assert.False(Config.Save());
 		}
 	}

@@ -33,8 +33,8 @@ namespace Dravorix.Tests
 		}
 
 		// The file system keeps a package: it must live as long as the process.
-		static readonly Notes notes = new Notes(new[] { "j20pkg/a.txt", "j20pkg/b.txt", "j20pkg/locked.txt" }, new[] { "alpha\n", "beta two\n", "" });
-		static readonly Notes letters = new Notes(new[] { "j41pkg/letter.txt" }, new[] { "dear\n" });
+		static readonly Notes notes = new Notes(new[] { "notes/a.txt", "notes/b.txt", "notes/locked.txt" }, new[] { "alpha\n", "beta two\n", "" });
+		static readonly Notes letters = new Notes(new[] { "letters/letter.txt" }, new[] { "dear\n" });
 		static readonly Notes bundle = new Notes(new[] { "inner.txt" }, new[] { "bundled\n" });
 		static bool added;
 
@@ -45,7 +45,7 @@ namespace Dravorix.Tests
 			added = true;
 		}
 
-		static string NewRoot() => System.IO.Path.Combine(System.IO.Path.GetTempPath(), "j20-" + Guid.NewGuid().ToString("N"));
+		static string NewRoot() => System.IO.Path.Combine(System.IO.Path.GetTempPath(), "files-" + Guid.NewGuid().ToString("N"));
 
 		static File Write(string name, string text)
 		{
@@ -93,22 +93,22 @@ namespace Dravorix.Tests
 					Assert.Equal(Convert.ToHexString(SHA1.HashData(bytes)).ToLowerInvariant(), blob.GetSHA1());
 
 					AddNotes();
-					var a = new File("j20pkg/a.txt", "rb");
-					var b = new File("j20pkg/b.txt", "rb");
+					var a = new File("notes/a.txt", "rb");
+					var b = new File("notes/b.txt", "rb");
 					Assert.Equal((6u, "alpha\n"), (a.GetSize(), a.Gets()));
 					Assert.Equal((9u, "beta two\n"), (b.GetSize(), b.Gets()));
-					Assert.True(FileSystem.IsPackageFile("j20pkg/b.txt"));
+					Assert.True(FileSystem.IsPackageFile("notes/b.txt"));
 
 					Assert.True(Dir.Mkdir(root + "/assets"));
 					Write(root + "/assets/data.txt", "mounted");
-					var mount = FileSystem.CreateMount(root + "/assets", "j20mount", FileSystemMount.ACCESS_READWRITE);
-					Assert.Equal((root + "/assets", "j20mount", "assets"), (mount.DataPath, mount.VirtualPath, mount.Name));
-					Assert.Equal(root + "/assets/data.txt", FileSystem.GetAbsolutePath("j20mount/data.txt"));
-					Assert.Equal("mounted", new File("j20mount/data.txt", "rb").Gets());
+					var mount = FileSystem.CreateMount(root + "/assets", "mount", FileSystemMount.ACCESS_READWRITE);
+					Assert.Equal((root + "/assets", "mount", "assets"), (mount.DataPath, mount.VirtualPath, mount.Name));
+					Assert.Equal(root + "/assets/data.txt", FileSystem.GetAbsolutePath("mount/data.txt"));
+					Assert.Equal("mounted", new File("mount/data.txt", "rb").Gets());
 					var mounts = new List<FileSystemMount>();
 					FileSystem.GetMounts(mounts);
 					Assert.Contains(mount, mounts);
-					Assert.True(FileSystem.RemoveMount("j20mount"));
+					Assert.True(FileSystem.RemoveMount("mount"));
 
 					var image = new Image();
 					Assert.True(image.Create2D(3, 2, Image.FORMAT_RGBA8) && image.Save(root + "/pic.image"));
@@ -167,15 +167,15 @@ namespace Dravorix.Tests
 			try
 			{
 				AddNotes();
-				Assert.True(FileSystem.IsFileExist("j20pkg/a.txt"));
-				Assert.False(new File().Open("j20pkg/locked.txt", "rb"));
+				Assert.True(FileSystem.IsFileExist("notes/a.txt"));
+				Assert.False(new File().Open("notes/locked.txt", "rb"));
 
-				Assert.Null(FileSystem.CreateMount(root + "/none", "j20none", FileSystemMount.ACCESS_READWRITE));
-				Assert.NotNull(FileSystem.CreateMount(root, "j20ro", FileSystemMount.ACCESS_READONLY));
-				Assert.False(new File().Open("j20ro/x.txt", "wb"));
+				Assert.Null(FileSystem.CreateMount(root + "/none", "none", FileSystemMount.ACCESS_READWRITE));
+				Assert.NotNull(FileSystem.CreateMount(root, "readonly", FileSystemMount.ACCESS_READONLY));
+				Assert.False(new File().Open("readonly/x.txt", "wb"));
 				Assert.False(Dir.IsFile(root + "/x.txt"));
-				Assert.True(FileSystem.RemoveMount("j20ro"));
-				Assert.False(FileSystem.RemoveMount("j20ro"));
+				Assert.True(FileSystem.RemoveMount("readonly"));
+				Assert.False(FileSystem.RemoveMount("readonly"));
 
 				var dir = new Dir(root + "/none");
 				Assert.Equal((false, 0, (string)null), (dir.IsOpened, dir.GetNumFiles(), dir.GetFileName(0)));
@@ -206,10 +206,10 @@ namespace Dravorix.Tests
 		{
 			AddNotes();
 			FileSystem.AddExternPackage(letters);
-			FileSystem.AddExternPackage("j41bundle", bundle);
-			Assert.Equal("alpha\n", new File("j20pkg/a.txt", "rb").Gets());
-			Assert.Equal("dear\n", new File("j41pkg/letter.txt", "rb").Gets());
-			Assert.Equal("bundled\n", new File("j41bundle/inner.txt", "rb").Gets());
+			FileSystem.AddExternPackage("bundle", bundle);
+			Assert.Equal("alpha\n", new File("notes/a.txt", "rb").Gets());
+			Assert.Equal("dear\n", new File("letters/letter.txt", "rb").Gets());
+			Assert.Equal("bundled\n", new File("bundle/inner.txt", "rb").Gets());
 			Assert.False(FileSystem.IsFileExist("inner.txt"));
 		}
 

@@ -47,7 +47,7 @@ namespace Dravorix.Tests
 				Assert.False(part.Copy(image, 1, 1, 0, 0, 2, 2));
 				Assert.Equal(Px(2, 3), part.Get2D(1, 1).i);
 
-				string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), $"j9-{Guid.NewGuid()}.image");
+				string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), $"image-{Guid.NewGuid()}.image");
 				Assert.True(part.Save(file));
 				var loaded = new Image();
 				Assert.True(loaded.Load(file));

@@ -22,7 +22,7 @@ namespace Dravorix.Tests
 
 		static void InTempDir(Action<string, string> job)
 		{
-			string dir = IOPath.Combine(IOPath.GetTempPath(), $"j22-{Guid.NewGuid()}");
+			string dir = IOPath.Combine(IOPath.GetTempPath(), $"import-{Guid.NewGuid()}");
 			Directory.CreateDirectory(dir);
 			string file = IOPath.Combine(dir, "room.sct");
 			IOFile.WriteAllText(file, Scene);

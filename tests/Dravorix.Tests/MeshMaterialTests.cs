@@ -76,7 +76,7 @@ namespace Dravorix.Tests
 				Assert.Equal((Texture.TEXTURE_2D, Texture.FORMAT_RGBA8, true), (texture.Type, texture.Format, texture.Is2DType));
 				Assert.Equal((Texture.FORMAT_MIPMAPS, Texture.SAMPLER_FILTER_POINT), (texture.FormatFlags, texture.SamplerFlags));
 
-				string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), $"j8-{Guid.NewGuid()}.mesh");
+				string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), $"mesh-{Guid.NewGuid()}.mesh");
 				Assert.Equal(1, mesh.Save(file));
 				var cluster = new ObjectMeshCluster(file);
 				System.IO.File.Delete(file);

@@ -159,14 +159,14 @@ namespace Dravorix.Tests
 		{
 			EngineRun.Run(() =>
 			{
-				var beacon = new Beacon { Name = "j37 beacon" };
+				var beacon = new Beacon { Name = "beacon" };
 				var rock = new Rock();
 				var zone = new Zone();
 				var parent = new NodeDummy();
 				parent.AddChild(beacon);
 				parent.AddChild(rock);
 				parent.AddChild(zone);
-				Assert.Same(beacon, World.GetNodeByName("j37 beacon"));
+				Assert.Same(beacon, World.GetNodeByName("beacon"));
 				Assert.Equal("sos", Assert.IsType<Beacon>(parent.GetChild(0)).Signal);
 				Assert.Same(rock, World.GetNodeByID(rock.ID));
 				Assert.Same(zone, parent.GetChild(2));
@@ -178,10 +178,10 @@ namespace Dravorix.Tests
 		{
 			EngineRun.Run(() =>
 			{
-				string path = System.IO.Path.Combine(Engine.DataPath, "j37.world");
-				var hall = new NodeDummy { Name = "j37 hall", Position = new dvec3(1, 2, 3) };
-				var lamp = new LightOmni(new vec4(1, 0.5f, 0.25f, 1), 10, "j37 lamp") { Enabled = false };
-				var door = new NodeExtern(5) { Name = "j37 front door" };
+				string path = System.IO.Path.Combine(Engine.DataPath, "hall.world");
+				var hall = new NodeDummy { Name = "saved hall", Position = new dvec3(1, 2, 3) };
+				var lamp = new LightOmni(new vec4(1, 0.5f, 0.25f, 1), 10, "saved lamp") { Enabled = false };
+				var door = new NodeExtern(5) { Name = "front door" };
 				hall.AddChild(lamp);
 				hall.AddChild(door);
 				lamp.WorldPosition = new dvec3(0, 0, 4);
@@ -195,24 +195,24 @@ namespace Dravorix.Tests
 				Assert.True(hall.IsDeleted);
 				World.GetNodes(nodes);
 				Assert.Equal(count, nodes.Count);
-				Node loaded = World.GetNodeByName("j37 hall");
-				Assert.True(World.IsNode("j37 lamp") && World.IsNode(loaded.ID));
+				Node loaded = World.GetNodeByName("saved hall");
+				Assert.True(World.IsNode("saved lamp") && World.IsNode(loaded.ID));
 				var light = Assert.IsType<LightOmni>(loaded.GetChild(0));
 				Assert.Equal((new vec4(1, 0.5f, 0.25f, 1), 10f, false), (light.Color, light.AttenuationDistance, light.IsEnabledSelf()));
 				Near(new dvec3(0, 0, 4), light.WorldPosition);
 				Assert.Equal(5, Assert.IsType<NodeExtern>(loaded.GetChild(1)).GetClassID());
-				Assert.Equal("j37 front door", loaded.GetChild(1).Name);
+				Assert.Equal("front door", loaded.GetChild(1).Name);
 				World.SaveWorld();
 				Assert.True(World.ReloadWorld());
 				Assert.True(loaded.IsDeleted);
 				Assert.Equal(path, World.Path);
 
 				Node again = World.LoadNode(path + ".node");
-				Assert.Equal(("j37 front door", 5), (again.Name, ((NodeExtern)again).GetClassID()));
+				Assert.Equal(("front door", 5), (again.Name, ((NodeExtern)again).GetClassID()));
 				System.IO.File.WriteAllText(path + ".bad", "node 0 4 1 NodeDummy orphan\n");
 				Assert.False(World.LoadWorld(path + ".bad"));
 				Assert.False(World.LoadWorld(path + ".missing"));
-				Assert.True(World.IsNode("j37 hall"));
+				Assert.True(World.IsNode("saved hall"));
 				Assert.Null(World.LoadNode(path + ".missing"));
 			});
 		}
@@ -222,9 +222,9 @@ namespace Dravorix.Tests
 		{
 			EngineRun.Run(() =>
 			{
-				var top = new NodeDummy { Name = "j37 top", Position = new dvec3(10, 0, 0) };
+				var top = new NodeDummy { Name = "top node", Position = new dvec3(10, 0, 0) };
 				top.SetRotation(new quat(0, 0, 90));
-				var middle = new NodeDummy { Name = "j37 middle" };
+				var middle = new NodeDummy { Name = "middle node" };
 				var leaf = new ObjectDummy();
 				var other = new NodeDummy();
 				top.AddChild(middle);
@@ -234,7 +234,7 @@ namespace Dravorix.Tests
 				Assert.True(top.IsChild(leaf) && top.IsChild(middle));
 				Assert.False(middle.IsChild(top) || middle.IsChild(other));
 				Assert.True(leaf.IsObject && !middle.IsObject && new LightOmni(new vec4(1, 1, 1, 1), 1).IsLight);
-				Assert.Equal((2, "j37 top", 1, -1), (leaf.NumAncestors, leaf.GetAncestor(1).Name, leaf.FindAncestor("j37 top"), leaf.FindAncestor("j37 leaf")));
+				Assert.Equal((2, "top node", 1, -1), (leaf.NumAncestors, leaf.GetAncestor(1).Name, leaf.FindAncestor("top node"), leaf.FindAncestor("leaf node")));
 				top.SetChildIndex(other, 0);
 				Assert.Equal((0, 1), (top.GetChildIndex(other), top.GetChildIndex(middle)));
 				var all = new List<Node>();
@@ -255,8 +255,8 @@ namespace Dravorix.Tests
 		{
 			EngineRun.Run(() =>
 			{
-				var lamp = new LightOmni(new vec4(0, 1, 0, 1), 5, "j37 clone lamp");
-				var crate = Crate("j37 crate");
+				var lamp = new LightOmni(new vec4(0, 1, 0, 1), 5, "clone lamp");
+				var crate = Crate("crate");
 				lamp.AddChild(crate);
 				var copy = (LightOmni)lamp.Clone();
 				Assert.Equal((new vec4(0, 1, 0, 1), 5f), (copy.Color, copy.AttenuationDistance));
@@ -272,7 +272,7 @@ namespace Dravorix.Tests
 		{
 			EngineRun.Run(() =>
 			{
-				Node[] kinds = { new LightOmni(new vec4(1, 1, 1, 1), 1), Crate("j37 valid"), new PlayerDummy(), new ObjectExtern(2) };
+				Node[] kinds = { new LightOmni(new vec4(1, 1, 1, 1), 1), Crate("valid crate"), new PlayerDummy(), new ObjectExtern(2) };
 				foreach (var kind in kinds)
 				{
 					Assert.True(kind);
@@ -288,8 +288,8 @@ namespace Dravorix.Tests
 		{
 			EngineRun.Run(() =>
 			{
-				var near = Crate("j37 near");
-				var far = Crate("j37 far");
+				var near = Crate("near crate");
+				var far = Crate("far crate");
 				near.WorldPosition = new dvec3(7300, 0, 0);
 				far.WorldPosition = new dvec3(7300, 0, 10);
 				near.SetWorldRotation(new quat(0, 0, 45));

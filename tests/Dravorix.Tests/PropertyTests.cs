@@ -97,47 +97,47 @@ namespace Dravorix.Tests
 		{
 			EngineRun.Run(() =>
 			{
-				string vehicle = Write("j37_vehicle.prop", "<property name=\"j37 vehicle\">\n"
+				string vehicle = Write("armoured_vehicle.prop", "<property name=\"armoured vehicle\">\n"
 					+ "\t<parameter name=\"wheels\" type=\"int\">4</parameter>\n\t<parameter name=\"armoured\" type=\"toggle\">1</parameter>\n</property>\n");
-				string truck = Write("j37_truck.prop", "<property name=\"j37 truck\" parent_name=\"j37 vehicle\">\n"
+				string truck = Write("armoured_truck.prop", "<property name=\"armoured truck\" parent_name=\"armoured vehicle\">\n"
 					+ "\t<parameter name=\"wheels\" type=\"int\">6</parameter>\n</property>\n");
 				int before = Properties.NumProperties;
 				Property loaded = Properties.LoadProperty(vehicle);
 				Property child = Properties.LoadProperty(truck);
 				Assert.Equal(before + 2, Properties.NumProperties);
-				Assert.Equal("j37 truck", Properties.GetPropertyName(before + 1));
-				Assert.True(Properties.IsProperty("j37 vehicle"));
-				Assert.Equal(loaded, Properties.FindProperty("j37 vehicle"));
+				Assert.Equal("armoured truck", Properties.GetPropertyName(before + 1));
+				Assert.True(Properties.IsProperty("armoured vehicle"));
+				Assert.Equal(loaded, Properties.FindProperty("armoured vehicle"));
 				Assert.Equal(child, Properties.GetProperty(before + 1));
 				Assert.Equal(loaded, Properties.LoadProperty(vehicle));
 				Assert.Equal(before + 2, Properties.NumProperties);
 				Assert.Equal(loaded, child.Parent);
 				Assert.Equal(6, Param(child, "wheels").ValueInt);
 				Assert.True(Param(child, "armoured").ValueToggle);
-				Assert.Null(Properties.LoadProperty(IOPath.Combine(Engine.DataPath, "j37_missing.prop")));
-				Assert.Null(Properties.FindProperty("j37 none"));
-				Assert.False(Properties.IsProperty("j37 none"));
+				Assert.Null(Properties.LoadProperty(IOPath.Combine(Engine.DataPath, "missing.prop")));
+				Assert.Null(Properties.FindProperty("no such property"));
+				Assert.False(Properties.IsProperty("no such property"));
 
 				var node = new NodeDummy();
-				Assert.Equal(0, node.AddProperty("j37 truck"));
-				Assert.Equal(-1, node.AddProperty("j37 none"));
-				Assert.Equal(0, node.InsertProperty(0, "j37 vehicle"));
-				Assert.Equal(("j37 vehicle", "j37 truck"), (node.GetPropertyName(0), node.GetPropertyName(1)));
+				Assert.Equal(0, node.AddProperty("armoured truck"));
+				Assert.Equal(-1, node.AddProperty("no such property"));
+				Assert.Equal(0, node.InsertProperty(0, "armoured vehicle"));
+				Assert.Equal(("armoured vehicle", "armoured truck"), (node.GetPropertyName(0), node.GetPropertyName(1)));
 				node.SwapProperty(0, 1);
 				node.SetPropertyEnabled(1, false);
-				Assert.Equal((0, false, true), (node.FindProperty("j37 truck"), node.IsPropertyEnabled(1), node.IsPropertyEnabled(0)));
-				node.RemoveProperty("j37 truck");
-				Assert.Equal(("j37 vehicle", 1), (node.GetPropertyName(0), node.NumProperties));
+				Assert.Equal((0, false, true), (node.FindProperty("armoured truck"), node.IsPropertyEnabled(1), node.IsPropertyEnabled(0)));
+				node.RemoveProperty("armoured truck");
+				Assert.Equal(("armoured vehicle", 1), (node.GetPropertyName(0), node.NumProperties));
 				node.ClearProperties();
 				Assert.Equal(0, node.NumProperties);
 
 				// by GUID: renamed, found, and removed with the properties under it
 				Assert.True(Properties.IsProperty(loaded.GUID) && child.IsParent(loaded.GUID) && !loaded.IsParent(loaded.GUID));
 				Assert.Equal((0, 0), (node.SetProperty(child.GUID), node.FindProperty(child.GUID)));
-				Assert.True(Properties.RenameProperty(child.GUID, "j37 lorry"));
-				Assert.Equal("j37 lorry", node.GetPropertyName(0));
+				Assert.True(Properties.RenameProperty(child.GUID, "lorry"));
+				Assert.Equal("lorry", node.GetPropertyName(0));
 				Assert.True(Properties.RemoveProperty(loaded.GUID));
-				Assert.False(Properties.IsProperty("j37 lorry") || Properties.IsProperty(child.GUID));
+				Assert.False(Properties.IsProperty("lorry") || Properties.IsProperty(child.GUID));
 			});
 		}
 
@@ -147,7 +147,7 @@ namespace Dravorix.Tests
 			EngineRun.Run(() =>
 			{
 				var property = new Property();
-				Assert.True(property.Load(Write("j37_values.prop", "<property name=\"j37 values\">\n"
+				Assert.True(property.Load(Write("values.prop", "<property name=\"values\">\n"
 					+ "\t<parameter name=\"count\" type=\"int\">1</parameter>\n\t<parameter name=\"ratio\" type=\"float\">1</parameter>\n"
 					+ "\t<parameter name=\"span\" type=\"double\">1</parameter>\n\t<parameter name=\"lit\" type=\"toggle\">0</parameter>\n</property>\n")));
 				PropertyParameter count = Param(property, "count"), ratio = Param(property, "ratio"), span = Param(property, "span"), lit = Param(property, "lit");
@@ -170,7 +170,7 @@ namespace Dravorix.Tests
 			EngineRun.Run(() =>
 			{
 				var paint = new Property();
-				Assert.True(paint.Load(Write("j48_paint.prop", "<property name=\"j48 paint\">\n"
+				Assert.True(paint.Load(Write("paint.prop", "<property name=\"paint\">\n"
 					+ "\t<parameter name=\"tint\" type=\"color\">1 0.5 0 1</parameter>\n\t<parameter name=\"size\" type=\"ivec2\">4 8</parameter>\n"
 					+ "\t<parameter name=\"target\" type=\"node\"></parameter>\n\t<parameter name=\"layers\" type=\"mask\">5</parameter>\n</property>\n")));
 				PropertyParameter tint = Param(paint, "tint"), size = Param(paint, "size"), target = Param(paint, "target"), layers = Param(paint, "layers");
@@ -190,7 +190,7 @@ namespace Dravorix.Tests
 				Assert.Equal((new vec4(0, 0, 1, 1), new vec4(1, 0.5f, 0, 1)), (own.ValueColor, tint.ValueColor));
 				own.ResetValue();
 				Assert.Equal(new vec4(1, 0.5f, 0, 1), own.ValueColor);
-				Assert.True(child.IsParent("j48 paint") && !paint.IsParent("j48 paint"));
+				Assert.True(child.IsParent("paint") && !paint.IsParent("paint"));
 
 				// a Variable of the parameter's type, or a number for a number
 				Assert.Equal(new ivec2(4, 8), size.GetValue().IVec2);
@@ -216,7 +216,7 @@ namespace Dravorix.Tests
 				Assert.Equal(9f, Param(node.GetProperty(0), "speed").ValueFloat);
 
 				Properties.LoadProperty(IOPath.Combine(Engine.DataPath, "vehicle.prop"));
-				string path = IOPath.Combine(Engine.DataPath, "j37_van.node");
+				string path = IOPath.Combine(Engine.DataPath, "van.node");
 				Assert.True(World.SaveNode(path, node));
 				Node loaded = World.LoadNode(path);
 				Assert.Equal(("vehicle", 9f, "van"), (loaded.GetPropertyName(0), Param(loaded.GetProperty(0), "speed").ValueFloat,

@@ -15,36 +15,36 @@ namespace Dravorix.Tests
 			EngineRun.Run(() =>
 			{
 				var seen = new List<string>();
-				Interpreter.AddExternFunction("j23_scale", (v, k) =>
+				Interpreter.AddExternFunction("scale", (v, k) =>
 				{
 					seen.Add(v.TypeName + " " + k.TypeName);
 					return new Variable(v.Vec3 * k.Float);
 				});
-				Assert.Throws<ArgumentNullException>(() => Interpreter.AddExternFunction("j23_scale", (Interpreter.Function2v)null));
-				Interpreter.AddExternVariable("j23_gain", 2.5f);
-				Variable gain = Engine.GetSystemVariable("j23_gain");
+				Assert.Throws<ArgumentNullException>(() => Interpreter.AddExternFunction("scale", (Interpreter.Function2v)null));
+				Interpreter.AddExternVariable("gain", 2.5f);
+				Variable gain = Engine.GetSystemVariable("gain");
 				Assert.Equal(Variable.TYPE.FLOAT, gain.Type);
 				Assert.Equal(2, gain.Int);
 				Assert.Equal("2.5", gain.String);
 
-				var expression = new Expression(Engine.GetSystemInterpreter(), "j23_scale(offset, j23_gain)");
+				var expression = new Expression(Engine.GetSystemInterpreter(), "scale(offset, gain)");
 				Assert.Equal(1, expression.IsCompiled);
 				Assert.True(expression.IsVariable("offset"));
 				expression.SetVariable("offset", new Variable(new vec3(1, 2, -4)));
 				Assert.Equal(new vec3(2.5f, 5, -10), expression.Run().Vec3);
-				Engine.SetSystemVariable("j23_gain", new Variable(-1));
+				Engine.SetSystemVariable("gain", new Variable(-1));
 				Assert.Equal(new vec3(-1, -2, 4), expression.Run().Vec3);
-				int id = Engine.GetSystemFunction("j23_scale", 2);
+				int id = Engine.GetSystemFunction("scale", 2);
 				Assert.Equal(new vec3(0, 3, 0), Engine.RunSystemFunction(id, new Variable(new vec3(0, 1, 0)), new Variable("3")).Vec3);
 				Assert.Equal(new[] { "vec3 float", "vec3 int", "vec3 string" }, seen);
 
-				Assert.False(Engine.IsSystemFunction("j23_missing", 0));
-				Assert.Equal(-1, Engine.GetSystemFunction("j23_missing", 0));
-				Assert.True(Engine.RunSystemFunction(new Variable("j23_missing")).IsNull);
-				Assert.Equal("Engine::runSystemFunction(): unknown function \"j23_missing\" with 0 arguments", Console.LastError);
+				Assert.False(Engine.IsSystemFunction("missing", 0));
+				Assert.Equal(-1, Engine.GetSystemFunction("missing", 0));
+				Assert.True(Engine.RunSystemFunction(new Variable("missing")).IsNull);
+				Assert.Equal("Engine::runSystemFunction(): unknown function \"missing\" with 0 arguments", Console.LastError);
 
 				IntPtr system = Engine.GetSystemInterpreter();
-				ArrayVector list = ArrayVector.Get(system, new Variable("j23_list"));
+				ArrayVector list = ArrayVector.Get(system, new Variable("list"));
 				list.Append(new Variable(7));
 				list.Append(new Variable("seven"));
 				list.Append(1, new Variable(0.5f));
@@ -55,11 +55,11 @@ namespace Dravorix.Tests
 				Assert.Equal(3, list.Find(new Variable(new vec3(1, 2, 3))));
 				Assert.Equal("1 2 3", list.Get(3).String);
 				list.Remove(0);
-				ArrayVector same = ArrayVector.Get(system, new Variable("j23_list"));
+				ArrayVector same = ArrayVector.Get(system, new Variable("list"));
 				Assert.Equal(3, same.Size);
 				Assert.Equal(0.5f, same.Get(0).Float);
 
-				ArrayMap ages = ArrayMap.Get(system, new Variable("j23_ages"));
+				ArrayMap ages = ArrayMap.Get(system, new Variable("ages"));
 				ages.Append(new Variable("ann"), new Variable(31));
 				ages.Append(new Variable(2), new Variable("two"));
 				ages.Set(new Variable("ann"), new Variable(32));
@@ -69,10 +69,10 @@ namespace Dravorix.Tests
 				ages.Remove(new Variable("ann"));
 				Assert.Equal(1, ages.Size);
 
-				Interpreter.RemoveExternFunction("j23_scale");
-				Interpreter.RemoveExternVariable("j23_gain");
-				Assert.False(Engine.IsSystemFunction("j23_scale", 2));
-				Assert.False(Engine.IsSystemVariable("j23_gain"));
+				Interpreter.RemoveExternFunction("scale");
+				Interpreter.RemoveExternVariable("gain");
+				Assert.False(Engine.IsSystemFunction("scale", 2));
+				Assert.False(Engine.IsSystemVariable("gain"));
 				Assert.True(expression.Run().IsNull);
 			});
 		}
@@ -82,20 +82,20 @@ namespace Dravorix.Tests
 		{
 			EngineRun.Run(() =>
 			{
-				Interpreter.AddExternFunction("j41_twice", (Interpreter.Function1i)(a => a.Int * 2));
-				Interpreter.AddExternFunction("j41_tag", (Interpreter.Function1s)(a => "<" + a.String + ">"));
-				Interpreter.AddExternFunction("j41_sum", (Interpreter.Function3v)((a, b, c) => a + b + c));
-				Interpreter.AddExternFunction("j41_ends", (Interpreter.Function8d)((a, b, c, d, e, f, g, h) => a.Double - h.Double));
-				Interpreter.AddExternVariable("j41_name", "hero");
-				Assert.Equal(42, Engine.RunSystemFunction(new Variable("j41_twice"), new Variable(21)).Int);
-				Assert.Equal("<hero>", Engine.RunSystemFunction(new Variable("j41_tag"), Engine.GetSystemVariable("j41_name")).String);
-				int sum = Engine.GetSystemFunction("j41_sum", 3);
+				Interpreter.AddExternFunction("twice", (Interpreter.Function1i)(a => a.Int * 2));
+				Interpreter.AddExternFunction("tag", (Interpreter.Function1s)(a => "<" + a.String + ">"));
+				Interpreter.AddExternFunction("sum", (Interpreter.Function3v)((a, b, c) => a + b + c));
+				Interpreter.AddExternFunction("ends", (Interpreter.Function8d)((a, b, c, d, e, f, g, h) => a.Double - h.Double));
+				Interpreter.AddExternVariable("name", "hero");
+				Assert.Equal(42, Engine.RunSystemFunction(new Variable("twice"), new Variable(21)).Int);
+				Assert.Equal("<hero>", Engine.RunSystemFunction(new Variable("tag"), Engine.GetSystemVariable("name")).String);
+				int sum = Engine.GetSystemFunction("sum", 3);
 				Assert.Equal(new vec3(2, 3, 4), Engine.RunSystemFunction(sum, new Variable(new vec3(1, 2, 3)), new Variable(1), new Variable(0)).Vec3);
 				var half = new Variable();
 				half.Double = 0.5;
-				Assert.Equal(-1.5, Engine.RunSystemFunction(new Variable("j41_ends"), half, half, half, half, half, half, half, half * new Variable(4)).Double);
+				Assert.Equal(-1.5, Engine.RunSystemFunction(new Variable("ends"), half, half, half, half, half, half, half, half * new Variable(4)).Double);
 
-				var expression = new Expression(Engine.GetSystemInterpreter(), "j41_tag(j41_name); j41_twice(count)");
+				var expression = new Expression(Engine.GetSystemInterpreter(), "tag(name); twice(count)");
 				expression.SetVariable("count", new Variable(4));
 				expression.GetVariable("count").Int = 5;
 				Assert.Equal(10, expression.Run().Int);
@@ -106,13 +106,13 @@ namespace Dravorix.Tests
 				Assert.True(expression.RestoreState(state));
 				Assert.Equal(10, expression.Run().Int);
 
-				ArrayVector list = ArrayVector.Get(Engine.GetSystemInterpreter(), new Variable("j41_list"));
+				ArrayVector list = ArrayVector.Get(Engine.GetSystemInterpreter(), new Variable("sized_list"));
 				list.Size = 2;
 				list.Set(1, new Variable("b"));
 				Assert.Equal((2, true, "b"), (list.Size, list.Get(0).IsNull, list.Get(1).String));
-				foreach (string name in new[] { "j41_twice", "j41_tag", "j41_sum", "j41_ends" })
+				foreach (string name in new[] { "twice", "tag", "sum", "ends" })
 					Interpreter.RemoveExternFunction(name);
-				Interpreter.RemoveExternVariable("j41_name");
+				Interpreter.RemoveExternVariable("name");
 			});
 		}
 
@@ -130,14 +130,14 @@ namespace Dravorix.Tests
 				Assert.True((new Variable(new vec3(1, 2, 3)) + new Variable(new vec2(1, 2))).IsNull);
 				Assert.Equal("Variable::operator+(): can't apply to vec3 and vec2", Console.LastError);
 
-				ArrayVector list = ArrayVector.Get(Engine.GetSystemInterpreter(), new Variable("j41_short"));
+				ArrayVector list = ArrayVector.Get(Engine.GetSystemInterpreter(), new Variable("short_list"));
 				list.Append(new Variable(1));
 				list.Set(1, new Variable(2));
 				Assert.Equal((1, "ArrayVector::set(): bad index 1 of 1"), (list.Size, Console.LastError));
 				list.Clear();
 				Assert.Equal(0, list.Size);
 
-				var expression = new Expression(Engine.GetSystemInterpreter(), "j41_none(x)");
+				var expression = new Expression(Engine.GetSystemInterpreter(), "none(x)");
 				Assert.True(expression.GetVariable("x").IsNull);
 				Assert.False(expression.RestoreState(new Blob()));
 			});
@@ -149,13 +149,13 @@ namespace Dravorix.Tests
 			EngineRun.Run(() =>
 			{
 				int calls = 0;
-				Interpreter.AddExternFunction("j23_int", () => 5);
-				Interpreter.AddExternFunction("j23_float", () => 1.5f);
-				Interpreter.AddExternFunction("j23_double", () => 0.5);
-				Interpreter.AddExternFunction("j23_string", () => "five");
-				Interpreter.AddExternFunction("j23_void", () => { calls++; });
+				Interpreter.AddExternFunction("returns_int", () => 5);
+				Interpreter.AddExternFunction("returns_float", () => 1.5f);
+				Interpreter.AddExternFunction("returns_double", () => 0.5);
+				Interpreter.AddExternFunction("returns_string", () => "five");
+				Interpreter.AddExternFunction("returns_void", () => { calls++; });
 				var results = new List<string>();
-				foreach (string name in new[] { "j23_int", "j23_float", "j23_double", "j23_string", "j23_void" })
+				foreach (string name in new[] { "returns_int", "returns_float", "returns_double", "returns_string", "returns_void" })
 				{
 					Variable result = Engine.RunSystemFunction(new Variable(name));
 					results.Add(result.IsNull ? "null" : result.TypeName + " " + result.String);
@@ -178,20 +178,20 @@ namespace Dravorix.Tests
 		{
 			EngineRun.Run(() =>
 			{
-				Interpreter.AddExternFunction("j23_add", (a, b) => new Variable(a.Int + b.Int));
-				Interpreter.AddExternFunction("j23_add", (a, b) => a.Int + b.Int + 1000);
-				Interpreter.AddExternFunction("j23_add", () => 0.5);
-				Assert.False(Engine.IsSystemFunction("j23_add", 2));
-				int id = Engine.GetSystemFunction("j23_add", 0);
-				AddSum("j23_add", 0);
+				Interpreter.AddExternFunction("add", (a, b) => new Variable(a.Int + b.Int));
+				Interpreter.AddExternFunction("add", (a, b) => a.Int + b.Int + 1000);
+				Interpreter.AddExternFunction("add", () => 0.5);
+				Assert.False(Engine.IsSystemFunction("add", 2));
+				int id = Engine.GetSystemFunction("add", 0);
+				AddSum("add", 0);
 				Assert.True(Engine.RunSystemFunction(id).IsNull);
 				GC.Collect();
 				GC.WaitForPendingFinalizers();
 				GC.Collect();
-				Assert.Equal(42, Engine.RunSystemFunction(new Variable("j23_add"), new Variable(2), new Variable("40")).Int);
-				Interpreter.RemoveExternFunction("j23_add");
-				Assert.False(Engine.IsSystemFunction("j23_add", 2));
-				Interpreter.RemoveExternFunction("j23_add");
+				Assert.Equal(42, Engine.RunSystemFunction(new Variable("add"), new Variable(2), new Variable("40")).Int);
+				Interpreter.RemoveExternFunction("add");
+				Assert.False(Engine.IsSystemFunction("add", 2));
+				Interpreter.RemoveExternFunction("add");
 				Assert.Throws<ArgumentNullException>(() => Interpreter.RemoveExternFunction(null));
 			});
 		}
@@ -201,19 +201,19 @@ namespace Dravorix.Tests
 		{
 			EngineRun.Run(() =>
 			{
-				Interpreter.AddExternVariable("j23_char", 'A');
-				Interpreter.AddExternVariable("j23_long", 16777217L);
-				Interpreter.AddExternVariable("j23_double", 3.0);
-				Interpreter.AddExternVariable("j23_variable", new Variable(new vec3(1, 0, 0)));
-				Assert.Equal(Variable.TYPE.INT, Engine.GetSystemVariable("j23_char").Type);
-				Assert.Equal(65, Engine.GetSystemVariable("j23_char").Int);
-				Assert.Equal(Variable.TYPE.FLOAT, Engine.GetSystemVariable("j23_long").Type);
-				Assert.Equal(16777216L, Engine.GetSystemVariable("j23_long").Long);
-				Assert.Equal(Variable.TYPE.DOUBLE, Engine.GetSystemVariable("j23_double").Type);
-				Assert.Equal(new vec3(1, 0, 0), Engine.GetSystemVariable("j23_variable").Vec3);
-				foreach (string name in new[] { "j23_char", "j23_long", "j23_double", "j23_variable" })
+				Interpreter.AddExternVariable("char_value", 'A');
+				Interpreter.AddExternVariable("long_value", 16777217L);
+				Interpreter.AddExternVariable("double_value", 3.0);
+				Interpreter.AddExternVariable("vec3_value", new Variable(new vec3(1, 0, 0)));
+				Assert.Equal(Variable.TYPE.INT, Engine.GetSystemVariable("char_value").Type);
+				Assert.Equal(65, Engine.GetSystemVariable("char_value").Int);
+				Assert.Equal(Variable.TYPE.FLOAT, Engine.GetSystemVariable("long_value").Type);
+				Assert.Equal(16777216L, Engine.GetSystemVariable("long_value").Long);
+				Assert.Equal(Variable.TYPE.DOUBLE, Engine.GetSystemVariable("double_value").Type);
+				Assert.Equal(new vec3(1, 0, 0), Engine.GetSystemVariable("vec3_value").Vec3);
+				foreach (string name in new[] { "char_value", "long_value", "double_value", "vec3_value" })
 					Interpreter.RemoveExternVariable(name);
-				Assert.True(Engine.GetSystemVariable("j23_char").IsNull);
+				Assert.True(Engine.GetSystemVariable("char_value").IsNull);
 			});
 		}
 

@@ -14,7 +14,7 @@ namespace Dravorix.Tests
 
 		static UserInterface LoadUi(Gui gui)
 		{
-			string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "j19_settings.ui");
+			string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "widget_settings.ui");
 			System.IO.File.WriteAllText(path, Ui);
 			return new UserInterface(gui, path);
 		}
