@@ -56,7 +56,7 @@ namespace Dravorix.Tests
 		}
 
 		[Fact]
-		public void FileJob()
+		public void FilesBlobsPackagesMountsAsyncLoadsAndSocketsWork()
 		{
 			string root = NewRoot();
 			var seen = new List<string>();

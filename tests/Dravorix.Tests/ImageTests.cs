@@ -11,7 +11,7 @@ namespace Dravorix.Tests
 		static ivec4 Px(int x, int y) => new ivec4(x * 60, y * 60, x + y, 255);
 
 		[Fact]
-		public void ImageJob()
+		public void ImageIsCreatedResizedConvertedSavedAndLoaded()
 		{
 			EngineRun.Run(() =>
 			{

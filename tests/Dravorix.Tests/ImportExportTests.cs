@@ -31,7 +31,7 @@ namespace Dravorix.Tests
 		}
 
 		[Fact]
-		public void ImportExportJob()
+		public void SceneIsImportedConvertedAndExportedBack()
 		{
 			InTempDir((dir, file) =>
 			{

@@ -12,10 +12,10 @@ namespace Dravorix.Tests
 	}
 
 	[Collection("Engine")]
-	public class MathJobTests
+	public class MathInEngineTests
 	{
 		[Fact]
-		public void MathBoundsAndValueTypesJob()
+		public void MathBoundsAndValueTypesGiveKnownResults()
 		{
 			EngineRun.Run(() =>
 			{

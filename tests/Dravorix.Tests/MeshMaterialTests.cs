@@ -25,7 +25,7 @@ namespace Dravorix.Tests
 		static dmat4 At(double x, double y, double z) => MathLib.Translate(x, y, z);
 
 		[Fact]
-		public void MeshMaterialJob()
+		public void MeshesMaterialsTexturesAndClustersKeepWhatIsSet()
 		{
 			EngineRun.Run(() =>
 			{

@@ -18,7 +18,7 @@ namespace Dravorix.Tests
 		}
 
 		[Fact]
-		public void TerrainJob()
+		public void TerrainIsBuiltFromAMapFileFetchedDetailedAndTiled()
 		{
 			EngineRun.Run(() =>
 			{
