@@ -27,7 +27,7 @@ namespace Dravorix.Tests
 				Assert.True(terrain.ActiveTerrain);
 				Assert.Equal(terrain, Landscape.GetActiveTerrain());
 
-				var creator = new LandscapeMapFileCreator { Resolution = new ivec2(4, 2), Grid = new ivec2(2, 1), Path = "job/hills.lmap" };
+				var creator = new LandscapeMapFileCreator { Resolution = new ivec2(4, 2), Grid = new ivec2(2, 1), Path = "maps/hills.lmap" };
 				var tiles = new List<(int, int, ivec2)>();
 				var progress = new List<float>();
 				bool began = false, ended = false;
@@ -47,7 +47,7 @@ namespace Dravorix.Tests
 				Assert.Equal(new[] { 50.0f, 100.0f }, progress);
 				Assert.True(began && ended);
 
-				var layer = Layer("job/hills.lmap", 100, 50, 5);
+				var layer = Layer("maps/hills.lmap", 100, 50, 5);
 				Assert.Equal((new ivec2(4, 2), new dvec2(10, 10)), (layer.Resolution, layer.TexelSize));
 				var fetch = new LandscapeFetch();
 				Assert.True(fetch.FetchForce(new dvec2(115, 45)));
@@ -57,8 +57,8 @@ namespace Dravorix.Tests
 				Assert.False(fetch.FetchForce(new dvec2(130, 50)));
 				Assert.Equal(0.0f, fetch.Height);
 
-				var grass = new ObjectGrass { Density = 0.25f, Name = "terrain_job_grass" };
-				Assert.Equal(0.25f, Assert.IsType<ObjectGrass>(World.GetNodeByName("terrain_job_grass")).Density);
+				var grass = new ObjectGrass { Density = 0.25f, Name = "terrain_grass" };
+				Assert.Equal(0.25f, Assert.IsType<ObjectGrass>(World.GetNodeByName("terrain_grass")).Density);
 
 				var masks = new List<TerrainDetailMask>();
 				terrain.GetDetailMasks(masks);
