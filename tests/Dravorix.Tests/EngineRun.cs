@@ -5,29 +5,29 @@ using Dravorix;
 namespace Dravorix.Tests
 {
 	/// <summary>
-	/// Starts the engine as the example does, runs a job in the world logic's Init, quits and
-	/// shuts down; an exception of the job is thrown again here. Use it from the "Engine" collection.
+	/// Starts the engine as the example does, runs an action in the world logic's Init, quits and
+	/// shuts down; an exception of the action is thrown again here. Use it from the "Engine" collection.
 	/// </summary>
 	public static class EngineRun
 	{
-		class JobLogic : WorldLogic
+		class ActionLogic : WorldLogic
 		{
-			public Action job;
+			public Action action;
 			public Exception error;
 
 			public override bool Init()
 			{
-				try { job(); }
+				try { action(); }
 				catch (Exception e) { error = e; }
 				Engine.Quit();
 				return true;
 			}
 		}
 
-		public static void Run(Action job)
+		public static void Run(Action action)
 		{
 			Engine.Init(new string[0]);
-			var logic = new JobLogic { job = job };
+			var logic = new ActionLogic { action = action };
 			Engine.Main(null, logic, null);
 			Engine.Shutdown();
 			if (logic.error != null)

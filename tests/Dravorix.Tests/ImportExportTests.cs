@@ -20,13 +20,13 @@ namespace Dravorix.Tests
 			public MeshWriter(string dir) { Directory.CreateDirectory(dir); OutputPath = dir; }
 		}
 
-		static void InTempDir(Action<string, string> job)
+		static void InTempDir(Action<string, string> action)
 		{
 			string dir = IOPath.Combine(IOPath.GetTempPath(), $"import-{Guid.NewGuid()}");
 			Directory.CreateDirectory(dir);
 			string file = IOPath.Combine(dir, "room.sct");
 			IOFile.WriteAllText(file, Scene);
-			try { EngineRun.Run(() => job(dir, file)); }
+			try { EngineRun.Run(() => action(dir, file)); }
 			finally { Directory.Delete(dir, true); }
 		}
 

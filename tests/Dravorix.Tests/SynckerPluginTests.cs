@@ -21,13 +21,13 @@ namespace Dravorix.Tests
 			protected override int getNumDisplays() => 3;
 		}
 
-		class JobLogic : WorldLogic
+		class ActionLogic : WorldLogic
 		{
-			public Action job;
+			public Action action;
 			public Exception error;
 			public override bool Init()
 			{
-				try { job(); } catch (Exception e) { error = e; }
+				try { action(); } catch (Exception e) { error = e; }
 				finally { Manager.DestroySyncker(); }
 				Engine.Quit();
 				return true;
@@ -36,9 +36,9 @@ namespace Dravorix.Tests
 
 		// EngineRun.Run on a system with three displays, with the command line given; the syncker
 		// goes at the end.
-		static void Run(Action job, params string[] args)
+		static void Run(Action action, params string[] args)
 		{
-			var logic = new JobLogic { job = job };
+			var logic = new ActionLogic { action = action };
 			Engine.Init(new Engine.InitParameters { app_path = AppContext.BaseDirectory, home_path = AppContext.BaseDirectory }, args, new Proxy());
 			Engine.Main(null, logic, null);
 			Engine.Shutdown();

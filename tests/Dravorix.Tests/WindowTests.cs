@@ -37,14 +37,14 @@ namespace Dravorix.Tests
 			protected override bool showDialogError(string title, string error, WIN_HANDLE parent) { shown.Add($"{title}: {error}"); return false; }
 		}
 
-		class JobLogic : WorldLogic
+		class ActionLogic : WorldLogic
 		{
-			public Action job;
+			public Action action;
 			public Exception error;
 			public int frames;
 			public override bool Init()
 			{
-				try { job(); } catch (Exception e) { error = e; }
+				try { action(); } catch (Exception e) { error = e; }
 				if (error != null || frames == 0)
 					Engine.Quit();
 				return true;
@@ -57,10 +57,10 @@ namespace Dravorix.Tests
 			}
 		}
 
-		// EngineRun.Run with the engine on a custom system proxy, running frames after the job.
-		static void Run(CustomSystemProxy proxy, Action job, int frames = 0)
+		// EngineRun.Run with the engine on a custom system proxy, running frames after the action.
+		static void Run(CustomSystemProxy proxy, Action action, int frames = 0)
 		{
-			var logic = new JobLogic { job = job, frames = frames };
+			var logic = new ActionLogic { action = action, frames = frames };
 			var parameters = new Engine.InitParameters { app_path = AppContext.BaseDirectory, home_path = AppContext.BaseDirectory };
 			Engine.Init(parameters, new string[0], proxy);
 			Engine.Main(null, logic, null);
