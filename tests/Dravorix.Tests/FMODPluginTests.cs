@@ -149,7 +149,7 @@ namespace Dravorix.Tests
 			});
 		}
 
-		static (double, double, double) T(dvec3 v) => (v.x, v.y, v.z);
+		static (double, double, double) Xyz(dvec3 v) => (v.x, v.y, v.z);
 
 		// The Core and the Studio share their listeners; a channel's DSP chain loses what is
 		// removed from it, and a released DSP takes no parameter.
@@ -160,13 +160,13 @@ namespace Dravorix.Tests
 			{
 				FMOD.Core.SetListener3DAttributes(1, new dvec3(1, 2, 3), new dvec3(0, 0, 1), new dvec3(0, 1, 0), new dvec3(4, 0, 0));
 				FMOD.Studio.GetListener3DAttributes(1, out dvec3 position, out dvec3 up, out dvec3 forward, out dvec3 velocity);
-				Assert.Equal(((1.0, 2.0, 3.0), (0.0, 0.0, 1.0), (0.0, 1.0, 0.0), (4.0, 0.0, 0.0)), (T(position), T(up), T(forward), T(velocity)));
+				Assert.Equal(((1.0, 2.0, 3.0), (0.0, 0.0, 1.0), (0.0, 1.0, 0.0), (4.0, 0.0, 0.0)), (Xyz(position), Xyz(up), Xyz(forward), Xyz(velocity)));
 				FMOD.Studio.SetListenerTransform(MathLib.Translate(new dvec3(5, 6, 7)));
 				FMOD.Studio.SetListenerVelocity(new dvec3(0, 2, 0));
 				FMOD.Core.GetListener3DAttributes(0, out position, out up, out forward, out velocity);
-				Assert.Equal(((5.0, 6.0, 7.0), (0.0, 1.0, 0.0), (0.0, 0.0, -1.0), (0.0, 2.0, 0.0)), (T(position), T(up), T(forward), T(velocity)));
+				Assert.Equal(((5.0, 6.0, 7.0), (0.0, 1.0, 0.0), (0.0, 0.0, -1.0), (0.0, 2.0, 0.0)), (Xyz(position), Xyz(up), Xyz(forward), Xyz(velocity)));
 				FMOD.Core.GetListener3DAttributes(8, out position, out _, out _, out _);
-				Assert.Equal((0.0, 0.0, 0.0), T(position));
+				Assert.Equal((0.0, 0.0, 0.0), Xyz(position));
 
 				FMOD.HasErrors(out _);
 				Channel channel = FMOD.Core.PlaySound(FMOD.Core.CreateSound(TempFile("hum.wav", "RIFF"), FMODEnums.FMOD_MODE.DEFAULT), null, false);

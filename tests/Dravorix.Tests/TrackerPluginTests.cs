@@ -41,8 +41,8 @@ namespace Dravorix.Tests
 			return v.ToArray();
 		}
 
-		static (float, float, float) T(vec3 v) => (v.x, v.y, v.z);
-		static (double, double, double) T(dvec3 v) => (v.x, v.y, v.z);
+		static (float, float, float) Xyz(vec3 v) => (v.x, v.y, v.z);
+		static (double, double, double) Xyz(dvec3 v) => (v.x, v.y, v.z);
 
 		[Fact]
 		public void HandsTrackerVrpnDevicesAndSuitsReportWhatTheDevicesGive()
@@ -53,13 +53,13 @@ namespace Dravorix.Tests
 				Dictionary<int, LeapMotion.Hand> hands = LeapMotion.GetHands();
 				Assert.Equal(new[] { 3, 8 }, hands.Keys.OrderBy(k => k));
 				LeapMotion.Hand right = hands[8];
-				Assert.Equal((1, 80f, (50f, 200f, 0f)), (right.type, right.palm_width, T(right.palm_position)));
-				Assert.Equal(((50f, 180f, 260f), (50f, 187.5f, 150f), 60f), (T(right.arm.elbow_position), T(right.arm.center), right.arm.width));
+				Assert.Equal((1, 80f, (50f, 200f, 0f)), (right.type, right.palm_width, Xyz(right.palm_position)));
+				Assert.Equal(((50f, 180f, 260f), (50f, 187.5f, 150f), 60f), (Xyz(right.arm.elbow_position), Xyz(right.arm.center), right.arm.width));
 				LeapMotion.Finger index = right.fingers[81];
-				Assert.Equal((5, 1, 75f, 1, (30f, 200f, -70f)), (right.fingers.Count, index.type, index.length, index.is_extended, T(index.tip_position)));
+				Assert.Equal((5, 1, 75f, 1, (30f, 200f, -70f)), (right.fingers.Count, index.type, index.length, index.is_extended, Xyz(index.tip_position)));
 				LeapMotion.Bone bone = index.bones[(int)LeapMotion.Bone.TYPE.INTERMEDIATE];
 				Assert.Equal((2, 25f, 17f, (30f, 200f, -20f), (30f, 200f, -45f), (0f, 0f, -1f)),
-					(bone.type, bone.length, bone.width, T(bone.prev_joint), T(bone.next_joint), T(bone.direction)));
+					(bone.type, bone.length, bone.width, Xyz(bone.prev_joint), Xyz(bone.next_joint), Xyz(bone.direction)));
 				Assert.False(hands.ContainsKey(5));
 				Assert.Throws<KeyNotFoundException>(() => hands[5]);
 
@@ -70,8 +70,8 @@ namespace Dravorix.Tests
 				UltraleapFinger finger = device.RightHand.FingerIndex;
 				Assert.Equal((UltraleapFinger.TYPE.INDEX, 75.0, true), (finger.Type, finger.Length, finger.IsExtended));
 				Assert.True(finger.Hand == device.RightHand && finger.Hand != device.LeftHand);
-				Assert.Equal((30.0, 200.0, -70.0), T(finger.BoneDistal.JointEndPosition));
-				Assert.Equal(((50.0, 180.0, 260.0), UltraleapHand.TYPE.RIGHT), (T(device.RightHand.Arm.PositionElbow), device.RightHand.Arm.Hand.Type));
+				Assert.Equal((30.0, 200.0, -70.0), Xyz(finger.BoneDistal.JointEndPosition));
+				Assert.Equal(((50.0, 180.0, 260.0), UltraleapHand.TYPE.RIGHT), (Xyz(device.RightHand.Arm.PositionElbow), device.RightHand.Arm.Hand.Type));
 				Assert.Null(Ultraleap.GetDevice(Ultraleap.NumDevices));
 
 				var controller = new TcpListener(IPAddress.Loopback, 50105);
@@ -100,7 +100,7 @@ namespace Dravorix.Tests
 				Assert.True(ARTTracker.Receive());
 				Assert.Equal((12, 3.5, 3, 2, 0.98, -1.0), (ARTTracker.FrameCounter, ARTTracker.TimeStamp, ARTTracker.NumBody,
 					ARTTracker.GetBodyID(2), ARTTracker.GetBodyQuality(2), ARTTracker.GetBodyQuality(0)));
-				Assert.Equal((105.5, -20.0, 300.0), T(ARTTracker.GetBodyLocation(2)));
+				Assert.Equal((105.5, -20.0, 300.0), Xyz(ARTTracker.GetBodyLocation(2)));
 				Assert.Equal((1.0, -1.0), (ARTTracker.GetBodyRotation(2).m10, ARTTracker.GetBodyRotation(2).m01));
 				Assert.Equal((1, 1, 0, 1, -0.25), (ARTTracker.NumFlyStick, ARTTracker.GetFlyStickButton(0, 0),
 					ARTTracker.GetFlyStickButton(0, 1), ARTTracker.GetFlyStickButton(0, 2), ARTTracker.GetFlyStickJoyStick(0, 1)));
@@ -176,9 +176,9 @@ namespace Dravorix.Tests
 				VrpnTrackerDevice head = VrpnClient.CreateTrackerDevice("Head@127.0.0.1");
 				Assert.Equal(0, head.NumSensors);
 				head.Update();
-				Assert.Equal((1, (1.0, 2.0, 3.0), 0.8f, (0.5, 0.0, 0.0), 0.01), (head.NumSensors, T(head.GetSensorPosition(0)),
-					head.GetSensorRotation(0).w, T(head.GetSensorVelocity(0)), head.GetSensorVelocityIFps(0)));
-				Assert.Equal((0.0, 0.0, 0.0), T(head.GetSensorPosition(1)));
+				Assert.Equal((1, (1.0, 2.0, 3.0), 0.8f, (0.5, 0.0, 0.0), 0.01), (head.NumSensors, Xyz(head.GetSensorPosition(0)),
+					head.GetSensorRotation(0).w, Xyz(head.GetSensorVelocity(0)), head.GetSensorVelocityIFps(0)));
+				Assert.Equal((0.0, 0.0, 0.0), Xyz(head.GetSensorPosition(1)));
 				VrpnClient.DeleteTrackerDevice(head);
 				vrpn_set_tracker("Head@127.0.0.1", 2, new double[46]);
 				head.Update();
@@ -233,7 +233,7 @@ namespace Dravorix.Tests
 				UltraleapDevice device = Ultraleap.GetDevice(Ultraleap.NumDevices - 1);
 				UltraleapHand open = device.RightHand, closed = device.LeftHand;
 				Assert.Equal((20.0f, 0.75f, 0.0f, 0.0f), (open.PinchDistance, open.PinchStrength, open.GrabAngle, open.GrabStrength));
-				Assert.Equal(((50.0, 200.0, 0.0), (0.0, 0.0, 10.0)), (T(open.PalmStabilizedPosition), T(open.PalmVelocity)));
+				Assert.Equal(((50.0, 200.0, 0.0), (0.0, 0.0, 10.0)), (Xyz(open.PalmStabilizedPosition), Xyz(open.PalmVelocity)));
 				Assert.Equal((0.0f, 1.0f), (closed.PinchStrength, closed.GrabStrength));
 				Assert.Equal(Math.PI, closed.GrabAngle, 5);
 			});
@@ -253,7 +253,7 @@ namespace Dravorix.Tests
 				using (var tracker = new UdpClient())
 					tracker.Send(frame, frame.Length, "127.0.0.1", port);
 				Assert.True(ARTTracker.Receive());
-				Assert.Equal((2, 12, 0.5, (4.0, 5.0, 6.0)), (ARTTracker.NumMarker, ARTTracker.GetMarkID(1), ARTTracker.GetMarkQuality(1), T(ARTTracker.GetMarkLocation(1))));
+				Assert.Equal((2, 12, 0.5, (4.0, 5.0, 6.0)), (ARTTracker.NumMarker, ARTTracker.GetMarkID(1), ARTTracker.GetMarkQuality(1), Xyz(ARTTracker.GetMarkLocation(1))));
 				Assert.Equal((-1, -1.0), (ARTTracker.GetMarkID(2), ARTTracker.GetMarkQuality(2)));
 			});
 		}
@@ -279,10 +279,10 @@ namespace Dravorix.Tests
 					ARTTracker.GetMeaToolTipRadius(1), ARTTracker.GetMeaToolCovariance(1).m11));
 				Assert.Equal((1, 0, 1), (ARTTracker.GetMeaToolButton(1, 0), ARTTracker.GetMeaToolButton(1, 1), ARTTracker.GetMeaToolButton(1, 2)));
 				Assert.Equal((1, 1, 2, (13.0, 14.0, 15.0), 9.0), (ARTTracker.NumHand, ARTTracker.GetHandLeft(0), ARTTracker.GetHandNumFinger(0),
-					T(ARTTracker.GetHandFingerLocation(0, 1)), ARTTracker.GetHandFingerTipRadius(0, 1)));
-				Assert.Equal(((31.0, 26.0, 22.0), 16.0), (T(ARTTracker.GetHandFingerLengthPhalanx(0, 1)), ARTTracker.GetHandFingerAnglePhalanx(0, 1).y));
+					Xyz(ARTTracker.GetHandFingerLocation(0, 1)), ARTTracker.GetHandFingerTipRadius(0, 1)));
+				Assert.Equal(((31.0, 26.0, 22.0), 16.0), (Xyz(ARTTracker.GetHandFingerLengthPhalanx(0, 1)), ARTTracker.GetHandFingerAnglePhalanx(0, 1).y));
 				Assert.Equal((2, 1, 0.6, (4.0, 5.0, 6.0), (40.0, 50.0, 60.0)), (ARTTracker.GetHumanNumJoints(0), ARTTracker.GetHumanJointID(0, 1),
-					ARTTracker.GetHumanJointQuality(0, 1), T(ARTTracker.GetHumanJointLocation(0, 1)), T(ARTTracker.GetHumanJointAngle(0, 1))));
+					ARTTracker.GetHumanJointQuality(0, 1), Xyz(ARTTracker.GetHumanJointLocation(0, 1)), Xyz(ARTTracker.GetHumanJointAngle(0, 1))));
 				Assert.Equal(-1, ARTTracker.GetHumanJointID(0, 2));
 			});
 		}
