@@ -382,7 +382,7 @@ namespace Dravorix
 			// gets an empty collection, not stale entries.
 			events.Clear();
 			var events_ptr = IntPtr.Zero;
-			var events_size = (int)0;
+			int events_size = 0;
 			try
 			{
 				var ret_val = Input_getKeyEvents(key, out events_ptr, out events_size);
@@ -487,7 +487,7 @@ namespace Dravorix
 		{
 			events.Clear();
 			var events_ptr = IntPtr.Zero;
-			var events_size = (int)0;
+			int events_size = 0;
 			try
 			{
 				var ret_val = Input_getMouseButtonEvents(button, out events_ptr, out events_size);
@@ -625,7 +625,7 @@ namespace Dravorix
 		{
 			events.Clear();
 			var events_ptr = IntPtr.Zero;
-			var events_size = (int)0;
+			int events_size = 0;
 			try
 			{
 				var ret_val = Input_getTouchEvents(index, out events_ptr, out events_size);
@@ -737,7 +737,7 @@ namespace Dravorix
 		/// <summary>
 		/// x and y default to 0 when not given.
 		/// </summary>
-		public static void SetMouseCursorCustom(Image image, int x = (int)0, int y = (int)0)
+		public static void SetMouseCursorCustom(Image image, int x = 0, int y = 0)
 		{
 			Input_setMouseCursorCustom(Image.GetSelf(image), x, y);
 		}
@@ -883,7 +883,7 @@ namespace Dravorix
 		{
 			events.Clear();
 			var events_ptr = IntPtr.Zero;
-			var events_size = (int)0;
+			int events_size = 0;
 			try
 			{
 				var ret_val = Input_getEventsBuffer(frame, out events_ptr, out events_size);

@@ -151,7 +151,7 @@ namespace Dravorix
 		public int ConnectionID
 		{
 				get => InternalGetConnectionID();
-				set => InternalSetConnectionID((int)value);
+				set => InternalSetConnectionID(value);
 		}
 		
 		protected void InternalSetPov(int pov)
@@ -167,7 +167,7 @@ namespace Dravorix
 		public int Pov
 		{
 				get => InternalGetPov();
-				set => InternalSetPov((int)value);
+				set => InternalSetPov(value);
 		}
 		
 		protected void InternalSetValue(int val)
@@ -183,7 +183,7 @@ namespace Dravorix
 		public int Value
 		{
 				get => InternalGetValue();
-				set => InternalSetValue((int)value);
+				set => InternalSetValue(value);
 		}
 	}
 }

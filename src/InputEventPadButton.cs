@@ -174,7 +174,7 @@ namespace Dravorix
 		public int ConnectionID
 		{
 				get => InternalGetConnectionID();
-				set => InternalSetConnectionID((int)value);
+				set => InternalSetConnectionID(value);
 		}
 		
 		protected void InternalSetButton(InputGamePad.BUTTON button)

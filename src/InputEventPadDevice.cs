@@ -184,7 +184,7 @@ namespace Dravorix
 		public int ConnectionID
 		{
 				get => InternalGetConnectionID();
-				set => InternalSetConnectionID((int)value);
+				set => InternalSetConnectionID(value);
 		}
 		
 		protected void InternalSetPlayerIndex(int index)
@@ -204,7 +204,7 @@ namespace Dravorix
 		public int PlayerIndex
 		{
 				get => InternalGetPlayerIndex();
-				set => InternalSetPlayerIndex((int)value);
+				set => InternalSetPlayerIndex(value);
 		}
 		
 		protected void InternalSetModelGUID(string modelguid)
@@ -224,7 +224,7 @@ namespace Dravorix
 		public string ModelGUID
 		{
 				get => InternalGetModelGUID();
-				set => InternalSetModelGUID((string)value);
+				set => InternalSetModelGUID(value);
 		}
 	}
 }

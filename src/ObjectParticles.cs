@@ -2332,7 +2332,7 @@ namespace Dravorix
 		
 		protected void InternalSetSyncMode(ObjectParticles.SYNC_MODE mode)
 		{
-			ObjectParticles_setSyncMode(this.self, (ObjectParticles.SYNC_MODE)mode);
+			ObjectParticles_setSyncMode(this.self, mode);
 		}
 		
 		protected ObjectParticles.SYNC_MODE InternalGetSyncMode()
@@ -2347,7 +2347,7 @@ namespace Dravorix
 		{
 			get => InternalGetSyncMode();
 			// SyncMode values cross as the integer values of SYNC_MODE.
-			set => InternalSetSyncMode((ObjectParticles.SYNC_MODE)value);
+			set => InternalSetSyncMode(value);
 		}
 		
 		/// <summary>

@@ -8,9 +8,9 @@ namespace Dravorix
 	/// </summary>
 	public struct Random
 	{
-		public static readonly ulong A = (ulong)1664525;
-		public static readonly ulong C = (ulong)101390422;
-		public static readonly uint MAX_RANDOM = (uint)2147483647;
+		public static readonly ulong A = 1664525UL;
+		public static readonly ulong C = 101390422UL;
+		public static readonly uint MAX_RANDOM = 2147483647u;
 
 		public uint seed;
 

@@ -115,9 +115,9 @@ namespace Dravorix
 			return WidgetScroll_getPtr(self) == WidgetScroll_getPtr(other.self);
 		}
 		
-		public WidgetScroll(Dravorix.Gui gui, int obj = (int)(100),int frame = (int)(10),int step = (int)(1),int val = (int)(0)) : this(WidgetScroll_create(Dravorix.Gui.GetSelf(gui), obj, frame, step, val)) {}
+		public WidgetScroll(Dravorix.Gui gui, int obj = 100,int frame = 10,int step = 1,int val = 0) : this(WidgetScroll_create(Dravorix.Gui.GetSelf(gui), obj, frame, step, val)) {}
 
-		public WidgetScroll(int obj = (int)(100),int frame = (int)(10),int step = (int)(1),int val = (int)(0)) : this(WidgetScroll_create_1(obj, frame, step, val)) {}
+		public WidgetScroll(int obj = 100,int frame = 10,int step = 1,int val = 0) : this(WidgetScroll_create_1(obj, frame, step, val)) {}
 
 		protected void InternalSetScrollColor(in vec4 color)
 		{
@@ -136,7 +136,7 @@ namespace Dravorix
 
 		protected void InternalSetOrientation(int orientation)
 		{
-			WidgetScroll_setOrientation(self, (int)orientation);
+			WidgetScroll_setOrientation(self, orientation);
 		}
 		protected int InternalGetOrientation()
 		{
@@ -150,7 +150,7 @@ namespace Dravorix
 
 		protected void InternalSetMouseWheelOrientation(int orientation)
 		{
-			WidgetScroll_setMouseWheelOrientation(self, (int)orientation);
+			WidgetScroll_setMouseWheelOrientation(self, orientation);
 		}
 		protected int InternalGetMouseWheelOrientation()
 		{
@@ -164,7 +164,7 @@ namespace Dravorix
 
 		protected void InternalSetObjectSize(int size)
 		{
-			WidgetScroll_setObjectSize(self, (int)size);
+			WidgetScroll_setObjectSize(self, size);
 		}
 		protected int InternalGetObjectSize()
 		{
@@ -178,7 +178,7 @@ namespace Dravorix
 
 		protected void InternalSetFrameSize(int size)
 		{
-			WidgetScroll_setFrameSize(self, (int)size);
+			WidgetScroll_setFrameSize(self, size);
 		}
 		protected int InternalGetFrameSize()
 		{
@@ -192,7 +192,7 @@ namespace Dravorix
 
 		protected void InternalSetStepSize(int size)
 		{
-			WidgetScroll_setStepSize(self, (int)size);
+			WidgetScroll_setStepSize(self, size);
 		}
 		protected int InternalGetStepSize()
 		{
@@ -206,7 +206,7 @@ namespace Dravorix
 
 		protected void InternalSetValue(int val)
 		{
-			WidgetScroll_setValue(self, (int)val);
+			WidgetScroll_setValue(self, val);
 		}
 		protected int InternalGetValue()
 		{
@@ -220,7 +220,7 @@ namespace Dravorix
 
 		protected void InternalSetSliderButton(bool button)
 		{
-			WidgetScroll_setSliderButton(self, (bool)button);
+			WidgetScroll_setSliderButton(self, button);
 		}
 		protected bool InternalIsSliderButton()
 		{

@@ -156,7 +156,7 @@ namespace Dravorix
 
 		protected void InternalSetTouch(bool touch)
 		{
-			WorldTrigger_setTouch(self,(bool)(touch));
+			WorldTrigger_setTouch(self,touch);
 		}
 
 		protected bool InternalIsTouch()
@@ -211,7 +211,7 @@ namespace Dravorix
 
 		protected void InternalSetEnterCallbackName(string name)
 		{
-			WorldTrigger_setEnterCallbackName(self,(string)(name));
+			WorldTrigger_setEnterCallbackName(self,name);
 		}
 
 		protected string InternalGetEnterCallbackName()
@@ -232,7 +232,7 @@ namespace Dravorix
 
 		protected void InternalSetLeaveCallbackName(string name)
 		{
-			WorldTrigger_setLeaveCallbackName(self,(string)(name));
+			WorldTrigger_setLeaveCallbackName(self,name);
 		}
 
 		protected string InternalGetLeaveCallbackName()
