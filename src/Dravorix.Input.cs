@@ -392,7 +392,7 @@ namespace Dravorix
 					// pointer widths in; with 8-byte pointers, element 3 starts at byte 24.
 					var element_ptr = IntPtr.Add(events_ptr, i * Marshal.SizeOf(typeof(IntPtr)));
 					var element_self = (IntPtr)Marshal.PtrToStructure(element_ptr, typeof(IntPtr));
-					events.Add((InputEventKeyboard)new InputEventKeyboard(element_self));
+					events.Add(new InputEventKeyboard(element_self));
 				}
 				return ret_val;
 			}
@@ -495,7 +495,7 @@ namespace Dravorix
 				{
 					var element_ptr = IntPtr.Add(events_ptr, i * Marshal.SizeOf(typeof(IntPtr)));
 					var element_self = (IntPtr)Marshal.PtrToStructure(element_ptr, typeof(IntPtr));
-					events.Add((InputEventMouseButton)new InputEventMouseButton(element_self));
+					events.Add(new InputEventMouseButton(element_self));
 				}
 				return ret_val;
 			}
@@ -633,7 +633,7 @@ namespace Dravorix
 				{
 					var element_ptr = IntPtr.Add(events_ptr, i * Marshal.SizeOf(typeof(IntPtr)));
 					var element_self = (IntPtr)Marshal.PtrToStructure(element_ptr, typeof(IntPtr));
-					events.Add((InputEventTouch)new InputEventTouch(element_self));
+					events.Add(new InputEventTouch(element_self));
 				}
 				return ret_val;
 			}
@@ -893,7 +893,7 @@ namespace Dravorix
 					var element_self = (IntPtr)Marshal.PtrToStructure(element_ptr, typeof(IntPtr));
 					// The buffer mixes event kinds, so the wrapper comes from CreateUtils instead
 					// of a single fixed constructor as in the typed overloads.
-					events.Add((InputEvent)CreateUtils.GetInputEventFromPtr(element_self));
+					events.Add(CreateUtils.GetInputEventFromPtr(element_self));
 				}
 				return ret_val;
 			}

@@ -79,7 +79,7 @@ namespace Dravorix
 		{
 			get
 			{
-				bool ret = (bool)Ellipsoid_isValidPtr(self);
+				bool ret = Ellipsoid_isValidPtr(self);
 				return ret;
 			}
 		}
@@ -91,7 +91,7 @@ namespace Dravorix
 		{
 			get
 			{
-				bool ret = (bool)Ellipsoid_isNullPtr(self);
+				bool ret = Ellipsoid_isNullPtr(self);
 				return ret;
 			}
 		}
@@ -114,7 +114,7 @@ namespace Dravorix
 		{
 			get
 			{
-				bool ret = (bool)Ellipsoid_isDeletedPtr(self);
+				bool ret = Ellipsoid_isDeletedPtr(self);
 				return ret;
 			}
 		}

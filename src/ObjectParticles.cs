@@ -2337,7 +2337,7 @@ namespace Dravorix
 		
 		protected ObjectParticles.SYNC_MODE InternalGetSyncMode()
 		{
-			return (ObjectParticles.SYNC_MODE)ObjectParticles_getSyncMode(this.self);
+			return ObjectParticles_getSyncMode(this.self);
 		}
 		
 		/// <summary>

@@ -177,7 +177,7 @@ namespace Dravorix
 			string rc = null;
 			// If GetName throws, null is returned and marshalled through the UTF-8 custom
 			// marshaler instead of the empty default name.
-			try { rc = (string)plugin.GetName(); }
+			try { rc = plugin.GetName(); }
 			catch (Exception e) { Log.Exception(e.ToString()); }
 			return rc;
 		}
@@ -185,7 +185,7 @@ namespace Dravorix
 		internal static IntPtr getData()
 		{
 			IntPtr rc = IntPtr.Zero;
-			try { rc = (IntPtr)plugin.GetData(); }
+			try { rc = plugin.GetData(); }
 			catch (Exception e) { Log.Exception(e.ToString()); }
 			return rc;
 		}
@@ -193,7 +193,7 @@ namespace Dravorix
 		internal static int getOrder()
 		{
 			int rc = 0;
-			try { rc = (int)plugin.GetOrder(); }
+			try { rc = plugin.GetOrder(); }
 			catch (Exception e) { Log.Exception(e.ToString()); }
 			return rc;
 		}
@@ -203,7 +203,7 @@ namespace Dravorix
 			// Starting at true means an exception thrown from Init is logged and still reported to
 			// the engine as success (1).
 			bool rc = true;
-			try { rc = (bool)plugin.Init(); }
+			try { rc = plugin.Init(); }
 			catch (Exception e) { Log.Exception(e.ToString()); }
 			// The native side expects an int, not a managed bool: 1 for success, 0 for failure.
 			return rc ? 1 : 0;
@@ -213,7 +213,7 @@ namespace Dravorix
 		{
 			// As with init, an exception thrown during Shutdown is logged and reported as success.
 			bool rc = true;
-			try { rc = (bool)plugin.Shutdown(); }
+			try { rc = plugin.Shutdown(); }
 			catch (Exception e) { Log.Exception(e.ToString()); }
 			return rc ? 1 : 0;
 		}
@@ -261,7 +261,7 @@ namespace Dravorix
 			// An exception thrown while loading is logged and reported as success, the same as
 			// returning true.
 			bool rc = true;
-			try { rc = (bool)plugin.LoadWorld(new Xml(xml)); }
+			try { rc = plugin.LoadWorld(new Xml(xml)); }
 			catch (Exception e) { Log.Exception(e.ToString()); }
 			return rc ? 1 : 0;
 		}
@@ -269,7 +269,7 @@ namespace Dravorix
 		internal static int saveWorld(IntPtr xml)
 		{
 			bool rc = true;
-			try { rc = (bool)plugin.SaveWorld(new Xml(xml)); }
+			try { rc = plugin.SaveWorld(new Xml(xml)); }
 			catch (Exception e) { Log.Exception(e.ToString()); }
 			return rc ? 1 : 0;
 		}
@@ -279,7 +279,7 @@ namespace Dravorix
 			bool rc = true;
 			// The native stream pointer is wrapped on each call; the wrapper is meant for use only
 			// inside this callback.
-			try { rc = (bool)plugin.SaveState(new Stream(stream)); }
+			try { rc = plugin.SaveState(new Stream(stream)); }
 			catch (Exception e) { Log.Exception(e.ToString()); }
 			return rc ? 1 : 0;
 		}
@@ -287,7 +287,7 @@ namespace Dravorix
 		internal static int restoreState(IntPtr stream)
 		{
 			bool rc = true;
-			try { rc = (bool)plugin.RestoreState(new Stream(stream)); }
+			try { rc = plugin.RestoreState(new Stream(stream)); }
 			catch (Exception e) { Log.Exception(e.ToString()); }
 			return rc ? 1 : 0;
 		}

@@ -2396,7 +2396,7 @@ namespace Dravorix {
 		protected Node InternalGetValueNode() {
 			// The raw pointer is turned into a Node wrapper by CreateUtils. The cast narrows the
 			// result to the Node type that this property exposes.
-			return (Dravorix.Node)CreateUtils.GetNodeFromPtr(PropertyParameter_getValueNode(self));
+			return CreateUtils.GetNodeFromPtr(PropertyParameter_getValueNode(self));
 		}
 		/// <summary>
 		// Returns a value from of the parameter; this method works for NODE parameters only.<br>

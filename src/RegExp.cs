@@ -204,7 +204,7 @@ namespace Dravorix
 
 		public override int GetHashCode()
 		{
-			return (int)RegExp_getPtr(self).GetHashCode();
+			return RegExp_getPtr(self).GetHashCode();
 		}
 
 		protected virtual void SetOwner(bool owner) {

@@ -254,7 +254,7 @@ namespace Dravorix
 		public override int GetHashCode()
 		{
 			// Hashes the same native address that Equals compares, so equal wrappers hash alike.
-			return (int)UlonNode_getPtr(self).GetHashCode();
+			return UlonNode_getPtr(self).GetHashCode();
 		}
 
 		protected virtual void SetOwner(bool owner) {

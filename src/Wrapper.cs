@@ -464,7 +464,7 @@ namespace Dravorix
 			{
 				Blob v4 = obj as Blob;
 				if (v4 != (Blob)null)
-					return (IntPtr)v4.self.Handle;
+					return v4.self.Handle;
 
 				return IntPtr.Zero;
 			}
@@ -677,16 +677,16 @@ namespace Dravorix
 					IntPtr guidPtr = dest;
 					// Write order and offsets must match CleanUpNativeData and
 					// MarshalNativeToManaged: guid at 0, path at one pointer, ext at two pointers.
-					Marshal.WriteIntPtr(guidPtr, (IntPtr)utf8Marshaler.MarshalManagedToNative(filePath.guid.GetString()));
+					Marshal.WriteIntPtr(guidPtr, utf8Marshaler.MarshalManagedToNative(filePath.guid.GetString()));
 				}
 				{
 					IntPtr pathPtr = IntPtr.Add(dest, Marshal.SizeOf(typeof(IntPtr)));
 					// A null path is written as IntPtr.Zero by UTF8Marshaler.
-					Marshal.WriteIntPtr(pathPtr, (IntPtr)utf8Marshaler.MarshalManagedToNative(filePath.path));
+					Marshal.WriteIntPtr(pathPtr, utf8Marshaler.MarshalManagedToNative(filePath.path));
 				}
 				{
 					IntPtr extPtr = IntPtr.Add(dest, 2 * Marshal.SizeOf(typeof(IntPtr)));
-					Marshal.WriteIntPtr(extPtr, (IntPtr)utf8Marshaler.MarshalManagedToNative(filePath.ext));
+					Marshal.WriteIntPtr(extPtr, utf8Marshaler.MarshalManagedToNative(filePath.ext));
 				}
 				return dest;
 			}
