@@ -895,8 +895,7 @@ namespace Dravorix
 			vec3 approx_right = Cross(approx_up, approx_forward).Normalized;
 
 			var m = new mat3(approx_up, approx_forward, approx_right);
-			var quaternion = (quat)m;
-			return quaternion;
+			return (quat)m;
 		}
 		/// <summary>
 		/// Converts direction vector to rotation quaternion.

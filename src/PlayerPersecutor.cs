@@ -207,8 +207,7 @@ namespace Dravorix
 			IntPtr __target = PlayerPersecutor_getTarget(self);
 			// A fresh managed Node is built from the returned pointer. Comparing two Target reads
 			// with == on references may therefore differ from comparing the native objects.
-			Node __target_out = CreateUtils.GetNodeFromPtr(__target);
-			return __target_out;
+			return CreateUtils.GetNodeFromPtr(__target);
 		}
 
 		/// <summary>
@@ -488,8 +487,7 @@ namespace Dravorix
 			IntPtr __ret = PlayerPersecutor_getContactObject(self, contact);
 			// The "as" cast gives null, not an exception, when the node behind the contact is not
 			// an Object. Callers must check for null before using the result.
-			Object __ret_out = CreateUtils.GetNodeFromPtr(__ret) as Object;
-			return __ret_out;
+			return CreateUtils.GetNodeFromPtr(__ret) as Object;
 		}
 
 
@@ -521,8 +519,7 @@ namespace Dravorix
 			IntPtr __ret = PlayerPersecutor_getContactShape(self, num);
 			// The shape wrapper is created from the returned pointer by CreateUtils, separately
 			// from the Node lookup used for contact objects.
-			Shape __ret_out = CreateUtils.GetShapeFromPtr(__ret);
-			return __ret_out;
+			return CreateUtils.GetShapeFromPtr(__ret);
 		}
 
 

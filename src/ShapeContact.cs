@@ -221,8 +221,7 @@ namespace Dravorix {
 			// The hash comes from the same native pointer that Equals compares, so equal wrappers
 			// always hash alike.
 			var ptr = ShapeContact_getPtr(self);
-			var hash = ptr.GetHashCode();
-			return hash;
+			return ptr.GetHashCode();
 		}
 		
 		protected virtual void SetOwner(bool owner) {

@@ -283,8 +283,7 @@ namespace Dravorix
 		/// </summary>
 		protected vec4 InternalGetSelectionColor() {
 			WidgetTreeBox_getSelectionColor(self, out var ret);
-			vec4 ret2 = ret;
-			return ret2;
+			return ret;
 		}
 
 		public vec4 SelectionColor {
@@ -390,8 +389,7 @@ namespace Dravorix
 		}
 		public vec4 GetItemColor(int item) {
 			WidgetTreeBox_getItemColor(self, item, out var ret);
-			vec4 ret2 = ret;
-			return ret2;
+			return ret;
 		}
 
 		public void SetItemTexture(int item, int texture) {
