@@ -181,7 +181,7 @@ namespace Dravorix
 		{
 			// Equals uses a fixed tolerance of 1e-6, so two spheres that differ by less than that
 			// can compare equal.
-			return MathLib.Equals(in this, in other, 1e-6f);
+			return MathLib.Equals(in this, in other, MathLib.EPSILON);
 		}
 
 		/// <summary>
@@ -189,7 +189,7 @@ namespace Dravorix
 		/// </summary>
 		/// <param name="other"></param>
 		/// <returns></returns>
-		public bool EqualsNearly(in BoundSphere other, in float epsilon = 1e-6f)
+		public bool EqualsNearly(in BoundSphere other, in float epsilon = MathLib.EPSILON)
 		{
 			return MathLib.EqualsNearly(in this, in other, in epsilon);
 		}
@@ -204,7 +204,7 @@ namespace Dravorix
 			// Any other type, including WorldBoundSphere, returns false before the tolerance
 			// comparison.
 			if (!(obj is BoundSphere)) return false;
-			return MathLib.Equals(in this, (BoundSphere)obj, 1e-6f);
+			return MathLib.Equals(in this, (BoundSphere)obj, MathLib.EPSILON);
 		}
 
 		public override int GetHashCode()

@@ -118,8 +118,8 @@ namespace Dravorix
 		{
 			// The sentinel corners make min.x greater than max.x, so Valid is false until Expand
 			// sees at least one point. An empty array leaves the box in this invalid state.
-			minimum = +1e+09f;
-			maximum = -1e+09f;
+			minimum = +MathLib.INFINITY;
+			maximum = -MathLib.INFINITY;
 
 			// Expand resets the corners itself when they are invalid, and they are invalid right
 			// after the sentinel assignment.
@@ -201,8 +201,8 @@ namespace Dravorix
 		{
 			// Same sentinel reset as the point-cloud constructor. An empty array leaves the box
 			// invalid rather than keeping the old extents.
-			minimum = +1e+09f;
-			maximum = -1e+09f;
+			minimum = +MathLib.INFINITY;
+			maximum = -MathLib.INFINITY;
 
 			Expand(points);
 		}
@@ -278,8 +278,8 @@ namespace Dravorix
 		{
 			// The cleared state fails Valid because minimum.x (1e+09) exceeds maximum.x (-1e+09).
 			// Expand and the Inside tests rely on this to treat the box as empty.
-			minimum = +1e+09f;
-			maximum = -1e+09f;
+			minimum = +MathLib.INFINITY;
+			maximum = -MathLib.INFINITY;
 		}
 
 		/// <summary>
@@ -290,7 +290,7 @@ namespace Dravorix
 		public bool Equals(WorldBoundBox other) {
 			// The comparison allows a tolerance of 1e-6 per component rather than requiring exact
 			// equality.
-			return MathLib.Equals(this,other,1e-6f);
+			return MathLib.Equals(this,other,MathLib.EPSILON);
 		}
 
 		/// <summary>
@@ -299,7 +299,7 @@ namespace Dravorix
 		/// <param name="other">Saecond object for equals operation.</param>
 		/// <param name="epsilon">The error value to compare.</param>
 		/// <returns><b>true</b>, if the values are equal at the specified epsilon; <b>false</b> otherwise.</returns>
-		public bool EqualsNearly(in WorldBoundBox other, in double epsilon = 1e-6f) => MathLib.EqualsNearly(this,other,epsilon);
+		public bool EqualsNearly(in WorldBoundBox other, in double epsilon = MathLib.EPSILON) => MathLib.EqualsNearly(this,other,epsilon);
 
 		/// <summary>
 		///Compares the current WorldBoundBox to another object and returns true (if they are identical) and false otherwise.
@@ -310,7 +310,7 @@ namespace Dravorix
 			// The type check runs first, so null and any other type return false before the cast
 			// can throw.
 			if(!(obj is WorldBoundBox)) return false;
-			return MathLib.Equals(this,(WorldBoundBox)obj,1e-6f);
+			return MathLib.Equals(this,(WorldBoundBox)obj,MathLib.EPSILON);
 		}
 
 		/// <summary>
@@ -368,8 +368,8 @@ namespace Dravorix
 			// survive into the result. A valid box keeps its extents and only grows.
 			if(!Valid)
 			{
-				minimum = +1e+09f;
-				maximum = -1e+09f;
+				minimum = +MathLib.INFINITY;
+				maximum = -MathLib.INFINITY;
 			}
 
 			// Each axis is updated independently, so min and max can come from different points.

@@ -362,19 +362,19 @@ public struct dmat4 {	// default row-major matrix
 	public static bool operator ==(in dmat4 v0, in dmat4 v1) {
 		// Equality is approximate, with tolerance 1e-6, so it is not transitive: a == b and b == c
 		// do not imply a == c.
-		return MathLib.Equals(v0, v1, 1e-6f);
+		return MathLib.Equals(v0, v1, MathLib.EPSILON);
 	}
 
 	// !=
 	public static bool operator !=(in dmat4 v0, in dmat4 v1) {
-		return !MathLib.Equals(v0, v1, 1e-6f);
+		return !MathLib.Equals(v0, v1, MathLib.EPSILON);
 	}
 
 	/// <summary>
 	/// Compares this dmat4 with the given dmat4.
 	/// </summary>
 	public bool Equals(dmat4 other) {
-		return MathLib.Equals(this, other, 1e-6f);
+		return MathLib.Equals(this, other, MathLib.EPSILON);
 	}
 
 	/// <summary>
@@ -384,7 +384,7 @@ public struct dmat4 {	// default row-major matrix
 		if(obj is not dmat4)
 			return false;
 
-		return MathLib.Equals(this, (dmat4)obj, 1e-6f);
+		return MathLib.Equals(this, (dmat4)obj, MathLib.EPSILON);
 	}
 
 	/// <summary>
@@ -891,7 +891,7 @@ public struct dmat4 {	// default row-major matrix
 		double cos;
 		// The angle is taken in degrees; 0.017453292 is pi / 180, written as a float literal, so
 		// the conversion factor carries only single precision.
-		MathLib.SinCos(angle * 0.017453292f, out sin, out cos);
+		MathLib.SinCos(angle * MathLib.DEG2RAD, out sin, out cos);
 		// The axis is normalized first so callers may pass any length; the formulas below are the
 		// axis-angle rotation and need a unit axis.
 		var v = axis.Normalized;
@@ -941,7 +941,7 @@ public struct dmat4 {	// default row-major matrix
 	/// </summary>
 	public void SetRotateX(in double angle) {
 		double sin, cos;
-		MathLib.SinCos(angle * 0.017453292f, out sin, out cos); // compute sine and cosine of angle
+		MathLib.SinCos(angle * MathLib.DEG2RAD, out sin, out cos); // compute sine and cosine of angle
 
 		// Like SetRotate, this overwrites the whole matrix, translation included; it does not
 		// compose with the current rotation.
@@ -964,7 +964,7 @@ public struct dmat4 {	// default row-major matrix
 	/// </summary>
 	public void SetRotateY(in double angle) {
 		double sin, cos;
-		MathLib.SinCos(angle * 0.017453292f, out sin, out cos);
+		MathLib.SinCos(angle * MathLib.DEG2RAD, out sin, out cos);
 
 		m00 = cos;
 		m01 = 0;
@@ -985,7 +985,7 @@ public struct dmat4 {	// default row-major matrix
 	/// </summary>
 	public void SetRotateZ(in double angle) {
 		double sin, cos;
-		MathLib.SinCos(angle * 0.017453292f, out sin, out cos);
+		MathLib.SinCos(angle * MathLib.DEG2RAD, out sin, out cos);
 
 		m00 = cos;
 		m01 = -sin;

@@ -29,11 +29,11 @@ namespace Dravorix
 		public static readonly dvec2 ONE = new dvec2(1f);
 		public static readonly dvec2 NEG_ONE = new dvec2(-1f);
 		public static readonly dvec2 HALF = new dvec2(0.5f);
-		public static readonly dvec2 EPS = new dvec2(1e-6f);
+		public static readonly dvec2 EPS = new dvec2(MathLib.EPSILON);
 		/// <summary>
 		/// INF is a large finite value of 1e9, not double.PositiveInfinity.
 		/// </summary>
-		public static readonly dvec2 INF = new dvec2(1e+9f);
+		public static readonly dvec2 INF = new dvec2(MathLib.INFINITY);
 
 		/// <summary>
 		/// Must stay 2 to match the indexer cases and the enumerator, which each handle exactly two
@@ -388,8 +388,8 @@ namespace Dravorix
 		/// Equality is tolerant rather than exact, using a float epsilon of 1e-6 passed to
 		/// MathLib.Equals.
 		/// </summary>
-		public static bool operator ==(in dvec2 v0, in dvec2 v1) { return MathLib.Equals(v0, v1, 1e-6f); }
-		public static bool operator !=(in dvec2 v0, in dvec2 v1) { return !MathLib.Equals(v0, v1, 1e-6f); }
+		public static bool operator ==(in dvec2 v0, in dvec2 v1) { return MathLib.Equals(v0, v1, MathLib.EPSILON); }
+		public static bool operator !=(in dvec2 v0, in dvec2 v1) { return !MathLib.Equals(v0, v1, MathLib.EPSILON); }
 		public static bool operator >(in dvec2 v0, in dvec2 v1) { return MathLib.More(v0, v1); }
 		public static bool operator <(in dvec2 v0, in dvec2 v1) { return MathLib.Less(v0, v1); }
 		public static bool operator >=(in dvec2 v0, in dvec2 v1) { return MathLib.MoreOrEqual(v0, v1); }
@@ -488,18 +488,18 @@ namespace Dravorix
 		/// <summary>
 		/// This uses the same tolerance as ==, so the interface method and the operator agree.
 		/// </summary>
-		public bool Equals(dvec2 other) { return MathLib.Equals(this, other, 1e-6f); }
+		public bool Equals(dvec2 other) { return MathLib.Equals(this, other, MathLib.EPSILON); }
 		/// <summary>
 		/// The caller may pass a different tolerance here. This routes to MathLib.EqualsNearly, not
 		/// to MathLib.Equals.
 		/// </summary>
-		public bool EqualsNearly(in dvec2 other, in float epsilon = 1e-6f) { return MathLib.EqualsNearly(this, other, epsilon); }
+		public bool EqualsNearly(in dvec2 other, in float epsilon = MathLib.EPSILON) { return MathLib.EqualsNearly(this, other, epsilon); }
 
 		/// <summary>
 		/// Any object that is not a boxed dvec2, including null, compares unequal. Other vector
 		/// types are not converted.
 		/// </summary>
-		public override bool Equals(object obj) { return (obj is dvec2) ? MathLib.Equals(this, (dvec2)obj, 1e-6f) : false; }
+		public override bool Equals(object obj) { return (obj is dvec2) ? MathLib.Equals(this, (dvec2)obj, MathLib.EPSILON) : false; }
 		/// <summary>
 		/// x's hash is shifted before the XOR so that swapped components, such as (1, 2) and (2,
 		/// 1), do not always collide.

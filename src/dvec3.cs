@@ -50,8 +50,8 @@ namespace Dravorix
 		public static dvec3 operator /(in dvec3 v0, in dvec3 v1) { dvec3 v; v.x = v0.x / v1.x; v.y = v0.y / v1.y; v.z = v0.z / v1.z; return v; }
 		public static dvec3 operator -(in dvec3 v) { return MathLib.Negative(v); }
 
-		public static bool operator ==(in dvec3 v0, in dvec3 v1) { return MathLib.Equals(v0, v1, 1e-6f); }
-		public static bool operator !=(in dvec3 v0, in dvec3 v1) { return !MathLib.Equals(v0, v1, 1e-6f); }
+		public static bool operator ==(in dvec3 v0, in dvec3 v1) { return MathLib.Equals(v0, v1, MathLib.EPSILON); }
+		public static bool operator !=(in dvec3 v0, in dvec3 v1) { return !MathLib.Equals(v0, v1, MathLib.EPSILON); }
 		public static bool operator >(in dvec3 v0, in dvec3 v1) { return MathLib.More(v0, v1); }
 		public static bool operator <(in dvec3 v0, in dvec3 v1) { return MathLib.Less(v0, v1); }
 		public static bool operator >=(in dvec3 v0, in dvec3 v1) { return MathLib.MoreOrEqual(v0, v1); }
@@ -85,9 +85,9 @@ namespace Dravorix
 
 		public void Normalize() { double len = ILength; Mul(len); }
 
-		public bool Equals(dvec3 other) { return MathLib.Equals(this, other, 1e-6f); }
+		public bool Equals(dvec3 other) { return MathLib.Equals(this, other, MathLib.EPSILON); }
 
-		public override bool Equals(object obj) { return (obj is dvec3) ? MathLib.Equals(this, (dvec3)obj, 1e-6f) : false; }
+		public override bool Equals(object obj) { return (obj is dvec3) ? MathLib.Equals(this, (dvec3)obj, MathLib.EPSILON) : false; }
 		public override int GetHashCode() { return MathLib.GetHashCode(x, y, z); }
 		public override string ToString() { return ToString("G", CultureInfo.InvariantCulture); }
 		public string ToString(string format) { return ToString(format, CultureInfo.InvariantCulture); }

@@ -38,8 +38,8 @@ namespace Dravorix
 
 		public static implicit operator dvec4(in vec4 v) { return new dvec4(v.x, v.y, v.z, v.w); }
 
-		public static bool operator ==(in dvec4 v0, in dvec4 v1) { return MathLib.Equals(v0, v1, 1e-6f); }
-		public static bool operator !=(in dvec4 v0, in dvec4 v1) { return !MathLib.Equals(v0, v1, 1e-6f); }
+		public static bool operator ==(in dvec4 v0, in dvec4 v1) { return MathLib.Equals(v0, v1, MathLib.EPSILON); }
+		public static bool operator !=(in dvec4 v0, in dvec4 v1) { return !MathLib.Equals(v0, v1, MathLib.EPSILON); }
 		public static bool operator >(in dvec4 v0, in dvec4 v1) { return MathLib.More(v0, v1); }
 		public static bool operator <(in dvec4 v0, in dvec4 v1) { return MathLib.Less(v0, v1); }
 		public static bool operator >=(in dvec4 v0, in dvec4 v1) { return MathLib.MoreOrEqual(v0, v1); }
@@ -72,9 +72,9 @@ namespace Dravorix
 
 		public void Mul(in double v) { x *= v; y *= v; z *= v; w *= v; }
 
-		public bool Equals(dvec4 other) { return MathLib.Equals(this, other, 1e-6f); }
+		public bool Equals(dvec4 other) { return MathLib.Equals(this, other, MathLib.EPSILON); }
 
-		public override bool Equals(object obj) { return (obj is dvec4) ? MathLib.Equals(this, (dvec4)obj, 1e-6f) : false; }
+		public override bool Equals(object obj) { return (obj is dvec4) ? MathLib.Equals(this, (dvec4)obj, MathLib.EPSILON) : false; }
 		public override int GetHashCode() { return MathLib.GetHashCode(x, y, z, w); }
 		public override string ToString() { return ToString("G", CultureInfo.InvariantCulture); }
 		public string ToString(string format) { return ToString(format, CultureInfo.InvariantCulture); }

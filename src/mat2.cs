@@ -453,7 +453,7 @@ public struct mat2: IEquatable<mat2> {
 		
 		// Degrees are converted to radians by the factor pi/180. For example, 90 degrees becomes
 		// about 1.5707963 radians, giving s = 1 and c = 0.
-		MathLib.SinCos(angle * 0.017453292f, out float s, out float c);
+		MathLib.SinCos(angle * MathLib.DEG2RAD, out float s, out float c);
 		
 		// This is a counterclockwise rotation of column vectors. At 90 degrees it gives m00 = 0,
 		// m01 = -1, m10 = 1, m11 = 0, which maps (1, 0) to (0, 1).

@@ -636,7 +636,7 @@ public struct mat3 {
 	public void SetRotate(in vec3 axis,in float angle) {
 		// Degrees are converted to radians by the factor pi/180 before the sine and cosine are
 		// taken.
-		MathLib.SinCos(angle * 0.017453292f, out float s, out float c);
+		MathLib.SinCos(angle * MathLib.DEG2RAD, out float s, out float c);
 		// The axis is normalized here, so callers may pass any non-zero length. A zero axis
 		// depends on what Normalized returns.
 		vec3 normalAxis = axis.Normalized;
@@ -665,7 +665,7 @@ public struct mat3 {
 	public void SetRotateX(in float angle) {
 		// Every element is overwritten, so earlier contents do not matter. At 90 degrees, s = 1
 		// and c = 0, which sends Y to Z.
-		MathLib.SinCos(angle * 0.017453292f, out float s, out float c);
+		MathLib.SinCos(angle * MathLib.DEG2RAD, out float s, out float c);
 		m00 = 1; m01 = 0; m02 = 0;
 		m10 = 0; m11 = c; m12 = -s;
 		m20 = 0; m21 = s; m22 = c;
@@ -678,7 +678,7 @@ public struct mat3 {
 	/// The method sets the rotation matrix exclusively with the Y axis.
 	/// </summary>
 	public void SetRotateY(in float angle) {
-		MathLib.SinCos(angle * 0.017453292f, out float s, out float c);
+		MathLib.SinCos(angle * MathLib.DEG2RAD, out float s, out float c);
 		// The sign of s is placed opposite to the X and Z cases, so a positive angle turns Z
 		// toward X. At 90 degrees, (0, 0, 1) maps to (1, 0, 0).
 		m00 = c; m01 = 0; m02 = s;
@@ -693,7 +693,7 @@ public struct mat3 {
 	/// The method sets the rotation matrix exclusively with the Z axis.
 	/// </summary>
 	public void SetRotateZ(in float angle) {
-		MathLib.SinCos(angle * 0.017453292f, out float s, out float c);
+		MathLib.SinCos(angle * MathLib.DEG2RAD, out float s, out float c);
 		// At 90 degrees, (1, 0, 0) maps to (0, 1, 0), matching mat2.SetRotate in the upper-left
 		// block.
 		m00 = c; m01 = -s; m02 = 0;

@@ -782,7 +782,7 @@ public struct quat : IFormattable, IEquatable<quat>, IEnumerable<float>
 	/// <param name="v0">quaternion to compare.</param>
 	/// <param name="v1">quaternion to compare.</param>
 	/// <returns>true if the quaternions are equal with the specified tolerance; otherwise, false.</returns>
-	public static bool operator ==(in quat v0, in quat v1) => MathLib.Equals(v0, v1, 1e-6f);
+	public static bool operator ==(in quat v0, in quat v1) => MathLib.Equals(v0, v1, MathLib.EPSILON);
 
 	/// <summary>
 	/// Computes inequality of the first quaternion to the second one with the tolerance of 1e-6.
@@ -790,7 +790,7 @@ public struct quat : IFormattable, IEquatable<quat>, IEnumerable<float>
 	/// <param name="v0">quaternion to compare.</param>
 	/// <param name="v1">quaternion to compare.</param>
 	/// <returns>true if the quaternions are not equal with the specified tolerance; otherwise, false.</returns>
-	public static bool operator !=(in quat v0, in quat v1) => !MathLib.Equals(v0, v1, 1e-6f);
+	public static bool operator !=(in quat v0, in quat v1) => !MathLib.Equals(v0, v1, MathLib.EPSILON);
 
 	/*
 	 * Comparison functions are binary lexicographic comparison, intended to be used with sorting, not to be used in comparison for selecting objects by coordinates.
@@ -1007,7 +1007,7 @@ public struct quat : IFormattable, IEquatable<quat>, IEnumerable<float>
 		cos = MathLib.Clamp(w, -1.0f, 1.0f);
 		// acos gives the half-angle in degrees via 57.295776 (180/π), and doubling gives the full
 		// angle in 0..360. For example, w = 0.5 gives 60 * 2 = 120.
-		angle = MathLib.Acos(cos) * 57.295776f * 2.0f;
+		angle = MathLib.Acos(cos) * MathLib.RAD2DEG * 2.0f;
 		// Angles above 180 are wrapped to the negative side. For example, w = -0.5 gives 240,
 		// reported as -120, and w = -1 gives 360, reported as 0.
 		if (angle > 180.0f) angle -= 360.0f;
@@ -1137,7 +1137,7 @@ public struct quat : IFormattable, IEquatable<quat>, IEnumerable<float>
 	/// </summary>
 	/// <param name="other">A quaternion to compare.</param>
 	/// <returns>true if the quaternions are equal with the specified tolerance; otherwise, false.</returns>
-	public bool Equals(quat other) => MathLib.Equals(this, other, 1e-6f);
+	public bool Equals(quat other) => MathLib.Equals(this, other, MathLib.EPSILON);
 
 	/// <summary>
 	/// Computes equality of two quaternions with the specified tolerance.
@@ -1145,14 +1145,14 @@ public struct quat : IFormattable, IEquatable<quat>, IEnumerable<float>
 	/// <param name="other">A quaternion to compare with.</param>
 	/// <param name="epsilon">A tolerance value.</param>
 	/// <returns>true if the quaternion are equal with the specified tolerance; otherwise, false.</returns>
-	public bool EqualsNearly(in quat other, in float epsilon = 1e-6f) => MathLib.EqualsNearly(this, other, epsilon);
+	public bool EqualsNearly(in quat other, in float epsilon = MathLib.EPSILON) => MathLib.EqualsNearly(this, other, epsilon);
 
 	/// <summary>
 	/// Computes equality of the specified quaternions.
 	/// </summary>
 	/// <param name="obj">A quaternion to compare with.</param>
 	/// <returns>true if the quaternion are equal; otherwise, false.</returns>
-	public override bool Equals(object obj) => obj is quat && MathLib.Equals(this, (quat)obj, 1e-6f);
+	public override bool Equals(object obj) => obj is quat && MathLib.Equals(this, (quat)obj, MathLib.EPSILON);
 
 	/// <summary>
 	/// Gets hash code.
