@@ -249,7 +249,7 @@ namespace Dravorix
 			int size = 0;
 			try
 			{
-				int reval = AsyncQueue_getNodes(id, out pNodes, out size);
+				int ret_result = AsyncQueue_getNodes(id, out pNodes, out size);
 				for (int i = 0; i < size; i++)
 				{
 					// The native side hands back a packed array of node pointers, so entry i sits
@@ -262,7 +262,7 @@ namespace Dravorix
 					IntPtr node = (IntPtr)Marshal.PtrToStructure(dest, typeof(IntPtr));
 					nodes.Add(CreateUtils.GetNodeFromPtr(node));
 				}
-				return reval;
+				return ret_result;
 			}
 			finally
 			{
@@ -286,7 +286,7 @@ namespace Dravorix
 			int size = 0;
 			try
 			{
-				int reval = AsyncQueue_takeNodes(id, out pNodes, out size);
+				int ret_result = AsyncQueue_takeNodes(id, out pNodes, out size);
 				for (int i = 0; i < size; i++)
 				{
 					IntPtr dest = IntPtr.Add(pNodes, i * Marshal.SizeOf(typeof(IntPtr)));
@@ -295,7 +295,7 @@ namespace Dravorix
 					IntPtr node = (IntPtr)Marshal.PtrToStructure(dest, typeof(IntPtr));
 					nodes.Add(CreateUtils.GetNodeFromPtr(node));
 				}
-				return reval;
+				return ret_result;
 			}
 			finally
 			{

@@ -1495,18 +1495,18 @@ namespace Dravorix {
 		/// <summary>
 		/// Register C# method that will be executed when <see cref="Dravorix.Gui"/> Update event occurs
 		/// </summary>
-		/// <param name="mth">C# delegate that will be executed on this event</param>
+		/// <param name="func">C# delegate that will be executed on this event</param>
 		/// <return>Pointer associated with this method, used to unregister delegate</return>
-		public System.IntPtr AddUpdateCallback(Gui.UpdateDelegate mth) {
+		public System.IntPtr AddUpdateCallback(Gui.UpdateDelegate func) {
 			// A null delegate is never registered and gives IntPtr.Zero, the same value as a
 			// failed registration.
-			if (mth is null) return System.IntPtr.Zero;
+			if (func is null) return System.IntPtr.Zero;
 			// The GCHandle keeps the delegate alive while native code holds its function pointer.
 			// If the delegate were collected, the next update would call into freed memory.
-			var handle = System.Runtime.InteropServices.GCHandle.Alloc(mth);
+			var handle = System.Runtime.InteropServices.GCHandle.Alloc(func);
 			// The GCHandle is passed to native code as an opaque value next to the function
 			// pointer. The function pointer is only valid while the delegate stays alive.
-			var ret = Gui_addUpdateCallback(self, System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate<Gui.UpdateDelegate>(mth), System.Runtime.InteropServices.GCHandle.ToIntPtr(handle));
+			var ret = Gui_addUpdateCallback(self, System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate<Gui.UpdateDelegate>(func), System.Runtime.InteropServices.GCHandle.ToIntPtr(handle));
 			// A zero result means native code did not keep the callback, so the handle is released
 			// here to avoid pinning the delegate forever.
 			if (ret == System.IntPtr.Zero) handle.Free();
