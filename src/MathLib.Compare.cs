@@ -245,12 +245,12 @@ namespace Dravorix
 		public static decimal Inc(decimal v) { return ++v; }
 		
 		/// <summary>
-		/// For short, ushort and byte, tmp + 1 is computed as int and cast back. In an unchecked
-		/// context that cast wraps, so (short)(32767 + 1) becomes -32768 inside v, and that
+		/// For short, ushort and byte, v + 1 is computed as int and cast back. In an unchecked
+		/// context that cast wraps, so (short)(32767 + 1) becomes -32768, and that
 		/// -32768 is returned.
 		/// </summary>
-		public static short Inc(short v) { short tmp = v; v = (short)(tmp + 1); return v; }
-		public static ushort Inc(ushort v) { ushort tmp = v; v = (ushort)(tmp + 1); return v; }
+		public static short Inc(short v) { return (short)(v + 1); }
+		public static ushort Inc(ushort v) { return (ushort)(v + 1); }
 		
 		/// <summary>
 		/// int, long and ulong rely on ++v directly. At MaxValue it wraps silently in an unchecked
@@ -263,7 +263,7 @@ namespace Dravorix
 		public static long Inc(long v) { return ++v; }
 		public static ulong Inc(ulong v) { return ++v; }
 		
-		public static byte Inc(byte v) { byte tmp = v; v = (byte)(tmp + 1); return v; }
+		public static byte Inc(byte v) { return (byte)(v + 1); }
 		
 		/// <summary>
 		/// Each component goes through the scalar Inc, so every component is raised by one. For
@@ -293,11 +293,11 @@ namespace Dravorix
 		public static decimal Dec(decimal v) { return --v; }
 		
 		/// <summary>
-		/// This mirrors Inc. (ushort)(0 - 1) wraps to 65535 inside v, and that 65535 is
+		/// This mirrors Inc. (ushort)(0 - 1) wraps to 65535, and that 65535 is
 		/// returned.
 		/// </summary>
-		public static short Dec(short v) { short tmp = v; v = (short)(tmp - 1); return v; }
-		public static ushort Dec(ushort v) { ushort tmp = v; v = (ushort)(tmp - 1); return v; }
+		public static short Dec(short v) { return (short)(v - 1); }
+		public static ushort Dec(ushort v) { return (ushort)(v - 1); }
 		
 		/// <summary>
 		/// Decrementing MinValue, or 0 for ulong, wraps when unchecked and throws when checked.
@@ -308,7 +308,7 @@ namespace Dravorix
 		public static long Dec(long v) { return --v; }
 		public static ulong Dec(ulong v) { return --v; }
 		
-		public static byte Dec(byte v) { byte tmp = v; v = (byte)(tmp - 1); return v; }
+		public static byte Dec(byte v) { return (byte)(v - 1); }
 
 		/// <summary>
 		/// As with Inc, every component is lowered by one, so Dec((1, 2)) gives (0, 1).
