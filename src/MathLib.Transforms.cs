@@ -717,17 +717,17 @@ namespace Dravorix
 		/// <param name="scale">Scale vector.</param>
 		public static mat4 ComposeTransform(in quat q0, in quat q1, in vec3 scale)
 		{
-			// Every term below carries the factor q0_q1_2, so the block built here is the usual
-			// quaternion rotation matrix scaled by q0_q1_2 / 2, with each column then multiplied
+			// Every term below carries the factor q0_q0_2, so the block built here is the usual
+			// quaternion rotation matrix scaled by q0_q0_2 / 2, with each column then multiplied
 			// by its scale component.
-			float q0_q1 = Dot(q0, q0);
-			float q0_q1_2 = Rcp(q0_q1) * 2.0f;
+			float q0_q0 = Dot(q0, q0);
+			float q0_q0_2 = Rcp(q0_q0) * 2.0f;
 
 			float x = scale.x, y = scale.y, z = scale.z;
-			float q00 = q0.x * q0_q1_2;
-			float q01 = q0.y * q0_q1_2;
-			float q02 = q0.z * q0_q1_2;
-			float q03 = q0.w * q0_q1_2;
+			float q00 = q0.x * q0_q0_2;
+			float q01 = q0.y * q0_q0_2;
+			float q02 = q0.z * q0_q0_2;
+			float q03 = q0.w * q0_q0_2;
 
 			float q00_2 = q0.x * q00;
 			float q01_2 = q0.y * q01;
@@ -1053,7 +1053,6 @@ namespace Dravorix
 			// For a unit v with |z| ≤ 0.7, x² + y² is at least 0.51.
 			if (Abs(t_z) > 0.7f)
 			{
-				var tmp = v;
 				var sqr_len = v.y * v.y + v.z * v.z;
 				var rsqrt_len = Rsqrt(sqr_len);
 				var t_len_rsqrt = rsqrt_len;
@@ -1069,7 +1068,6 @@ namespace Dravorix
 			}
 			else
 			{
-				var tmp = v;
 				float len_rsqrt = Rsqrt(v.x * v.x + v.y * v.y);
 
 				// (-y, x, 0) is perpendicular to v for the same reason.
@@ -1094,7 +1092,6 @@ namespace Dravorix
 			// Same construction and threshold as the float overload, in double precision.
 			if (Abs(v.z) > 0.7)
 			{
-				var tmp = v;
 				double len = v.y * v.y + v.z * v.z;
 				double len_rsqrt = Rsqrt(len);
 				tangent.x = 0.0;
@@ -1106,7 +1103,6 @@ namespace Dravorix
 			}
 			else
 			{
-				var tmp = v;
 				double len = v.x * v.x + v.y * v.y;
 				var len_rsqrt = Rsqrt(len);
 				tangent.x = -v.y * len_rsqrt;
