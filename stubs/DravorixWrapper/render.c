@@ -77,7 +77,7 @@ float Render_getColorCorrectionSaturationIndex(int index)
 	return index >= 0 && index < 12 ? palette.v[index] : 0;
 }
 
-/* Render.Landscape.cs, Render.WaterClouds.cs, Render.Debug.cs, Render_wrapper.cs */
+/* Render.Landscape.cs, Render.WaterClouds.cs, Render.Debug.cs, Render.AntialiasingGI.cs */
 RENDER_FLAG(SSDirt)
 RENDER_VALUE(LandscapeCacheGPUSize, int)
 RENDER_FLAG(ShowCascades)
