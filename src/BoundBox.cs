@@ -82,8 +82,8 @@ namespace Dravorix
 			// The box starts inverted at ±1e+9 so the first point sets both bounds, and Valid is
 			// false until a point has been added. Coordinates beyond ±1e+9 would not be captured
 			// correctly.
-			minimum = (vec3)1e+9f;
-			maximum = (vec3)(-1e+9f);
+			minimum = (vec3)MathLib.INFINITY;
+			maximum = (vec3)(-MathLib.INFINITY);
 			Expand(in points);
 		}
 
@@ -177,8 +177,8 @@ namespace Dravorix
 		/// <param name="points"></param>
 		public void Set(vec3[] points)
 		{
-			minimum = (vec3)1e+9f;
-			maximum = (vec3)(-1e+9f);
+			minimum = (vec3)MathLib.INFINITY;
+			maximum = (vec3)(-MathLib.INFINITY);
 			Expand(in points);
 		}
 
@@ -222,8 +222,8 @@ namespace Dravorix
 		public void Clear()
 		{
 			// Minimum greater than maximum is the empty state that Valid and Expand detect.
-			minimum = (vec3)1e+9f;
-			maximum = (vec3)(-1e+9f);
+			minimum = (vec3)MathLib.INFINITY;
+			maximum = (vec3)(-MathLib.INFINITY);
 		}
 
 		/// <summary>
@@ -233,7 +233,7 @@ namespace Dravorix
 		/// <returns></returns>
 		public bool Equals(BoundBox other)
 		{
-			return MathLib.Equals(in this, in other, 1e-6f);
+			return MathLib.Equals(in this, in other, MathLib.EPSILON);
 		}
 
 		/// <summary>
@@ -241,7 +241,7 @@ namespace Dravorix
 		/// </summary>
 		/// <param name="other"></param>
 		/// <returns></returns>
-		public bool EqualsNearly(in BoundBox other, in float epsilon = 1e-6f)
+		public bool EqualsNearly(in BoundBox other, in float epsilon = MathLib.EPSILON)
 		{
 			return MathLib.EqualsNearly(in this, in other, in epsilon);
 		}
@@ -254,7 +254,7 @@ namespace Dravorix
 		public override bool Equals(object obj)
 		{
 			if (!(obj is BoundBox)) return false;
-			return MathLib.Equals(in this, (BoundBox)obj, 1e-6f);
+			return MathLib.Equals(in this, (BoundBox)obj, MathLib.EPSILON);
 		}
 
 		public override int GetHashCode()
@@ -332,8 +332,8 @@ namespace Dravorix
 			// bounds never leak into the result. With an empty array the box stays invalid.
 			if (!Valid)
 			{
-				minimum = (vec3)1e+9f;
-				maximum = (vec3)(-1e+9f);
+				minimum = (vec3)MathLib.INFINITY;
+				maximum = (vec3)(-MathLib.INFINITY);
 			}
 			foreach (vec3 point in points)
 			{
@@ -630,14 +630,14 @@ namespace Dravorix
 		/// Method calculating the distance from zero point to the bouding box.
 		/// </summary>
 		/// <returns></returns>
-		public float Distance() => Valid ? DistanceValid() : 1e+9f;
+		public float Distance() => Valid ? DistanceValid() : MathLib.INFINITY;
 
 		/// <summary>
 		/// Method calculating the distance from a specified point to the bouding box.
 		/// </summary>
 		/// <param name="point"></param>
 		/// <returns></returns>
-		public float Distance(in vec3 point) => Valid ? DistanceValid(in point) : 1e+9f;
+		public float Distance(in vec3 point) => Valid ? DistanceValid(in point) : MathLib.INFINITY;
 
 		/// <summary>
 		/// Method calculating a distance to this bouding box from a zero point.

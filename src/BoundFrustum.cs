@@ -171,13 +171,13 @@ public partial struct BoundFrustum : IEquatable<BoundFrustum> {
 	public bool Equals(BoundFrustum other) {
 		// Equality is approximate with a fixed tolerance. Two values that compare equal can still
 		// hash differently, because GetHashCode uses the exact floats.
-		return MathLib.Equals(this, other, 1e-6f);
+		return MathLib.Equals(this, other, MathLib.EPSILON);
 	}
 
-	public bool EqualsNearly(in BoundFrustum other, in float epsilon = 1e-6f) => MathLib.EqualsNearly(this, in other, in epsilon);
+	public bool EqualsNearly(in BoundFrustum other, in float epsilon = MathLib.EPSILON) => MathLib.EqualsNearly(this, in other, in epsilon);
 
 	public override bool Equals(object obj) {
-		return (obj is BoundFrustum) ? MathLib.Equals(this, (BoundFrustum)obj, 1e-6f) : false;
+		return (obj is BoundFrustum) ? MathLib.Equals(this, (BoundFrustum)obj, MathLib.EPSILON) : false;
 	}
 
 	/// <summary>

@@ -437,14 +437,14 @@ namespace Dravorix
 		/// Calculate a distance to this sphere from a zero point.
 		/// </summary>
 		/// <returns></returns>
-		public float Distance() => Valid ? DistanceValid() : 1e+9f;
+		public float Distance() => Valid ? DistanceValid() : MathLib.INFINITY;
 
 		/// <summary>
 		/// Method calculating a distance to this sphere from a specified point.
 		/// </summary>
 		/// <param name="point"></param>
 		/// <returns></returns>
-		public float Distance(in vec3 point) => Valid ? DistanceValid(in point) : 1e+9f;
+		public float Distance(in vec3 point) => Valid ? DistanceValid(in point) : MathLib.INFINITY;
 
 		/// <summary>
 		/// Method calculat  e a distance to this sphere from a zero point.

@@ -77,16 +77,16 @@ public partial struct WorldBoundSphere : IEquatable<WorldBoundSphere>
 	///////////////////////////////////////////////////////////////////////////////////////////////////
 
 	public bool Equals(WorldBoundSphere other) {
-		return MathLib.Equals(this, other, 1e-6f);
+		return MathLib.Equals(this, other, MathLib.EPSILON);
 	}
 
 	/// <summary>
 	/// The default epsilon is written as a float literal and is widened to double.
 	/// </summary>
-	public bool EqualsNearly(in WorldBoundSphere other, in double epsilon = 1e-6f) => MathLib.EqualsNearly(this, in other, in epsilon);
+	public bool EqualsNearly(in WorldBoundSphere other, in double epsilon = MathLib.EPSILON) => MathLib.EqualsNearly(this, in other, in epsilon);
 
 	public override bool Equals(object obj) {
-		return (obj is WorldBoundSphere) ? MathLib.Equals(this, (WorldBoundSphere)obj, 1e-6f) : false;
+		return (obj is WorldBoundSphere) ? MathLib.Equals(this, (WorldBoundSphere)obj, MathLib.EPSILON) : false;
 	}
 
 	/// <summary>
