@@ -1068,7 +1068,8 @@ namespace Dravorix
 			}
 			else
 			{
-				float len_rsqrt = Rsqrt(v.x * v.x + v.y * v.y);
+				var sqr_len = v.x * v.x + v.y * v.y;
+				float len_rsqrt = Rsqrt(sqr_len);
 
 				// (-y, x, 0) is perpendicular to v for the same reason.
 				tangent.vec.X = -v.y * len_rsqrt;
@@ -1077,7 +1078,7 @@ namespace Dravorix
 
 				binormal.vec.X = -v.z * tangent.y;
 				binormal.vec.Y = v.z * tangent.x;
-				binormal.vec.Z = (v.x * v.x + v.y * v.y) * len_rsqrt;
+				binormal.vec.Z = sqr_len * len_rsqrt;
 			}
 		}
 
