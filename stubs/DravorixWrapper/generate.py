@@ -20,8 +20,8 @@ What a generated function does, by its name alone, on the per-object state of pr
 - X_add...Callback(self, keys..., func, gchandle) keeps the callback (nothing calls it) and
   returns its id; X_remove...Callback and X_clear...Callbacks drop it and free its GCHandle.
 - wrapper_delete_<T>_array(array) frees an array the hand-written files handed to C# (malloc'd).
-- getType, getTypeName, getPtr, isValidPtr, isNullPtr: from the handle; dtor and the delete
-  calls do nothing.
+- getType (unless the class declares setType), getTypeName, getPtr, isValidPtr, isNullPtr: from
+  the handle; dtor and the delete calls do nothing.
 - any other call zeroes its out parameters and returns zero, false, null or "".
 """
 import glob, os, re, subprocess, sys
@@ -224,7 +224,7 @@ class Param:
 
 
 def parse(src):
-    """entry point -> (return Param, [Param], C# class prefix), first declaration wins."""
+    """entry point -> (return Param, [Param]), first declaration wins."""
     decls = {}
     for path, text in src.files.items():
         aliases = dict((a, b.strip()) for a, b in re.findall(r"\busing\s+(\w+)\s*=\s*([\w.]+)\s*;", text))

@@ -390,7 +390,7 @@ typedef struct ImageConverter
 static intptr_t last_callback_id;
 
 STUB_VALUE(ImageConverter, Format, int)
-STUB_VALUE(ImageConverter, Type, int) /* (the plain layer would answer the handle's type) */
+STUB_VALUE(ImageConverter, Type, int)
 
 static int setting(ImageConverter *self, const char *name)
 {

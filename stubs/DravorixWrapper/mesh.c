@@ -832,9 +832,7 @@ void *ObjectMeshStatic_create_1(const char *path, unsigned char unique)
 
 STUB_STRING(ObjectMeshStatic, MeshName)
 
-/* What its wrapper asks of its pointer, answered by node.c's. (The plain layer does not see
- * ObjectMeshStatic's declarations, which name System.Runtime.InteropServices.DllImport in
- * full: what is not written here is missing.) */
+/* What its wrapper asks of its pointer, answered by node.c's. */
 void *Node_getPtr(Node *self);
 unsigned char Node_isValidPtr(Node *self);
 unsigned char Node_isNullPtr(Node *self);

@@ -120,7 +120,7 @@ PLAYER_VIEW(PlayerActor)
 
 PLAYER_ANGLES(PlayerSpectator)
 PLAYER_ANGLES(PlayerActor)
-STUB_FLAG(PlayerActor, Physical, unsigned char) /* (the plain layer would answer Node.IsPhysical) */
+STUB_FLAG(PlayerActor, Physical, unsigned char)
 
 void *Player_getCamera(Node *self)
 {

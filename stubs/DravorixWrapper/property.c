@@ -462,7 +462,7 @@ int PropertyParameter_getValueNodeID(Param *self)
 }
 
 /* No parameter type holds a GUID: SetValue(UGUID) keeps it as ValueGUID does. */
-void PropertyParameter_setValue_13(Param *self, const void *guid) { prop_set(self, "ValueGUID", guid, 72); }
+void PropertyParameter_setValue_13(Param *self, const void *guid) { prop_set(self, "ValueGUID", guid, GUID_BYTES); }
 
 int PropertyParameter_getValueInt(Param *self) { return *(const int *)param_get(self, PARAMETER_INT, PARAMETER_SWITCH)->value; }
 float PropertyParameter_getValueFloat(Param *self) { return *(const float *)param_get(self, PARAMETER_FLOAT, -1)->value; }
