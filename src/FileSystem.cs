@@ -316,7 +316,7 @@ namespace Dravorix
 				for (int container_i = 0; container_i < container_size; container_i += 1) {
 					// The native array holds pointers, so element i is at container_arr + i *
 					// pointer size. On x64 that is 8 bytes, so element 2 is at offset 16.
-					System.IntPtr container_ptr = (System.IntPtr) (container_arr + container_i * System.Runtime.InteropServices.Marshal.SizeOf(typeof(System.IntPtr)));
+					System.IntPtr container_ptr = container_arr + container_i * System.Runtime.InteropServices.Marshal.SizeOf(typeof(System.IntPtr));
 					System.IntPtr container_val = (System.IntPtr) System.Runtime.InteropServices.Marshal.PtrToStructure(container_ptr, typeof(System.IntPtr));
 					container.Add(new FileSystemMount(container_val));
 				}
@@ -365,10 +365,10 @@ namespace Dravorix
 			try {
 				FileSystem_getSupportedPackagesExtensions(out extensions_arr, out extensions_size);
 				for (int extensions_i = 0; extensions_i < extensions_size; extensions_i += 1) {
-					System.IntPtr extensions_ptr = (System.IntPtr) (extensions_arr + extensions_i * System.Runtime.InteropServices.Marshal.SizeOf(typeof(System.IntPtr)));
+					System.IntPtr extensions_ptr = extensions_arr + extensions_i * System.Runtime.InteropServices.Marshal.SizeOf(typeof(System.IntPtr));
 					// Each slot holds a pointer to a native string, which is read as a raw IntPtr
 					// before it is decoded.
-					System.IntPtr extensions_val = (System.IntPtr) System.Runtime.InteropServices.Marshal.ReadIntPtr(extensions_ptr);
+					System.IntPtr extensions_val = System.Runtime.InteropServices.Marshal.ReadIntPtr(extensions_ptr);
 					// The bytes are decoded as UTF8.
 					extensions.Add(System.Runtime.InteropServices.Marshal.PtrToStringUTF8(extensions_val));
 				}
@@ -389,8 +389,8 @@ namespace Dravorix
 			try {
 				FileSystem_getPackageVirtualFiles(path, out files_arr, out files_size);
 				for (int files_i = 0; files_i < files_size; files_i += 1) {
-					System.IntPtr files_ptr = (System.IntPtr) (files_arr + files_i * System.Runtime.InteropServices.Marshal.SizeOf(typeof(System.IntPtr)));
-					System.IntPtr files_val = (System.IntPtr) System.Runtime.InteropServices.Marshal.ReadIntPtr(files_ptr);
+					System.IntPtr files_ptr = files_arr + files_i * System.Runtime.InteropServices.Marshal.SizeOf(typeof(System.IntPtr));
+					System.IntPtr files_val = System.Runtime.InteropServices.Marshal.ReadIntPtr(files_ptr);
 					files.Add(System.Runtime.InteropServices.Marshal.PtrToStringUTF8(files_val));
 				}
 			} finally {
@@ -406,8 +406,8 @@ namespace Dravorix
 			try {
 				FileSystem_getPackageVirtualFiles_1(path, extension, out files_arr, out files_size);
 				for (int files_i = 0; files_i < files_size; files_i += 1) {
-					System.IntPtr files_ptr = (System.IntPtr) (files_arr + files_i * System.Runtime.InteropServices.Marshal.SizeOf(typeof(System.IntPtr)));
-					System.IntPtr files_val = (System.IntPtr) System.Runtime.InteropServices.Marshal.ReadIntPtr(files_ptr);
+					System.IntPtr files_ptr = files_arr + files_i * System.Runtime.InteropServices.Marshal.SizeOf(typeof(System.IntPtr));
+					System.IntPtr files_val = System.Runtime.InteropServices.Marshal.ReadIntPtr(files_ptr);
 					files.Add(System.Runtime.InteropServices.Marshal.PtrToStringUTF8(files_val));
 				}
 			} finally {
@@ -458,8 +458,8 @@ namespace Dravorix
 			try {
 				FileSystem_getVirtualFiles(out files_arr, out files_size);
 				for (int files_i = 0; files_i < files_size; files_i += 1) {
-					System.IntPtr files_ptr = (System.IntPtr) (files_arr + files_i * System.Runtime.InteropServices.Marshal.SizeOf(typeof(System.IntPtr)));
-					System.IntPtr files_val = (System.IntPtr) System.Runtime.InteropServices.Marshal.ReadIntPtr(files_ptr);
+					System.IntPtr files_ptr = files_arr + files_i * System.Runtime.InteropServices.Marshal.SizeOf(typeof(System.IntPtr));
+					System.IntPtr files_val = System.Runtime.InteropServices.Marshal.ReadIntPtr(files_ptr);
 					files.Add(System.Runtime.InteropServices.Marshal.PtrToStringUTF8(files_val));
 				}
 			} finally {
@@ -475,7 +475,7 @@ namespace Dravorix
 			try {
 				FileSystem_getVirtualFiles_1(out files_arr, out files_size);
 				for (int files_i = 0; files_i < files_size; files_i += 1) {
-					System.IntPtr files_ptr = (System.IntPtr) (files_arr + files_i * System.Runtime.InteropServices.Marshal.SizeOf(typeof(UGUID)));
+					System.IntPtr files_ptr = files_arr + files_i * System.Runtime.InteropServices.Marshal.SizeOf(typeof(UGUID));
 					// Each element is copied out by value, so the collection does not depend on
 					// the native array after the finally block frees it.
 					files.Add((UGUID) System.Runtime.InteropServices.Marshal.PtrToStructure(files_ptr, typeof(UGUID)));

@@ -539,8 +539,8 @@ namespace Dravorix
 						// u is the weight of v1 and v the weight of v2 in sorted order, with v0
 						// taking 1-u-v. At x,y = v1, u is 1 and v is 0. Samples are taken at
 						// integer x,y.
-						float u = ((float)(y - v0.y) * dx20 - (x - v0.x) * dy20) * idet;
-						float v = ((float)(x - v0.x) * dy10 - (y - v0.y) * dx10) * idet;
+						float u = ((y - v0.y) * dx20 - (x - v0.x) * dy20) * idet;
+						float v = ((x - v0.x) * dy10 - (y - v0.y) * dx10) * idet;
 
 						vec2 du = default(vec2);
 						vec2 dv = default(vec2);
@@ -580,8 +580,8 @@ namespace Dravorix
 					}
 					for (int x = x_begin; x < x_end; x++)
 					{
-						float u = ((float)(y - v0.y) * dx20 - (x - v0.x) * dy20) * idet;
-						float v = ((float)(x - v0.x) * dy10 - (y - v0.y) * dx10) * idet;
+						float u = ((y - v0.y) * dx20 - (x - v0.x) * dy20) * idet;
+						float v = ((x - v0.x) * dy10 - (y - v0.y) * dx10) * idet;
 
 						vec2 du = default(vec2);
 						vec2 dv = default(vec2);

@@ -305,7 +305,7 @@ namespace Dravorix
 
 			// Same axis normalization and formula as Rotate3, extended with an identity fourth row
 			// and column.
-			var a = (vec3)axis.Normalized;
+			vec3 a = axis.Normalized;
 
 			float x2 = a.x * a.x, y2 = a.y * a.y, z2 = a.z * a.z;
 			float xy = a.x * a.y, yz = a.y * a.z, zx = a.z * a.x;
@@ -350,7 +350,7 @@ namespace Dravorix
 		{
 			SinCos(angle * DEG2RAD, out var s, out var c);
 
-			var a = (dvec3)axis.Normalized;
+			dvec3 a = axis.Normalized;
 
 			double x2 = a.x * a.x, y2 = a.y * a.y, z2 = a.z * a.z;
 			double xy = a.x * a.y, yz = a.y * a.z, zx = a.z * a.x;

@@ -951,7 +951,7 @@ namespace Dravorix
 				for(int i = 0; i < data_size; i++ ) { 
 					// Element i sits at the base address plus i times the element size. For int,
 					// with a size of 4, index 3 is read at byte offset 12.
-					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)((int)i *Marshal.SizeOf(typeof(bool)))); 
+					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)(i *Marshal.SizeOf(typeof(bool)))); 
 					val.Add((bool)Marshal.PtrToStructure(temp_ptr, typeof(bool))); 
 				}
 			}finally { 
@@ -973,7 +973,7 @@ namespace Dravorix
 			try{
 				Json_read_15(self, out temp_data, out data_size);
 				for(int i = 0; i < data_size; i++ ) { 
-					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)((int)i *Marshal.SizeOf(typeof(int)))); 
+					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)(i *Marshal.SizeOf(typeof(int)))); 
 					val.Add((int)Marshal.PtrToStructure(temp_ptr, typeof(int))); 
 				}
 			}finally { 
@@ -993,7 +993,7 @@ namespace Dravorix
 			try{
 				Json_read_16(self, out temp_data, out data_size);
 				for(int i = 0; i < data_size; i++ ) { 
-					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)((int)i *Marshal.SizeOf(typeof(byte)))); 
+					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)(i *Marshal.SizeOf(typeof(byte)))); 
 					val.Add((byte)Marshal.PtrToStructure(temp_ptr, typeof(byte))); 
 				}
 			}finally { 
@@ -1013,7 +1013,7 @@ namespace Dravorix
 			try{
 				Json_read_17(self, out temp_data, out data_size);
 				for(int i = 0; i < data_size; i++ ) { 
-					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)((int)i *Marshal.SizeOf(typeof(double)))); 
+					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)(i *Marshal.SizeOf(typeof(double)))); 
 					val.Add((double)Marshal.PtrToStructure(temp_ptr, typeof(double))); 
 				}
 			}finally { 
@@ -1033,7 +1033,7 @@ namespace Dravorix
 			try{
 				Json_read_18(self, out temp_data, out data_size);
 				for(int i = 0; i < data_size; i++ ) { 
-					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)((int)i *Marshal.SizeOf(typeof(float)))); 
+					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)(i *Marshal.SizeOf(typeof(float)))); 
 					val.Add((float)Marshal.PtrToStructure(temp_ptr, typeof(float))); 
 				}
 			}finally { 
@@ -1055,7 +1055,7 @@ namespace Dravorix
 				for(int i = 0; i < data_size; i++ ) { 
 					// The stride is the pointer size because the buffer holds one pointer per
 					// string, not the characters themselves.
-					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)((int)i *Marshal.SizeOf(typeof(IntPtr)))); 
+					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)(i *Marshal.SizeOf(typeof(IntPtr)))); 
 					// This reads the pointer stored at the slot; the text it points to is then
 					// decoded as UTF-8.
 					IntPtr temp_ptr_1 = Marshal.ReadIntPtr(temp_ptr); 
@@ -1081,7 +1081,7 @@ namespace Dravorix
 			try{
 				Json_read_20(self, out temp_data, out data_size);
 				for(int i = 0; i < data_size; i++ ) { 
-					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)((int)i *Marshal.SizeOf(typeof(vec2)))); 
+					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)(i *Marshal.SizeOf(typeof(vec2)))); 
 					val.Add((vec2)Marshal.PtrToStructure(temp_ptr, typeof(vec2))); 
 				}
 			}finally { 
@@ -1101,7 +1101,7 @@ namespace Dravorix
 			try{
 				Json_read_21(self, out temp_data, out data_size);
 				for(int i = 0; i < data_size; i++ ) { 
-					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)((int)i *Marshal.SizeOf(typeof(vec3)))); 
+					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)(i *Marshal.SizeOf(typeof(vec3)))); 
 					val.Add((vec3)Marshal.PtrToStructure(temp_ptr, typeof(vec3))); 
 				}
 			}finally { 
@@ -1121,7 +1121,7 @@ namespace Dravorix
 			try{
 				Json_read_22(self, out temp_data, out data_size);
 				for(int i = 0; i < data_size; i++ ) { 
-					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)((int)i *Marshal.SizeOf(typeof(vec4)))); 
+					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)(i *Marshal.SizeOf(typeof(vec4)))); 
 					val.Add((vec4)Marshal.PtrToStructure(temp_ptr, typeof(vec4))); 
 				}
 			}finally { 
@@ -1141,7 +1141,7 @@ namespace Dravorix
 			try{
 				Json_read_23(self, out temp_data, out data_size);
 				for(int i = 0; i < data_size; i++ ) { 
-					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)((int)i *Marshal.SizeOf(typeof(dvec2)))); 
+					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)(i *Marshal.SizeOf(typeof(dvec2)))); 
 					val.Add((dvec2)Marshal.PtrToStructure(temp_ptr, typeof(dvec2))); 
 				}
 			}finally { 
@@ -1161,7 +1161,7 @@ namespace Dravorix
 			try{
 				Json_read_24(self, out temp_data, out data_size);
 				for(int i = 0; i < data_size; i++ ) { 
-					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)((int)i *Marshal.SizeOf(typeof(dvec3)))); 
+					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)(i *Marshal.SizeOf(typeof(dvec3)))); 
 					val.Add((dvec3)Marshal.PtrToStructure(temp_ptr, typeof(dvec3))); 
 				}
 			}finally { 
@@ -1181,7 +1181,7 @@ namespace Dravorix
 			try{
 				Json_read_25(self, out temp_data, out data_size);
 				for(int i = 0; i < data_size; i++ ) { 
-					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)((int)i *Marshal.SizeOf(typeof(dvec4)))); 
+					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)(i *Marshal.SizeOf(typeof(dvec4)))); 
 					val.Add((dvec4)Marshal.PtrToStructure(temp_ptr, typeof(dvec4))); 
 				}
 			}finally { 
@@ -1201,7 +1201,7 @@ namespace Dravorix
 			try{
 				Json_read_26(self, out temp_data, out data_size);
 				for(int i = 0; i < data_size; i++ ) { 
-					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)((int)i *Marshal.SizeOf(typeof(ivec2)))); 
+					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)(i *Marshal.SizeOf(typeof(ivec2)))); 
 					val.Add((ivec2)Marshal.PtrToStructure(temp_ptr, typeof(ivec2))); 
 				}
 			}finally { 
@@ -1221,7 +1221,7 @@ namespace Dravorix
 			try{
 				Json_read_27(self, out temp_data, out data_size);
 				for(int i = 0; i < data_size; i++ ) { 
-					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)((int)i *Marshal.SizeOf(typeof(ivec3)))); 
+					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)(i *Marshal.SizeOf(typeof(ivec3)))); 
 					val.Add((ivec3)Marshal.PtrToStructure(temp_ptr, typeof(ivec3))); 
 				}
 			}finally { 
@@ -1241,7 +1241,7 @@ namespace Dravorix
 			try{
 				Json_read_28(self, out temp_data, out data_size);
 				for(int i = 0; i < data_size; i++ ) { 
-					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)((int)i *Marshal.SizeOf(typeof(ivec4)))); 
+					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)(i *Marshal.SizeOf(typeof(ivec4)))); 
 					val.Add((ivec4)Marshal.PtrToStructure(temp_ptr, typeof(ivec4))); 
 				}
 			}finally { 
@@ -1641,7 +1641,7 @@ namespace Dravorix
 			try{
 				Json_read_46(self, name, out temp_data, out data_size);
 				for(int i = 0; i < data_size; i++ ) { 
-					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)((int)i *Marshal.SizeOf(typeof(int)))); 
+					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)(i *Marshal.SizeOf(typeof(int)))); 
 					val.Add((int)Marshal.PtrToStructure(temp_ptr, typeof(int))); 
 				}
 			}finally { 
@@ -1664,7 +1664,7 @@ namespace Dravorix
 			try{
 				Json_read_47(self, name, out temp_data, out data_size);
 				for(int i = 0; i < data_size; i++ ) { 
-					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)((int)i *Marshal.SizeOf(typeof(byte)))); 
+					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)(i *Marshal.SizeOf(typeof(byte)))); 
 					val.Add((byte)Marshal.PtrToStructure(temp_ptr, typeof(byte))); 
 				}
 			}finally { 
@@ -1685,7 +1685,7 @@ namespace Dravorix
 			try{
 				Json_read_48(self, name, out temp_data, out data_size);
 				for(int i = 0; i < data_size; i++ ) { 
-					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)((int)i *Marshal.SizeOf(typeof(double)))); 
+					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)(i *Marshal.SizeOf(typeof(double)))); 
 					val.Add((double)Marshal.PtrToStructure(temp_ptr, typeof(double))); 
 				}
 			}finally { 
@@ -1706,7 +1706,7 @@ namespace Dravorix
 			try{
 				Json_read_49(self, name, out temp_data, out data_size);
 				for(int i = 0; i < data_size; i++ ) { 
-					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)((int)i *Marshal.SizeOf(typeof(float)))); 
+					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)(i *Marshal.SizeOf(typeof(float)))); 
 					val.Add((float)Marshal.PtrToStructure(temp_ptr, typeof(float))); 
 				}
 			}finally { 
@@ -1729,7 +1729,7 @@ namespace Dravorix
 				for(int i = 0; i < data_size; i++ ) { 
 					// The stride is the pointer size because each slot holds a pointer to UTF-8
 					// text, not the text itself.
-					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)((int)i *Marshal.SizeOf(typeof(IntPtr)))); 
+					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)(i *Marshal.SizeOf(typeof(IntPtr)))); 
 					IntPtr temp_ptr_1 = Marshal.ReadIntPtr(temp_ptr); 
 							string temp_string = Marshal.PtrToStringUTF8(temp_ptr_1); 
 					val.Add(temp_string); 
@@ -1754,7 +1754,7 @@ namespace Dravorix
 			try{
 				Json_read_51(self, name, out temp_data, out data_size);
 				for(int i = 0; i < data_size; i++ ) { 
-					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)((int)i *Marshal.SizeOf(typeof(vec2)))); 
+					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)(i *Marshal.SizeOf(typeof(vec2)))); 
 					val.Add((vec2)Marshal.PtrToStructure(temp_ptr, typeof(vec2))); 
 				}
 			}finally { 
@@ -1775,7 +1775,7 @@ namespace Dravorix
 			try{
 				Json_read_52(self, name, out temp_data, out data_size);
 				for(int i = 0; i < data_size; i++ ) { 
-					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)((int)i *Marshal.SizeOf(typeof(vec3)))); 
+					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)(i *Marshal.SizeOf(typeof(vec3)))); 
 					val.Add((vec3)Marshal.PtrToStructure(temp_ptr, typeof(vec3))); 
 				}
 			}finally { 
@@ -1796,7 +1796,7 @@ namespace Dravorix
 			try{
 				Json_read_53(self, name, out temp_data, out data_size);
 				for(int i = 0; i < data_size; i++ ) { 
-					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)((int)i *Marshal.SizeOf(typeof(vec4)))); 
+					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)(i *Marshal.SizeOf(typeof(vec4)))); 
 					val.Add((vec4)Marshal.PtrToStructure(temp_ptr, typeof(vec4))); 
 				}
 			}finally { 
@@ -1817,7 +1817,7 @@ namespace Dravorix
 			try{
 				Json_read_54(self, name, out temp_data, out data_size);
 				for(int i = 0; i < data_size; i++ ) { 
-					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)((int)i *Marshal.SizeOf(typeof(dvec2)))); 
+					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)(i *Marshal.SizeOf(typeof(dvec2)))); 
 					val.Add((dvec2)Marshal.PtrToStructure(temp_ptr, typeof(dvec2))); 
 				}
 			}finally { 
@@ -1838,7 +1838,7 @@ namespace Dravorix
 			try{
 				Json_read_55(self, name, out temp_data, out data_size);
 				for(int i = 0; i < data_size; i++ ) { 
-					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)((int)i *Marshal.SizeOf(typeof(dvec3)))); 
+					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)(i *Marshal.SizeOf(typeof(dvec3)))); 
 					val.Add((dvec3)Marshal.PtrToStructure(temp_ptr, typeof(dvec3))); 
 				}
 			}finally { 
@@ -1859,7 +1859,7 @@ namespace Dravorix
 			try{
 				Json_read_56(self, name, out temp_data, out data_size);
 				for(int i = 0; i < data_size; i++ ) { 
-					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)((int)i *Marshal.SizeOf(typeof(dvec4)))); 
+					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)(i *Marshal.SizeOf(typeof(dvec4)))); 
 					val.Add((dvec4)Marshal.PtrToStructure(temp_ptr, typeof(dvec4))); 
 				}
 			}finally { 
@@ -1880,7 +1880,7 @@ namespace Dravorix
 			try{
 				Json_read_57(self, name, out temp_data, out data_size);
 				for(int i = 0; i < data_size; i++ ) { 
-					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)((int)i *Marshal.SizeOf(typeof(ivec2)))); 
+					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)(i *Marshal.SizeOf(typeof(ivec2)))); 
 					val.Add((ivec2)Marshal.PtrToStructure(temp_ptr, typeof(ivec2))); 
 				}
 			}finally { 
@@ -1901,7 +1901,7 @@ namespace Dravorix
 			try{
 				Json_read_58(self, name, out temp_data, out data_size);
 				for(int i = 0; i < data_size; i++ ) { 
-					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)((int)i *Marshal.SizeOf(typeof(ivec3)))); 
+					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)(i *Marshal.SizeOf(typeof(ivec3)))); 
 					val.Add((ivec3)Marshal.PtrToStructure(temp_ptr, typeof(ivec3))); 
 				}
 			}finally { 
@@ -1922,7 +1922,7 @@ namespace Dravorix
 			try{
 				Json_read_59(self, name, out temp_data, out data_size);
 				for(int i = 0; i < data_size; i++ ) { 
-					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)((int)i *Marshal.SizeOf(typeof(ivec4)))); 
+					IntPtr temp_ptr = new IntPtr(temp_data.ToInt64() + (Int64)(i *Marshal.SizeOf(typeof(ivec4)))); 
 					val.Add((ivec4)Marshal.PtrToStructure(temp_ptr, typeof(ivec4))); 
 				}
 			}finally { 

@@ -169,13 +169,10 @@ namespace Dravorix.Plugins.IG
 		{
 			get {return InternalGetID(); }
 		}
-		/// <summary>
-		/// The native call already returns the enum type, so the cast here changes nothing.
-		/// </summary>
 		protected Dravorix.Plugins.IG.Component.COMPONENT_TYPE InternalGetComponentType()
 		{
 			Dravorix.Plugins.IG.Component.COMPONENT_TYPE _result = Dravorix.Plugins.IG.Component.IG_Component_getComponentType(self);
-			return (Dravorix.Plugins.IG.Component.COMPONENT_TYPE)_result;
+			return _result;
 		}
 		public Dravorix.Plugins.IG.Component.COMPONENT_TYPE ComponentType
 		{

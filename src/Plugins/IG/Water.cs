@@ -174,7 +174,7 @@ namespace Dravorix.Plugins.IG
 		}
 
 		protected double InternalGetSeaLevel() {
-			return (double)IG_Water_getSeaLevel(self);
+			return IG_Water_getSeaLevel(self);
 		}
 
 		public double SeaLevel {
@@ -203,7 +203,7 @@ namespace Dravorix.Plugins.IG
 		}
 
 		protected float InternalGetBeaufort() {
-			return (float)IG_Water_getBeaufort(self);
+			return IG_Water_getBeaufort(self);
 		}
 
 		public float Beaufort {
@@ -232,7 +232,7 @@ namespace Dravorix.Plugins.IG
 		}
 
 		protected float InternalGetWindDirection() {
-			return (float)IG_Water_getWindDirection(self);
+			return IG_Water_getWindDirection(self);
 		}
 
 		public float WindDirection {
@@ -245,7 +245,7 @@ namespace Dravorix.Plugins.IG
 		}
 
 		protected float InternalGetClarity() {
-			return (float)IG_Water_getClarity(self);
+			return IG_Water_getClarity(self);
 		}
 
 		public float Clarity {
@@ -266,7 +266,7 @@ namespace Dravorix.Plugins.IG
 		}
 
 		protected float InternalGetWhitecap() {
-			return (float)IG_Water_getWhitecap(self);
+			return IG_Water_getWhitecap(self);
 		}
 
 		public float Whitecap {

@@ -42,7 +42,7 @@ namespace Dravorix.Plugins.IG.CIGI
 			public void CleanUpManagedData(object obj) { }
 
 			public object MarshalNativeToManaged(IntPtr ptr) {
-				return (CigiHostPacket)FromPtr(ptr);
+				return FromPtr(ptr);
 			}
 			/// <summary>
 			/// A null or non-packet object is passed to native code as a null pointer.
