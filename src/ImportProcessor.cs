@@ -141,8 +141,7 @@ namespace Dravorix
 		public override int GetHashCode() {
 			// The hash comes from the same native pointer that Equals compares, so equal wrappers
 			// hash alike. It changes if the wrapper starts pointing at another native object.
-			IntPtr ptr = ImportProcessor_getPtr(self);
-			return ptr.GetHashCode();
+			return ImportProcessor_getPtr(self).GetHashCode();
 		}
 
 		private bool disposed = false;

@@ -1192,8 +1192,7 @@ namespace Dravorix
 		public static dmat4 Inverse(in dmat4 m)
 		{
 			dmat4 r = new();
-			dmat4 mat = m;
-			double det = mat.Determinant;
+			double det = m.Determinant;
 			double invDet = Rcp(det);
 			// The upper 3x3 is inverted by cofactors. dmat4 has no bottom row, so it is treated as
 			// (0,0,0,1).

@@ -1047,22 +1047,19 @@ namespace Dravorix
 			out vec3 tangent,
 			out vec3 binormal)
 		{
-			float t_z = v.z;
-
 			// Branch on a dominant Z so the tangent is never built from two near-zero components.
 			// For a unit v with |z| ≤ 0.7, x² + y² is at least 0.51.
-			if (Abs(t_z) > 0.7f)
+			if (Abs(v.z) > 0.7f)
 			{
 				var sqr_len = v.y * v.y + v.z * v.z;
-				var rsqrt_len = Rsqrt(sqr_len);
-				var t_len_rsqrt = rsqrt_len;
+				var len_rsqrt = Rsqrt(sqr_len);
 
 				// (0, -z, y) is perpendicular to v, since its dot with (x, y, z) is -zy + yz = 0.
 				tangent.vec.X = 0;
-				tangent.vec.Y = -v.z * t_len_rsqrt;
-				tangent.vec.Z = v.y * t_len_rsqrt;
+				tangent.vec.Y = -v.z * len_rsqrt;
+				tangent.vec.Z = v.y * len_rsqrt;
 
-				binormal.vec.X = sqr_len * t_len_rsqrt;
+				binormal.vec.X = sqr_len * len_rsqrt;
 				binormal.vec.Y = -v.x * tangent.z;
 				binormal.vec.Z = v.x * tangent.y;
 			}

@@ -454,8 +454,7 @@ namespace Dravorix
 		/// </param>
 		public float GetContactDepth(int contact) {
 			// The contact number is passed through without any range check on the managed side.
-			float __ret = PlayerPersecutor_getContactDepth(self, contact);
-			return __ret;
+			return PlayerPersecutor_getContactDepth(self, contact);
 		}
 
 
@@ -534,8 +533,7 @@ namespace Dravorix
 		public int GetContactSurface(int contact) {
 			// The surface property ID is returned as given by native code. It is not mapped to any
 			// managed type.
-			int __ret = PlayerPersecutor_getContactSurface(self, contact);
-			return __ret;
+			return PlayerPersecutor_getContactSurface(self, contact);
 		}
 	}
 }

@@ -584,8 +584,7 @@ namespace Dravorix
 			public static bool RemoveCallback(Steam.CALLBACK_INDEX callback, IntPtr id) {
 				GetPlugin();
 				// id must be a value returned by AddCallback for this same index.
-				bool ret = Steam_removeCallback(self, callback, id);
-				return ret;
+				return Steam_removeCallback(self, callback, id);
 			}
 
 			/// <summary>

@@ -932,8 +932,7 @@ public struct dmat4 {	// default row-major matrix
 		var m = (mat3)this;
 		// Orthonormalizing first strips scale and shear so the quaternion conversion receives a
 		// pure rotation.
-		var n = MathLib.Orthonormalize(m);
-		return (quat)n;
+		return (quat)MathLib.Orthonormalize(m);
 	}
 
 	/// <summary>
@@ -1276,9 +1275,7 @@ public struct dmat4 {	// default row-major matrix
 			float x = m.m00 * a.m00 + m.m10 * a.m10 + m.m20 * a.m20;
 			float y = m.m01 * a.m01 + m.m11 * a.m11 + m.m21 * a.m21;
 			float z = m.m02 * a.m02 + m.m12 * a.m12 + m.m22 * a.m22;
-			var s = new vec3(x, y, z);
-
-			return s;
+			return new vec3(x, y, z);
 		}
 
 		set {

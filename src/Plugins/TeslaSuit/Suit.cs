@@ -968,8 +968,7 @@ namespace Dravorix.Plugins.TeslaSuit
 			/// </summary>
 			public object MarshalNativeToManaged( IntPtr ptr)
 			{
-				var ret = new Suit(ptr);
-				return ret;
+				return new Suit(ptr);
 			}
 			public IntPtr MarshalManagedToNative(object obj)
 			{
