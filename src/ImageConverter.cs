@@ -229,8 +229,8 @@ public partial class ImageConverter : IDisposable {
 				{
 					// The native empty pointer is wrapped like any other pointer, so its HandleRef
 					// keeps the wrapper alive across calls.
-					var device_ptr = ImageConverter_createEmptyPtr();
-					empty_class = new ImageConverter(device_ptr);
+					var ptr = ImageConverter_createEmptyPtr();
+					empty_class = new ImageConverter(ptr);
 				}
 			return empty_class.self;
 		}

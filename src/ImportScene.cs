@@ -304,10 +304,10 @@ namespace Dravorix
 		/// </summary>
 		protected virtual bool GetOwner()
 		{
-			int tmp_handle = ImportScene_isOwner(self);
+			int owner = ImportScene_isOwner(self);
 			// The native side reports ownership as an int. Only a positive value counts as owner,
 			// so 0 and negative values both give false.
-			return (tmp_handle > 0) ? true : false;
+			return (owner > 0) ? true : false;
 		}
 
 		public virtual bool Owner

@@ -42,10 +42,10 @@ namespace Dravorix {
 				// The empty instance is created on first use and then reused for the rest of the
 				// process. Every later null argument maps to this same handle.
 				if (empty_class == null) {
-					IntPtr intPtr = Importer_createEmptyPtr();
+					IntPtr ptr = Importer_createEmptyPtr();
 					// This goes through the internal constructor, so it wraps the pointer that
 					// Importer_createEmptyPtr returned and does not call Importer_create.
-					empty_class = new Importer(intPtr);
+					empty_class = new Importer(ptr);
 				}
 				return empty_class.self;
 			}

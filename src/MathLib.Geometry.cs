@@ -53,7 +53,7 @@ namespace Dravorix
 			vec3 mint = Min(t1, t2);
 			vec3 maxt = Max(t1, t2);
 
-			float aabb_max;
+			float tmin;
 			float tmax;
 
 			// A zero component would make its slab times infinite or NaN. Instead the axis is
@@ -98,13 +98,13 @@ namespace Dravorix
 				}
 			}
 
-			aabb_max = Max(Max(mint.x, mint.y), mint.z);
+			tmin = Max(Max(mint.x, mint.y), mint.z);
 			tmax = Min(Min(maxt.x, maxt.y), maxt.z);
 
 			// tmax >= 0 rejects boxes wholly behind the origin. With direction (1,1,1), origin at
 			// zero and a box from 2 to 4, entry is 2 and exit is 4, so it hits. An origin inside
 			// the box gives a negative entry and still hits.
-			return tmax >= 0f && aabb_max <= tmax;
+			return tmax >= 0f && tmin <= tmax;
 		}
 
 		public static bool RayBoundBoxIntersection(in dvec3 point, in dvec3 direction, in dvec3 min, in dvec3 max)
@@ -117,7 +117,7 @@ namespace Dravorix
 			dvec3 mint = Min(t1, t2);
 			dvec3 maxt = Max(t1, t2);
 
-			double aabb_max;
+			double tmin;
 			double tmax;
 
 			if (Abs(direction.x) < EPSILON)
@@ -159,10 +159,10 @@ namespace Dravorix
 				}
 			}
 
-			aabb_max = Max(Max(mint.x, mint.y), mint.z);
+			tmin = Max(Max(mint.x, mint.y), mint.z);
 			tmax = Min(Min(maxt.x, maxt.y), maxt.z);
 
-			return tmax >= 0.0f && aabb_max <= tmax;
+			return tmax >= 0.0f && tmin <= tmax;
 		}
 
 		/// <summary>

@@ -590,27 +590,26 @@ namespace Dravorix
 		public static mat4 Ortho(float l, float r, float b, float t, float n, float f)
 		{
 			mat4 m;
-			// These three hold the extents r - l, t - b and f - n, not their reciprocals. Equal
-			// bounds on any axis divide by zero.
-			float invRL = r - l;
-			float invTB = t - b;
-			float invFN = f - n;
+			// Equal bounds on any axis divide by zero.
+			float rl = r - l;
+			float tb = t - b;
+			float fn = f - n;
 			// Maps [l, r] onto [-1, 1]. For example, l = -2 and r = 2 give m00 = 0.5 and m03 = 0,
 			// so x = 2 maps to 1.
-			m.m00 = 2.0f / invRL;
+			m.m00 = 2.0f / rl;
 			m.m01 = 0.0f;
 			m.m02 = 0.0f;
-			m.m03 = -(r + l) / invRL;
+			m.m03 = -(r + l) / rl;
 			m.m10 = 0.0f;
-			m.m11 = 2.0f / invTB;
+			m.m11 = 2.0f / tb;
 			m.m12 = 0.0f;
-			m.m13 = -(t + b) / invTB;
+			m.m13 = -(t + b) / tb;
 			m.m20 = 0.0f;
 			m.m21 = 0.0f;
 			// Maps z = -n to -1 and z = -f to +1, so the view looks down negative z. For example,
 			// n = 1 and f = 3 give m22 = -1 and m23 = -2.
-			m.m22 = -2.0f / invFN;
-			m.m23 = -(f + n) / invFN;
+			m.m22 = -2.0f / fn;
+			m.m23 = -(f + n) / fn;
 			m.m30 = 0.0f;
 			m.m31 = 0.0f;
 			m.m32 = 0.0f;
@@ -631,25 +630,25 @@ namespace Dravorix
 		public static mat4 Frustum(float l, float r, float b, float t, float n, float f)
 		{
 			mat4 m;
-			float invRL = r - l;
-			float invTB = t - b;
-			float invFN = f - n;
+			float rl = r - l;
+			float tb = t - b;
+			float fn = f - n;
 			// The m02 and m12 terms are nonzero only for an off-center frustum, where l != -r or b
 			// != -t.
-			m.m00 = 2.0f * n / invRL;
+			m.m00 = 2.0f * n / rl;
 			m.m01 = 0.0f;
-			m.m02 = (r + l) / invRL;
+			m.m02 = (r + l) / rl;
 			m.m03 = 0.0f;
 			m.m10 = 0.0f;
-			m.m11 = 2.0f * n / invTB;
-			m.m12 = (t + b) / invTB;
+			m.m11 = 2.0f * n / tb;
+			m.m12 = (t + b) / tb;
 			m.m13 = 0.0f;
 			m.m20 = 0.0f;
 			m.m21 = 0.0f;
 			// After the divide by w, z = -n maps to -1 and z = -f maps to +1. For example, n = 1
 			// and f = 3 give m22 = -2 and m23 = -3.
-			m.m22 = -(f + n) / invFN;
-			m.m23 = -2.0f * f * n / invFN;
+			m.m22 = -(f + n) / fn;
+			m.m23 = -2.0f * f * n / fn;
 			m.m30 = 0.0f;
 			m.m31 = 0.0f;
 			// Clip w becomes -z, which supplies the perspective divide in Proj.
@@ -684,7 +683,7 @@ namespace Dravorix
 				d = Tan(t);
 				mx = d * aspect;
 			}
-			float invFN = f - n;
+			float fn = f - n;
 			m.m00 = 1.0f / mx;
 			m.m01 = 0.0f;
 			m.m02 = 0.0f;
@@ -695,8 +694,8 @@ namespace Dravorix
 			m.m13 = 0.0f;
 			m.m20 = 0.0f;
 			m.m21 = 0.0f;
-			m.m22 = -(f + n) / invFN;
-			m.m23 = -2.0f * f * n / invFN;
+			m.m22 = -(f + n) / fn;
+			m.m23 = -2.0f * f * n / fn;
 			m.m30 = 0.0f;
 			m.m31 = 0.0f;
 			m.m32 = -1.0f;

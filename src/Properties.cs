@@ -316,14 +316,14 @@ namespace Dravorix
 			// while native code still holds the function pointer from
 			// GetFunctionPointerForDelegate; without it the engine could call into a collected
 			// delegate. The handle's IntPtr is passed as the native callback's user handle.
-			GCHandle func_ptr = GCHandle.Alloc(func);
-			IntPtr handle = Properties_addCallback(callback, Marshal.GetFunctionPointerForDelegate(func), GCHandle.ToIntPtr(func_ptr));
+			GCHandle handle = GCHandle.Alloc(func);
+			IntPtr id = Properties_addCallback(callback, Marshal.GetFunctionPointerForDelegate(func), GCHandle.ToIntPtr(handle));
 			// A zero id means the native side did not register the callback, so nothing else will
 			// ever refer to the GCHandle and it is freed here to avoid pinning the delegate
 			// forever. On success the handle stays allocated; this method never frees it after
 			// registration.
-			if (handle == IntPtr.Zero) func_ptr.Free();
-			return handle;
+			if (id == IntPtr.Zero) handle.Free();
+			return id;
 		}
 
 		/// <summary>

@@ -586,15 +586,15 @@ namespace Dravorix {
 			// The handle is passed to native code as the user data pointer alongside the function
 			// pointer, so the delegate cannot be collected while the native side may still invoke
 			// it.
-			System.Runtime.InteropServices.GCHandle desc = System.Runtime.InteropServices.GCHandle.Alloc(func);
+			System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.Alloc(func);
 			System.IntPtr id = TextureRamp_addChangedCallback(self,
 						System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate<ChangedDelegate>(func),
-						System.Runtime.InteropServices.GCHandle.ToIntPtr(desc)
+						System.Runtime.InteropServices.GCHandle.ToIntPtr(handle)
 					);
 			// The GCHandle keeps the delegate alive while native code holds its function pointer;
 			// it is freed here only when registration fails and no ID came back, otherwise it
 			// stays allocated after this method returns.
-			if (id == System.IntPtr.Zero) desc.Free();
+			if (id == System.IntPtr.Zero) handle.Free();
 			return id;
 		}
 		/// @}

@@ -718,10 +718,10 @@ public partial class Manager {
 	
 	protected static dvec3 InternalGetGeodeticOrigin() {
 		GetPlugin();
-		// Native code writes the vector into exc_result through the out parameter; the function
+		// Native code writes the vector into origin through the out parameter; the function
 		// itself returns nothing.
-		IG_Manager_getGeodeticOrigin(self, out var exc_result);
-		return exc_result;
+		IG_Manager_getGeodeticOrigin(self, out var origin);
+		return origin;
 	}
 	
 	/// Returns a global coordinates of a local geodetic pivot.
