@@ -359,7 +359,7 @@ namespace Dravorix
 		public bool Equals(WorldBoundFrustum other)
 		{
 #pragma warning disable CA1062 // Validate arguments of public methods
-			return MathLib.Equals(in this, in other, (double)0.000001f);
+			return MathLib.Equals(in this, in other, MathLib.EPSILON);
 #pragma warning restore CA1062 // Validate arguments of public methods
 		}
 
@@ -369,7 +369,7 @@ namespace Dravorix
 		/// <param name="other">Another world bounding frustum.</param>
 		/// <param name="epsilon">The epsilon, by which each component of the bounding frustum is compared with the one of the second frustum.</param>
 		/// <returns>True if stored data is nearly identical to a passed world bounding frustum; otherwise, false.</returns>
-		public bool EqualsNearly(in WorldBoundFrustum other, in double epsilon = (double)0.000001f) => MathLib.EqualsNearly(in this, in other, in epsilon);
+		public bool EqualsNearly(in WorldBoundFrustum other, in double epsilon = MathLib.EPSILON) => MathLib.EqualsNearly(in this, in other, in epsilon);
 
 		/// <summary>
 		/// Checks if a passed world bounding frustum and the base class are equal.
@@ -381,7 +381,7 @@ namespace Dravorix
 			if(!(obj is WorldBoundFrustum))
 				return false;
 
-			return MathLib.Equals(in this, (WorldBoundFrustum)obj, (double)0.000001f);
+			return MathLib.Equals(in this, (WorldBoundFrustum)obj, MathLib.EPSILON);
 		}
 		
 		/// <summary>

@@ -889,7 +889,7 @@ public struct dmat4 {	// default row-major matrix
 	public void SetRotate(in dvec3 axis, in double angle) {
 		double sin;
 		double cos;
-		// The angle is taken in degrees; 0.017453292 is pi / 180, written as a float literal, so
+		// The angle is taken in degrees; MathLib.DEG2RAD (pi / 180) is a float constant, so
 		// the conversion factor carries only single precision.
 		MathLib.SinCos(angle * MathLib.DEG2RAD, out sin, out cos);
 		// The axis is normalized first so callers may pass any length; the formulas below are the

@@ -263,13 +263,13 @@ public struct quat : IFormattable, IEquatable<quat>, IEnumerable<float>
 		}
 		set
 		{
-			// The factor 1.745329…e-02 converts degrees to radians. The extra 0.5 applies because
+			// MathLib.DEG2RAD converts degrees to radians. The extra 0.5 applies because
 			// a quaternion stores sin and cos of half the rotation angle.
-			var angle = value.x * 1.745329251994329576923690768489e-02f * 0.5f;
+			var angle = value.x * MathLib.DEG2RAD * 0.5f;
 			MathLib.SinCos(angle, out var sin_x, out var cos_x);
-			angle = value.y * 1.745329251994329576923690768489e-02f * 0.5f;
+			angle = value.y * MathLib.DEG2RAD * 0.5f;
 			MathLib.SinCos(angle, out var sin_y, out var cos_y);
-			angle = value.z * 1.745329251994329576923690768489e-02f * 0.5f;
+			angle = value.z * MathLib.DEG2RAD * 0.5f;
 			MathLib.SinCos(angle, out var sin_z, out var cos_z);
 
 			// These products of the X and Y half-angle terms are shared by all four components.
@@ -432,7 +432,7 @@ public struct quat : IFormattable, IEquatable<quat>, IEnumerable<float>
 	{
 		// The angle is in degrees and is halved and converted to radians. For example, 180 degrees
 		// gives a half-angle of 90 degrees, so sin = 1 and cos = 0.
-		var angle_sin = angle * 1.745329251994329576923690768489e-02f * 0.5f;
+		var angle_sin = angle * MathLib.DEG2RAD * 0.5f;
 		MathLib.SinCos(angle_sin, out var sin, out var cos);
 		// The axis does not need to be unit length; it is scaled by its inverse length. For
 		// example, axis (0, 0, 2) with angle 180 gives (0, 0, 1, 0).
@@ -474,11 +474,11 @@ public struct quat : IFormattable, IEquatable<quat>, IEnumerable<float>
 		float sin_z;
 
 		// Same half-angle degree conversion and composition order as the Euler setter.
-		angle = angle_x * 1.745329251994329576923690768489e-02f * 0.5f;
+		angle = angle_x * MathLib.DEG2RAD * 0.5f;
 		MathLib.SinCos(angle, out sin_x, out cos_x);
-		angle = angle_y * 1.745329251994329576923690768489e-02f * 0.5f;
+		angle = angle_y * MathLib.DEG2RAD * 0.5f;
 		MathLib.SinCos(angle, out sin_y, out cos_y);
-		angle = angle_z * 1.745329251994329576923690768489e-02f * 0.5f;
+		angle = angle_z * MathLib.DEG2RAD * 0.5f;
 		MathLib.SinCos(angle, out sin_z, out cos_z);
 
 		var sxcy = sin_x * cos_y;
@@ -914,7 +914,7 @@ public struct quat : IFormattable, IEquatable<quat>, IEnumerable<float>
 	{
 		// Same conversion as the axis-angle constructor: the angle is in degrees and the axis is
 		// normalized by its inverse length.
-		var angle_sin = angle * 1.745329251994329576923690768489e-02f * 0.5f;
+		var angle_sin = angle * MathLib.DEG2RAD * 0.5f;
 		MathLib.SinCos(angle_sin, out var sin, out var cos);
 		var norm_axis = axis.ILength;
 

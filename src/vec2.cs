@@ -39,9 +39,9 @@ namespace Dravorix
 		/// <exclude/>
 		public static readonly vec2 HALF = new vec2(0.5f);
 		/// <exclude/>
-		public static readonly vec2 EPS = new vec2(1.0e-6f);
+		public static readonly vec2 EPS = new vec2(MathLib.EPSILON);
 		/// <exclude/>
-		public static readonly vec2 INF = new vec2(1.0e+9f);
+		public static readonly vec2 INF = new vec2(MathLib.INFINITY);
 		/// <exclude/>
 		public static readonly byte NUM_ELEMENTS = 2;
 
@@ -907,7 +907,7 @@ namespace Dravorix
 		/// <exclude/>
 		public bool Equals(vec2 other) {return MathLib.Equals(this, other);}
 		/// <exclude/>
-		public bool EqualsNearly(in vec2 other, in float epsilon = 0.000001f) {return MathLib.EqualsNearly(this, other, epsilon);}
+		public bool EqualsNearly(in vec2 other, in float epsilon = MathLib.EPSILON) {return MathLib.EqualsNearly(this, other, epsilon);}
 		/// <exclude/>
 		public override bool Equals(object obj) { return obj is vec2 ? MathLib.Equals(this, (vec2)obj) : false;}
 		/// <exclude/>
