@@ -202,8 +202,8 @@ namespace Dravorix
 		}
 		public bool Equals(ImportNode other)
 		{
-			// This calls the overloaded operator, which returns false for a null other through its
-			// left.Equals branch.
+			// When other is null, this goes through operator== to (null, null), which returns
+			// true, so the method returns false without touching native code.
 			if(other == null) return false;
 			// Identity is the native pointer, so two wrappers around one node are equal and also
 			// produce the same hash code.

@@ -1041,7 +1041,7 @@ public class Interpreter
 		// the native call.
 		UnpinCallback(name);
 		// Removal takes only the name, with no arity or return suffix, so it covers whichever of
-		// the 45 kinds was last registered under that name.
+		// the 54 kinds was last registered under that name.
 		Interpreter_removeExternFunction(name);
 	}
 }

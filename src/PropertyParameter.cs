@@ -2394,8 +2394,7 @@ namespace Dravorix {
 		/// <b>Wrapper declaration:</b>
 		/// <code>Node getValueNode()</code>
 		protected Node InternalGetValueNode() {
-			// The raw pointer is turned into a Node wrapper by CreateUtils. The cast narrows the
-			// result to the Node type that this property exposes.
+			// The raw pointer is turned into a Node wrapper by CreateUtils.
 			return CreateUtils.GetNodeFromPtr(PropertyParameter_getValueNode(self));
 		}
 		/// <summary>
