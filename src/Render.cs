@@ -137,13 +137,13 @@ namespace Dravorix
 			Render_renderTAA(Texture.GetSelf(color_texture), Texture.GetSelf(color_old_texture));
 		}
 		/// <summary>
-		/// All four vec4 values are out parameters. Every argument is filled by the native side and
-		/// none is read from the caller, so values held by the caller beforehand are overwritten.
+		/// The diffuse and specular colors are read from the caller; albedo and shading are filled
+		/// by the native side.
 		/// </summary>
 		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "DravorixWrapper_Render_convertColorSpecularToMetalness_vec4_vec4_vec4_vec4", ExactSpelling = true)]
-		extern static void Render_convertColorSpecularToMetalness(out vec4 diffuse, out vec4 specular, out vec4 albedo, out vec4 shading);
-		public static void ConvertColorSpecularToMetalness(out vec4 diffuse, out vec4 specular, out vec4 albedo, out vec4 shading) {
-			Render_convertColorSpecularToMetalness(out diffuse, out specular, out albedo, out shading);
+		extern static void Render_convertColorSpecularToMetalness(in vec4 diffuse, in vec4 specular, out vec4 albedo, out vec4 shading);
+		public static void ConvertColorSpecularToMetalness(in vec4 diffuse, in vec4 specular, out vec4 albedo, out vec4 shading) {
+			Render_convertColorSpecularToMetalness(in diffuse, in specular, out albedo, out shading);
 		}
 		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl, EntryPoint = "DravorixWrapper_Render_convertImageSpecularToMetalness_Image_Image_Image_Image", ExactSpelling = true)]
 		extern static void Render_convertImageSpecularToMetalness(HandleRef diffuse, HandleRef specular, HandleRef albedo, HandleRef shading);
