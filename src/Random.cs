@@ -30,13 +30,13 @@ namespace Dravorix
 		}
 
 		/// <summary>
-		/// Creates a thread local random number generator.
+		/// Gets the current thread's random number generator, shared by threads whose ids match modulo 1024.
 		/// </summary>
 		public static ref Random Get()
 		{
 			// Returns a ref so that UInt() advances the seed in the shared slot. A Random copied
 			// out of the slot would repeat the same sequence.
-			return ref rands[Environment.CurrentManagedThreadId];
+			return ref rands[Environment.CurrentManagedThreadId % rands.Length];
 		}
 
 		/// <summary>

@@ -290,6 +290,20 @@ namespace Dravorix.Tests
 		}
 
 		[Fact]
+		public void RandomGetWorksOnThreadIdsPastTheTable()
+		{
+			// Unstarted threads hold their ids, so the next thread gets an id past 1024.
+			var held = new System.Collections.Generic.List<System.Threading.Thread>();
+			for (int i = 0; i < 1100; i++) held.Add(new System.Threading.Thread(() => { }));
+			System.Exception error = null;
+			var thread = new System.Threading.Thread(() => { try { Random.Get().UInt(); } catch (System.Exception e) { error = e; } });
+			thread.Start(); thread.Join();
+			Assert.True(thread.ManagedThreadId >= 1024, $"thread id {thread.ManagedThreadId}");
+			Assert.Null(error);
+			System.GC.KeepAlive(held);
+		}
+
+		[Fact]
 		public void BitsEnumerateEveryBitOnce()
 		{
 			Assert.Equal(new[] { true, false, true, false, false, false, false, true }, new Bits8((byte)0x85).ToArray());
