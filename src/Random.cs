@@ -26,7 +26,7 @@ namespace Dravorix
 		static Random()
 		{
 			for(int i = 0; i < 1024; i++)
-				rands[i].seed = CalcRandomSeed();
+				rands[i].seed = CalcRandomSeed() + (uint)i;
 		}
 
 		/// <summary>

@@ -304,6 +304,12 @@ namespace Dravorix.Tests
 		}
 
 		[Fact]
+		public void RandomSlotsStartWithDifferentSeeds()
+		{
+			Assert.NotEqual(Random.rands[1022].seed, Random.rands[1023].seed);
+		}
+
+		[Fact]
 		public void BitsEnumerateEveryBitOnce()
 		{
 			Assert.Equal(new[] { true, false, true, false, false, false, false, true }, new Bits8((byte)0x85).ToArray());
