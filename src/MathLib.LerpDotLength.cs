@@ -1224,7 +1224,7 @@ namespace Dravorix
 		/// <summary>
 		/// Clamps vector's length so that it cannot be greater than the specified value.
 		/// </summary>
-		public static dvec2 ClampLength(in dvec2 vector, in float max_length)
+		public static dvec2 ClampLength(in dvec2 vector, in double max_length)
 		{
 			var length2 = Length2(in vector);
 			if(length2 > Pow2(in max_length))

@@ -275,6 +275,7 @@ namespace Dravorix.Tests
 			const double max = 1.0000000001;
 			Assert.Equal(max, MathLib.Clamp(new dvec2(5, 0.5), new dvec2(0, 0), new dvec2(max, max)).x);
 			Assert.Equal(max, MathLib.Clamp(new dvec4(5, 0.5, -1, 0), 0.0, max).x);
+			Assert.Equal(0.1, MathLib.ClampLength(new dvec2(3, 4), 0.1).Length, 1e-15);
 		}
 
 		[Fact]
