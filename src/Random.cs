@@ -9,7 +9,7 @@ namespace Dravorix
 	public struct Random
 	{
 		public static readonly ulong A = 1664525UL;
-		public static readonly ulong C = 101390422UL;
+		public static readonly ulong C = 1013904223UL;
 		public static readonly uint MAX_RANDOM = 2147483647u;
 
 		public uint seed;
@@ -55,7 +55,7 @@ namespace Dravorix
 		public uint UInt()
 		{
 			// The product is taken in ulong so it does not wrap at 32 bits, and the mask keeps the
-			// low 31 bits. Seed 1 gives 1664525 + 101390422 = 103054947.
+			// low 31 bits. Seed 1 gives 1664525 + 1013904223 = 1015568748.
 			seed = (uint)((seed * A + C) & MAX_RANDOM);
 			return seed;
 		}

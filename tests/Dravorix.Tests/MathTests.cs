@@ -288,6 +288,8 @@ namespace Dravorix.Tests
 				Assert.Equal(f, b.Float()); Assert.Equal(d, b.Double()); Assert.Equal(k, b.Int(3, 7));
 				Assert.InRange(f, 0f, 1f); Assert.InRange(d, 0.0, 1.0); Assert.InRange(k, 3, 6);
 			}
+			var c = new Random(1);
+			Assert.Contains(0, Enumerable.Range(0, 20).Select(_ => c.Int(0, 100000) % 2));
 		}
 
 		[Fact]
