@@ -4,7 +4,8 @@
  * Names are looked up in the packages first, then on the disk through the mounts;
  * a name under no mount stays relative to the current directory. A package added
  * under a path lists its files under that path. A read-only mount opens its files
- * for reading only; a mount's name is the name of its folder. The modifiers are
+ * for reading only; a mount's name is the name of its folder. A mount keeps the
+ * exclusive filters it is given as a list of names. The modifiers are
  * kept as a list of names. The virtual files are paths known by a GUID (one made
  * from the path when none is given), each maybe marked a blob or a cache file;
  * the GUID forms of the path calls act on the path of that GUID. Adding, removing
@@ -38,6 +39,8 @@ typedef struct Mount
 	Handle handle;
 	char *data_path, *virtual_path;
 	int access;
+	char **exclusive_filters;
+	int num_exclusive_filters;
 } Mount;
 
 enum { ACCESS_READONLY = 0, ACCESS_READWRITE = 1 };
@@ -234,6 +237,25 @@ char *FileSystem_getAbsolutePath(const char *path)
 	return absolute;
 }
 
+/* A malloc'd copy of num names, in an array freed as wrapper_delete_string_array does. */
+static char **names_copy(char **names, int num)
+{
+	char **copy = malloc((num > 0 ? num : 1) * sizeof(char *));
+	if (copy == NULL)
+		abort();
+	for (int i = 0; i < num; i++)
+		copy[i] = str_dup(names[i]);
+	return copy;
+}
+
+/* Frees num names and their array. */
+static void names_free(char **names, int num)
+{
+	for (int i = 0; i < num; i++)
+		free(names[i]);
+	free(names);
+}
+
 /* A mount of an existing folder; NULL when the folder is missing. */
 void *FileSystem_createMount(const char *absolute_path, const char *virtual_path, int access)
 {
@@ -272,6 +294,7 @@ unsigned char FileSystem_removeMount(const char *path)
 			num_mounts--;
 			free(mount->data_path);
 			free(mount->virtual_path);
+			names_free(mount->exclusive_filters, mount->num_exclusive_filters);
 			handle_free(mount);
 			return 1;
 		}
@@ -373,6 +396,18 @@ void *FileSystemMount_getPtr(Mount *self) { return self; }
 char *FileSystemMount_getDataPath(Mount *self) { return str_dup(self->data_path); }
 char *FileSystemMount_getVirtualPath(Mount *self) { return str_dup(self->virtual_path); }
 int FileSystemMount_getAccess(Mount *self) { return self->access; }
+
+void FileSystemMount_setExclusiveFilters(Mount *self, char **filters, int num)
+{
+	names_free(self->exclusive_filters, self->num_exclusive_filters);
+	self->exclusive_filters = names_copy(filters, num);
+	self->num_exclusive_filters = num;
+}
+void FileSystemMount_getExclusiveFilters(Mount *self, char ***filters, int *num)
+{
+	*filters = names_copy(self->exclusive_filters, self->num_exclusive_filters);
+	*num = self->num_exclusive_filters;
+}
 
 unsigned char FileSystem_loadPackage(const char *path) { (void)path; return 0; }
 unsigned char FileSystem_loadPackage_1(const char *path, const char *extension) { (void)path; (void)extension; return 0; }

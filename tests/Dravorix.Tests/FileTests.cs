@@ -105,6 +105,12 @@ namespace Dravorix.Tests
 					Assert.Equal((root + "/assets", "mount", "assets"), (mount.DataPath, mount.VirtualPath, mount.Name));
 					Assert.Equal(root + "/assets/data.txt", FileSystem.GetAbsolutePath("mount/data.txt"));
 					Assert.Equal("mounted", new File("mount/data.txt", "rb").Gets());
+					var filters = new List<string> { "*.txt", "données/*" };
+					var exclusive = new List<string>();
+					mount.SetExclusiveFilters(filters);
+					mount.GetExclusiveFilters(exclusive);
+					Assert.Equal(new[] { "*.txt", "données/*" }, filters);
+					Assert.Equal(filters, exclusive);
 					var mounts = new List<FileSystemMount>();
 					FileSystem.GetMounts(mounts);
 					Assert.Contains(mount, mounts);
