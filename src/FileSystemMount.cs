@@ -332,30 +332,24 @@ namespace Dravorix
 		}
 
 		[DllImport("DravorixWrapper_double_x64d", CallingConvention = CallingConvention.Cdecl)]
-		internal static extern void FileSystemMount_setIgnoreFilters(HandleRef self, out System.IntPtr filters, out int filters_size);
+		internal static extern void FileSystemMount_setIgnoreFilters(HandleRef self, System.IntPtr[] filters, int filters_size);
 		public void SetIgnoreFilters(ICollection<string> filters)
 		{
-			filters.Clear();
-			System.IntPtr filters_ptr = System.IntPtr.Zero;
+			System.IntPtr[] filters_native = new System.IntPtr[filters.Count];
 			int filters_size = 0;
 			try
 			{
-				// The native call writes an array and its length, and the loop copies every entry
-				// into filters after the collection has been cleared.
-				FileSystemMount_setIgnoreFilters(self, out filters_ptr, out filters_size);
-				
-				for (int filters_i = 0; filters_i < filters_size; filters_i++)
-				{
-					System.IntPtr filters_element_ptr = System.IntPtr.Add(filters_ptr, filters_i * Marshal.SizeOf(typeof(System.IntPtr)));
-					
-					System.IntPtr filters_element_obj = Marshal.ReadIntPtr(filters_element_ptr);
-					filters.Add(Marshal.PtrToStringUTF8(filters_element_obj));
-				}
+				// Each filter goes to native code as a UTF-8 copy, with the number of filters; the
+				// caller's collection is left as it is.
+				foreach (string filter in filters)
+					filters_native[filters_size++] = Marshal.StringToCoTaskMemUTF8(filter);
+				FileSystemMount_setIgnoreFilters(self, filters_native, filters_size);
 			}
 			finally
 			{
 				
-				DeleteUtils.delete_string_array(filters_ptr, filters_size);
+				foreach (System.IntPtr filter_native in filters_native)
+					Marshal.FreeCoTaskMem(filter_native);
 			}
 		}
 

@@ -5,7 +5,7 @@
  * a name under no mount stays relative to the current directory. A package added
  * under a path lists its files under that path. A read-only mount opens its files
  * for reading only; a mount's name is the name of its folder. A mount keeps the
- * exclusive filters it is given as a list of names. The modifiers are
+ * exclusive and ignore filters it is given as lists of names. The modifiers are
  * kept as a list of names. The virtual files are paths known by a GUID (one made
  * from the path when none is given), each maybe marked a blob or a cache file;
  * the GUID forms of the path calls act on the path of that GUID. Adding, removing
@@ -39,8 +39,8 @@ typedef struct Mount
 	Handle handle;
 	char *data_path, *virtual_path;
 	int access;
-	char **exclusive_filters;
-	int num_exclusive_filters;
+	char **exclusive_filters, **ignore_filters;
+	int num_exclusive_filters, num_ignore_filters;
 } Mount;
 
 enum { ACCESS_READONLY = 0, ACCESS_READWRITE = 1 };
@@ -295,6 +295,7 @@ unsigned char FileSystem_removeMount(const char *path)
 			free(mount->data_path);
 			free(mount->virtual_path);
 			names_free(mount->exclusive_filters, mount->num_exclusive_filters);
+			names_free(mount->ignore_filters, mount->num_ignore_filters);
 			handle_free(mount);
 			return 1;
 		}
@@ -407,6 +408,17 @@ void FileSystemMount_getExclusiveFilters(Mount *self, char ***filters, int *num)
 {
 	*filters = names_copy(self->exclusive_filters, self->num_exclusive_filters);
 	*num = self->num_exclusive_filters;
+}
+void FileSystemMount_setIgnoreFilters(Mount *self, char **filters, int num)
+{
+	names_free(self->ignore_filters, self->num_ignore_filters);
+	self->ignore_filters = names_copy(filters, num);
+	self->num_ignore_filters = num;
+}
+void FileSystemMount_getIgnoreFilters(Mount *self, char ***filters, int *num)
+{
+	*filters = names_copy(self->ignore_filters, self->num_ignore_filters);
+	*num = self->num_ignore_filters;
 }
 
 unsigned char FileSystem_loadPackage(const char *path) { (void)path; return 0; }

@@ -107,10 +107,14 @@ namespace Dravorix.Tests
 					Assert.Equal("mounted", new File("mount/data.txt", "rb").Gets());
 					var filters = new List<string> { "*.txt", "données/*" };
 					var exclusive = new List<string>();
+					var ignore = new List<string>();
 					mount.SetExclusiveFilters(filters);
+					mount.SetIgnoreFilters(new List<string> { "*.tmp" });
 					mount.GetExclusiveFilters(exclusive);
+					mount.GetIgnoreFilters(ignore);
 					Assert.Equal(new[] { "*.txt", "données/*" }, filters);
 					Assert.Equal(filters, exclusive);
+					Assert.Equal(new[] { "*.tmp" }, ignore);
 					var mounts = new List<FileSystemMount>();
 					FileSystem.GetMounts(mounts);
 					Assert.Contains(mount, mounts);
