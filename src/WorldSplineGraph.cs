@@ -124,7 +124,7 @@ namespace Dravorix
 		internal static extern void WorldSplineGraph_breakSplinePoint(System.Runtime.InteropServices.HandleRef self, System.Runtime.InteropServices.HandleRef point);
 		
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64d", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		internal static extern void WorldSplineGraph_weldSplinePoints(System.Runtime.InteropServices.HandleRef self, out System.IntPtr points, out int points_size);
+		internal static extern void WorldSplineGraph_weldSplinePoints(System.Runtime.InteropServices.HandleRef self, System.IntPtr[] points, int points_size);
 		
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64d", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
@@ -596,24 +596,9 @@ namespace Dravorix
 		/// </summary>
 		/// <param name="points">Spline points to be welded.</param>
 		public void WeldSplinePoints(System.Collections.Generic.ICollection<SplinePoint> points) {
-			points.Clear();
-			System.IntPtr points_ptr = System.IntPtr.Zero;
-			int points_size = 0;
-			try {
-				// The collection is filled from the native result array in the same way as
-				// GetSplinePoints.
-				WorldSplineGraph_weldSplinePoints(self, out points_ptr, out points_size);
-				for (int i = 0; i < points_size; ++i) {
-					System.IntPtr val_ptr = System.IntPtr.Add(points_ptr, i * System.Runtime.InteropServices.Marshal.SizeOf(typeof(System.IntPtr)));
-					System.IntPtr val_raw = (System.IntPtr)System.Runtime.InteropServices.Marshal.PtrToStructure(val_ptr, typeof(System.IntPtr));
-					SplinePoint val = new SplinePoint(val_raw);
-					points.Add(val);
-				}
-			} finally {
-				// Releases the native array returned by the weld call, even when an exception is
-				// thrown inside the loop.
-				Dravorix.DeleteUtils.delete_SplinePoint_array(points_ptr);
-			}
+			// The native side takes one pointer per point and their count; the caller's
+			// collection is left as it is.
+			WorldSplineGraph_weldSplinePoints(self, System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(points, x => SplinePoint.GetSelf(x).Handle)), points.Count);
 		}
 		
 		/// <summary>

@@ -7,9 +7,10 @@
  * tangents point along the segment), so moving a point moves the segments that use it. Its
  * length is that of the curve, summed over 1024 straight pieces. A point removed takes the
  * segments that use it along (nothing is merged); a segment removed takes its points only
- * when asked. Positions are taken as given (world coordinates). An index or a point that
- * is not there gives -1, zeros or NULL and changes nothing. Wrappers share the objects, so
- * a dtor releases nothing. */
+ * when asked. Points welded become the first of them: the segments of the others move to
+ * it. Positions are taken as given (world coordinates). An index or a point that is not
+ * there gives -1, zeros or NULL and changes nothing. Wrappers share the objects, so a dtor
+ * releases nothing. */
 #include <math.h>
 #include <stdlib.h>
 #include <string.h>
@@ -295,6 +296,27 @@ void WorldSplineGraph_removeSplinePoint(Node *self, Point *point, unsigned char 
 	for (int i = world->num_segments - 1; i >= 0; i--)
 		if (world->segments[i]->start == point || world->segments[i]->end == point)
 			WorldSplineGraph_removeSplineSegment(self, world->segments[i], 0);
+}
+
+/* The first point stays: the segments of the others move to it, then the others go. */
+void WorldSplineGraph_weldSplinePoints(Node *self, Point **points, int size)
+{
+	World *world = world_of(self);
+	if (size < 1 || points[0] == NULL || points[0]->parent != self)
+		return;
+	for (int i = 1; i < size; i++)
+	{
+		if (points[i] == points[0])
+			continue;
+		for (int j = 0; j < world->num_segments; j++)
+		{
+			if (world->segments[j]->start == points[i])
+				world->segments[j]->start = points[0];
+			if (world->segments[j]->end == points[i])
+				world->segments[j]->end = points[0];
+		}
+		WorldSplineGraph_removeSplinePoint(self, points[i], 0);
+	}
 }
 
 void WorldSplineGraph_clear(Node *self) { world_of(self)->num_points = world_of(self)->num_segments = 0; }

@@ -188,6 +188,24 @@ namespace Dravorix.Tests
 		}
 
 		[Fact]
+		public void WeldedSplinePointsJoinTheirSegmentsAndTheListIsKept()
+		{
+			EngineRun.Run(() =>
+			{
+				var world = new WorldSplineGraph();
+				SplinePoint a = world.CreateSplinePoint(dvec3.ZERO), b = world.CreateSplinePoint(new dvec3(10, 0, 0));
+				SplinePoint c = world.CreateSplinePoint(new dvec3(10, 0, 0)), d = world.CreateSplinePoint(new dvec3(10, 10, 0));
+				SplineSegment ab = world.CreateSplineSegment(a, new vec3(3, 0, 0), vec3.UP, b, new vec3(3, 0, 0), vec3.UP);
+				SplineSegment cd = world.CreateSplineSegment(c, new vec3(0, 3, 0), vec3.UP, d, new vec3(0, 3, 0), vec3.UP);
+				var points = new List<SplinePoint> { b, c };
+				world.WeldSplinePoints(points);
+				Assert.Equal(3, world.NumSplinePoints);
+				Assert.Equal(new[] { b, b }, new[] { ab.EndPoint, cd.StartPoint });
+				Assert.Equal(new[] { b, c }, points);
+			});
+		}
+
+		[Fact]
 		public void RouteIsNotReachedOutsideTheSectorsAndPassesDisabledObstacles()
 		{
 			EngineRun.Run(() =>
