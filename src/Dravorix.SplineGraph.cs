@@ -238,34 +238,13 @@ namespace Dravorix
 		internal static extern void SplineGraph_splitPoint(System.Runtime.InteropServices.HandleRef self, int index);
 		
 		public void WeldPoints(System.Collections.Generic.ICollection<int> indices) {
-			// The collection's prior contents are always discarded before the call; the native
-			// side takes no indices from it, and on return it holds only the indices the weld
-			// reported, in native order.
-			indices.Clear();
-			System.IntPtr indices_ptr = System.IntPtr.Zero;
-			int indices_num = 0;
-			// The pointer and count start at zero so that finally frees a known value and the loop
-			// runs zero times if the native call yields no data.
-			try {
-				SplineGraph_weldPoints(self, out indices_ptr, out indices_num);
-				for (int indices_i = 0; indices_i < indices_num; indices_i++) {
-					// Each element's address is the native base plus i times the managed size of
-					// int, so the native array must hold contiguous 32-bit ints; with three
-					// elements the reads land at offsets 0, 4 and 8 bytes.
-					System.IntPtr indices_data = new System.IntPtr(indices_ptr.ToInt64() + indices_i * System.Runtime.InteropServices.Marshal.SizeOf(typeof(int)));
-					indices.Add((int) System.Runtime.InteropServices.Marshal.PtrToStructure(indices_data, typeof(int)));
-				}
-			}
-			finally {
-				// The native buffer is released in finally, so it is freed even when reading or
-				// adding to the collection throws. It is also called when the native call left the
-				// pointer at IntPtr.Zero.
-				DeleteUtils.delete_int_array(indices_ptr);
-			}
+			// The native side takes the indices and their count; the caller's collection is left
+			// as it is.
+			SplineGraph_weldPoints(self, System.Linq.Enumerable.ToArray(indices), indices.Count);
 		}
 		
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64d", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "SplineGraph_weldPoints")]
-		internal static extern void SplineGraph_weldPoints(System.Runtime.InteropServices.HandleRef self, out System.IntPtr indices, out int indices_size);
+		internal static extern void SplineGraph_weldPoints(System.Runtime.InteropServices.HandleRef self, int[] indices, int indices_size);
 		
 		/// <summary>
 		/// The new point is placed at parameter new_point_t along the given segment, passed as a

@@ -176,6 +176,31 @@ void SplineGraph_removePoint(Graph *self, int index, unsigned char merge)
 	self->num_points--;
 }
 
+/* The first point stays: the segments of the others move to it, then the others go, from
+ * the last index down so that those still to go keep theirs. */
+void SplineGraph_weldPoints(Graph *self, const int *indices, int size)
+{
+	if (size < 1 || graph_point(self, indices[0]) == NULL)
+		return;
+	int keep = indices[0];
+	for (int index = self->num_points - 1; index >= 0; index--)
+		for (int i = 1; i < size; i++)
+			if (indices[i] == index && index != indices[0])
+			{
+				for (int j = 0; j < self->num_segments; j++)
+				{
+					Segment *s = &self->segments[j];
+					if (s->start == index)
+						s->start = keep;
+					if (s->end == index)
+						s->end = keep;
+				}
+				SplineGraph_removePoint(self, index, 0);
+				keep -= keep > index;
+				break;
+			}
+}
+
 void SplineGraph_clear(Graph *self) { self->num_points = self->num_segments = 0; }
 
 /* WorldSplineGraph, SplinePoint, SplineSegment */
