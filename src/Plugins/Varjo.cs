@@ -260,13 +260,13 @@ namespace Dravorix.Plugins {
 		internal static extern bool Varjo_Varjo_isBlendMaskingDebugEnabled(IntPtr self);
 		// setMarkerLifetime
 		[DllImport("DravorixWrapper_double_x64d",CallingConvention=CallingConvention.Cdecl)]
-		internal static extern void Varjo_Varjo_setMarkerLifetime(IntPtr self,float lifetime,out IntPtr marker_ids,out int marker_ids_size);
+		internal static extern void Varjo_Varjo_setMarkerLifetime(IntPtr self,float lifetime,ulong[] marker_ids,int marker_ids_size);
 		// setMarkerLifetime
 		[DllImport("DravorixWrapper_double_x64d",CallingConvention=CallingConvention.Cdecl)]
 		internal static extern void Varjo_Varjo_setMarkerLifetime_1(IntPtr self,float lifetime,ulong marker_id);
 		// setMarkerFlags
 		[DllImport("DravorixWrapper_double_x64d",CallingConvention=CallingConvention.Cdecl)]
-		internal static extern void Varjo_Varjo_setMarkerFlags(IntPtr self,Dravorix.Plugins.Varjo.MARKER_FLAGS flags,out IntPtr marker_ids,out int marker_ids_size);
+		internal static extern void Varjo_Varjo_setMarkerFlags(IntPtr self,Dravorix.Plugins.Varjo.MARKER_FLAGS flags,ulong[] marker_ids,int marker_ids_size);
 		// setMarkerFlags
 		[DllImport("DravorixWrapper_double_x64d",CallingConvention=CallingConvention.Cdecl)]
 		internal static extern void Varjo_Varjo_setMarkerFlags_1(IntPtr self,Dravorix.Plugins.Varjo.MARKER_FLAGS flags,ulong marker_id);
@@ -939,31 +939,9 @@ namespace Dravorix.Plugins {
 		// setMarkerLifetime
 		public static void SetMarkerLifetime(float lifetime,ICollection<ulong> marker_ids) {
 			GetPlugin();
-			// Cleared before the native call. If the call or the copy throws, the collection is
-			// left empty or holds only the ids copied so far.
-			marker_ids.Clear();
-			// Starts at zero so the finally block always has a defined pointer to pass, even if
-			// the native call throws before assigning it.
-			IntPtr __ptr_marker_ids = IntPtr.Zero;
-			int __ptr_marker_ids_size = 0;
-			try {
-				// The native side allocates the id array and returns its pointer and element
-				// count. Ownership of that memory stays on the native side until it is released
-				// below.
-				Dravorix.Plugins.Varjo.Varjo_Varjo_setMarkerLifetime(self,lifetime,out __ptr_marker_ids,out __ptr_marker_ids_size);
-				// A count of zero or less leaves the collection empty.
-				for(int __i = 0;__i < __ptr_marker_ids_size;__i++) {
-					// Elements are read at an 8-byte stride, the size of ulong. For example,
-					// element 3 is at pointer + 24.
-					IntPtr __element = IntPtr.Add(__ptr_marker_ids,__i * Marshal.SizeOf(typeof(ulong)));
-					marker_ids.Add((UInt64)Marshal.PtrToStructure(__element,typeof(UInt64)));
-				}
-			} finally {
-				// Runs on success and on failure, so the native array is always handed back to its
-				// deleter. The managed collection already holds copies, so it does not depend on
-				// that memory.
-				DeleteUtils.delete_ulong_array(__ptr_marker_ids);
-			}
+			// The ids and their count go to the native side; the caller's collection is left as
+			// it is.
+			Dravorix.Plugins.Varjo.Varjo_Varjo_setMarkerLifetime(self,lifetime,System.Linq.Enumerable.ToArray(marker_ids),marker_ids.Count);
 		}
 		// setMarkerLifetime
 		public static void SetMarkerLifetime(float lifetime,ulong marker_id) {
@@ -973,20 +951,9 @@ namespace Dravorix.Plugins {
 		// setMarkerFlags
 		public static void SetMarkerFlags(Dravorix.Plugins.Varjo.MARKER_FLAGS flags,ICollection<ulong> marker_ids) {
 			GetPlugin();
-			marker_ids.Clear();
-			IntPtr __ptr_marker_ids = IntPtr.Zero;
-			int __ptr_marker_ids_size = 0;
-			try {
-				// flags is a bit set. Values from MARKER_FLAGS can be combined with OR before the
-				// call.
-				Dravorix.Plugins.Varjo.Varjo_Varjo_setMarkerFlags(self,flags,out __ptr_marker_ids,out __ptr_marker_ids_size);
-				for(int __i = 0;__i < __ptr_marker_ids_size;__i++) {
-					IntPtr __element = IntPtr.Add(__ptr_marker_ids,__i * Marshal.SizeOf(typeof(ulong)));
-					marker_ids.Add((UInt64)Marshal.PtrToStructure(__element,typeof(UInt64)));
-				}
-			} finally {
-				DeleteUtils.delete_ulong_array(__ptr_marker_ids);
-			}
+			// flags is a bit set. Values from MARKER_FLAGS can be combined with OR before the
+			// call.
+			Dravorix.Plugins.Varjo.Varjo_Varjo_setMarkerFlags(self,flags,System.Linq.Enumerable.ToArray(marker_ids),marker_ids.Count);
 		}
 		// setMarkerFlags
 		public static void SetMarkerFlags(Dravorix.Plugins.Varjo.MARKER_FLAGS flags,ulong marker_id) {

@@ -6,8 +6,8 @@
  * device number outside the slots is not connected and reads as zeros. OpenVR and Varjo
  * number the buttons (BUTTON n is bit n of a device's mask); Oculus's BUTTON values are
  * masks themselves, pressed on any of its devices. Varjo sees its markers only while
- * marker tracking is enabled; setMarkerFlags sets the flags of the markers it sees and
- * hands back their ids (freed by wrapper_delete_ulong_array). */
+ * marker tracking is enabled; setMarkerFlags sets the flags of those of them whose ids it
+ * is given. */
 #include <stdint.h>
 #include <stdlib.h>
 #include <string.h>
@@ -155,21 +155,15 @@ void Varjo_Varjo_getMarkerObject(Headset *self, int index, Marker *ret)
 		memset(ret, 0, sizeof(Marker));
 }
 
-void Varjo_Varjo_setMarkerFlags(Headset *self, int flags, uint64_t **marker_ids, int *marker_ids_size)
-{
-	int num = Varjo_Varjo_getMarkerObjectNum(self);
-	*marker_ids = num > 0 ? malloc(sizeof(uint64_t) * num) : NULL;
-	*marker_ids_size = num;
-	for (int i = 0; i < num; i++)
-	{
-		self->markers[i].flags = flags;
-		(*marker_ids)[i] = (uint64_t)self->markers[i].id;
-	}
-}
-
 void Varjo_Varjo_setMarkerFlags_1(Headset *self, int flags, uint64_t marker_id)
 {
 	for (int i = 0; i < Varjo_Varjo_getMarkerObjectNum(self); i++)
 		if ((uint64_t)self->markers[i].id == marker_id)
 			self->markers[i].flags = flags;
+}
+
+void Varjo_Varjo_setMarkerFlags(Headset *self, int flags, const uint64_t *marker_ids, int marker_ids_size)
+{
+	for (int i = 0; i < marker_ids_size; i++)
+		Varjo_Varjo_setMarkerFlags_1(self, flags, marker_ids[i]);
 }

@@ -71,7 +71,7 @@ namespace Dravorix.Tests
 				Assert.Equal(0.75f, Varjo.GetControllerAxis(3, 1).y);
 				vr_set_markers(new[] { Marker(11, 1.0), Marker(12, -1.5) }, 2);
 				Varjo.MarkerTrackingEnabled = true;
-				var ids = new List<ulong>();
+				var ids = new List<ulong> { 11, 12 };
 				Varjo.SetMarkerFlags(Varjo.MARKER_FLAGS.DO_PREDICTION, ids);
 				Assert.Equal(new ulong[] { 11, 12 }, ids);
 				Assert.Equal(2, Varjo.MarkerObjectNum);
@@ -100,20 +100,21 @@ namespace Dravorix.Tests
 		}
 
 		[Fact]
-		public void MarkerIdListIsReplacedAndEmptyWithoutMarkers()
+		public void MarkerFlagsGoToTheListedMarkersSeenAndTheListIsKept()
 		{
 			EngineRun.Run(() =>
 			{
 				vr_set_markers(new[] { Marker(5, 0.0) }, 1);
 				Varjo.MarkerTrackingEnabled = false;
-				var ids = new List<ulong> { 99 };
+				var ids = new List<ulong> { 99, 5 };
 				Varjo.SetMarkerFlags(Varjo.MARKER_FLAGS.DO_PREDICTION, ids);
-				Assert.Empty(ids);
+				Assert.Equal(new ulong[] { 99, 5 }, ids);
 				Varjo.MarkerTrackingEnabled = true;
-				Varjo.SetMarkerFlags(0, ids);
-				Assert.Equal(new ulong[] { 5 }, ids);
-				Varjo.SetMarkerFlags(Varjo.MARKER_FLAGS.DO_PREDICTION, 5UL);
+				Assert.Equal((Varjo.MARKER_FLAGS)0, Varjo.GetMarkerObject(0).flags); // not seen while tracking was off
+				Varjo.SetMarkerFlags(Varjo.MARKER_FLAGS.DO_PREDICTION, ids);
 				Assert.Equal(Varjo.MARKER_FLAGS.DO_PREDICTION, Varjo.GetMarkerObject(0).flags);
+				Varjo.SetMarkerFlags(0, 5UL);
+				Assert.Equal((Varjo.MARKER_FLAGS)0, Varjo.GetMarkerObject(0).flags);
 			});
 		}
 	}
