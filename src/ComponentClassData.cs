@@ -187,7 +187,7 @@ namespace Dravorix
 			{
 				// Strips the owner name and the following '+', so with owner Foo, "Foo+Bar"
 				// becomes "Bar"; other names keep their full nesting path.
-				if (name.StartsWith(type_owner.Name))
+				if (name.StartsWith(type_owner.Name + "+"))
 					name = name.Remove(0, type_owner.Name.Length + 1);
 				else
 				{

@@ -71,6 +71,8 @@ namespace Dravorix.Tests
 		protected override void OnDisable() { ComponentTrace.calls.Add("Sleeper.OnDisable"); }
 	}
 
+	public struct SpawnerWave { public int size; }
+
 	public class Spawner : Component
 	{
 		public enum Mode { Once, Repeat, Forever }
@@ -80,6 +82,7 @@ namespace Dravorix.Tests
 		public vec3 offset = new vec3(1, -2, 0.5f);
 		public ivec2 grid = new ivec2(3, 4);
 		public Mode mode = Mode.Forever;
+		public SpawnerWave wave;
 	}
 
 	[Collection("Engine")]
@@ -190,6 +193,7 @@ namespace Dravorix.Tests
 			Assert.Equal((7, 0.125, 2), (Parameter("count").GetIntData(), Parameter("interval").DoubleData, Parameter("mode").GetIntData()));
 			Assert.Equal(new vec3(1, -2, 0.5f), Parameter("offset").Vec3Data);
 			Assert.Equal(new ivec2(3, 4), Parameter("grid").IVec2Data);
+			Assert.Equal("SpawnerWave", Parameter("wave").GetArg("type"));
 		}
 
 		[Fact]
