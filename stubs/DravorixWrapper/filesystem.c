@@ -428,9 +428,7 @@ unsigned char FileSystem_removePackage(const char *path) { (void)path; return 0;
 /* An empty list, in an array freed by wrapper_delete_string_array. */
 static void no_names(char ***names, int *num)
 {
-	*names = malloc(sizeof(char *));
-	if (*names == NULL)
-		abort();
+	*names = names_copy(NULL, 0);
 	*num = 0;
 }
 
